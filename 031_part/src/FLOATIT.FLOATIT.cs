@@ -1,6 +1,6 @@
 [MicroFocus.COBOL.Info.DebugIDYFileAttribute("C:\\Mifocus1WF\\DLLs\\obj\\Debug\\FLOATIT.FLOATIT.idy")]
 [MicroFocus.COBOL.Info.Callable]
-[MicroFocus.COBOL.Info.Settings(MicroFocus.COBOL.Info.Optimization.Off, 2052, MicroFocus.COBOL.Info.Comp5.Default)]
+[MicroFocus.COBOL.Info.Settings(0, 2052, 0)]
 public class FLOATIT : MicroFocus.COBOL.Program.IObjectControl
 {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -41,7 +41,11 @@ public partial class SEEOFAC : MicroFocus.COBOL.Program.IObjectControl
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private byte[] _MF_WSBLOCK;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private static readonly byte[] _MF_LITBLOCK;
+	private static readonly byte[] _MF_LITBLOCK = {
+		// 0: the error routine's name
+		(byte)'T', (byte)'P', (byte)'S', (byte)'I', (byte)'O', (byte)'E', (byte)'R', (byte)'R',
+		// 8: the file's name
+		(byte)'O', (byte)'F', (byte)'A', (byte)'C', (byte)'.', (byte)'D', (byte)'A', (byte)'T' };
 	
 	
 	[StructLayout(LayoutKind.Auto)]
@@ -117,6 +121,71 @@ public partial class SEEOFAC : MicroFocus.COBOL.Program.IObjectControl
 			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
 		}
 		return returnCode;
+	}
+	
+	[SpecialName()]
+	[DebuggerHidden()]
+	private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		if(_MF_FIRST_TIME_1 == 0)
+		{
+			_MF_FIRST_TIME_1 = 1;
+			// Record at 0 (232), the file's name at 232 (44, the error routine's parameter), the
+			// error routine's name at 528, the status at 536, the FCD at 816.
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK,0,(byte)32,816);
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK,232,_MF_LITBLOCK,8,8);
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK,528,_MF_LITBLOCK,0,8);
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK,816,(byte)0,216);
+			_MF_WSBLOCK[816 + 5] = 0; // line sequential
+			_MF_WSBLOCK[816 + 6] = 0; // sequential access
+			_MF_WSBLOCK[816 + 7] = 128;
+			MicroFocus.COBOL.Program.CompX.Store32bitU(0,_MF_WSBLOCK,816 + 12,4);
+			MicroFocus.COBOL.Program.CompX.Store32bitU(232,_MF_WSBLOCK,816 + 16,4);
+			MicroFocus.COBOL.Program.CompX.Store32bitU(44,_MF_WSBLOCK,816 + 20,2);
+			MicroFocus.COBOL.Program.CompX.Store32bitU(232,_MF_WSBLOCK,816 + 28,2);
+			returnCode = 0;
+		}
+	}
+	
+	[SpecialName()]
+	[MicroFocus.COBOL.Info.DebugProcedureNameAttribute("OPEN-FILE")]
+	[MicroFocus.COBOL.Info.DebugNameIDAttribute("00000004")]
+	private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		CallFileHandler(0,ref _MF_LCDATA); // OPEN INPUT
+		if(_MF_WSBLOCK[536] != (byte)'0')
+		{
+			_MF_PERFORM_4_3(ref _MF_LCDATA);
+			return true;
+		}
+		return false;
+	}
+	
+	[SpecialName()]
+	[MicroFocus.COBOL.Info.DebugProcedureNameAttribute("READ-FILE")]
+	[MicroFocus.COBOL.Info.DebugNameIDAttribute("00000004")]
+	private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		// Reads to the end of the file.
+		for(;;)
+		{
+			CallFileHandler(245,ref _MF_LCDATA); // READ NEXT
+			if(_MF_WSBLOCK[536] == (byte)'1')
+				return false;
+			if(_MF_WSBLOCK[536] != (byte)'0')
+			{
+				_MF_PERFORM_4_3(ref _MF_LCDATA);
+				return true;
+			}
+		}
+	}
+	
+	[SpecialName()]
+	[MicroFocus.COBOL.Info.DebugProcedureNameAttribute("CLOSE-FILE")]
+	[MicroFocus.COBOL.Info.DebugNameIDAttribute("00000004")]
+	private void _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		CallFileHandler(128,ref _MF_LCDATA); // CLOSE
 	}
 	
 	[SpecialName()]

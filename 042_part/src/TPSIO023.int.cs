@@ -6,6 +6,7 @@ using MicroFocus.COBOL.Program;
 using MicroFocus.COBOL.Info;
 using MicroFocus.COBOL.Diagnostics;
 using MicroFocus.COBOL;
+using System.Runtime.CompilerServices;
 
 [Charset("ASCII")]
 [Settings(0, 2052, 0)]

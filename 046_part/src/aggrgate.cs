@@ -19,7 +19,11 @@ public partial class aggrgate : MicroFocus.COBOL.Program.IObjectControl {
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 	private byte[] _MF_WSBLOCK;
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-	private static readonly byte[] _MF_LITBLOCK;
+	private static readonly byte[] _MF_LITBLOCK = {
+		// 0: the error routine's name
+		(byte)'T', (byte)'P', (byte)'S', (byte)'I', (byte)'O', (byte)'E', (byte)'R', (byte)'R',
+		// 8: the file's name
+		(byte)'A', (byte)'G', (byte)'G', (byte)'R', (byte)'G', (byte)'A', (byte)'T', (byte)'E', (byte)'.', (byte)'D', (byte)'A', (byte)'T' };
 	[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 	public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL {
 		[System.Diagnostics.DebuggerHidden]
@@ -74,6 +78,55 @@ public partial class aggrgate : MicroFocus.COBOL.Program.IObjectControl {
 			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_runUnitThread);
 		}
 		return returnCode;
+	}
+	[System.Runtime.CompilerServices.SpecialName, System.Diagnostics.DebuggerHidden]
+	private void _MF_INITDAT_00000004() {
+		if (_MF_FIRST_TIME_1 == 0) {
+			_MF_FIRST_TIME_1 = 1;
+			// Record at 0 (128), the file's name at 128 (44, the error routine's parameter), the
+			// error routine's name at 1640, the status at 1648, the FCD at 1936.
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 1936);
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 128, _MF_LITBLOCK, 8, 12);
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 1640, _MF_LITBLOCK, 0, 8);
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 1936, (byte)0, 216);
+			_MF_WSBLOCK[1936 + 5] = 0; // line sequential
+			_MF_WSBLOCK[1936 + 6] = 0; // sequential access
+			_MF_WSBLOCK[1936 + 7] = 128;
+			MicroFocus.COBOL.Program.CompX.Store32bitU(0, _MF_WSBLOCK, 1936 + 12, 4);
+			MicroFocus.COBOL.Program.CompX.Store32bitU(128, _MF_WSBLOCK, 1936 + 16, 4);
+			MicroFocus.COBOL.Program.CompX.Store32bitU(44, _MF_WSBLOCK, 1936 + 20, 2);
+			MicroFocus.COBOL.Program.CompX.Store32bitU(128, _MF_WSBLOCK, 1936 + 28, 2);
+			tally = 0;
+			returnCode = 0;
+		}
+	}
+	[System.Runtime.CompilerServices.SpecialName, MicroFocus.COBOL.Info.DebugNameIDAttribute("00000004"), MicroFocus.COBOL.Info.DebugProcedureNameAttribute("OPEN-FILE")]
+	private bool _MF_PERFORM_4_0() {
+		CallFileHandler(0); // OPEN INPUT
+		if (_MF_WSBLOCK[1648] != (byte)'0') {
+			_MF_PERFORM_4_3();
+			return true;
+		}
+		return false;
+	}
+	[System.Runtime.CompilerServices.SpecialName, MicroFocus.COBOL.Info.DebugNameIDAttribute("00000004"), MicroFocus.COBOL.Info.DebugProcedureNameAttribute("READ-FILE")]
+	private bool _MF_PERFORM_4_1() {
+		// Reads to the end of the file, counting the records in TALLY.
+		tally = 0;
+		for (;;) {
+			CallFileHandler(245); // READ NEXT
+			if (_MF_WSBLOCK[1648] == (byte)'1')
+				return false;
+			if (_MF_WSBLOCK[1648] != (byte)'0') {
+				_MF_PERFORM_4_3();
+				return true;
+			}
+			tally++;
+		}
+	}
+	[System.Runtime.CompilerServices.SpecialName, MicroFocus.COBOL.Info.DebugNameIDAttribute("00000004"), MicroFocus.COBOL.Info.DebugProcedureNameAttribute("CLOSE-FILE")]
+	private void _MF_PERFORM_4_2() {
+		CallFileHandler(128); // CLOSE
 	}
 	[System.Runtime.CompilerServices.SpecialName, MicroFocus.COBOL.Info.DebugNameIDAttribute("00000004"), MicroFocus.COBOL.Info.DebugProcedureNameAttribute("FILE-ERROR")]
 	private void _MF_PERFORM_4_3() {

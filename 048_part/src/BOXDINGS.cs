@@ -34,7 +34,9 @@ public partial class BOXDINGS : IObjectControl
     private byte[] _MF_WSBLOCK;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = {
+        // 0: the file's name
+        (byte)'B', (byte)'O', (byte)'X', (byte)'D', (byte)'I', (byte)'N', (byte)'G', (byte)'S', (byte)'.', (byte)'T', (byte)'X', (byte)'T' };
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public virtual ObjectControl _MF_CONTROL
@@ -70,6 +72,55 @@ public partial class BOXDINGS : IObjectControl
         fileHandler.EXTFH(
             new Reference(_MF_WSBLOCK, FcdOffset + 68, 2),
             new Reference(_MF_WSBLOCK, FcdOffset, FcdLength));
+    }
+
+    private void _MF_INITDAT_00000004()
+    {
+        if (_MF_FIRST_TIME_1 == 0)
+        {
+            _MF_FIRST_TIME_1 = 1;
+            // The record at 0 (80), the file's name at 3328 (80), the FCD at 3408.
+            Alphanumeric.InitBlock(_MF_WSBLOCK, 0, 32, FcdOffset);
+            Alphanumeric.CopyBlock(_MF_WSBLOCK, 3328, _MF_LITBLOCK, 0, 12);
+            Alphanumeric.InitBlock(_MF_WSBLOCK, FcdOffset, 0, FcdLength);
+            _MF_WSBLOCK[FcdOffset + 5] = 0; // line sequential
+            _MF_WSBLOCK[FcdOffset + 6] = 0; // sequential access
+            _MF_WSBLOCK[FcdOffset + 7] = 128;
+            CompX.Store32bitU(0, _MF_WSBLOCK, FcdOffset + 12, 4);
+            CompX.Store32bitU(3328, _MF_WSBLOCK, FcdOffset + 16, 4);
+            CompX.Store32bitU(80, _MF_WSBLOCK, FcdOffset + 20, 2);
+            CompX.Store32bitU(80, _MF_WSBLOCK, FcdOffset + 28, 2);
+        }
+    }
+
+    /// <summary>
+    /// Writes the test file: one line of each box-drawing character (0xB0 to 0xDF), then closes
+    /// it. Returns 0, or the file status when the file could not be opened or written.
+    /// </summary>
+    [DebugNameID("00000004")]
+    public int f()
+    {
+        RunUnitThread runUnit = null;
+        try
+        {
+            runUnit = Control.ProgramEnter(this);
+            _MF_INITDAT_00000004();
+            CallFileHandler(1); // OPEN OUTPUT
+            if (_MF_WSBLOCK[FcdOffset] != (byte)'0')
+                return Display.Load32bitU(_MF_WSBLOCK, FcdOffset, 2);
+            for (unsignedWork = 0xB0; unsignedWork <= 0xDF && _MF_WSBLOCK[FcdOffset] == (byte)'0'; unsignedWork++)
+            {
+                Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)unsignedWork, 80);
+                CallFileHandler(243); // WRITE
+            }
+            shortWork1 = (short)Display.Load32bitU(_MF_WSBLOCK, FcdOffset, 2);
+            CallFileHandler(128); // CLOSE
+            return shortWork1;
+        }
+        finally
+        {
+            Control.ProgramExit(runUnit);
+        }
     }
 
     [Callable]

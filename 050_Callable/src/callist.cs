@@ -56,6 +56,18 @@ namespace Callable
             return 0;
         }
         
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITDAT_00000004()
+        {
+            // The program name's literal is not recoverable: the 80 bytes at 16040 stay spaces.
+            if (_MF_FIRST_TIME_1 == 0)
+            {
+                _MF_FIRST_TIME_1 = 1;
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 16120);
+            }
+        }
+        
         public void _MF_CANCEL()
         {
             // Cancel only clears the first-time flag.

@@ -32,7 +32,11 @@ public partial class CVTPEACH : IObjectControl
 	private byte[] _MF_WSBLOCK;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private static readonly byte[] _MF_LITBLOCK;
+	private static readonly byte[] _MF_LITBLOCK = {
+		// 0, 10, 20: the three files' names
+		(byte)'P', (byte)'E', (byte)'A', (byte)'C', (byte)'H', (byte)'.', (byte)'D', (byte)'A', (byte)'T', (byte)' ',
+		(byte)'P', (byte)'E', (byte)'A', (byte)'C', (byte)'H', (byte)'1', (byte)'.', (byte)'D', (byte)'A', (byte)'T',
+		(byte)'P', (byte)'E', (byte)'A', (byte)'C', (byte)'H', (byte)'2', (byte)'.', (byte)'D', (byte)'A', (byte)'T' };
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	public virtual ObjectControl _MF_CONTROL
@@ -98,6 +102,70 @@ Control.Load(typeof(MFFH).TypeHandle, this);
 		_MF_WSBLOCK[2088 + 69] = (byte)_MF_FHPARAM;
 		fileHandler.EXTFH(new Reference(_MF_WSBLOCK, 2088 + 68, 2), new Reference(_MF_WSBLOCK, 2088, 216));
 		Helper.MoveStatus(_MF_WSBLOCK, 2088, _MF_WSBLOCK, 512);
+	}
+
+	[SpecialName, DebuggerHidden]
+	private void _MF_INITDAT_00000004()
+	{
+		if (_MF_FIRST_TIME_1 == 0)
+		{
+			_MF_FIRST_TIME_1 = 1;
+			// Records at 0, 128 and 256 (128 each), the status at 512, the files' names at 520,
+			// 600 and 680 (80 each), the FCDs at 1656, 1872 and 2088.
+			Alphanumeric.InitBlock(_MF_WSBLOCK, 0, 32, 1656);
+			for (int file = 0; file < 3; file++)
+			{
+				int fcd = 1656 + 216 * file;
+				Alphanumeric.CopyBlock(_MF_WSBLOCK, 520 + 80 * file, _MF_LITBLOCK, 10 * file, 10);
+				Alphanumeric.InitBlock(_MF_WSBLOCK, fcd, 0, 216);
+				_MF_WSBLOCK[fcd + 5] = 0; // line sequential
+				_MF_WSBLOCK[fcd + 6] = 0; // sequential access
+				_MF_WSBLOCK[fcd + 7] = 128;
+				CompX.Store32bitU((uint)(128 * file), _MF_WSBLOCK, fcd + 12, 4);
+				CompX.Store32bitU((uint)(520 + 80 * file), _MF_WSBLOCK, fcd + 16, 4);
+				CompX.Store32bitU(80, _MF_WSBLOCK, fcd + 20, 2);
+				CompX.Store32bitU(128, _MF_WSBLOCK, fcd + 28, 2);
+			}
+			returnCode = 0;
+		}
+	}
+
+	[DebugProcedureName("OPEN-THE-FILES"), SpecialName, DebugNameID("00000004")]
+	private void _MF_PERFORM_4_0()
+	{
+		// The first file is read, the other two written; a failed open leaves its status in
+		// RETURN-CODE.
+		callFileHandler1(0);
+		if (_MF_WSBLOCK[512] == (byte)'0')
+		{
+			callFileHandler2(1);
+			if (_MF_WSBLOCK[512] == (byte)'0')
+				callFileHandler3(1);
+		}
+		if (_MF_WSBLOCK[512] != (byte)'0')
+			returnCode = Display.Load32bitU(_MF_WSBLOCK, 512, 2);
+	}
+
+	[DebugProcedureName("CONVERT-THE-RECORDS"), SpecialName, DebugNameID("00000004")]
+	private void _MF_PERFORM_4_1()
+	{
+		// Each record of the first file goes to the second and the third, to the end of the first.
+		while (returnCode == 0)
+		{
+			callFileHandler1(245);
+			if (_MF_WSBLOCK[512] == (byte)'1')
+				break;
+			if (_MF_WSBLOCK[512] == (byte)'0')
+			{
+				Alphanumeric.CopyBlock(_MF_WSBLOCK, 128, _MF_WSBLOCK, 0, 128);
+				Alphanumeric.CopyBlock(_MF_WSBLOCK, 256, _MF_WSBLOCK, 0, 128);
+				callFileHandler2(243);
+				if (_MF_WSBLOCK[512] == (byte)'0')
+					callFileHandler3(243);
+			}
+			if (_MF_WSBLOCK[512] != (byte)'0')
+				returnCode = Display.Load32bitU(_MF_WSBLOCK, 512, 2);
+		}
 	}
 
 	[DebugProcedureName("CLOSE-THE-FILES"), SpecialName, DebugNameID("00000004")]

@@ -25,7 +25,9 @@ public class MENU01 : IObjectControl {
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private byte[] _MF_WSBLOCK;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private static readonly byte[] _MF_LITBLOCK;
+	// The pool's texts (titles, field values, the routine's name at 536) are not recoverable:
+	// its 544 bytes, the highest offset plus length the set-up copies, are spaces.
+	private static readonly byte[] _MF_LITBLOCK = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat((byte)32, 544));
 
 	[DebugNameID("00000004")]
 	[Callable]

@@ -58,6 +58,50 @@ namespace MicroFocus.COBOL.Application
             // byte, including '0' or a space, counts as false.
             return _MF_ADDR[_MF_ADDO] == '1';
         }
+        [DllImport("kernel32", CharSet = CharSet.Ansi)]
+        private static extern int GetVolumeInformationA(string lpRootPathName, byte[] lpVolumeNameBuffer, int nVolumeNameSize,
+            out uint lpVolumeSerialNumber, out uint lpMaximumComponentLength, out uint lpFileSystemFlags, byte[] lpFileSystemNameBuffer, int nFileSystemNameSize);
+        [DllImport("kernel32", CharSet = CharSet.Ansi)]
+        private static extern int GetDiskFreeSpaceExA(string lpDirectoryName, out UInt64 lpFreeBytesAvailable, out UInt64 lpTotalNumberofBytes, out UInt64 lpTotalNumberofFreeBytes);
+
+        /// <summary>
+        /// i: the root of the drive ("C:\"); j: its volume serial number as 8 hex digits, spaces when
+        /// the drive can't be read. Returns 0 when read, 1 when not.
+        /// </summary>
+        private int GetDiskIdentifier(Reference i, Reference j) {
+            _MF_LCTYPE_1 _MF_LCDATA = new _MF_LCTYPE_1();
+            _MF_LCDATA._MF_THREAD_ID = Control.ProgramEnter(this);
+            try {
+                if (_MF_FIRST_TIME_1 == 0) {
+                    _MF_FIRST_TIME_1 = 1;
+                    _MF_WSBLOCK = new byte[1024];
+                }
+                _MF_LCDATA.firstArgData = i.Bytes; _MF_LCDATA.firstArgOffset = i.Index;
+                _MF_LCDATA.secondArgData = j.Bytes; _MF_LCDATA.secondArgOffset = j.Index;
+                string root = Helper.MoveAlphaToString(i.Bytes, i.Index, i.Size, this).Split(' ', '\0')[0];
+                try {
+                    returnValue = GetVolumeInformationA(root, null, 0, out lpVolumeSerialNumber_000002D6, out lpMaximumComponentLength_00000347, out lpFileSystemFlags_000003BC, null, 0);
+                    if (returnValue != 0)
+                        returnValue = GetDiskFreeSpaceExA(root, out lpFreeBytesAvailable_00000501, out lpTotalNumberofBytes_00000572, out lpTotalNumberofFreeBytes_000005E3);
+                } catch (DllNotFoundException) {
+                    // No Win32 here: the drive is the folder it maps to under the data folder, with no serial number.
+                    string path = MicroFocus.COBOL.Runtime.DataFolder.Resolve(root);
+                    returnValue = System.IO.Directory.Exists(path) ? 1 : 0;
+                    if (returnValue != 0) {
+                        System.IO.DriveInfo drive = new System.IO.DriveInfo(System.IO.Path.GetPathRoot(System.IO.Path.GetFullPath(path)));
+                        lpFreeBytesAvailable_00000501 = (UInt64)drive.AvailableFreeSpace;
+                        lpTotalNumberofBytes_00000572 = (UInt64)drive.TotalSize;
+                        lpTotalNumberofFreeBytes_000005E3 = (UInt64)drive.TotalFreeSpace;
+                    }
+                }
+                Helper.MoveStringToAlpha(_MF_LCDATA.secondArgData, _MF_LCDATA.secondArgOffset, j.Size,
+                    returnValue != 0 ? lpVolumeSerialNumber_000002D6.ToString("X8") : "", this);
+                return returnValue != 0 ? 0 : 1;
+            } finally {
+                Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+            }
+        }
+
         /// <summary>
         /// Resets only the first-call flag; the working storage and the cached volume and space
         /// fields keep their values until the next call overwrites them.

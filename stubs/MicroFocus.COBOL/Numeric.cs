@@ -88,6 +88,11 @@ namespace MicroFocus.COBOL.Program
         {
             Store32bitS(value, bytes, offset, 4);
         }
+
+        public static void Store32bit4(long value, byte[] bytes, int offset)
+        {
+            Store32bitS(value, bytes, offset, 4);
+        }
     }
 
     public static class CompX
