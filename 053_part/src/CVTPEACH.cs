@@ -150,7 +150,7 @@ Control.Load(typeof(MFFH).TypeHandle, this);
 	private void _MF_PERFORM_4_1()
 	{
 		// Each record of the first file goes to the second and the third, to the end of the first.
-		while (returnCode == 0)
+		while (_MF_WSBLOCK[512] == (byte)'0')
 		{
 			callFileHandler1(245);
 			if (_MF_WSBLOCK[512] == (byte)'1')

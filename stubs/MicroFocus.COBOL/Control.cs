@@ -45,10 +45,14 @@ namespace MicroFocus.COBOL.Program
             if (entry == null)
                 throw new InvalidOperationException("program not found: " + key);
             string instanceKey = type.FullName;
-            if (!Instances.TryGetValue(instanceKey, out IObjectControl program))
+            IObjectControl program;
+            lock (Instances)
             {
-                program = (IObjectControl)Activator.CreateInstance(type);
-                Instances[instanceKey] = program;
+                if (!Instances.TryGetValue(instanceKey, out program))
+                {
+                    program = (IObjectControl)Activator.CreateInstance(type);
+                    Instances[instanceKey] = program;
+                }
             }
             ParameterInfo[] formal = entry.GetParameters();
             object[] actual = new object[formal.Length];
@@ -79,9 +83,13 @@ namespace MicroFocus.COBOL.Program
         public static void Cancel(string name, IObjectControl caller)
         {
             MethodInfo entry = FindEntry((name ?? "").Trim(), out Type type);
-            if (entry == null || !Instances.TryGetValue(type.FullName, out IObjectControl program))
-                return;
-            Instances.Remove(type.FullName);
+            IObjectControl program;
+            lock (Instances)
+            {
+                if (entry == null || !Instances.TryGetValue(type.FullName, out program))
+                    return;
+                Instances.Remove(type.FullName);
+            }
             type.GetMethod("_MF_CANCEL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 ?.Invoke(program, null);
         }
