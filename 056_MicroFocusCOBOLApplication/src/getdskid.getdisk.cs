@@ -72,10 +72,8 @@ namespace MicroFocus.COBOL.Application
             _MF_LCTYPE_1 _MF_LCDATA = new _MF_LCTYPE_1();
             _MF_LCDATA._MF_THREAD_ID = Control.ProgramEnter(this);
             try {
-                if (_MF_FIRST_TIME_1 == 0) {
+                if (_MF_FIRST_TIME_1 == 0)
                     _MF_FIRST_TIME_1 = 1;
-                    _MF_WSBLOCK = new byte[1024];
-                }
                 _MF_LCDATA.firstArgData = i.Bytes; _MF_LCDATA.firstArgOffset = i.Index;
                 _MF_LCDATA.secondArgData = j.Bytes; _MF_LCDATA.secondArgOffset = j.Index;
                 string root = Helper.MoveAlphaToString(i.Bytes, i.Index, i.Size, this).Split(' ', '\0')[0];
