@@ -38,7 +38,9 @@ public partial class SEENWCON : MicroFocus.COBOL.Program.IObjectControl
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     private byte[] _MF_WSBLOCK;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = {
+        3, 17, 7, 33, 7, 17, 0, 6, 16, 36, 46, 44, 3, 33, 7, 33, 7, 17, 0, 6, 16,
+        84, 80, 83, 73, 79, 69, 82, 82, 83, 69, 69, 78, 87, 67, 79, 78, 46, 68, 65, 84 };
 
     [System.Runtime.CompilerServices.SpecialName]
     private void CallFileHandler(int _MF_FHPARAM, ref SEENWCON._MF_LCTYPE_1 _MF_LCDATA)
@@ -62,6 +64,70 @@ public partial class SEENWCON : MicroFocus.COBOL.Program.IObjectControl
         // This copies the status returned in the 216-byte area at offset 792 to offset 512, so
         // later steps see the result of this call.
         MicroFocus.COBOL.Program.Helper.MoveStatus(this._MF_WSBLOCK, 792, this._MF_WSBLOCK, 512);
+    }
+
+    /// <summary>
+    /// Working storage: the file's record at 0 (245 bytes, line sequential), the error routine's
+    /// area at 248, its name at 504, the file status at 512, the file name at 520 (80 bytes) and
+    /// the file's FCD at 792 (OPTIONAL: a missing file reads as empty and is made by OPEN EXTEND).
+    /// </summary>
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITDAT_00000004(ref SEENWCON._MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (this._MF_FIRST_TIME_1 == 0)
+        {
+            this._MF_FIRST_TIME_1 = 1;
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_WSBLOCK, 0, (byte)32, 792);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_WSBLOCK, 792, (byte)0, 216);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(this._MF_WSBLOCK, 504, SEENWCON._MF_LITBLOCK, 21, 8);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(this._MF_WSBLOCK, 520, SEENWCON._MF_LITBLOCK, 29, 12);
+            this._MF_WSBLOCK[unchecked(792 + 7)] = 128;
+            this._MF_WSBLOCK[unchecked(792 + 8)] = 128;
+            MicroFocus.COBOL.Program.CompX.Store32bitU(520U, this._MF_WSBLOCK, unchecked(792 + 16), 4);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(80U, this._MF_WSBLOCK, unchecked(792 + 20), 2);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(245U, this._MF_WSBLOCK, unchecked(792 + 28), 2);
+        }
+    }
+
+    /// <summary>Numbers the new record one past the records the file holds: opens it for input and
+    /// reads to its end.</summary>
+    private bool _MF_PERFORM_4_0(ref SEENWCON._MF_LCTYPE_1 _MF_LCDATA)
+    {
+        this.counterValue = 1U;
+        this.CallFileHandler(0, ref _MF_LCDATA);
+        if (this._MF_WSBLOCK[512] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(this._MF_WSBLOCK, 248, this._MF_WSBLOCK, 512, 2);
+            this._MF_PERFORM_4_3(ref _MF_LCDATA);
+            return true;
+        }
+        while (true)
+        {
+            this.CallFileHandler(245, ref _MF_LCDATA);
+            if (this._MF_WSBLOCK[512] != 48)
+                break;
+            this.counterValue++;
+        }
+        this.CallFileHandler(128, ref _MF_LCDATA);
+        return false;
+    }
+
+    /// <summary>Opens the file to add the record at its end.</summary>
+    private bool _MF_PERFORM_4_1(ref SEENWCON._MF_LCTYPE_1 _MF_LCDATA)
+    {
+        this.CallFileHandler(3, ref _MF_LCDATA);
+        if (this._MF_WSBLOCK[512] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(this._MF_WSBLOCK, 248, this._MF_WSBLOCK, 512, 2);
+            this._MF_PERFORM_4_3(ref _MF_LCDATA);
+            return true;
+        }
+        return false;
+    }
+
+    private void _MF_PERFORM_4_2(ref SEENWCON._MF_LCTYPE_1 _MF_LCDATA)
+    {
+        this.CallFileHandler(128, ref _MF_LCDATA);
     }
 
     [MicroFocus.COBOL.Info.DebugProcedureNameAttribute("FILE-ERROR")]
