@@ -34,7 +34,14 @@
 // 128 CLOSE, 245 READ next, 249 READ previous, 246 READ by key (indexed: the key of reference,
 // its value in the record area; relative: the relative record number), 243 WRITE, 225 WRITE
 // BEFORE ADVANCING and 226 WRITE AFTER ADVANCING n lines (n at FCD+62: n - 1 blank lines after /
-// before the line), 244 REWRITE, 247 DELETE, 232 START =, 234 START >, 235 START >=.
+// before the line), 244 REWRITE, 247 DELETE, 232 START =, 234 START >, 235 START >=. Another
+// operation, or one the organisation has not (DELETE, START, READ by key of a sequential file),
+// throws NotSupportedException.
+// READ and START need OPEN INPUT or I-O (else 47); WRITE needs OUTPUT or EXTEND (relative and
+// indexed files also I-O in random or dynamic access; EXTEND only in sequential access), else 48;
+// REWRITE and DELETE (relative and indexed files) need I-O (else 49). READ next and previous follow
+// the key of reference that the last READ by key or START set (sequential and relative files:
+// the order on disk); the first READ after a START returns the record START found.
 // Status as COBOL defines it: 00, 02 (an alternate key with duplicates has another record of the
 // same value), 05, 10 (at end), 21 (sequence: WRITE out of prime key order in sequential access,
 // REWRITE with a changed prime key), 22 (duplicate key / occupied slot), 23 (not found), 24
