@@ -10,7 +10,7 @@
 //   (1 to 16), low nibble the symbol:
 //     0 '9'  1 'Z'  2 '*'  3 currency  4 '+'  5 '-'  6 decimal point  7 comma  8 '/'  9 'B'
 //     10 '0'  11 "CR"  12 "DB"  14 'V' (assumed point, no position)
-//   e.g. "99/99/99" is 0x19 0x08 0x19 0x08 0x19 (5 bytes: 5 runs), "$$,$$$,$$$,$$9.99" is
+//   e.g. "99/99/99" is 0x10 0x08 0x10 0x08 0x10 (5 bytes: 5 runs), "$$,$$$,$$$,$$9.99" is
 //   0x13 0x07 0x23 0x07 0x23 0x07 0x13 0x00 0x06 0x10 (10 bytes).
 // - the specials: 3 bytes, the currency sign, the decimal point and the comma ("$.,"); pools
 //   share one such place among all their descriptors.
@@ -47,7 +47,7 @@ namespace MicroFocus.COBOL.Program
                 return 0;
             int count = 0;
             for (int i = point + 1; i < symbols.Count; i++)
-                if (symbols[i] <= 5)
+                if (symbols[i] <= 2)
                     count++;
             return count;
         }
@@ -115,19 +115,23 @@ namespace MicroFocus.COBOL.Program
             bool negative = value < 0;
             ulong magnitude = (ulong)Math.Abs(value);
 
-            // Which positions take digits: 9, Z, *, and the floating symbols after their first.
+            // The floating symbol, if any: a currency sign, '+' or '-' that repeats; its first
+            // position holds only the symbol, the others take digits.
             int floating = -1;
+            for (int i = 1; i < symbols.Count && floating == -1; i++)
+                if (symbols[i] >= 3 && symbols[i] <= 5 && symbols[i - 1] == symbols[i])
+                    floating = symbols[i];
             bool[] digit = new bool[symbols.Count];
             int digits = 0;
+            bool seenFloating = false;
             for (int i = 0; i < symbols.Count; i++)
             {
-                int s = symbols[i];
-                if (s <= 2)
+                if (symbols[i] <= 2)
                     digit[i] = true;
-                else if (s >= 3 && s <= 5 && i > 0 && symbols[i - 1] == s && (floating == -1 || floating == s))
+                else if (symbols[i] == floating)
                 {
-                    floating = s;
-                    digit[i] = true;
+                    digit[i] = seenFloating;
+                    seenFloating = true;
                 }
                 if (digit[i])
                     digits++;
@@ -138,30 +142,32 @@ namespace MicroFocus.COBOL.Program
                 numerals[i] = (char)('0' + magnitude % 10);
                 magnitude /= 10;
             }
+            bool allZero = Array.TrueForAll(numerals, c => c == '0');
+            char sign = floating == 3 ? currency : negative ? '-' : floating == 4 ? '+' : ' ';
 
             StringBuilder result = new StringBuilder();
             bool significant = false;
-            int d = 0, floatAt = -1;
-            bool allZero = Array.TrueForAll(numerals, c => c == '0');
+            int d = 0, floatStart = -1;
             for (int i = 0; i < symbols.Count; i++)
             {
                 int s = symbols[i];
-                if (s == 14)
-                    continue;
-                if (s == 6)
-                    significant = true;
+                char fill = FillAt(symbols, i);
                 if (digit[i])
                 {
                     char c = numerals[d++];
                     if (!significant && c == '0' && s != 0)
+                        result.Append(fill);
+                    else
                     {
-                        result.Append(s == 2 ? '*' : ' ');
-                        continue;
+                        significant = true;
+                        result.Append(c);
                     }
-                    if (!significant && floating != -1 && floatAt == -1)
-                        floatAt = result.Length - 1;
-                    significant = true;
-                    result.Append(c);
+                    continue;
+                }
+                if (s == floating)
+                {
+                    floatStart = result.Length;
+                    result.Append(' ');
                     continue;
                 }
                 switch (s)
@@ -169,37 +175,31 @@ namespace MicroFocus.COBOL.Program
                     case 3: result.Append(currency); break;
                     case 4: result.Append(negative ? '-' : '+'); break;
                     case 5: result.Append(negative ? '-' : ' '); break;
-                    case 6: result.Append(point); break;
-                    case 7: result.Append(significant ? comma : FillAt(symbols, i)); break;
-                    case 8: result.Append(significant ? '/' : FillAt(symbols, i)); break;
+                    case 6: significant = true; result.Append(point); break;
+                    case 7: result.Append(significant ? comma : fill); break;
+                    case 8: result.Append(significant ? '/' : fill); break;
                     case 9: result.Append(' '); break;
-                    case 10: result.Append(significant ? '0' : FillAt(symbols, i)); break;
+                    case 10: result.Append('0'); break;
                     case 11: result.Append(negative ? "CR" : "  "); break;
                     case 12: result.Append(negative ? "DB" : "  "); break;
                 }
             }
-            if (floating != -1)
-            {
-                // The floating symbol stands just left of the first digit shown.
-                int first = result.ToString().IndexOfAny("0123456789".ToCharArray());
-                int at = first > 0 ? first - 1 : result.Length - 1;
-                char symbol = floating == 3 ? currency : floating == 4 ? (negative ? '-' : '+') : (negative ? '-' : ' ');
-                string text = result.ToString();
-                int start = text.IndexOf(floating == 3 ? currency : floating == 4 ? (negative ? '-' : '+') : (negative ? '-' : ' '));
-                for (int i = 0; i < at && i < result.Length; i++)
-                    if (symbols.Count > i && symbols[i] == floating)
-                        result[i] = ' ';
-                if (at >= 0)
-                    result[at] = symbol;
-            }
             if (allZero && !symbols.Contains(0) && !symbols.Contains(2))
                 return new string(' ', result.Length);
+            if (floatStart >= 0)
+            {
+                // The floating symbol stands just left of the first character shown after it.
+                int at = floatStart;
+                while (at + 1 < result.Length && result[at + 1] == ' ')
+                    at++;
+                result[at] = sign;
+            }
             return result.ToString();
         }
 
         private static char FillAt(List<int> symbols, int index)
         {
-            for (int i = index - 1; i >= 0; i--)
+            for (int i = index; i >= 0; i--)
                 if (symbols[i] == 2)
                     return '*';
             return ' ';
