@@ -61,4 +61,11 @@ namespace MicroFocus.COBOL.Info
     public enum CompilerOption { }
     public enum VisualInheritanceType { }
     public enum WindowType { }
+    public enum PROGRAM_SETTING { }
+    public enum PROGRAM_CALLING_CONVENTION { }
+    public enum PROGRAM_THREADING_MODEL { }
+    public enum Language { ls_COBOL }
+    public enum CompilerOptions { co_TestSwitches }
+    public enum RuntimeOptions { ConsoleChecking }
+    public enum Optimization { Off }
 }

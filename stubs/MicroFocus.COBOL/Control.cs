@@ -61,7 +61,7 @@ namespace MicroFocus.COBOL.Program
             }
             catch (TargetInvocationException e) when (e.InnerException != null)
             {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                global::System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
                 throw;
             }
         }
@@ -91,9 +91,9 @@ namespace MicroFocus.COBOL.Program
             throw new StopRunException(returnCode);
         }
 
-        public static bool IsKeyLocked(System.Windows.Forms.Keys key)
+        public static bool IsKeyLocked(global::System.Windows.Forms.Keys key)
         {
-            return System.Windows.Forms.Control.IsKeyLocked(key);
+            return global::System.Windows.Forms.Control.IsKeyLocked(key);
         }
 
         /// <summary>The [Callable] entry of the program NAME, or the public ENTRY method NAME.</summary>

@@ -139,7 +139,7 @@ namespace MicroFocus.COBOL.Program
         public static implicit operator BigDecimal(decimal value) { return new BigDecimal(value); }
         public static implicit operator decimal(BigDecimal value) { return value.value; }
 
-        public override string ToString() { return value.ToString(System.Globalization.CultureInfo.InvariantCulture); }
+        public override string ToString() { return value.ToString(global::System.Globalization.CultureInfo.InvariantCulture); }
 
         /// <summary>A scaled integer as a decimal: value times ten to the power scale (-2: hundredths).</summary>
         public static decimal ConvertToDecimal(long value, int scale)
