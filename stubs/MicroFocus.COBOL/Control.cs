@@ -144,13 +144,16 @@ namespace MicroFocus.COBOL.Program
             if (assembliesLoaded)
                 return;
             assembliesLoaded = true;
-            string folder = Path.GetDirectoryName(typeof(Control).Assembly.Location);
-            foreach (string file in Directory.GetFiles(folder, "*.dll"))
-            {
-                try { Assembly.LoadFrom(file); }
-                catch (BadImageFormatException) { }
-                catch (FileLoadException) { }
-            }
+            HashSet<string> loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
+            foreach (string folder in new[] { AppDomain.CurrentDomain.BaseDirectory, Path.GetDirectoryName(typeof(Control).Assembly.Location) })
+                foreach (string file in Directory.GetFiles(folder, "*.dll"))
+                {
+                    if (!loaded.Add(Path.GetFileNameWithoutExtension(file)))
+                        continue;
+                    try { Assembly.LoadFrom(file); }
+                    catch (BadImageFormatException) { }
+                    catch (FileLoadException) { }
+                }
         }
     }
 }
