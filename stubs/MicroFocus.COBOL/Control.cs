@@ -45,14 +45,10 @@ namespace MicroFocus.COBOL.Program
             if (entry == null)
                 throw new InvalidOperationException("program not found: " + key);
             string instanceKey = type.FullName;
-            IObjectControl program;
-            lock (Instances)
+            if (!Instances.TryGetValue(instanceKey, out IObjectControl program))
             {
-                if (!Instances.TryGetValue(instanceKey, out program))
-                {
-                    program = (IObjectControl)Activator.CreateInstance(type);
-                    Instances[instanceKey] = program;
-                }
+                program = (IObjectControl)Activator.CreateInstance(type);
+                Instances[instanceKey] = program;
             }
             ParameterInfo[] formal = entry.GetParameters();
             object[] actual = new object[formal.Length];
@@ -65,7 +61,7 @@ namespace MicroFocus.COBOL.Program
             }
             catch (TargetInvocationException e) when (e.InnerException != null)
             {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                global::System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
                 throw;
             }
         }
@@ -83,13 +79,9 @@ namespace MicroFocus.COBOL.Program
         public static void Cancel(string name, IObjectControl caller)
         {
             MethodInfo entry = FindEntry((name ?? "").Trim(), out Type type);
-            IObjectControl program;
-            lock (Instances)
-            {
-                if (entry == null || !Instances.TryGetValue(type.FullName, out program))
-                    return;
-                Instances.Remove(type.FullName);
-            }
+            if (entry == null || !Instances.TryGetValue(type.FullName, out IObjectControl program))
+                return;
+            Instances.Remove(type.FullName);
             type.GetMethod("_MF_CANCEL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
                 ?.Invoke(program, null);
         }
@@ -99,9 +91,9 @@ namespace MicroFocus.COBOL.Program
             throw new StopRunException(returnCode);
         }
 
-        public static bool IsKeyLocked(System.Windows.Forms.Keys key)
+        public static bool IsKeyLocked(global::System.Windows.Forms.Keys key)
         {
-            return System.Windows.Forms.Control.IsKeyLocked(key);
+            return global::System.Windows.Forms.Control.IsKeyLocked(key);
         }
 
         /// <summary>The [Callable] entry of the program NAME, or the public ENTRY method NAME.</summary>
@@ -152,13 +144,16 @@ namespace MicroFocus.COBOL.Program
             if (assembliesLoaded)
                 return;
             assembliesLoaded = true;
-            string folder = Path.GetDirectoryName(typeof(Control).Assembly.Location);
-            foreach (string file in Directory.GetFiles(folder, "*.dll"))
-            {
-                try { Assembly.LoadFrom(file); }
-                catch (BadImageFormatException) { }
-                catch (FileLoadException) { }
-            }
+            HashSet<string> loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
+            foreach (string folder in new[] { AppDomain.CurrentDomain.BaseDirectory, Path.GetDirectoryName(typeof(Control).Assembly.Location) })
+                foreach (string file in Directory.GetFiles(folder, "*.dll"))
+                {
+                    if (!loaded.Add(Path.GetFileNameWithoutExtension(file)))
+                        continue;
+                    try { Assembly.LoadFrom(file); }
+                    catch (BadImageFormatException) { }
+                    catch (FileLoadException) { }
+                }
         }
     }
 }

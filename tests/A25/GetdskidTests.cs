@@ -4,7 +4,6 @@ using System.Text;
 using MicroFocus.COBOL.Program;
 using Xunit;
 
-[Collection("COBDATA")]
 public class GetdskidTests
 {
     private static readonly string Data = Path.Combine(Path.GetTempPath(), "a25b-getdskid");
