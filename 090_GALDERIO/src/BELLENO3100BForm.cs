@@ -291,6 +291,22 @@ namespace GALDERIO {
         private void _MF_INITOBJ0() {
         }
 
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // Message 0..29, edited amount 32..48, indicator 56, menu line 64..153; all spaces.
+            this._MF_OSBLOCK = new byte[154];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 154);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS() {
+            // 0..9: the amount picture $$,$$$,$$$,$$9.99; 10..12: the signs "$.,"; 13: the space
+            // the message is compared with.
+            _MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44, 32 };
+        }
+
         [DebugNameIDAttribute("00000D69")]
         [DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO3100BForm_1.idy")]
         private void InitializeComponent() {

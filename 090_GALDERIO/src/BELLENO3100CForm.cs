@@ -491,6 +491,23 @@ namespace GALDERIO
         private void _MF_INITOBJ0()
         {
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Edited amount 0..16, status byte 24, menu line 32..121; all spaces.
+            this._MF_OSBLOCK = new byte[122];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 122);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            // 0..9: the amount picture $$,$$$,$$$,$$9.99; 10..12: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
+        }
         
         /// <summary>
         /// Runtime class registration and static literal setup happen once, before any instance is

@@ -265,6 +265,23 @@ public partial class BELLENO3100DForm : Form, IObjectControl
         }
     }
 
+    private void Text_Changed(object sender, EventArgs e)
+    {
+        RunUnitThread _thread_0000 = default;
+        try
+        {
+            _thread_0000=Control.ProgramEnter(this);
+            // Typing by the operator (not the Load fill or the error redraw) takes back an
+            // "Invalid Data" shown on the menu line.
+            if (0==loading&&0==showingError)
+            lblMenuLine.Text=Helper.MoveAlphaToString(_MF_OSBLOCK, 96, 90, this);
+        }
+        finally
+        {
+            Control.ProgramExit(_thread_0000);
+        }
+    }
+
     [DebugNameIDAttribute("00006719")]
     private void Mouse_Click(object sender, MouseEventArgs e)
     {
@@ -514,6 +531,23 @@ public partial class BELLENO3100DForm : Form, IObjectControl
     [DebuggerHidden]
     private void _MF_INITOBJ0()
     {
+    }
+
+    [SpecialName]
+    [DebuggerHidden]
+    private void _MF_INITOBJ1()
+    {
+        // COA answer 0, vendor name 8..43, byte 88, menu line 96..185; all start as spaces.
+        _MF_OSBLOCK=new byte[186];
+        Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 186);
+    }
+
+    [SpecialName]
+    [DebuggerHidden]
+    internal static void _MF_INITCLS()
+    {
+        // Byte 0: the space the vendor name is compared with.
+        _MF_LITBLOCK=new byte[] { 32 };
     }
 
     [DebugNameIDAttribute("00000DBF")]

@@ -235,6 +235,88 @@ namespace GALDERIO
                     MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
                 }
         }
+        /// <summary>
+        /// Copies both dates back as MMDDYY numbers. A date that is not a real MM/DD/YY date sets
+        /// errorFlag, shows "Invalid Date" and makes its field the active one.
+        /// </summary>
+        public virtual void Move_Text_Data() {
+                RunUnitThread _MF_thread = null;
+                try
+                {
+                    _MF_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                    this.closeFlag = 0;
+                    this.errorFlag = 0;
+                    if (!this.Date_Is_Valid(this.mskNewFromDate.Text)) {
+                        this.errorFlag = 1;
+                        this.activeField = 1;
+                        this.lblMenuLine.Text = "Invalid Date";
+                        return;
+                    }
+                    this.newFromDate = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 48, 6);
+                    if (!this.Date_Is_Valid(this.mskNewToDate.Text)) {
+                        this.errorFlag = 1;
+                        this.activeField = 2;
+                        this.lblMenuLine.Text = "Invalid Date";
+                        return;
+                    }
+                    this.newToDate = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 48, 6);
+                    this.closeFlag = 1;
+                    return;
+                }
+                finally
+                {
+                    MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
+                }
+        }
+        /// <summary>
+        /// Leaving the "from" field needs a valid date there and moves on to the "to" field;
+        /// leaving the "to" field sets exitField, so the dialog closes.
+        /// </summary>
+        public virtual void Set_Hot_Field() {
+                RunUnitThread _MF_thread = null;
+                try
+                {
+                    _MF_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                    switch (this.activeField)
+                    {
+                    case (1):
+                        if (!this.Date_Is_Valid(this.mskNewFromDate.Text)) {
+                            this.errorFlag = 1;
+                            this.lblMenuLine.Text = "Invalid Date";
+                            break;
+                        }
+                        this.activeField = 2;
+                        this.Set_Field_Colors();
+                        this.Set_Active_Field();
+                        break;
+                    case (2):
+                        this.exitField = 1002;
+                        break;
+                    default:
+                        break;
+                    }
+                    return;
+                }
+                finally
+                {
+                    MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
+                }
+        }
+        // The typed text goes to 32..41 and Remove_Char packs its digits into 48..57; a date is
+        // valid with exactly six digits, month 01-12 and day 01-31.
+        private bool Date_Is_Valid(string text) {
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 32, 10, text, this);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 48, (byte)32, 10);
+            this.Remove_Char();
+            for (int i = 48; i < 54; i++)
+                if (this._MF_OSBLOCK[i] < 48 || this._MF_OSBLOCK[i] > 57)
+                    return false;
+            if (this._MF_OSBLOCK[54] != 32)
+                return false;
+            int month = MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 48, 2);
+            int day = MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 50, 2);
+            return month >= 1 && month <= 12 && day >= 1 && day <= 31;
+        }
         [DebugNameIDAttribute("000073B0")]
         private void Mouse_Click(object sender, System.Windows.Forms.MouseEventArgs e)
         {
@@ -474,6 +556,21 @@ namespace GALDERIO
         [SpecialName]
         [DebuggerHidden]
         private void _MF_INITOBJ0() {
+        }
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // Caption 0..8, edited date 24..31, typed date 32..41, its digits 48..57, byte 64 and
+            // the menu line 72..161; all start as spaces.
+            this._MF_OSBLOCK = new byte[162];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 162);
+        }
+        [SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS() {
+            // 0: space (caption test); 1: the digit zero cleared into the date; 2..6: the picture
+            // 99/99/99; 7..9: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 32, 48, 0x19, 0x08, 0x19, 0x08, 0x19, 36, 46, 44 };
         }
         [DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO3101CForm_1.idy")]
         [DebugNameIDAttribute("00000D6A")]

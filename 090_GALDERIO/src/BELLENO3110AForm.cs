@@ -271,6 +271,52 @@ public virtual void Set_Hot_Field( )
 #region Menu and submenu Event handlers
 #endregion
 #region Dispatch, Disposal and Designer code...
+// <summary>
+// Copies the entries back: the YTD answer is required and the year must have four digits; a
+// month, when given, must be 1 to 12. A failed entry sets errorFlag and its field becomes active.
+// </summary>
+public virtual void Move_Text_Data( )
+{
+            MicroFocus.COBOL.Program.RunUnitThread _MFt =  null;
+            try { _MFt = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+    errorFlag = 0;
+    string year = mskCCYY.Text.Trim();
+    string month = mskMM.Text.Trim();
+    System.UInt16 yearValue;
+    System.Byte monthEntered = 0;
+    if ( MicroFocus.COBOL.Program.Helper.CompareStringFig( txtYTD.Text," ")  ==  0 )
+    {
+        errorFlag = 1;
+        activeField = 1;
+        return;
+    }
+    if ( year.Length != 4 || !System.UInt16.TryParse(year, out yearValue) )
+    {
+        errorFlag = 1;
+        activeField = 2;
+        return;
+    }
+    if ( month.Length != 0 && ( !System.Byte.TryParse(month, out monthEntered) || monthEntered < 1 || monthEntered > 12 ) )
+    {
+        errorFlag = 1;
+        activeField = 3;
+        return;
+    }
+    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 1, txtYTD.Text, this);
+    MicroFocus.COBOL.Program.Display.Store32bitUU(yearValue, _MF_OSBLOCK, 8, 4);
+    monthValue = monthEntered;
+    } finally { MicroFocus.COBOL.Program.Control.ProgramExit(_MFt); }}
+
+private void Text_Changed ( System.Object  sender , System.EventArgs e )
+{
+            MicroFocus.COBOL.Program.RunUnitThread _MFt =  null;
+            try { _MFt = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+    // Typing by the operator (not the Load fill or the error redraw) takes back an error shown
+    // on the menu line.
+    if ( 0 == firstPassFlag && 0 == errorShownFlag )
+        lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 64, 90, this);
+    } finally { MicroFocus.COBOL.Program.Control.ProgramExit(_MFt); }}
+
 [MicroFocus.COBOL.Info.DebugNameIDAttribute("00006893")]
 private void Mouse_Click ( System.Object  sender , System.Windows.Forms.MouseEventArgs e )
 {
@@ -541,6 +587,21 @@ public virtual System.String vxs
 [System.Runtime.CompilerServices.SpecialName]
 [System.Diagnostics.DebuggerHidden]
 private void _MF_INITOBJ0()
+{
+}
+[System.Runtime.CompilerServices.SpecialName]
+[System.Diagnostics.DebuggerHidden]
+private void _MF_INITOBJ1()
+{
+    // YTD answer 0, year 8..11 (zero digits: no year), byte 56, menu line 64..153.
+    _MF_OSBLOCK = new System.Byte[154];
+    MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (System.Byte)32, 154);
+    MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 8, (System.Byte)48, 4);
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+[System.Diagnostics.DebuggerHidden]
+internal static void _MF_INITCLS()
 {
 }
 

@@ -164,6 +164,34 @@ namespace GALDERIO
             }
         }
 
+        /// <summary>
+        /// Takes the digit typed: 1 (single client) or 2 (client group) goes to Choice; anything
+        /// else, a blank included, sets invalidData.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            invalidData = 0;
+            string entry = mskSingleGroup.Text.Trim();
+            if (entry == "1" || entry == "2")
+            {
+                choice = ushort.Parse(entry);
+            }
+            else
+            {
+                invalidData = 1;
+            }
+        }
+
+        private void Text_Changed(object sender, EventArgs e)
+        {
+            // Typing by the operator (not the Load reset or the error redraw) takes back an
+            // "Invalid Data" shown on the menu line.
+            if (loading == 0 && showingError == 0)
+            {
+                lblMenuLine.Text = heldMenuLine;
+            }
+        }
+
         private static string ToFixedLength(string value, int length)
         {
             string text = value ?? string.Empty;

@@ -319,6 +319,50 @@ namespace GALDERIO {
             }
         }
 
+        /// <summary>
+        /// Copies both numbers back. A blank or non-numeric office or group sets dataError, shows
+        /// "Invalid Data" and makes that field the active one.
+        /// </summary>
+        public virtual void Move_Text_Data() {
+            RunUnitThread runUnit = default(RunUnitThread);
+            try {
+                runUnit = Control.ProgramEnter(this);
+                this.dataMoved = 0;
+                this.dataError = 0;
+                byte officeValue;
+                byte groupValue;
+                if (!byte.TryParse(this.msk_OFFICE.Text.Trim(), out officeValue)) {
+                    this.dataError = 1;
+                    this.activeField = 1;
+                    this.lbl_MENU_LINE.Text = "Invalid Data";
+                    return;
+                }
+                if (!byte.TryParse(this.msk_GROUP.Text.Trim(), out groupValue)) {
+                    this.dataError = 1;
+                    this.activeField = 2;
+                    this.lbl_MENU_LINE.Text = "Invalid Data";
+                    return;
+                }
+                this.office = officeValue;
+                this.group = groupValue;
+                this.dataMoved = 1;
+            } finally {
+                Control.ProgramExit(runUnit);
+            }
+        }
+        private void Text_Changed(object sender, EventArgs e) {
+            RunUnitThread runUnit = default(RunUnitThread);
+            try {
+                runUnit = Control.ProgramEnter(this);
+                // Typing by the operator (not the Load fill or a redraw) takes back an "Invalid
+                // Data" shown on the menu line.
+                if (0 == this.loading && 0 == this.refreshing) {
+                    this.lbl_MENU_LINE.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 48, 90, this);
+                }
+            } finally {
+                Control.ProgramExit(runUnit);
+            }
+        }
         private void Mouse_Click(object sender, MouseEventArgs e) {
             RunUnitThread runUnit = default(RunUnitThread);
             try {
@@ -448,6 +492,15 @@ namespace GALDERIO {
 
         [DebuggerNonUserCode]
         private void _MF_INITOBJ0() {
+        }
+        [DebuggerNonUserCode]
+        private void _MF_INITOBJ1() {
+            // Response byte 40 and the menu line 48..137 start as spaces.
+            this._MF_OSBLOCK = new byte[138];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 138);
+        }
+        [DebuggerNonUserCode]
+        internal static void _MF_INITCLS() {
         }
 
         [DebuggerNonUserCode]

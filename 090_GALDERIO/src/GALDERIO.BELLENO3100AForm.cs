@@ -278,6 +278,19 @@ namespace GALDERIO {
         [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0() {
         }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // Four message lines and the menu line end at 328 + 90; all start as spaces.
+            _MF_OSBLOCK = new System.Byte[418];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (System.Byte)32, 418);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS() {
+            // Byte 0: the space the message lines are compared with.
+            _MF_LITBLOCK = new System.Byte[] { 32 };
+        }
         [MicroFocus.COBOL.Info.DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO3100AForm_1.idy")]
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00000D07")]
         private void InitializeComponent() {

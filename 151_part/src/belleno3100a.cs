@@ -187,6 +187,32 @@ public partial class belleno3100a : IObjectControl
     [DebuggerHidden()]
     private bool RecordTypeIs3(byte[] _MF_ADDR, int _MF_ADDO) { return (_MF_ADDR[(_MF_ADDO + 34)] == 51); }
 
+    [System.Runtime.CompilerServices.SpecialName]
+    [DebuggerHidden()]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        // Working storage is set up on the first entry after construction or _MF_CANCEL only.
+        if (_MF_FIRST_TIME_1 != 0)
+            return;
+        _MF_FIRST_TIME_1 = 1;
+        Alphanumeric.InitBlock(_MF_WSBLOCK, 0, 32, 9440);
+        // The three file blocks start zeroed and closed (open mode 128), so _MF_CANCEL leaves a
+        // file that was never opened alone.
+        Alphanumeric.InitBlock(_MF_WSBLOCK, 9440, 0, 648);
+        _MF_WSBLOCK[9440 + 7] = 128;
+        _MF_WSBLOCK[9656 + 7] = 128;
+        _MF_WSBLOCK[9872 + 7] = 128;
+    }
+
+    // The procedure of this program is not in the file: its main paragraph ends at once, and
+    // RETURN-CODE stays 0.
+    [System.Runtime.CompilerServices.SpecialName]
+    [DebugNameIDAttribute("00000004")]
+    private bool _MF_PERFORM_4_6(int _MF_PERFORMID, ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return true;
+    }
+
     public void _MF_CANCEL()
     {
         // Nothing is closed unless the first-time flag is nonzero. Clearing it at the end makes a
