@@ -116,8 +116,8 @@ namespace GALDERIO
                     // of the dialog is never reported again.
                     this.keyPressed = null;
                     this.lblNewCaption.Text = ((string)(null));
-                    this.mskNewFromDate.Text = ((string)(null));
-                    this.mskNewToDate.Text = ((string)(null));
+                    this.mskNewFromDate.Text = "";
+                    this.mskNewToDate.Text = "";
                     // Show the caption only when the nine bytes at offset 0 differ from the
                     // repeated literal at offset 0 (length 1); otherwise the label stays cleared.
                     if ((MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAllAlpha(this._MF_OSBLOCK, 0, _MF_LITBLOCK, 0, 9, 1) != 0)) {

@@ -141,8 +141,8 @@ private void BELLENO3110AForm_Load (System.Object sender, System.EventArgs e )
     firstPassFlag = 1;
     exitKey = null;
     txtYTD.Text = null;
-    mskCCYY.Text = null;
-    mskMM.Text = null;
+    mskCCYY.Text = "";
+    mskMM.Text = "";
     // The message line shows the 90 characters at offset 64 of _MF_OSBLOCK, the same area that vxs
     // reads and writes.
     lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 64, 90, this);

@@ -114,7 +114,7 @@ namespace GALDERIO
             loading = 1;
             // Cleared on every load so a reused instance does not report the previous key.
             keyMeaning = null;
-            mskSingleGroup.Text = null;
+            mskSingleGroup.Text = "";
             lblMenuLine.Text = heldMenuLine;
             mskSingleGroup.SelectionStart = 0;
             mskSingleGroup.Focus();

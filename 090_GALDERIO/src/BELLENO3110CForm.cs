@@ -137,9 +137,9 @@ namespace GALDERIO {
 
                 this.keyPressed = null;
 
-                this.msk_OFFICE.Text = null;
+                this.msk_OFFICE.Text = "";
 
-                this.msk_GROUP.Text = null;
+                this.msk_GROUP.Text = "";
 
                 this.lbl_MENU_LINE.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 48, 90, this);
 

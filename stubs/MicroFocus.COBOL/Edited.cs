@@ -124,7 +124,7 @@ namespace MicroFocus.COBOL.Program
                 int s = symbols[i];
                 if (s <= 2)
                     digit[i] = true;
-                else if (s >= 3 && s <= 5 && i > 0 && symbols[i - 1] == s && (floating == -1 || floating == s))
+                else if (s >= 3 && s <= 5 && symbols.IndexOf(s) < i && (floating == -1 || floating == s))
                 {
                     floating = s;
                     digit[i] = true;
