@@ -570,7 +570,7 @@ namespace GALDERIO
         internal static void _MF_INITCLS() {
             // 0: space (caption test); 1: the digit zero cleared into the date; 2..6: the picture
             // 99/99/99; 7..9: the signs "$.,".
-            _MF_LITBLOCK = new byte[] { 32, 48, 0x19, 0x08, 0x19, 0x08, 0x19, 36, 46, 44 };
+            _MF_LITBLOCK = new byte[] { 32, 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
         }
         [DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO3101CForm_1.idy")]
         [DebugNameIDAttribute("00000D6A")]
