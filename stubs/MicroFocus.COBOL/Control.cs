@@ -61,7 +61,7 @@ namespace MicroFocus.COBOL.Program
             }
             catch (TargetInvocationException e) when (e.InnerException != null)
             {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                global::System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
                 throw;
             }
         }
@@ -91,9 +91,9 @@ namespace MicroFocus.COBOL.Program
             throw new StopRunException(returnCode);
         }
 
-        public static bool IsKeyLocked(System.Windows.Forms.Keys key)
+        public static bool IsKeyLocked(global::System.Windows.Forms.Keys key)
         {
-            return System.Windows.Forms.Control.IsKeyLocked(key);
+            return global::System.Windows.Forms.Control.IsKeyLocked(key);
         }
 
         /// <summary>The [Callable] entry of the program NAME, or the public ENTRY method NAME.</summary>
@@ -144,13 +144,16 @@ namespace MicroFocus.COBOL.Program
             if (assembliesLoaded)
                 return;
             assembliesLoaded = true;
-            string folder = Path.GetDirectoryName(typeof(Control).Assembly.Location);
-            foreach (string file in Directory.GetFiles(folder, "*.dll"))
-            {
-                try { Assembly.LoadFrom(file); }
-                catch (BadImageFormatException) { }
-                catch (FileLoadException) { }
-            }
+            HashSet<string> loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
+            foreach (string folder in new[] { AppDomain.CurrentDomain.BaseDirectory, Path.GetDirectoryName(typeof(Control).Assembly.Location) })
+                foreach (string file in Directory.GetFiles(folder, "*.dll"))
+                {
+                    if (!loaded.Add(Path.GetFileNameWithoutExtension(file)))
+                        continue;
+                    try { Assembly.LoadFrom(file); }
+                    catch (BadImageFormatException) { }
+                    catch (FileLoadException) { }
+                }
         }
     }
 }
