@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using GALDERIO;
 using Xunit;
 
-[Collection("WinForms")]
 public class Belleno3100BFormTests
 {
     [Fact]
