@@ -363,6 +363,13 @@ namespace GALDERIO
         }
 
         [SpecialName()]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1 () {
+            this._MF_OSBLOCK = new byte[104];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 104);
+        }
+
+        [SpecialName()]
         internal static void _MF_INITCLS () {            
         }
         

@@ -193,6 +193,13 @@ namespace GALDERIO
 		private void _MF_INITOBJ0() {
 		}	
 
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1() {
+			_MF_OSBLOCK = new byte[104];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 104);
+		}
+
 
 		[System.Runtime.CompilerServices.SpecialName]
 		internal static void _MF_INITCLS()

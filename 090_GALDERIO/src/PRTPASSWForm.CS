@@ -56,6 +56,31 @@ public partial class PRTPASSWForm : System.Windows.Forms.Form, MicroFocus.COBOL.
 			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
 		}
 	}
+	private void PRTPASSWForm_Load(object sender, System.EventArgs e)
+	{
+		MicroFocus.COBOL.Program.RunUnitThread _MF_thread = default(MicroFocus.COBOL.Program.RunUnitThread);
+		try
+		{
+			_MF_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			this.programName = "PRTPASSW";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+			this.Location = new System.Drawing.Point(this.formX, this.formY);
+			this.Width = 1;
+			this.Height = 1;
+			this.Show();
+			this.Width = 728;
+			this.Height = 325;
+			this.keyPressed = null;
+			this.passwordTextBox.Text = null;
+			this.menuLineLabel.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 24, 90, this);
+			this.passwordTextBox.SelectionStart = 0;
+			this.passwordTextBox.Focus();
+		}
+		finally
+		{
+			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
+		}
+	}
 	[MicroFocus.COBOL.Info.DebugNameID("0000247C")]
 	private void Key_Up(object sender, System.Windows.Forms.KeyEventArgs e)
 	{
@@ -209,6 +234,12 @@ public partial class PRTPASSWForm : System.Windows.Forms.Form, MicroFocus.COBOL.
 	[System.Runtime.CompilerServices.SpecialName, System.Diagnostics.DebuggerHidden]
 	private void _MF_INITOBJ0()
 	{
+	}
+	[System.Runtime.CompilerServices.SpecialName, System.Diagnostics.DebuggerHidden]
+	private void _MF_INITOBJ1()
+	{
+		this._MF_OSBLOCK = new byte[120];
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 120);
 	}
 	[System.Runtime.CompilerServices.SpecialName]
 	internal static void _MF_INITCLS()

@@ -72,6 +72,52 @@ namespace GALDERIO {
                 global::MicroFocus.COBOL.Program.Control.ProgramExit(oos);
             }
         }
+        void TPSMEMO2Form_Load(object sender, global::System.EventArgs e) {
+            global::MicroFocus.COBOL.Program.RunUnitThread osk = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                osk = global::MicroFocus.COBOL.Program.Control.ProgramEnter((global::MicroFocus.COBOL.Program.IObjectControl)this);
+                this.loadFlag = 1;
+                this.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new global::System.Drawing.Point(this.intParam1, this.intParam2);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1263;
+                this.Height = 793;
+                this.keyPressed = null;
+                this.infoMoved = 0;
+                this.lblAcctNumber.Text = this.accountNumber.ToString();
+                this.lblLastName.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, (0), 20, this);
+                this.lblFirstName.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, (24), 15, this);
+                this.lblMiddleInit.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, (40), 1, this);
+                this.lblMenuLine.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, (2168), 90, this);
+                this.lblKey.Text = this.messageText;
+                // The memo goes into the editor without its trailing spaces.
+                this.Remove_Spaces();
+                this.rchMemoLine.Text = (null);
+                if (this.charIndex > 1) {
+                    this.rchMemoLine.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, (48), this.charIndex - 1, this);
+                }
+                this.Set_Active_Field();
+                this.loadFlag = 0;
+            } finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(osk);
+            }
+        }
+        public virtual void Move_Screen_Info() {
+            global::MicroFocus.COBOL.Program.RunUnitThread oos = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                oos = global::MicroFocus.COBOL.Program.Control.ProgramEnter((global::MicroFocus.COBOL.Program.IObjectControl)this);
+                global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, (48), 500, this.rchMemoLine.Text, this);
+                // The memo is also handed back cut into its ten 50-byte lines.
+                for (this.lineIndex = 0; this.lineIndex < 10; this.lineIndex++) {
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 1560 + this.lineIndex * 56, 50, global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 48 + this.lineIndex * 50, 50, this), this);
+                }
+                this.infoMoved = 1;
+            } finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(oos);
+            }
+        }
         [global::MicroFocus.COBOL.Info.DebugNameID("00003B80")]
         public virtual void Remove_Spaces() {
             global::MicroFocus.COBOL.Program.RunUnitThread oos = default(global::MicroFocus.COBOL.Program.RunUnitThread);
@@ -434,6 +480,10 @@ namespace GALDERIO {
             // 2120 (23), StatusFlag 2160 (1) and MenuLine 2168 (90, ending at 2258).
             this._MF_OSBLOCK = new byte[2264];
             MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 2264);
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS() {
+            _MF_LITBLOCK = new byte[] { 32 };
         }
         [global::MicroFocus.COBOL.Info.DebugNameID("00007A1F")]
         void Mouse_Click_Hide_Cursor(object sender, global::System.Windows.Forms.MouseEventArgs e) {

@@ -191,6 +191,14 @@ namespace SELVILIX
         } // method
 
         [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new System.Byte[104];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 104);
+        } // method
+
+        [SpecialName]
         internal static void _MF_INITCLS()
         {
         } // method
