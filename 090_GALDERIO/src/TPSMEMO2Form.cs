@@ -76,6 +76,7 @@ namespace GALDERIO {
             global::MicroFocus.COBOL.Program.RunUnitThread osk = default(global::MicroFocus.COBOL.Program.RunUnitThread);
             try {
                 osk = global::MicroFocus.COBOL.Program.Control.ProgramEnter((global::MicroFocus.COBOL.Program.IObjectControl)this);
+                this.messageText = "TPSMEMO2";
                 this.loadFlag = 1;
                 this.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
                 this.Location = new global::System.Drawing.Point(this.intParam1, this.intParam2);
@@ -91,7 +92,7 @@ namespace GALDERIO {
                 this.lblFirstName.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, (24), 15, this);
                 this.lblMiddleInit.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, (40), 1, this);
                 this.lblMenuLine.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, (2168), 90, this);
-                this.lblKey.Text = this.messageText;
+                this.lblKey.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, (2120), 23, this);
                 // The memo goes into the editor without its trailing spaces.
                 this.Remove_Spaces();
                 this.rchMemoLine.Text = (null);

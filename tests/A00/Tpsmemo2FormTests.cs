@@ -22,10 +22,13 @@ public class Tpsmemo2FormTests
             form.MiddleInit = "Q";
             form.MemoText = "OLD NOTE";
             form.MenuLine = "F2 SAVE";
+            form.MemoDateTime = "2026-12-13 15:30:00.000";
             Call(form, "TPSMEMO2Form_Load", form, System.EventArgs.Empty);
             Assert.Equal("1234567", Field<Label>(form, "lblAcctNumber").Text);
             Assert.StartsWith("SMITH", Field<Label>(form, "lblLastName").Text);
             Assert.Equal("OLD NOTE", Field<RichTextBox>(form, "rchMemoLine").Text);
+            Assert.Equal("2026-12-13 15:30:00.000", Field<Label>(form, "lblKey").Text);
+            Assert.Equal("TPSMEMO2", form.MessageText);
 
             string memo = new string('A', 50) + "REST";
             Field<RichTextBox>(form, "rchMemoLine").Text = memo;
