@@ -49,6 +49,54 @@ public partial class TPSAJUST : IObjectControl
     return i(v, w, x);
   }
 
+  // Posts the transaction v (type code at 0, amount 9(9)V99 at 1-11, flag at 53) to the balance w
+  // (9(9)V99): flag Y adds the amount, flag C (cancelled) takes it back. x gets 00 when posted,
+  // 01 when the flag is neither, 98 when taking it back would leave less than zero and 99 for an
+  // unknown type code; the balance is left as it was but for 00.
+  private int i(Reference v, Reference w, Reference x)
+  {
+    _MF_LCTYPE_1 _MF_LCDATA = new _MF_LCTYPE_1();
+    try
+    {
+      _MF_LCDATA._MF_THREAD_ID = Control.ProgramEnter(this);
+      if (_MF_FIRST_TIME_1 == 0) _MF_FIRST_TIME_1 = 1;
+      _MF_LCDATA.data1 = v.Bytes;
+      _MF_LCDATA.offset1 = v.Index;
+      _MF_LCDATA.data2 = w.Bytes;
+      _MF_LCDATA.offset2 = w.Index;
+      _MF_LCDATA.data3 = x.Bytes;
+      _MF_LCDATA.offset3 = x.Index;
+      byte[] result = _MF_LCDATA.data3;
+      int at = _MF_LCDATA.offset3;
+      result[at] = 48;
+      if (!IsKnownTypeCode(_MF_LCDATA.data1, _MF_LCDATA.offset1))
+        result[at] = result[at + 1] = 57;
+      else if (!IsFlagY(_MF_LCDATA.data1, _MF_LCDATA.offset1) && !IsFlagC(_MF_LCDATA.data1, _MF_LCDATA.offset1))
+        result[at + 1] = 49;
+      else
+      {
+        long amount = Display.Load64bitU(_MF_LCDATA.data1, _MF_LCDATA.offset1 + 1, 11);
+        long balance = Display.Load64bitU(_MF_LCDATA.data2, _MF_LCDATA.offset2, 11);
+        balance = IsFlagY(_MF_LCDATA.data1, _MF_LCDATA.offset1) ? balance + amount : balance - amount;
+        if (balance < 0)
+        {
+          result[at] = 57;
+          result[at + 1] = 56;
+        }
+        else
+        {
+          Display.Store64bitUU((ulong)balance, _MF_LCDATA.data2, _MF_LCDATA.offset2, 11);
+          result[at + 1] = 48;
+        }
+      }
+      return 0;
+    }
+    finally
+    {
+      Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+    }
+  }
+
   [SpecialName]
   [DebuggerHidden]
   private bool IsKnownTypeCode(byte[] _MF_ADDR, int _MF_ADDO)

@@ -23,7 +23,9 @@ public partial class TPSIOCHK : IObjectControl {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     private byte[] _MF_WSBLOCK;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = new byte[] {
+        82, 68, 87, 82, 67, 76, 67, 58, 92, 84, 80, 83, 92, 84, 80, 83, 73, 79, 67, 72,
+        75, 46, 68, 65, 84 };
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     public virtual ObjectControl _MF_CONTROL { 
         [System.Diagnostics.DebuggerHidden]
@@ -115,6 +117,76 @@ public partial class TPSIOCHK : IObjectControl {
             Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
         }
 
+    }
+
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        if (_MF_FIRST_TIME_1 != 0) return;
+        _MF_FIRST_TIME_1 = 1;
+        byte[] _MF_DF = _MF_WSBLOCK;
+        // Record 0-279, status 280, file name 440 (80), generic key 528 (50); the FCD at 584 and
+        // its key block at 800: an indexed file, dynamic access, the prime key the record's first
+        // 50 bytes.
+        Alphanumeric.InitBlock(_MF_DF, 0, 32, 584);
+        Alphanumeric.InitBlock(_MF_DF, 584, 0, 256);
+        Alphanumeric.CopyBlock(_MF_DF, 440, _MF_LITBLOCK, 6, 19);
+        _MF_DF[584 + 5] = 2;
+        _MF_DF[584 + 6] = 8;
+        _MF_DF[584 + 7] = 128;
+        CompX.Store32bitU(0, _MF_DF, 584 + 12, 4);
+        CompX.Store32bitU(440, _MF_DF, 584 + 16, 4);
+        CompX.Store32bitU(80, _MF_DF, 584 + 20, 2);
+        CompX.Store32bitU(800, _MF_DF, 584 + 22, 4);
+        CompX.Store32bitU(280, _MF_DF, 584 + 28, 2);
+        CompX.Store32bitU(1, _MF_DF, 800, 2);
+        CompX.Store32bitU(0, _MF_DF, 802, 2);
+        CompX.Store32bitU(50, _MF_DF, 804, 2);
+    }
+
+    // Main line: opens the file on the first call (creating it when missing), then does the
+    // function in bytes 0-1 of the first parameter: RD reads the first record whose key starts
+    // with the key given, WR writes the record, CL closes; the status goes back in bytes 2-3.
+    private bool _MF_PERFORM_4_1(int _MF_RANGE, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        byte[] _MF_DF = _MF_WSBLOCK;
+        byte[] m = _MF_LCDATA.linkData;
+        int mo = _MF_LCDATA.linkOffset;
+        if (Alphanumeric.CompareAlphaToAlpha(m, mo, _MF_LITBLOCK, 4, 2) == 0) {
+            if (128 > _MF_DF[584 + 7]) CallFileHandler(128, ref _MF_LCDATA);
+            else { _MF_DF[280] = 48; _MF_DF[281] = 48; }
+            Helper.MoveStatus(_MF_DF, 280, m, mo + 2);
+            return true;
+        }
+        if (128 <= _MF_DF[584 + 7]) {
+            CallFileHandler(2, ref _MF_LCDATA);
+            if (_MF_DF[280] == 51 && _MF_DF[281] == 53) {
+                CallFileHandler(1, ref _MF_LCDATA);
+                CallFileHandler(128, ref _MF_LCDATA);
+                CallFileHandler(2, ref _MF_LCDATA);
+            }
+            if (_MF_DF[280] != 48) {
+                Helper.MoveStatus(_MF_DF, 280, m, mo + 2);
+                return true;
+            }
+        }
+        if (Alphanumeric.CompareAlphaToAlpha(m, mo, _MF_LITBLOCK, 0, 2) == 0) {
+            Alphanumeric.CopyBlock(_MF_DF, 528, _MF_LCDATA._MF_LINK_LS, _MF_LCDATA._MF_LNKO_LS, 50);
+            _MF_PERFORM_4_0(ref _MF_LCDATA);
+            if (_MF_DF[520] == 78) {
+                // A blank key names no record.
+                _MF_DF[280] = 50; _MF_DF[281] = 51;
+            } else {
+                Alphanumeric.CopyBlock(_MF_DF, 0, _MF_DF, 528, 50);
+                CallFileHandler(0xEA, ref _MF_LCDATA);
+                if (_MF_DF[280] == 48) CallFileHandler(0xF5, ref _MF_LCDATA);
+                if (_MF_DF[280] == 48 && Alphanumeric.CompareAlphaToAlpha(_MF_DF, 0, _MF_DF, 528, trimmedKeyLength) == 0)
+                    Alphanumeric.CopyBlock(_MF_LCDATA._MF_LINK_LS, _MF_LCDATA._MF_LNKO_LS, _MF_DF, 0, 280);
+                else { _MF_DF[280] = 50; _MF_DF[281] = 51; }
+            }
+        } else if (Alphanumeric.CompareAlphaToAlpha(m, mo, _MF_LITBLOCK, 2, 2) == 0) {
+            Alphanumeric.CopyBlock(_MF_DF, 0, _MF_LCDATA._MF_LINK_LS, _MF_LCDATA._MF_LNKO_LS, 280);
+            CallFileHandler(0xF3, ref _MF_LCDATA);
+        }
+        Helper.MoveStatus(_MF_DF, 280, m, mo + 2);
+        return true;
     }
 
     public void _MF_CANCEL() {

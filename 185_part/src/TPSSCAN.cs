@@ -52,6 +52,58 @@ public partial class TPSSCAN : IObjectControl
     }
     [SpecialName()]
     [DebuggerHidden()]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (_MF_FIRST_TIME_1 != 0) return;
+        _MF_FIRST_TIME_1 = 1;
+        // Spaces throughout; the error program's name at 168.
+        Alphanumeric.InitBlock(_MF_WSBLOCK, 0, 32, 184);
+        Alphanumeric.CopyBlock(_MF_WSBLOCK, 168, _MF_LITBLOCK, 0, 8);
+    }
+    /// <summary>
+    /// Runs the scan command in LS bytes 0-79 (a program name, then its parameter) through the
+    /// command line and X"91" function 35; when it cannot be run the status is 35 and FILE-ERROR
+    /// reports it with the command. The status goes back in LS bytes 80-81.
+    /// </summary>
+    private int j(Reference LS)
+    {
+        _MF_LCTYPE_1 _MF_LCDATA = new _MF_LCTYPE_1();
+        try
+        {
+            _MF_LCDATA._MF_THREAD_ID = Control.ProgramEnter(this);
+            _MF_INITDAT_00000004(ref _MF_LCDATA);
+            _MF_LCDATA._MF_LINK_LS = LS.Bytes;
+            _MF_LCDATA._MF_LNKO_LS = LS.Index;
+            CommandLine.SetCommandLine(Helper.MoveAlphaToString(LS.Bytes, LS.Index, 80, this), this);
+            workByte = 35;
+            MicroFocus.COBOL.Runtime.X91API.CBL_X91(ref RESULT_000002B0, ref workByte, new Reference(LS.Bytes, LS.Index, 80));
+            if (RESULT_000002B0 != 0)
+            {
+                _MF_WSBLOCK[42] = 51;
+                _MF_WSBLOCK[43] = 53;
+                Alphanumeric.CopyBlock(_MF_WSBLOCK, 44, LS.Bytes, LS.Index, 40);
+                _MF_PERFORM_4_0(ref _MF_LCDATA);
+            }
+            else
+            {
+                _MF_WSBLOCK[42] = 48;
+                _MF_WSBLOCK[43] = 48;
+                _MF_PERFORM_4_1(ref _MF_LCDATA);
+            }
+            return 0;
+        }
+        finally
+        {
+            Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+        }
+    }
+    // Gives the caller the status, LS bytes 80-81.
+    private void _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        Helper.MoveStatus(_MF_WSBLOCK, 42, _MF_LCDATA._MF_LINK_LS, _MF_LCDATA._MF_LNKO_LS + 80);
+    }
+    [SpecialName()]
+    [DebuggerHidden()]
     private bool IsFileStatusNine()
     {
         return _MF_WSBLOCK[42] == (byte)57;
@@ -68,7 +120,8 @@ public partial class TPSSCAN : IObjectControl
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private byte[] _MF_WSBLOCK;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = new byte[] {
+        84, 80, 83, 73, 79, 69, 82, 82 };
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public virtual ObjectControl _MF_CONTROL
     {

@@ -75,6 +75,47 @@ public partial class TPSSTATE : IObjectControl
   [DebuggerHidden]
   private bool IsFlagSet() => this._MF_WSBLOCK[432] == 49;
 
+  [DebuggerHidden]
+  private void _MF_INITDAT_00000004(ref TPSSTATE._MF_LCTYPE_1 locals)
+  {
+    if (this._MF_FIRST_TIME_1 != 0)
+      return;
+    this._MF_FIRST_TIME_1 = 1;
+    // The table of 53 entries: the two-letter state code, then its two-digit FIPS number.
+    Alphanumeric.CopyBlock(this._MF_WSBLOCK, 0, TPSSTATE._MF_LITBLOCK, 3, 212);
+  }
+
+  // The number given in linkage bytes 0-1 is looked up; its code goes to bytes 2-3 (spaces when
+  // no entry has it).
+  private void _MF_PERFORM_4_0(ref TPSSTATE._MF_LCTYPE_1 locals)
+  {
+    int entry = (this.counter - 1) * 4;
+    if (Alphanumeric.CompareAlphaToAlpha(this._MF_WSBLOCK, entry + 2, locals.linkBytes, locals.linkIndex, 2) == 0)
+    {
+      Alphanumeric.CopyBlock(locals.linkBytes, locals.linkIndex + 2, this._MF_WSBLOCK, entry, 2);
+      this._MF_WSBLOCK[432] = 49;
+    }
+    else if (this.counter >= 53)
+    {
+      Alphanumeric.InitBlock(locals.linkBytes, locals.linkIndex + 2, 32, 2);
+      this._MF_WSBLOCK[432] = 49;
+    }
+  }
+
+  // The code given in linkage bytes 0-1 is looked up; its number goes to bytes 2-3 ("00" when no
+  // entry has it).
+  private void _MF_PERFORM_4_1(ref TPSSTATE._MF_LCTYPE_1 locals)
+  {
+    int entry = (this.counter - 1) * 4;
+    if (Alphanumeric.CompareAlphaToAlpha(this._MF_WSBLOCK, entry, locals.linkBytes, locals.linkIndex, 2) == 0)
+    {
+      Alphanumeric.CopyBlock(locals.linkBytes, locals.linkIndex + 2, this._MF_WSBLOCK, entry + 2, 2);
+      this._MF_WSBLOCK[432] = 49;
+    }
+    else if (this.counter >= 53)
+      Alphanumeric.InitBlock(locals.linkBytes, locals.linkIndex + 2, 48, 2);
+  }
+
   public void _MF_CANCEL()
   {
     if (this._MF_FIRST_TIME_1 == 0)
@@ -90,7 +131,18 @@ public partial class TPSSTATE : IObjectControl
   [DebuggerBrowsable(DebuggerBrowsableState.Never)]
   private byte[] _MF_WSBLOCK;
   [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-  private static readonly byte[] _MF_LITBLOCK;
+  private static readonly byte[] _MF_LITBLOCK = new byte[] {
+    32, 32, 57, 65, 76, 48, 49, 65, 75, 48, 50, 65, 90, 48, 52, 65, 82, 48, 53, 67,
+    65, 48, 54, 67, 79, 48, 56, 67, 84, 48, 57, 68, 69, 49, 48, 68, 67, 49, 49, 70,
+    76, 49, 50, 71, 65, 49, 51, 72, 73, 49, 53, 73, 68, 49, 54, 73, 76, 49, 55, 73,
+    78, 49, 56, 73, 65, 49, 57, 75, 83, 50, 48, 75, 89, 50, 49, 76, 65, 50, 50, 77,
+    69, 50, 51, 77, 68, 50, 52, 77, 65, 50, 53, 77, 73, 50, 54, 77, 78, 50, 55, 77,
+    83, 50, 56, 77, 79, 50, 57, 77, 84, 51, 48, 78, 69, 51, 49, 78, 86, 51, 50, 78,
+    72, 51, 51, 78, 74, 51, 52, 78, 77, 51, 53, 78, 89, 51, 54, 78, 67, 51, 55, 78,
+    68, 51, 56, 79, 72, 51, 57, 79, 75, 52, 48, 79, 82, 52, 49, 80, 65, 52, 50, 82,
+    73, 52, 52, 83, 67, 52, 53, 83, 68, 52, 54, 84, 78, 52, 55, 84, 88, 52, 56, 85,
+    84, 52, 57, 86, 84, 53, 48, 86, 65, 53, 49, 87, 65, 53, 51, 87, 86, 53, 52, 87,
+    73, 53, 53, 87, 89, 53, 54, 80, 82, 55, 50, 86, 73, 55, 56 };
 
   [StructLayout(LayoutKind.Auto)]
   private struct _MF_LCTYPE_1

@@ -17,7 +17,7 @@ public partial class Program1 : IObjectControl {
 	private byte[] _MF_WSBLOCK = new byte[32];
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private static readonly byte[] _MF_LITBLOCK;
+	private static readonly byte[] _MF_LITBLOCK = new byte[] { 49, 50, 51, 52, 53, 54, 55, 56, 57, 48 };
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	public virtual ObjectControl _MF_CONTROL {
@@ -62,6 +62,15 @@ public partial class Program1 : IObjectControl {
 			Control.ProgramExit(_MF_THREAD);
 		}
 		return 0;
+	}
+
+	private void _MF_INITDAT_00000004() {
+		if (_MF_FIRST_TIME_1 == 0) {
+			_MF_FIRST_TIME_1 = 1;
+			// The field at 0 holds the literal, the one at 16 spaces.
+			Alphanumeric.CopyBlock(_MF_WSBLOCK, 0, _MF_LITBLOCK, 0, 10);
+			Alphanumeric.InitBlock(_MF_WSBLOCK, 16, 32, 10);
+		}
 	}
 
 	public void _MF_CANCEL() {

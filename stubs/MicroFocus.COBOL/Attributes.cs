@@ -61,4 +61,7 @@ namespace MicroFocus.COBOL.Info
     public enum CompilerOption { }
     public enum VisualInheritanceType { }
     public enum WindowType { }
+    public enum CultureInfo { Global = 2052 }
+    public enum DialectType { Default }
+    public static class Runtime { public enum ThreadingModel { } }
 }
