@@ -3,7 +3,7 @@ using System.IO;
 using MicroFocus.COBOL.Program;
 using Xunit;
 
-[Collection("A25 console")]
+[Collection("A25c")]
 public class Program1Tests
 {
     [Fact]

@@ -1,6 +1,7 @@
 using MicroFocus.COBOL.Program;
 using Xunit;
 
+[Collection("A25c")]
 public class TPSSTATETests
 {
     private static string Convert(string given)
