@@ -52,7 +52,10 @@ public partial class TPSROUTE : IObjectControl
     internal int MF_RETCODE;
 
     private byte[] _MF_WSBLOCK;
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = new byte[] {
+        67, 58, 92, 84, 80, 83, 92, 80, 65, 89, 67, 65, 76, 46, 68, 65, 84, 67, 58, 92,
+        84, 80, 83, 92, 68, 73, 65, 82, 89, 46, 84, 88, 84, 68, 69, 70, 65, 85, 76, 84,
+        32, 80, 65, 89, 67, 65, 76 };
     #endregion
 
 
@@ -210,7 +213,116 @@ public partial class TPSROUTE : IObjectControl
     #endregion
 
 
+    #region Storage set-up
+    // The payment calculations file (3: indexed, its key the record's first 10 bytes, the process
+    // number) has its record at 10000 (100 bytes); the diary (4: line sequential) at 10200 (80);
+    // their names at 10400 and 10480, the key block at 10560. Every FCD starts closed.
+    private const int PAYCAL_RECORD = 10000;
+    private const int DIARY_RECORD = 10200;
+
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (_MF_FIRST_TIME_1 != 0) return;
+        _MF_FIRST_TIME_1 = 1;
+        byte[] ws = _MF_WSBLOCK;
+        Alphanumeric.InitBlock(ws, 0, 32, FCD_FILE_1);
+        Alphanumeric.InitBlock(ws, FCD_FILE_1, 0, 7 * FCD_LENGTH);
+        for (int fcd = FCD_FILE_1; fcd <= FCD_FILE_7; fcd += FCD_LENGTH) ws[fcd + 7] = 128;
+        // do-logon-to-lower-case adds this to each letter.
+        DEBUGGING_AIDS = 32;
+        Alphanumeric.CopyBlock(ws, 10400, _MF_LITBLOCK, 0, 17);
+        Alphanumeric.CopyBlock(ws, 10480, _MF_LITBLOCK, 17, 16);
+        ws[FCD_FILE_3 + 5] = 2;
+        ws[FCD_FILE_3 + 6] = 8;
+        CompX.Store32bitU(PAYCAL_RECORD, ws, FCD_FILE_3 + 12, 4);
+        CompX.Store32bitU(10400, ws, FCD_FILE_3 + 16, 4);
+        CompX.Store32bitU(64, ws, FCD_FILE_3 + 20, 2);
+        CompX.Store32bitU(10560, ws, FCD_FILE_3 + 22, 4);
+        CompX.Store32bitU(100, ws, FCD_FILE_3 + 28, 2);
+        CompX.Store32bitU(1, ws, 10560, 2);
+        CompX.Store32bitU(0, ws, 10562, 2);
+        CompX.Store32bitU(10, ws, 10564, 2);
+        ws[FCD_FILE_4 + 5] = 0;
+        ws[FCD_FILE_4 + 6] = 0;
+        CompX.Store32bitU(DIARY_RECORD, ws, FCD_FILE_4 + 12, 4);
+        CompX.Store32bitU(10480, ws, FCD_FILE_4 + 16, 4);
+        CompX.Store32bitU(64, ws, FCD_FILE_4 + 20, 2);
+        CompX.Store32bitU(80, ws, FCD_FILE_4 + 28, 2);
+    }
+    #endregion
+
+
     #region Paragraphs
+    // Main line: a process whose source (byte 10) is none of the known ones ends with return
+    // code 8. Else its payment calculations are read by the process number (bytes 0-9); when
+    // there are none a default record is made, written and noted in the diary. Any other file
+    // status ends with return code 12.
+    private void _MF_PERFORM_4_1(int _MF_RANGE, ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        byte[] ws = _MF_WSBLOCK;
+        byte[] process = _MF_LCDATA.PROCESS_REC;
+        int at = _MF_LCDATA.PROCESS_REC_Offset;
+        if (!SOURCE_1(process, at) && !SOURCE_2(process, at) && !SOURCE_3(process, at) && !RATE_9(process, at) && !RATE_10(process, at))
+        {
+            _MF_LCDATA._MF_RETTEMP = 8;
+            return;
+        }
+        if (128 <= ws[FCD_FILE_3 + 7])
+        {
+            FILE_3_OPERATION(2, ref _MF_LCDATA);
+            if (ws[FILE_STATUS_OFFSET] == 51 && ws[FILE_STATUS_OFFSET + 1] == 53)
+            {
+                FILE_3_OPERATION(1, ref _MF_LCDATA);
+                FILE_3_OPERATION(128, ref _MF_LCDATA);
+                FILE_3_OPERATION(2, ref _MF_LCDATA);
+            }
+            if (ws[FILE_STATUS_OFFSET] != 48)
+            {
+                _MF_LCDATA._MF_RETTEMP = 12;
+                return;
+            }
+        }
+        Alphanumeric.InitBlock(ws, PAYCAL_RECORD, 32, 100);
+        Alphanumeric.CopyBlock(ws, PAYCAL_RECORD, process, at, 10);
+        FILE_3_OPERATION(0xF6, ref _MF_LCDATA);
+        if (ws[FILE_STATUS_OFFSET] == 48)
+            Alphanumeric.CopyBlock(_MF_LCDATA.PAYMENT_CALCULATIONS, _MF_LCDATA.PAYMENT_CALCULATIONS_Offset, ws, PAYCAL_RECORD, 100);
+        else if (ws[FILE_STATUS_OFFSET] == 50 && ws[FILE_STATUS_OFFSET + 1] == 51)
+        {
+            _MF_PERFORM_4_35(ref _MF_LCDATA);
+            if (ws[FILE_STATUS_OFFSET] == 48)
+                _MF_PERFORM_4_30(ref _MF_LCDATA);
+        }
+        if (ws[FILE_STATUS_OFFSET] != 48)
+            _MF_LCDATA._MF_RETTEMP = 12;
+    }
+
+    // The default payment calculations: the process number, then zeroes; written to the file and
+    // given back.
+    private void _MF_PERFORM_4_32(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        byte[] ws = _MF_WSBLOCK;
+        Alphanumeric.InitBlock(ws, PAYCAL_RECORD + 10, 48, 90);
+        FILE_3_OPERATION(0xF3, ref _MF_LCDATA);
+        Alphanumeric.CopyBlock(_MF_LCDATA.PAYMENT_CALCULATIONS, _MF_LCDATA.PAYMENT_CALCULATIONS_Offset, ws, PAYCAL_RECORD, 100);
+    }
+
+    // The diary line for a default: the process number and "DEFAULT PAYCAL", added at the end of
+    // the diary (made when missing).
+    private void _MF_PERFORM_4_27(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        byte[] ws = _MF_WSBLOCK;
+        Alphanumeric.InitBlock(ws, DIARY_RECORD, 32, 80);
+        Alphanumeric.CopyBlock(ws, DIARY_RECORD, ws, PAYCAL_RECORD, 10);
+        Alphanumeric.CopyBlock(ws, DIARY_RECORD + 11, _MF_LITBLOCK, 33, 14);
+        FILE_4_OPERATION(3, ref _MF_LCDATA);
+        if (ws[FILE_STATUS_OFFSET] == 51 && ws[FILE_STATUS_OFFSET + 1] == 53)
+            FILE_4_OPERATION(1, ref _MF_LCDATA);
+        if (ws[FILE_STATUS_OFFSET] != 48) return;
+        FILE_4_OPERATION(0xF3, ref _MF_LCDATA);
+        CLOSE_IF_OPEN(ref _MF_CIPTR_4, FCD_FILE_4);
+    }
+
     [DebugProcedureName("make-a-default-diary")]
     [DebugNameID("00000004")]
     private void _MF_PERFORM_4_30(ref _MF_LCTYPE_1 _MF_LCDATA)
