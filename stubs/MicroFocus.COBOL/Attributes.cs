@@ -64,4 +64,11 @@ namespace MicroFocus.COBOL.Info
     public enum CultureInfo { Global = 2052 }
     public enum DialectType { Default }
     public static class Runtime { public enum ThreadingModel { } }
+    public enum PROGRAM_SETTING { }
+    public enum PROGRAM_CALLING_CONVENTION { }
+    public enum PROGRAM_THREADING_MODEL { }
+    public enum Language { ls_COBOL }
+    public enum CompilerOptions { co_TestSwitches }
+    public enum RuntimeOptions { ConsoleChecking }
+    public enum Optimization { Off }
 }
