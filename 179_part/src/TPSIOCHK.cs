@@ -175,7 +175,7 @@ public partial class TPSIOCHK : IObjectControl {
                 _MF_DF[280] = 50; _MF_DF[281] = 51;
             } else {
                 Alphanumeric.CopyBlock(_MF_DF, 0, _MF_DF, 528, 50);
-                CallFileHandler(0xEA, ref _MF_LCDATA);
+                CallFileHandler(235, ref _MF_LCDATA);
                 if (_MF_DF[280] == 48) CallFileHandler(0xF5, ref _MF_LCDATA);
                 if (_MF_DF[280] == 48 && Alphanumeric.CompareAlphaToAlpha(_MF_DF, 0, _MF_DF, 528, trimmedKeyLength) == 0)
                     Alphanumeric.CopyBlock(_MF_LCDATA._MF_LINK_LS, _MF_LCDATA._MF_LNKO_LS, _MF_DF, 0, 280);
