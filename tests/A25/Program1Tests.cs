@@ -3,7 +3,7 @@ using System.IO;
 using MicroFocus.COBOL.Program;
 using Xunit;
 
-[Collection("A25c")]
+[Collection("COBDATA")]
 public class Program1Tests
 {
     [Fact]

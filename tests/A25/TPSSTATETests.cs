@@ -1,7 +1,7 @@
 using MicroFocus.COBOL.Program;
 using Xunit;
 
-[Collection("A25c")]
+[Collection("COBDATA")]
 public class TPSSTATETests
 {
     private static string Convert(string given)
