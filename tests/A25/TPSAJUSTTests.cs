@@ -1,7 +1,6 @@
 using MicroFocus.COBOL.Program;
 using Xunit;
 
-[Collection("COBDATA")]
 public class TPSAJUSTTests
 {
     // Transaction: type code, amount 9(9)V99, flag at 53; balance 9(9)V99; result code.

@@ -3,7 +3,6 @@ using System.IO;
 using MicroFocus.COBOL.Program;
 using Xunit;
 
-[Collection("COBDATA")]
 public class TPSIO047Tests : IDisposable
 {
     private readonly string data = Path.Combine(Path.GetTempPath(), "a25-tpsio047-" + Guid.NewGuid().ToString("N"));

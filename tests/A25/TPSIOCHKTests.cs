@@ -3,7 +3,6 @@ using System.IO;
 using MicroFocus.COBOL.Program;
 using Xunit;
 
-[Collection("COBDATA")]
 public class TPSIOCHKTests : IDisposable
 {
     private readonly string data = Path.Combine(Path.GetTempPath(), "a25-tpsiochk-" + Guid.NewGuid().ToString("N"));

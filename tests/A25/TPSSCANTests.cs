@@ -3,7 +3,6 @@ using System.IO;
 using MicroFocus.COBOL.Program;
 using Xunit;
 
-[Collection("COBDATA")]
 public class TPSSCANTests
 {
     private static byte[] Command(string text)

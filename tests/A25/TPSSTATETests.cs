@@ -1,7 +1,6 @@
 using MicroFocus.COBOL.Program;
 using Xunit;
 
-[Collection("COBDATA")]
 public class TPSSTATETests
 {
     private static string Convert(string given)
