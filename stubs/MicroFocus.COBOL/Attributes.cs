@@ -61,6 +61,9 @@ namespace MicroFocus.COBOL.Info
     public enum CompilerOption { }
     public enum VisualInheritanceType { }
     public enum WindowType { }
+    public enum CultureInfo { Global = 2052 }
+    public enum DialectType { Default }
+    public static class Runtime { public enum ThreadingModel { } }
     public enum PROGRAM_SETTING { }
     public enum PROGRAM_CALLING_CONVENTION { }
     public enum PROGRAM_THREADING_MODEL { }
