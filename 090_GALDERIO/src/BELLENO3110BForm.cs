@@ -114,7 +114,7 @@ namespace GALDERIO
             loading = 1;
             // Cleared on every load so a reused instance does not report the previous key.
             keyMeaning = null;
-            mskSingleGroup.Text = null;
+            mskSingleGroup.Text = "";
             lblMenuLine.Text = heldMenuLine;
             mskSingleGroup.SelectionStart = 0;
             mskSingleGroup.Focus();
@@ -161,6 +161,34 @@ namespace GALDERIO
             if (e.CloseReason == CloseReason.UserClosing)
             {
                 keyMeaning = "End Key";
+            }
+        }
+
+        /// <summary>
+        /// Takes the digit typed: 1 (single client) or 2 (client group) goes to Choice; anything
+        /// else, a blank included, sets invalidData.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            invalidData = 0;
+            string entry = mskSingleGroup.Text.Trim();
+            if (entry == "1" || entry == "2")
+            {
+                choice = ushort.Parse(entry);
+            }
+            else
+            {
+                invalidData = 1;
+            }
+        }
+
+        private void Text_Changed(object sender, EventArgs e)
+        {
+            // Typing by the operator (not the Load reset or the error redraw) takes back an
+            // "Invalid Data" shown on the menu line.
+            if (loading == 0 && showingError == 0)
+            {
+                lblMenuLine.Text = heldMenuLine;
             }
         }
 
