@@ -29,7 +29,9 @@ public partial class NEWIOCHK : IObjectControl
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private byte[] _MF_WSBLOCK;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private static readonly byte[] _MF_LITBLOCK;
+	private static readonly byte[] _MF_LITBLOCK = new byte[] {
+		// C:\TPS\NEWCHK.DAT, the file's name
+		67, 58, 92, 84, 80, 83, 92, 78, 69, 87, 67, 72, 75, 46, 68, 65, 84 };
 	[StructLayout(LayoutKind.Auto)]
 	private struct _MF_LCTYPE_1
 	{
@@ -142,6 +144,99 @@ public partial class NEWIOCHK : IObjectControl
 			Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
 		}
 		return 0;
+	}
+
+	[SpecialName]
+	[DebuggerHidden]
+	private void _MF_INITDAT_00000004(ref NEWIOCHK._MF_LCTYPE_1
+	_MF_LCDATA)
+	{
+		byte[] _MF_1 = _MF_WSBLOCK;
+		if (_MF_FIRST_TIME_1 == 0)
+		{
+			_MF_FIRST_TIME_1 = (int)(1);
+			// Record 0-319 (key: its first 50 bytes), status 328, file name 336-399, FCD 632,
+			// key definition block 848.
+			Alphanumeric.InitBlock(_MF_1, 0, 32, 632);
+			Alphanumeric.CopyBlock(_MF_1, 336, _MF_LITBLOCK, 0, 17);
+			Alphanumeric.InitBlock(_MF_1, 632, 0, 256);
+			_MF_1[632+5] = (byte)(2);
+			_MF_1[632+6] = (byte)(8);
+			_MF_1[632+7] = (byte)(128);
+			CompX.Store32bitU(0, _MF_1, 632+12, 4);
+			CompX.Store32bitU(336, _MF_1, 632+16, 4);
+			CompX.Store32bitU(64, _MF_1, 632+20, 2);
+			CompX.Store32bitU(848, _MF_1, 632+22, 4);
+			CompX.Store32bitU(320, _MF_1, 632+26, 2);
+			CompX.Store32bitU(320, _MF_1, 632+28, 2);
+			CompX.Store32bitU(1, _MF_1, 848, 2);
+			CompX.Store32bitU(0, _MF_1, 850, 2);
+			CompX.Store32bitU(50, _MF_1, 852, 2);
+		}
+	}
+
+	// m holds the request in bytes 0-1 (RD read by key, RN read next, ST start at the generic key,
+	// WR write, RW rewrite, DL delete, CL close) and gets the file status back in bytes 2-3; LS is
+	// the 320-byte record.
+	[SpecialName]
+	[DebugNameID("00000004")]
+	private bool _MF_PERFORM_4_1(int _MF_PERFORM_EXIT, ref NEWIOCHK._MF_LCTYPE_1
+	_MF_LCDATA)
+	{
+		byte[] _MF_1 = _MF_WSBLOCK;
+		byte[] io = _MF_LCDATA.linkData;
+		int o = _MF_LCDATA.linkOffset;
+		byte a = io[o], z = io[o+1];
+		if (128 <= _MF_1[632+7])
+		{
+			// Opens I-O on the first request and after a close; a missing file is created.
+			CallFileHandler(2, ref _MF_LCDATA);
+			if (_MF_1[328] == 51 && _MF_1[329] == 53)
+			{
+				CallFileHandler(1, ref _MF_LCDATA);
+				CallFileHandler(128, ref _MF_LCDATA);
+				CallFileHandler(2, ref _MF_LCDATA);
+			}
+			if (_MF_1[328] != 48)
+			{
+				Helper.MoveStatus(_MF_1, 328, io, o+2);
+				return true;
+			}
+		}
+		if (a == 67 && z == 76)
+			CallFileHandler(128, ref _MF_LCDATA);
+		else if (a == 82 && z == 78)
+			CallFileHandler(245, ref _MF_LCDATA);
+		else if (a == 83 && z == 84)
+		{
+			// Starts at the first key not less than the caller's key; with no key text it starts
+			// at the beginning of the file.
+			Alphanumeric.CopyBlock(_MF_1, 576, _MF_LCDATA._MF_LINK_LS, _MF_LCDATA._MF_LNKO_LS, 50);
+			_MF_PERFORM_4_0(ref _MF_LCDATA);
+			if (_MF_1[568] == 89)
+				Alphanumeric.CopyBlock(_MF_1, 0, _MF_1, 576, 50);
+			else
+				Alphanumeric.InitBlock(_MF_1, 0, 0, 50);
+			CallFileHandler(234, ref _MF_LCDATA);
+		}
+		else
+		{
+			Alphanumeric.CopyBlock(_MF_1, 0, _MF_LCDATA._MF_LINK_LS, _MF_LCDATA._MF_LNKO_LS, 320);
+			if (a == 82 && z == 68)
+				CallFileHandler(246, ref _MF_LCDATA);
+			else if (a == 87 && z == 82)
+				CallFileHandler(243, ref _MF_LCDATA);
+			else if (a == 82 && z == 87)
+				CallFileHandler(244, ref _MF_LCDATA);
+			else if (a == 68 && z == 76)
+				CallFileHandler(247, ref _MF_LCDATA);
+			else
+				return true;
+		}
+		if (a == 82 && z != 87 && _MF_1[328] == 48)
+			Alphanumeric.CopyBlock(_MF_LCDATA._MF_LINK_LS, _MF_LCDATA._MF_LNKO_LS, _MF_1, 0, 320);
+		Helper.MoveStatus(_MF_1, 328, io, o+2);
+		return true;
 	}
 
 	public void _MF_CANCEL()
