@@ -98,6 +98,7 @@ public partial class TPSIO012 : IObjectControl
             ws[608 + 5] = 2;
             ws[608 + 6] = 8;
             ws[608 + 7] = 128;
+            ws[608 + 8] = 128;
             CompX.Store32bitU(0, ws, 608 + 12, 4);
             CompX.Store32bitU(520, ws, 608 + 16, 4);
             CompX.Store32bitU(64, ws, 608 + 20, 2);
@@ -121,14 +122,9 @@ public partial class TPSIO012 : IObjectControl
         byte a = io[o], z = io[o + 1];
         if (128 <= ws[608 + 7])
         {
-            // Opens I-O on the first request and after a close; a missing file is created.
+            // Opens I-O on the first request and after a close (an optional file: created when
+            // missing).
             this.b(2, ref _MF_LCDATA);
-            if (ws[584] == 51 && ws[585] == 53)
-            {
-                this.b(1, ref _MF_LCDATA);
-                this.b(128, ref _MF_LCDATA);
-                this.b(2, ref _MF_LCDATA);
-            }
             if (ws[584] != 48)
             {
                 Helper.MoveStatus(ws, 584, io, o + 2);

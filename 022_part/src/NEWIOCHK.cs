@@ -163,6 +163,7 @@ public partial class NEWIOCHK : IObjectControl
 			_MF_1[632+5] = (byte)(2);
 			_MF_1[632+6] = (byte)(8);
 			_MF_1[632+7] = (byte)(128);
+			_MF_1[632+8] = (byte)(128);
 			CompX.Store32bitU(0, _MF_1, 632+12, 4);
 			CompX.Store32bitU(336, _MF_1, 632+16, 4);
 			CompX.Store32bitU(64, _MF_1, 632+20, 2);
@@ -189,14 +190,9 @@ public partial class NEWIOCHK : IObjectControl
 		byte a = io[o], z = io[o+1];
 		if (128 <= _MF_1[632+7])
 		{
-			// Opens I-O on the first request and after a close; a missing file is created.
+			// Opens I-O on the first request and after a close (an optional file: created when
+			// missing).
 			CallFileHandler(2, ref _MF_LCDATA);
-			if (_MF_1[328] == 51 && _MF_1[329] == 53)
-			{
-				CallFileHandler(1, ref _MF_LCDATA);
-				CallFileHandler(128, ref _MF_LCDATA);
-				CallFileHandler(2, ref _MF_LCDATA);
-			}
 			if (_MF_1[328] != 48)
 			{
 				Helper.MoveStatus(_MF_1, 328, io, o+2);
@@ -209,15 +205,22 @@ public partial class NEWIOCHK : IObjectControl
 			CallFileHandler(245, ref _MF_LCDATA);
 		else if (a == 83 && z == 84)
 		{
-			// Starts at the first key not less than the caller's key; with no key text it starts
-			// at the beginning of the file.
+			// Starts at the first key that begins with the caller's key text (up to its first
+			// space); with no key text, at the beginning of the file.
 			Alphanumeric.CopyBlock(_MF_1, 576, _MF_LCDATA._MF_LINK_LS, _MF_LCDATA._MF_LNKO_LS, 50);
 			_MF_PERFORM_4_0(ref _MF_LCDATA);
 			if (_MF_1[568] == 89)
+			{
 				Alphanumeric.CopyBlock(_MF_1, 0, _MF_1, 576, 50);
+				CompX.Store32bitU((uint)significantLength, _MF_1, 632+30, 2);
+				CallFileHandler(232, ref _MF_LCDATA);
+			}
 			else
+			{
 				Alphanumeric.InitBlock(_MF_1, 0, 0, 50);
-			CallFileHandler(234, ref _MF_LCDATA);
+				CompX.Store32bitU(0, _MF_1, 632+30, 2);
+				CallFileHandler(235, ref _MF_LCDATA);
+			}
 		}
 		else
 		{
