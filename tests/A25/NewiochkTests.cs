@@ -6,7 +6,7 @@ using Xunit;
 
 public class NewiochkTests : IDisposable
 {
-    private static readonly string Data = Path.Combine(Path.GetTempPath(), "a25-newiochk-" + Guid.NewGuid().ToString("N"));
+    private readonly string Data = Path.Combine(Path.GetTempPath(), "a25-newiochk-" + Guid.NewGuid().ToString("N"));
 
     public NewiochkTests()
     {
@@ -17,6 +17,7 @@ public class NewiochkTests : IDisposable
     public void Dispose()
     {
         Control.Cancel("NEWIOCHK", null);
+        Directory.Delete(Data, true);
     }
 
     private static byte[] Record(string text)
@@ -59,7 +60,7 @@ public class NewiochkTests : IDisposable
         record = Record("");
         Assert.Equal("00", Io("ST", record));
         Assert.Equal("00", Io("RN", record));
-        Assert.True(string.CompareOrdinal(Encoding.ASCII.GetString(record, 0, 5), "GEN-A") <= 0);
+        Assert.Equal("GEN-A", Encoding.ASCII.GetString(record, 0, 5));
     }
 
     [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 public class Tpsio012Tests : IDisposable
 {
-    private static readonly string Data = Path.Combine(Path.GetTempPath(), "a25-tpsio012-" + Guid.NewGuid().ToString("N"));
+    private readonly string Data = Path.Combine(Path.GetTempPath(), "a25-tpsio012-" + Guid.NewGuid().ToString("N"));
 
     public Tpsio012Tests()
     {
@@ -17,6 +17,7 @@ public class Tpsio012Tests : IDisposable
     public void Dispose()
     {
         Control.Cancel("TPSIO012", null);
+        Directory.Delete(Data, true);
     }
 
     private static byte[] Record(string text)
