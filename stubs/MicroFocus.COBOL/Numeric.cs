@@ -84,11 +84,6 @@ namespace MicroFocus.COBOL.Program
                 bytes[offset + i] = (byte)(value >> (8 * i));
         }
 
-        public static void Store32bit4(int value, byte[] bytes, int offset)
-        {
-            Store32bitS(value, bytes, offset, 4);
-        }
-
         public static void Store32bit4(long value, byte[] bytes, int offset)
         {
             Store32bitS(value, bytes, offset, 4);
