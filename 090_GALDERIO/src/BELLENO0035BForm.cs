@@ -147,8 +147,8 @@ namespace GALDERIO
                 // Clearing exitKey means Form_Closing will run Move_Text_Data unless End is
                 // pressed or suppressMoveOnClose is set.
                 this.exitKey = null;
-                this.startDateMask.Text = (string)null;
-                this.endDateMask.Text = (string)null;
+                this.startDateMask.Text = "";
+                this.endDateMask.Text = "";
                 this.categoryTextBox.Text = (string)null;
                 this.menuLineLabel.Text = (global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 64, 90L, (global::MicroFocus.COBOL.Program.IObjectControl)this));
                 // Zero counts as "no date": the mask is left empty instead of showing a formatted
@@ -372,6 +372,88 @@ namespace GALDERIO
             }
         }
 
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RU_Handle = null;
+            try
+            {
+                _MF_RU_Handle = MicroFocus.COBOL.Program.Control.ProgramEnter((global::MicroFocus.COBOL.Program.IObjectControl)this);
+                for (byte field = 1; field <= 2; field++)
+                {
+                    this.activeField = field;
+                    this.Validate_Date_Field();
+                    if (1 == this.invalidEntry)
+                    {
+                        this.menuLineLabel.Text = "Invalid Data";
+                        return;
+                    }
+                    if (field == 1)
+                        this.startDate = (uint)global::MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 32, 6);
+                    else
+                        this.endDate = (uint)global::MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 32, 6);
+                }
+                byte chosen;
+                if (!byte.TryParse(this.categoryTextBox.Text, out chosen) || chosen < 1 || chosen > 5)
+                {
+                    this.invalidEntry = (byte)1;
+                    this.activeField = (byte)3;
+                    this.menuLineLabel.Text = "Invalid Data";
+                    return;
+                }
+                this.category = chosen;
+                this.suppressMoveOnClose = (byte)1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RU_Handle);
+            }
+        }
+        public virtual void Validate_Date_Field()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RU_Handle = null;
+            try
+            {
+                _MF_RU_Handle = MicroFocus.COBOL.Program.Control.ProgramEnter((global::MicroFocus.COBOL.Program.IObjectControl)this);
+                this.invalidEntry = (byte)0;
+                global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 16, 10, this.activeField == 2 ? this.endDateMask.Text : this.startDateMask.Text, (global::MicroFocus.COBOL.Program.IObjectControl)this);
+                global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 32, (byte)32, 10);
+                this.Remove_Char();
+                for (int i = 32; i < 38; i++)
+                    if (this._MF_OSBLOCK[i] < 48 || this._MF_OSBLOCK[i] > 57)
+                    {
+                        this.invalidEntry = (byte)1;
+                        return;
+                    }
+                int month = global::MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 32, 2);
+                int day = global::MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 34, 2);
+                if (month < 1 || month > 12 || day < 1 || day > 31)
+                    this.invalidEntry = (byte)1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RU_Handle);
+            }
+        }
+        private void Text_Changed(object sender, global::System.EventArgs e)
+        {
+            if (0 == this.isLoading && 0 == this.isNavigating)
+                this.menuLineLabel.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 64, 90, (global::MicroFocus.COBOL.Program.IObjectControl)this);
+        }
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Edited date 0..7, typed date 16..25, its digits 32..41, byte 56, menu line 64..153.
+            this._MF_OSBLOCK = new byte[154];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 154);
+        }
+        [SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            // 0: the digit zero; 1..5: the picture 99/99/99; 6..8: the signs "$.,".
+            BELLENO0035BForm._MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+        }
         [global::MicroFocus.COBOL.Info.DebugNameID("000075B5")]
         public virtual void Remove_Char()
         {

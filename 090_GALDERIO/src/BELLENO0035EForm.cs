@@ -324,6 +324,34 @@ finally {
 private void _MF_INITOBJ0() {
 } //_MF_INITOBJ0
 
+private void Move_Text_Data() {
+invalidDataFlag = 0;
+if (this.txt__SOFTWARE__CHOICE.Text == "1" || this.txt__SOFTWARE__CHOICE.Text == "2")
+	{
+MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 40, 1, this.txt__SOFTWARE__CHOICE.Text, this);
+closingFlag = 1;
+	}
+else
+	invalidDataFlag = 1;
+}
+
+private void Text_Changed(object sender, global::System.EventArgs e) {
+if (0 == loadingFlag && 0 == errorShownFlag)
+	this.lbl__MENU__LINE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 48, 90, this);
+}
+
+[global::System.Runtime.CompilerServices.SpecialName]
+[global::System.Diagnostics.DebuggerHidden]
+private void _MF_INITOBJ1() {
+_MF_OSBLOCK = new byte[138];
+MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 138);
+} //_MF_INITOBJ1
+
+[global::System.Runtime.CompilerServices.SpecialName]
+[global::System.Diagnostics.DebuggerHidden]
+internal static void _MF_INITCLS() {
+} //_MF_INITCLS
+
 public virtual byte qqk {
 	get {
 		return choiceReturnFlag;

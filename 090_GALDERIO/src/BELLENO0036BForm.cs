@@ -135,7 +135,7 @@ namespace GALDERIO {
             this.formEvent = null;
             /*MOVE*/
             /*    SPACES TO msk-PREVIEW-DATE.*/
-            this.mskPreviewDate.Text = (string) null;
+            this.mskPreviewDate.Text = "";
             /*MOVE*/
             /*    lIT-ALPHA-LINE OF TPWSAPD TO lbl-MENU-LINE OF SELF-OBJECT*/
             this.lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 56, 90, this);
@@ -220,7 +220,7 @@ namespace GALDERIO {
                     this.lblMenuLine.Text = "Invalid Date";
                     /*MOVE*/
                     /*    SPACES TO msk-PREVIEW-DATE*/
-                    this.mskPreviewDate.Text = (string) null;
+                    this.mskPreviewDate.Text = "";
                     /*INVOKE*/
                     this.mskPreviewDate.SelectionStart = ((int) (0));
                     this.mskPreviewDate.Focus();
@@ -460,6 +460,43 @@ namespace GALDERIO {
                 string _MF_TMP_STMT = value;
                 Helper.MoveStringToAlpha(_MF_OSBLOCK, 56, 90, _MF_TMP_STMT, ((IObjectControl)this));
             }
+        }
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread _MF_ENTRY = default(RunUnitThread);
+            try {
+            _MF_ENTRY = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            this.invalidDate = 0;
+            Helper.MoveStringToAlpha(_MF_OSBLOCK, 16, 10, this.mskPreviewDate.Text, this);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 32, (byte)32, 10);
+            this.Remove_Char();
+            for (int i = 32; i < 38; i++)
+                if (_MF_OSBLOCK[i] < 48 || _MF_OSBLOCK[i] > 57) this.invalidDate = 1;
+            if (this.invalidDate == 0) {
+                int month = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 32, 2);
+                int day = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 34, 2);
+                if (month < 1 || month > 12 || day < 1 || day > 31) this.invalidDate = 1;
+            }
+            if (this.invalidDate == 0) {
+                this.previewDate = (uint) MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 32, 6);
+                this.skipTextMove = 1;
+            }
+            } finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_ENTRY);
+            }
+        }
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // Edited date 0..7, typed date 16..25, its digits 32..41, reply 48, menu line 56..145.
+            _MF_OSBLOCK = new byte[146];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 146);
+        }
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS() {
+            // 0: the digit zero; 1..5: the picture 99/99/99; 6..8: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
         }
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [DebuggerHidden]

@@ -340,6 +340,35 @@ public partial class BELLENO0036CForm : Form,
         Control.ProgramExit(_MF_current_run_unit);
       }
    }
+   private void Move_Text_Data()
+   {
+      invalidDataFlag = 0;
+      if( txtMediaType.Text == "1" || txtMediaType.Text == "2" || txtMediaType.Text == "3" || txtMediaType.Text == "4" || txtMediaType.Text == "9" )
+      {
+         Helper.MoveStringToAlpha( _MF_OSBLOCK, 24, 1, txtMediaType.Text, this );
+         dataMovedFlag = 1;
+      } else {
+         invalidDataFlag = 1;
+      }
+   }
+   private void Text_Changed( object sender
+                            ,EventArgs e )
+   {
+      if( 0 == loadingFlag && 0 == errorFlag )
+      {
+         lbl003.Text = Helper.MoveAlphaToString( _MF_OSBLOCK, 32, 90, this );
+      }
+   }
+   [SpecialName]
+   [DebuggerHidden]
+   private void _MF_INITOBJ1()
+   {
+      _MF_OSBLOCK = new byte[122];
+      Alphanumeric.InitBlock( _MF_OSBLOCK, 0, (byte)32, 122 );
+   }
+   [SpecialName]
+   [DebuggerHidden]
+   internal static void _MF_INITCLS() {}
    public virtual byte qnu {
       get { return statusFlag; }
       set { statusFlag = value; }

@@ -145,8 +145,8 @@ namespace GALDERIO
                 Width = 657;
                 Height = 393;
                 exitKey = null;
-                msk_START_DATE.Text = null;
-                msk_END_DATE.Text = null;
+                msk_START_DATE.Text = "";
+                msk_END_DATE.Text = "";
                 // Takes the 90 characters of MenuLine, stored at offset 56 of _MF_OSBLOCK, so any
                 // text the caller set appears before the first key press.
                 lbl_MENU_LINE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 56, 90, this);
@@ -269,6 +269,78 @@ namespace GALDERIO
             }
         }
 
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                activeField = 1;
+                Validate_Date_Field();
+                if ((1 == invalidDateFlag))
+                {
+                    return;
+                }
+                startDate = ((uint)(MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 32, 6)));
+                activeField = 2;
+                Validate_Date_Field();
+                if ((1 == invalidDateFlag))
+                {
+                    return;
+                }
+                endDate = ((uint)(MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 32, 6)));
+                closeFlag = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_THREAD);
+            }
+        }
+        public virtual void Validate_Date_Field()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                invalidDateFlag = 0;
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 16, 10, ((activeField == 2) ? msk_END_DATE.Text : msk_START_DATE.Text), this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 32, 0x20, 10);
+                Remove_Char();
+                for (int i = 32; i < 38; i++)
+                {
+                    if (((_MF_OSBLOCK[i] < 0x30) || (_MF_OSBLOCK[i] > 0x39)))
+                    {
+                        invalidDateFlag = 1;
+                        return;
+                    }
+                }
+                int month = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 32, 2);
+                int day = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 34, 2);
+                if (((month < 1) || (month > 12) || (day < 1) || (day > 31)))
+                {
+                    invalidDateFlag = 1;
+                }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_THREAD);
+            }
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Edited date 0..7, typed date 16..25, its digits 32..41, status 48, menu line 56..145.
+            _MF_OSBLOCK = new byte[146];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 0x20, 146);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            // 0: the digit zero; 1..5: the picture 99/99/99; 6..8: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 0x30, 0x10, 0x08, 0x10, 0x08, 0x10, 0x24, 0x2E, 0x2C };
+        }
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("0000664D")]
         public virtual void Remove_Char()
         {

@@ -360,6 +360,28 @@ public  partial  class BELLENO500
 		return _MF_LCDATA._MF_RETTEMP;
 	}
 
+	private bool _MF_PERFORM_4_2(int _MF_PERFORM_RANGE, ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		// Nothing of the print routine survives: no paragraph, caller or comment to follow.
+		return false;
+	}
+
+	[global::System.Diagnostics.DebuggerHidden]
+	private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		if (_MF_FIRST_TIME_1 == 0)
+		{
+			_MF_FIRST_TIME_1 = 1;
+			// Every file starts closed (open mode 128), so a cancel closes none of them.
+			_MF_WSBLOCK[48991] = 128;
+			_MF_WSBLOCK[49207] = 128;
+			_MF_WSBLOCK[49423] = 128;
+			_MF_WSBLOCK[49639] = 128;
+			_MF_WSBLOCK[49855] = 128;
+			_MF_WSBLOCK[50071] = 128;
+		}
+	}
+
 	[global::System.Runtime.CompilerServices.SpecialName]
 	[global::System.Diagnostics.DebuggerHidden]
 	private bool FILE_STATUS_TSKYOT_READ_OK()

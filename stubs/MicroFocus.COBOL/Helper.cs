@@ -10,16 +10,16 @@ namespace MicroFocus.COBOL.Program
     {
         internal static readonly Encoding Charset = Encoding.GetEncoding(28591);
 
-        public static string MoveAlphaToString(byte[] bytes, int offset, int length, IObjectControl caller)
+        public static string MoveAlphaToString(byte[] bytes, int offset, long length, IObjectControl caller)
         {
-            return Charset.GetString(bytes, offset, length);
+            return Charset.GetString(bytes, offset, (int)length);
         }
 
         /// <summary>MOVE of a string to an alphanumeric field: left-justified, space-padded, truncated.</summary>
-        public static void MoveStringToAlpha(byte[] bytes, int offset, int length, string value, IObjectControl caller)
+        public static void MoveStringToAlpha(byte[] bytes, int offset, long length, string value, IObjectControl caller)
         {
             byte[] text = Charset.GetBytes(value ?? "");
-            int count = Math.Min(text.Length, length);
+            int count = (int)Math.Min(text.Length, length);
             Buffer.BlockCopy(text, 0, bytes, offset, count);
             for (int i = count; i < length; i++)
                 bytes[offset + i] = 32;
