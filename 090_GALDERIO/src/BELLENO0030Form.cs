@@ -217,6 +217,71 @@ public partial class BELLENO0030Form : Form, MicroFocus.COBOL.Program.IObjectCon
 
     }
 
+    private void BELLENO0030Form_Load(object sender, EventArgs e)
+    {
+        MicroFocus.COBOL.Program.RunUnitThread _MF_pgmexit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+        try
+		{
+            qgk = "BELLENO0030";
+            StartPosition = FormStartPosition.Manual;
+            Location = new Point(qgl, qgm);
+            Width = 1;
+            Height = 1;
+            Show();
+            Width = 1205;
+            Height = 793;
+            qgj = null;
+            lineNumbTextBox.Text = null;
+            groupSelectedLabel.Text = qga;
+            lineMsgLabel.Text = qgc;
+            menuLineLabel.Text = qgn;
+            // A row shows only when its line number is set.
+            for (int row = 0; row < 12; row++)
+            {
+                bool shown = byteTable[row] != 0;
+                lineLabels[row].Text = shown ? byteTable[row].ToString() : null;
+                statusLabels[row].Text = shown ? get___nb83a9211812dc45e3c44de90(row) : null;
+                lastNameLabels[row].Text = shown ? get___n2443c0a4bb82eeb9b11bf46e(row) : null;
+                firstNameLabels[row].Text = shown ? get___n216e331f5e4b8074cff7642e(row) : null;
+                middleInitLabels[row].Text = shown ? get___n510c979f88db88732aefb588(row) : null;
+                acctLabels[row].Text = shown ? accountNumbers[row].ToString() : null;
+                subAcctLabels[row].Text = shown ? get___n1b373cd02fd3bbc5a38d7e42(row) : null;
+            }
+            lineNumbTextBox.SelectionStart = 0;
+            lineNumbTextBox.Focus();
+        }
+		finally 
+		{
+			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_pgmexit);
+		}
+    }
+
+    public virtual void Move_Text_Data()
+    {
+        MicroFocus.COBOL.Program.RunUnitThread _MF_pgmexit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+        try
+		{
+            // The line typed must be one of the lines shown; it goes back in qgb.
+            invalidEntryFlag = 1;
+            byte line;
+            if (byte.TryParse(lineNumbTextBox.Text, out line) && line != 0 && Array.IndexOf(byteTable, line) >= 0)
+            {
+                byteItem = line;
+                invalidEntryFlag = 0;
+                validationFlag = 1;
+            }
+        }
+		finally 
+		{
+			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_pgmexit);
+		}
+    }
+
+    private void Text_Changed(object sender, EventArgs e)
+    {
+        menuLineLabel.Text = qgn;
+    }
+
     [DebugNameID("00004B23")]
     private void Key_Up(object sender, KeyEventArgs e)
     {
@@ -582,6 +647,21 @@ public partial class BELLENO0030Form : Form, MicroFocus.COBOL.Program.IObjectCon
 		acctLabels = new Label[12];
 		subAcctLabels = new Label[12];
 	} // End-of-Method _MF_INITOBJ0.
+
+    [global::System.Diagnostics.DebuggerHidden]
+    [System.Runtime.CompilerServices.SpecialName]
+	private void _MF_INITOBJ1()
+	{
+		// Group 0..35, line message 40..117, the row tables 120..611; all start as spaces.
+		_MF_OSBLOCK = new byte[612];
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 612);
+	}
+
+    [global::System.Diagnostics.DebuggerHidden]
+    [System.Runtime.CompilerServices.SpecialName]
+	internal static void _MF_INITCLS()
+	{
+	}
 
     /// <summary>
     /// Required method for Designer support - do not modify
