@@ -233,6 +233,18 @@ namespace GALDERIO {
             this.plateStateLabels = new System.Windows.Forms.Label[13];
         }
         
+        [SpecialName()]
+        [DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            this._MF_OSBLOCK = new byte[938];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, ((byte)(32)), 938);
+        }
+        
+        [SpecialName()]
+        internal static void _MF_INITCLS() {
+            _MF_LITBLOCK = new byte[] { 32, 32 };
+        }
+        
         [DebugNameIDAttribute("00002252")]
         private void BELLENO0350Form_Load(object sender, System.EventArgs e) {
             RunUnitThread _MF_CO_ID = default(RunUnitThread);
@@ -430,6 +442,17 @@ namespace GALDERIO {
                 if ((e.CloseReason.ToString() == "UserClosing")) {
                     this.keyPressed = "End Key";
                 }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_CO_ID);
+            }
+        }
+        
+        private void Move_Text_Data() {
+            RunUnitThread _MF_CO_ID = default(RunUnitThread);
+            try {
+                _MF_CO_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                byte.TryParse(this.mskLineSelect.Text.Trim(), out this.lineSelect);
             }
             finally {
                 MicroFocus.COBOL.Program.Control.ProgramExit(_MF_CO_ID);

@@ -376,6 +376,20 @@ public  partial class IXNETIX0Form : System.Windows.Forms.Form, MicroFocus.COBOL
 	{
 	}
 	
+	[System.Runtime.CompilerServices.SpecialName]
+	[System.Diagnostics.DebuggerHidden]
+	private void _MF_INITOBJ1()
+	{
+		_MF_OSBLOCK = new byte[154];
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 154);
+	}
+	
+	[System.Runtime.CompilerServices.SpecialName]
+	internal static void _MF_INITCLS()
+	{
+		_MF_LITBLOCK = new byte[] { 32 };
+	}
+	
 	static IXNETIX0Form()
 	{
 		MicroFocus.COBOL.Program.Control.Init(typeof(IXNETIX0Form).TypeHandle);
@@ -795,6 +809,48 @@ public  partial class IXNETIX0Form : System.Windows.Forms.Form, MicroFocus.COBOL
 					}
 				}
 			}
+		}
+		finally
+		{
+			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_TID);
+		}
+	}
+	
+	public virtual void Validate_Fields()
+	{
+		MicroFocus.COBOL.Program.RunUnitThread _MF_TID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+		try
+		{
+			validEntry = 0;
+			byte targetValue;
+			byte functionValue;
+			if (!byte.TryParse(mskFunctionValue.Text.Trim(), out functionValue) || functionValue < 1 || functionValue > 3)
+			{
+				validEntry = 1;
+				activeField = (ushort)5;
+			}
+			else
+			{
+				if (!byte.TryParse(mskTargetValue.Text.Trim(), out targetValue) || targetValue < 1 || targetValue > 3)
+				{
+					validEntry = 1;
+					activeField = (ushort)6;
+				}
+			}
+		}
+		finally
+		{
+			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_TID);
+		}
+	}
+	
+	public virtual void Move_Text_Data()
+	{
+		MicroFocus.COBOL.Program.RunUnitThread _MF_TID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+		try
+		{
+			byte.TryParse(mskFunctionValue.Text.Trim(), out maintFunction);
+			byte.TryParse(mskTargetValue.Text.Trim(), out maintTarget);
 		}
 		finally
 		{

@@ -304,5 +304,60 @@ namespace IXNETIX
 		private void _MF_INITOBJ0()
 		{
 		}
+
+		[SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			_MF_OSBLOCK = new byte[122];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 122);
+		}
+
+		[SpecialName]
+		internal static void _MF_INITCLS()
+		{
+		}
+
+		/// <summary>
+		/// Stores the typed choice; only 1 (Mail Pending) and 2 (Management Report) are valid.
+		/// </summary>
+		private void Move_Text_Data()
+		{
+			RunUnitThread rUnit = default(RunUnitThread);
+			try
+			{
+				rUnit = Control.ProgramEnter(this);
+				Helper.MoveStringToAlpha(_MF_OSBLOCK, 24, 1, label_SELECTION.Text, this);
+				invalidFlag = 1;
+				if (label_SELECTION.Text == "1" || label_SELECTION.Text == "2")
+				{
+					selection = (byte)(label_SELECTION.Text[0] - '0');
+					invalidFlag = 0;
+				}
+			}
+			finally
+			{
+				Control.ProgramExit(rUnit);
+			}
+		}
+
+		private void Text_Changed(object sender, EventArgs e)
+		{
+			RunUnitThread rUnit = default(RunUnitThread);
+			try
+			{
+				rUnit = Control.ProgramEnter(this);
+				// Typing by the operator (not the Load fill or the reset) takes back an
+				// "Invalid Data" shown on the title line.
+				if (0 == loadingFlag && 0 == resettingFlag)
+				{
+					lblTitle.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 32, 90, this);
+				}
+			}
+			finally
+			{
+				Control.ProgramExit(rUnit);
+			}
+		}
 	}
 }

@@ -77,6 +77,16 @@ namespace IXNETIX
         private void _MF_INITOBJ0()
         {
         }
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            this._MF_OSBLOCK = new byte[130];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 130);
+        }
+        internal static void _MF_INITCLS()
+        {
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
 
         #region Procedures
         [DebugNameIDAttribute("00001D61")]

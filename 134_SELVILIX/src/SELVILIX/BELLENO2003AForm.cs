@@ -60,6 +60,14 @@ public partial class BELLENO2003AForm : System.Windows.Forms.Form, MicroFocus.CO
 		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, (int)0, (byte)32, (int)1712);
 	}
 	
+	[System.Runtime.CompilerServices.SpecialName]
+	internal static void _MF_INITCLS() {
+		// 0: the space the cells are compared with. 1..20 and 21..40: the two literals row 1 left
+		// is compared with; their text did not survive, so they hold zero bytes, which no typed
+		// entry matches.
+		_MF_LITBLOCK = new byte[41];
+		_MF_LITBLOCK[0] = 32;
+	}
 	[MicroFocus.COBOL.Info.DebugNameID(@"00001065")]
 	public BELLENO2003AForm() {
 		MicroFocus.COBOL.Program.RunUnitThread _MF_LOCALS = default(MicroFocus.COBOL.Program.RunUnitThread);

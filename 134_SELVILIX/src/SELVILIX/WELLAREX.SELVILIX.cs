@@ -74,6 +74,20 @@ namespace SELVILIX
 			}
 		}
 
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			_MF_OSBLOCK = new byte[130];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 130);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		internal static void _MF_INITCLS()
+		{
+			_MF_LITBLOCK = new byte[] { 32 };
+		}
+
 //USER-DEFINED SELVILIX CMOP
 		[MicroFocus.COBOL.Info.DebugNameIDAttribute("00000E64")]
 		public SELVILIXForm():base()

@@ -1,0 +1,9 @@
+namespace GALDERIO
+{
+    /// <summary>
+    /// Declared by BELLENO100, whose code uses none of its members; no file held it.
+    /// </summary>
+    public partial class IXNETIX0CForm : System.Windows.Forms.Form
+    {
+    }
+}
