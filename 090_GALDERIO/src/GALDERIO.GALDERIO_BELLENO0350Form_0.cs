@@ -269,7 +269,7 @@ namespace GALDERIO {
                 this.lblClntLastName.Text = default(string);
                 this.lblClntFirstName.Text = default(string);
                 this.lblClntMiddleInit.Text = default(string);
-                this.mskLineSelect.Text = default(string);
+                this.mskLineSelect.Text = "";
                 this.exitFlag = ((byte)(0));
                 this.rowIndex = ((byte)(0));
                 // Clears all thirteen rows first, so a row whose stored data is blank shows

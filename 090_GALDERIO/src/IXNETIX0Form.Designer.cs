@@ -536,8 +536,8 @@ public  partial class IXNETIX0Form : System.Windows.Forms.Form, MicroFocus.COBOL
 				lblClientLastName.Text = (String)(null);
 				lblClientFirstName.Text = (String)(null);
 				lblClientMiddleInit.Text = (String)(null);
-				mskFunctionValue.Text = (String)(null);
-				mskTargetValue.Text = (String)(null);
+				mskFunctionValue.Text = "";
+				mskTargetValue.Text = "";
 				workFlag1 = 0;
 				workFlag2 = 0;
 				validEntry = 0;

@@ -26,7 +26,9 @@ namespace BELLENO118
         private byte[] _MF_WSBLOCK;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static readonly byte[] _MF_LITBLOCK;
+        // Only the lengths of the literals survive (2..3 and 561..649, moved into working storage
+        // that nothing here reads); they are kept as spaces.
+        private static readonly byte[] _MF_LITBLOCK = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat((byte)32, 650));
 
         private GALDERIO.IXNETIX0AForm IXNETIX0A;
         private GALDERIO.IXNETIX5Form IXNETIX5;
@@ -150,6 +152,13 @@ namespace BELLENO118
             public MicroFocus.COBOL.Program.RunUnitThread thread_id;
         }
         #endregion
+
+        [DebuggerHidden]
+        private bool _MF_PERFORM_4_1(int _MF_PERFORM_FLAGS, ref LCLTYPE_1 _MF_LCDATA)
+        {
+            // Nothing of the main paragraph survives (no sub-paragraph, file, caller or dialog member used).
+            return true;
+        }
 
         [DebuggerHidden]
         private bool P0040A_in_scrn()
