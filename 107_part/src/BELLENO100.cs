@@ -43,7 +43,9 @@ public class BELLENO100 : MicroFocus.COBOL.Program.IObjectControl
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     private byte[] _MF_WSBLOCK;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    // Only the lengths of the literals survive (170..174, 318..463, moved into working storage);
+    // they are kept as spaces.
+    private static readonly byte[] _MF_LITBLOCK = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat((byte)32, 464));
 
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL {
