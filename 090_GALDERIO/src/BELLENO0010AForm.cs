@@ -336,6 +336,12 @@ namespace GALDERIO
         {
         }
 
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[114];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 114);
+        }
+
         internal static void _MF_INITCLS()
         {
         }

@@ -683,6 +683,47 @@ namespace GALDERIO
 			}
 		}
 		
+		public virtual void Move_Text_Data() 
+		{
+			RunUnitThread _MF_item_thread = null;
+			try
+			{
+				_MF_item_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				byte lineEntered;
+				this.invalidEntry=1 ;
+				if ( byte.TryParse(this.txtLineNumber.Text, out lineEntered) && lineEntered != 0 ) 
+				{
+					for ( this.lineIndex=0 ; this.lineIndex < 12 ; this.lineIndex++ ) 
+					{
+						if ( this.lineNumbers[this.lineIndex] == lineEntered ) 
+						{
+							this.selectedValue=lineEntered ;
+							this.invalidEntry=0 ;
+						}
+					}
+				}
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(_MF_item_thread);
+			}
+		}
+		private void Text_Changed(object sender, EventArgs e) 
+		{
+			RunUnitThread _MF_item_thread = null;
+			try
+			{
+				_MF_item_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				if ( 0 == this.loading ) 
+				{
+					this.lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 576, 90, this);
+				}
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(_MF_item_thread);
+			}
+		}
 		[DebugNameIDAttribute("00005A30")]		
 		private void Form_Closing(object sender, FormClosingEventArgs e) 
 		{
@@ -935,6 +976,16 @@ namespace GALDERIO
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private byte[] _MF_OSBLOCK;
 		
+		[SpecialName]
+		private void _MF_INITOBJ1()
+		{
+			_MF_OSBLOCK = new byte[666];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 666);
+		}
+		[SpecialName]
+		internal static void _MF_INITCLS()
+		{
+		}
 		[SpecialName]
 		private void _MF_INITOBJ0()
 		{

@@ -997,6 +997,13 @@ namespace GALDERIO {
     	  // runs.
     	  MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK,0,(byte)(' '),1056);
     	}
+    	[System.Diagnostics.DebuggerHidden]
+    	[System.Runtime.CompilerServices.SpecialName]
+    	internal static void _MF_INITCLS() {
+    	  // 0: the space compared with; 1: the display zero; 2..6: the date picture 99/99/99;
+    	  // 7..9: the signs "$.,".
+    	  _MF_LITBLOCK = new byte[] { 32, 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+    	}
     	[MicroFocus.COBOL.Info.DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO0010FForm_1.idy")]
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00002DE3")]
     	protected override void Dispose(bool disposing) {

@@ -259,6 +259,19 @@ namespace GALDERIO
         private void _MF_INITOBJ0()
         {
         }
+
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[338];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 338);
+        }
+
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
         
         [ MicroFocus.COBOL.Info.DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO0010GForm_1.idy") ]
         [ MicroFocus.COBOL.Info.DebugNameID("00000E3D") ]

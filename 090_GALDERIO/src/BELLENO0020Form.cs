@@ -167,6 +167,24 @@ public partial class BELLENO0020Form : Form, MicroFocus.COBOL.Program.IObjectCon
 		return;
 	}
 
+	public virtual void Move_Text_Data()
+	{
+		MicroFocus.COBOL.Program.RunUnitThread _MF_Attributes = default(MicroFocus.COBOL.Program.RunUnitThread);
+		try
+		{
+			_MF_Attributes = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			/*MOVE msk-SYNCHRONIZE-DATE TO F-COMPANY-SYNC-CONTROL*/
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 80, 14, mskSynchronizeDate.Text, this);
+			Remove_Decimal();
+			CompanySyncControl = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 104, 6);
+		}
+		finally
+		{
+			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_Attributes);
+		}
+		return;
+	}
+
 	[MicroFocus.COBOL.Info.DebugNameID("000035CB")]
 	public virtual void Remove_Decimal()
 	{
@@ -325,6 +343,23 @@ public partial class BELLENO0020Form : Form, MicroFocus.COBOL.Program.IObjectCon
 	[System.Diagnostics.DebuggerHidden]
 	private void _MF_INITOBJ0()
 	{
+	}
+
+	[System.Runtime.CompilerServices.SpecialName]
+	[System.Diagnostics.DebuggerHidden]
+	private void _MF_INITOBJ1()
+	{
+		_MF_OSBLOCK = new byte[226];
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 226);
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 104, (byte)'0', 6);
+	}
+
+	[System.Runtime.CompilerServices.SpecialName]
+	[System.Diagnostics.DebuggerHidden]
+	internal static void _MF_INITCLS()
+	{
+		// 0: the display zero; 1..5: the date picture 99/99/99; 6..8: the signs "$.,".
+		_MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
 	}
 
 	/// <summary>

@@ -524,6 +524,14 @@ namespace GALDERIO
 		}
 
 		[global::System.Runtime.CompilerServices.SpecialName()]
+		[System.Diagnostics.DebuggerHidden()]
+		private void _MF_INITOBJ1()
+		{
+			_MF_OSBLOCK = new byte[570];
+			global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 570);
+		}
+
+		[global::System.Runtime.CompilerServices.SpecialName()]
 		static internal void _MF_INITCLS()
 		{
 			while (true)

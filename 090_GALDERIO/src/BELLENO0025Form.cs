@@ -850,6 +850,20 @@ namespace GALDERIO
             }
         }
 
+        private void Text_Changed(object sender , System.EventArgs e)
+        {
+            RunUnitThread unit=default(RunUnitThread);
+
+            try 
+            {
+                unit=MicroFocus.COBOL.Program.Control.ProgramEnter((MicroFocus.COBOL.Program.IObjectControl)this);
+            }
+            finally 
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(unit);
+            }
+        }
+
         /// <summary>
         /// Copies the three entries back into the fields the caller reads. It follows the same
         /// rules for the account as Form_Closing and must stay in step with it.
@@ -1516,6 +1530,12 @@ namespace GALDERIO
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private string screenName;
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+        }
 
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]

@@ -1702,6 +1702,21 @@ namespace GALDERIO {
             this.lbl_last_to_array = new System.Windows.Forms.Label[16];
         }
         
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            this._MF_OSBLOCK = new byte[698];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 698);
+        }
+        
+        [SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS() {
+            // 0: the space compared with; 1: the display zero; 2..6: the date picture 99/99/99;
+            // 7..9: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 32, 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+        }
+        
         [DebugNameIDAttribute(@"00003080")]
         [DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO0010EForm_1.idy")]
         private void InitializeComponent() {

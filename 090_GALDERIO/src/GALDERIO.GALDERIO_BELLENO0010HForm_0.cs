@@ -955,6 +955,20 @@ namespace GALDERIO {
             this.lastToBoxes = new System.Windows.Forms.MaskedTextBox[16];
         }
         
+        [SpecialNameAttribute()]
+        [DebuggerHiddenAttribute()]
+        private void _MF_INITOBJ1() {
+            this._MF_OSBLOCK = new byte[682];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, ((byte)(32)), 682);
+        }
+        
+        [SpecialNameAttribute()]
+        [DebuggerHiddenAttribute()]
+        internal static void _MF_INITCLS() {
+            // 0: the display zero; 1..5: the date picture 99/99/99; 6..8: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+        }
+        
         [DebugNameID("00003B24")]
         [DebugIDYFile("C:\\Mifocus1WF\\quamevo2\\obj\\Debug\\GALDERIO.GALDERIO_BELLENO0010HForm_1.idy")]
         private void InitializeComponent() {
