@@ -91,6 +91,39 @@ public partial class SEELOGON : MicroFocus.COBOL.Program.IObjectControl
            // Cancels the named program after the call so each error starts it afresh.
            MicroFocus.COBOL.Program.Control.Cancel(workingStorage, 480, 8, (MicroFocus.COBOL.Program.IObjectControl)this);
     }
+    [SpecialName()]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if ( this._MF_FIRST_TIME_1 != 0 )
+            return;
+        this._MF_FIRST_TIME_1 = 1;
+        // Fields 0-871 blank; the FCD at 872 zero, its open mode closed.
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_WSBLOCK, 0, 32, 872);
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_WSBLOCK, 872, 0, 216);
+        this._MF_WSBLOCK[872 + 7] = (byte)(128);
+    }
+
+    // Nothing of the four steps survives (no paragraph but FILE-ERROR and the path conditions,
+    // no caller): each is kept empty and lets the program run on to its end.
+    private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
+    private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
+    private bool _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
+    private void _MF_PERFORM_4_3(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+    }
+
     [MicroFocus.COBOL.Info.CallableAttribute()]
     [DebugNameID("00000004")]
     public int m(Reference v)

@@ -107,6 +107,13 @@ public partial class PASIGN : MicroFocus.COBOL.Program.IObjectControl
         return this.GU_1_2_PROCESO();
     }
 
+    // Nothing of the main paragraph survives (no paragraph but FILE-ERROR and the response
+    // conditions, no caller): it is kept empty.
+    private int GU_1_2_PROCESO()
+    {
+        return 0;
+    }
+
     [System.Diagnostics.DebuggerHiddenAttribute]
     private bool _MF_MSG_TYPE_SUBMIT()
     {

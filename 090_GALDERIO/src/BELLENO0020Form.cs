@@ -110,7 +110,7 @@ public partial class BELLENO0020Form : Form, MicroFocus.COBOL.Program.IObjectCon
             lblAdminFirstName.Text = null;
             lblPasswordExpire.Text = null;
             lblGroupSelected.Text = null;
-            mskSynchronizeDate.Text = null;
+            mskSynchronizeDate.Text = "";
 
 			// Resets the 8-byte date area at offset 72 before any date is stored into it.
 			MicroFocus.COBOL.Program.Edited.MoveDisplayToEdited(_MF_LITBLOCK, 0, 1, _MF_OSBLOCK, 72, 8, _MF_LITBLOCK, 1, 5, _MF_LITBLOCK, 6, 6);
@@ -155,7 +155,7 @@ public partial class BELLENO0020Form : Form, MicroFocus.COBOL.Program.IObjectCon
 			else
 			{
 				/*MOVE SPACES TO msk-SYNCHRONIZE-DATE*/
-				mskSynchronizeDate.Text = null;
+				mskSynchronizeDate.Text = "";
 
 			/*END-IF*/
 			}

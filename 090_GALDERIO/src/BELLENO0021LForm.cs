@@ -132,7 +132,7 @@ namespace GALDERIO
 				lbl_BILL_MESSAGE_6.Text = null;
 				lbl_BILL_MESSAGE_7.Text = null;
 				lbl_BILL_MESSAGE_8.Text = null;
-				msk_BILL_ANSWER.Text = null;
+				msk_BILL_ANSWER.Text = "";
 				// Zero means no answer has been captured yet for this showing. Move_Text_Data sets
 				// it to 1.
 				mf_line_no = 0;

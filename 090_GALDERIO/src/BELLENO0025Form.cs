@@ -1261,13 +1261,12 @@ namespace GALDERIO
         }
 
         /// <summary>
-        /// This property is backed by clientAccountSelect, which nothing on this form writes. The
-        /// parsed entry goes into the private accountNumber instead.
+        /// Backed by accountNumber, where the parsed entry goes.
         /// </summary>
         public virtual int ClientAccountSelect
         {
-            get{return this.clientAccountSelect;}
-            set{this.clientAccountSelect=value;}
+            get{return (int)this.accountNumber;}
+            set{this.accountNumber=(ulong)value;}
         }
 
         public virtual string NewAccountQues

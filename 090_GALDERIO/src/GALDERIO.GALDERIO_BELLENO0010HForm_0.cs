@@ -268,9 +268,9 @@ namespace GALDERIO {
                     this.reconPendingLabels[this.rowIndex].Text = null;
                     this.fgnPendingLabels[this.rowIndex].Text = null;
                     this.clientTextBoxes[this.rowIndex].Text = null;
-                    this.lastDateBoxes[this.rowIndex].Text = null;
-                    this.lastFromBoxes[this.rowIndex].Text = null;
-                    this.lastToBoxes[this.rowIndex].Text = null;
+                    this.lastDateBoxes[this.rowIndex].Text = "";
+                    this.lastFromBoxes[this.rowIndex].Text = "";
+                    this.lastToBoxes[this.rowIndex].Text = "";
                     // rowIndex is a byte and the loop exits once it passes 15. The % 100 therefore
                     // never wraps within these sixteen rows.
                     this.rowIndex = ((byte)(((this.rowIndex + 1) 

@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno0010EFormTests
+{
+    [Fact]
+    public void ShowsTheClientRowsAndReportsTheKey()
+    {
+        using (BELLENO0010EForm form = new BELLENO0010EForm())
+        {
+            form.set_CLIENT(0, "ACME SUPPLY");
+            form.set_LAST_DATE(0, 123126);
+            form.Show();
+            Assert.Equal("ACME SUPPLY", A01Forms.Text(form, "txt_CLIENT_1").TrimEnd());
+            Assert.Equal("12/31/26", A01Forms.Text(form, "lbl_LAST_DATE_1"));
+            // A zero date leaves its label blank.
+            Assert.Equal("", A01Forms.Text(form, "lbl_LAST_FROM_1"));
+            A01Forms.Key(form, "Key_Up", Keys.Next);
+            Assert.Equal("Page Down Key", form.WFDONE_FLAG);
+        }
+    }
+}

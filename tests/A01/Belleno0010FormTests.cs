@@ -1,0 +1,24 @@
+using System.Windows.Forms;
+using QUAMEVO;
+using Xunit;
+
+public class Belleno0010FormTests
+{
+    [Fact]
+    public void ARetryKeepsTheLogonAndEnterHandsBothBack()
+    {
+        using (BELLENO0010Form form = new BELLENO0010Form())
+        {
+            form.Logon = "USER01";
+            form.qes = 1;
+            form.Show();
+            Assert.Equal("USER01", A01Forms.Text(form, "txtLogonSignOn"));
+            Assert.Equal("", A01Forms.Text(form, "txtLogonPassword"));
+            A01Forms.Type(form, "txtLogonPassword", "SECRET");
+            A01Forms.Key(form, "txtLogonPassword_KeyUp", Keys.Return);
+            Assert.Equal("Enter Key", form.KeyPressed);
+            Assert.Equal("SECRET", form.Password);
+            Assert.Equal(6, form.IntPosition);
+        }
+    }
+}

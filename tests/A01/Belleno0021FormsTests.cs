@@ -1,0 +1,35 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno0021FormsTests
+{
+    [Fact]
+    public void TheBillQuestionShowsItsMessageAndHandsBackTheAnswer()
+    {
+        using (BELLENO0021LForm form = new BELLENO0021LForm())
+        {
+            form.BILL_MESSAGE_1 = "BILL ALREADY PAID";
+            form.BILL_ANSWER_VALUE = 7;
+            form.Show();
+            Assert.Equal("BILL ALREADY PAID", A01Forms.Text(form, "lbl_BILL_MESSAGE_1").TrimEnd());
+            // A blank answer keeps the value the caller set.
+            A01Forms.Key(form, "Key_Up", Keys.End);
+            Assert.Equal(7, form.BILL_ANSWER_VALUE);
+            A01Forms.Type(form, "msk_BILL_ANSWER", "2");
+            A01Forms.Key(form, "Key_Up", Keys.Return);
+            Assert.Equal("Enter Key", form.OBJ_KEY);
+            Assert.Equal(2, form.BILL_ANSWER_VALUE);
+        }
+    }
+
+    [Fact]
+    public void ThePauseNoticeClosesItself()
+    {
+        using (BELLENO0021JForm form = new BELLENO0021JForm())
+        {
+            form.ShowDialog();
+            Assert.Equal("BELLENO0021J", form.FormName);
+        }
+    }
+}
