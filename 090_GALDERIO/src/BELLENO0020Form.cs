@@ -110,7 +110,7 @@ public partial class BELLENO0020Form : Form, MicroFocus.COBOL.Program.IObjectCon
             lblAdminFirstName.Text = null;
             lblPasswordExpire.Text = null;
             lblGroupSelected.Text = null;
-            mskSynchronizeDate.Text = null;
+            mskSynchronizeDate.Text = "";
 
 			// Resets the 8-byte date area at offset 72 before any date is stored into it.
 			MicroFocus.COBOL.Program.Edited.MoveDisplayToEdited(_MF_LITBLOCK, 0, 1, _MF_OSBLOCK, 72, 8, _MF_LITBLOCK, 1, 5, _MF_LITBLOCK, 6, 6);
@@ -155,10 +155,28 @@ public partial class BELLENO0020Form : Form, MicroFocus.COBOL.Program.IObjectCon
 			else
 			{
 				/*MOVE SPACES TO msk-SYNCHRONIZE-DATE*/
-				mskSynchronizeDate.Text = null;
+				mskSynchronizeDate.Text = "";
 
 			/*END-IF*/
 			}
+		}
+		finally
+		{
+			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_Attributes);
+		}
+		return;
+	}
+
+	public virtual void Move_Text_Data()
+	{
+		MicroFocus.COBOL.Program.RunUnitThread _MF_Attributes = default(MicroFocus.COBOL.Program.RunUnitThread);
+		try
+		{
+			_MF_Attributes = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			/*MOVE msk-SYNCHRONIZE-DATE TO F-COMPANY-SYNC-CONTROL*/
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 80, 14, mskSynchronizeDate.Text, this);
+			Remove_Decimal();
+			CompanySyncControl = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 104, 6);
 		}
 		finally
 		{
@@ -325,6 +343,23 @@ public partial class BELLENO0020Form : Form, MicroFocus.COBOL.Program.IObjectCon
 	[System.Diagnostics.DebuggerHidden]
 	private void _MF_INITOBJ0()
 	{
+	}
+
+	[System.Runtime.CompilerServices.SpecialName]
+	[System.Diagnostics.DebuggerHidden]
+	private void _MF_INITOBJ1()
+	{
+		_MF_OSBLOCK = new byte[226];
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 226);
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 104, (byte)'0', 6);
+	}
+
+	[System.Runtime.CompilerServices.SpecialName]
+	[System.Diagnostics.DebuggerHidden]
+	internal static void _MF_INITCLS()
+	{
+		// 0: the display zero; 1..5: the date picture 99/99/99; 6..8: the signs "$.,".
+		_MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
 	}
 
 	/// <summary>

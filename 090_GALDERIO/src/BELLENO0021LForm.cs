@@ -132,7 +132,7 @@ namespace GALDERIO
 				lbl_BILL_MESSAGE_6.Text = null;
 				lbl_BILL_MESSAGE_7.Text = null;
 				lbl_BILL_MESSAGE_8.Text = null;
-				msk_BILL_ANSWER.Text = null;
+				msk_BILL_ANSWER.Text = "";
 				// Zero means no answer has been captured yet for this showing. Move_Text_Data sets
 				// it to 1.
 				mf_line_no = 0;
@@ -521,6 +521,14 @@ namespace GALDERIO
 		[System.Diagnostics.DebuggerHidden()]
   		private void _MF_INITOBJ0()
 		{
+		}
+
+		[global::System.Runtime.CompilerServices.SpecialName()]
+		[System.Diagnostics.DebuggerHidden()]
+		private void _MF_INITOBJ1()
+		{
+			_MF_OSBLOCK = new byte[570];
+			global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 570);
 		}
 
 		[global::System.Runtime.CompilerServices.SpecialName()]

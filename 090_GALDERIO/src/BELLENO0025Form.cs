@@ -850,6 +850,20 @@ namespace GALDERIO
             }
         }
 
+        private void Text_Changed(object sender , System.EventArgs e)
+        {
+            RunUnitThread unit=default(RunUnitThread);
+
+            try 
+            {
+                unit=MicroFocus.COBOL.Program.Control.ProgramEnter((MicroFocus.COBOL.Program.IObjectControl)this);
+            }
+            finally 
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(unit);
+            }
+        }
+
         /// <summary>
         /// Copies the three entries back into the fields the caller reads. It follows the same
         /// rules for the account as Form_Closing and must stay in step with it.
@@ -1247,13 +1261,12 @@ namespace GALDERIO
         }
 
         /// <summary>
-        /// This property is backed by clientAccountSelect, which nothing on this form writes. The
-        /// parsed entry goes into the private accountNumber instead.
+        /// Backed by accountNumber, where the parsed entry goes.
         /// </summary>
         public virtual int ClientAccountSelect
         {
-            get{return this.clientAccountSelect;}
-            set{this.clientAccountSelect=value;}
+            get{return (int)this.accountNumber;}
+            set{this.accountNumber=(ulong)value;}
         }
 
         public virtual string NewAccountQues
@@ -1516,6 +1529,12 @@ namespace GALDERIO
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private string screenName;
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+        }
 
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]

@@ -268,9 +268,9 @@ namespace GALDERIO {
                     this.reconPendingLabels[this.rowIndex].Text = null;
                     this.fgnPendingLabels[this.rowIndex].Text = null;
                     this.clientTextBoxes[this.rowIndex].Text = null;
-                    this.lastDateBoxes[this.rowIndex].Text = null;
-                    this.lastFromBoxes[this.rowIndex].Text = null;
-                    this.lastToBoxes[this.rowIndex].Text = null;
+                    this.lastDateBoxes[this.rowIndex].Text = "";
+                    this.lastFromBoxes[this.rowIndex].Text = "";
+                    this.lastToBoxes[this.rowIndex].Text = "";
                     // rowIndex is a byte and the loop exits once it passes 15. The % 100 therefore
                     // never wraps within these sixteen rows.
                     this.rowIndex = ((byte)(((this.rowIndex + 1) 
@@ -953,6 +953,20 @@ namespace GALDERIO {
             this.lastDateBoxes = new System.Windows.Forms.MaskedTextBox[16];
             this.lastFromBoxes = new System.Windows.Forms.MaskedTextBox[16];
             this.lastToBoxes = new System.Windows.Forms.MaskedTextBox[16];
+        }
+        
+        [SpecialNameAttribute()]
+        [DebuggerHiddenAttribute()]
+        private void _MF_INITOBJ1() {
+            this._MF_OSBLOCK = new byte[682];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, ((byte)(32)), 682);
+        }
+        
+        [SpecialNameAttribute()]
+        [DebuggerHiddenAttribute()]
+        internal static void _MF_INITCLS() {
+            // 0: the display zero; 1..5: the date picture 99/99/99; 6..8: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
         }
         
         [DebugNameID("00003B24")]
