@@ -437,6 +437,107 @@ namespace GALDERIO
             }
         } // End public GALDERIO.BELLENO2010AForm.Remove-Char(GALDERIO:1)
         
+        private void BELLENO2010AForm_Load(Object sender, EventArgs e)
+        {
+            RunUnitThread thread__ = default(RunUnitThread);
+            try
+            {
+                thread__ = Control.ProgramEnter(this);
+                linkText = "BELLENO2010A";
+                StartPosition = FormStartPosition.Manual;
+                Location = new Point(linkValue1, linkValue2);
+                skipMoveFlag = 1;
+                lblClientLastName.Text = uhu;
+                lblClientFirstName.Text = uhv;
+                lblClientMiddleInit.Text = uhw;
+                lblClientAcctNo.Text = linkKey.ToString();
+                lblBankName.Text = uhx;
+                rchCheckNumber.Text = linkNumber.ToString();
+                mskCheckDate.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 88, 6, this);
+                rchPayeeName.Text = uic;
+                rchCheckAmount.Text = null;
+                if (checkAmount != 0L)
+                {
+                    Edited.Store64bitNumericEdited(checkAmount, _MF_OSBLOCK, 520, 17, _MF_LITBLOCK, 81, 2058, _MF_LITBLOCK, 78);
+                    rchCheckAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 520, 17, this).Trim();
+                }
+                rchCheckMemo.Text = uig;
+                mskReconDate.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 168, 6, this);
+                rchCheckStatus.Text = uik;
+                lblMenuLine.Text = ujg;
+                Set_Field_Colors();
+                Set_Active_Field();
+                skipMoveFlag = 0;
+            }
+            finally
+            {
+                Control.ProgramExit(thread__);
+            }
+        }
+
+        /// <summary>
+        /// Copies the entries back: the check number and the amount must be numeric, each date
+        /// six digits with a month 1 to 12 (or left empty). A failed entry sets fieldValidFlag to
+        /// 1 and becomes the active field.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread thread__ = default(RunUnitThread);
+            try
+            {
+                thread__ = Control.ProgramEnter(this);
+                fieldValidFlag = 0;
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 352, 20, rchCheckNumber.Text, this);
+                Remove_Char();
+                if (targetIndex > 1 && Display.IsNumericU(_MF_OSBLOCK, 376, targetIndex - 1))
+                    linkNumber = (uint)Display.Load64bitU(_MF_OSBLOCK, 376, targetIndex - 1);
+                else if (targetIndex > 1)
+                    fieldValidFlag = 1;
+                if (1 == fieldValidFlag) { activeField = 6; lblMenuLine.Text = "Invalid Check Number"; return; }
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 352, 20, mskCheckDate.Text, this);
+                Remove_Char();
+                if (1 == targetIndex || (7 == targetIndex && 0 == Display.Load64bitU(_MF_OSBLOCK, 376, 6))) Helper.MoveStringToAlpha(_MF_OSBLOCK, 88, 6, "000000", this);
+                else if (7 == targetIndex && Display.IsNumericU(_MF_OSBLOCK, 376, 6) && Display.Load32bitU(_MF_OSBLOCK, 376, 2) >= 1 && Display.Load32bitU(_MF_OSBLOCK, 376, 2) <= 12)
+                    Alphanumeric.CopyBlock(_MF_OSBLOCK, 88, _MF_OSBLOCK, 376, 6);
+                else { fieldValidFlag = 1; activeField = 7; lblMenuLine.Text = "Invalid Date"; return; }
+                uic = rchPayeeName.Text;
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 352, 20, rchCheckAmount.Text, this);
+                Remove_Char();
+                if (1 == targetIndex) checkAmount = 0L;
+                else if (Display.IsNumericU(_MF_OSBLOCK, 376, targetIndex - 1))
+                    checkAmount = Display.Load64bitU(_MF_OSBLOCK, 376, targetIndex - 1) % 1000000000000L;
+                else { fieldValidFlag = 1; activeField = 11; lblMenuLine.Text = "Invalid Amount"; return; }
+                uig = rchCheckMemo.Text;
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 352, 20, mskReconDate.Text, this);
+                Remove_Char();
+                if (1 == targetIndex || (7 == targetIndex && 0 == Display.Load64bitU(_MF_OSBLOCK, 376, 6))) Helper.MoveStringToAlpha(_MF_OSBLOCK, 168, 6, "000000", this);
+                else if (7 == targetIndex && Display.IsNumericU(_MF_OSBLOCK, 376, 6) && Display.Load32bitU(_MF_OSBLOCK, 376, 2) >= 1 && Display.Load32bitU(_MF_OSBLOCK, 376, 2) <= 12)
+                    Alphanumeric.CopyBlock(_MF_OSBLOCK, 168, _MF_OSBLOCK, 376, 6);
+                else { fieldValidFlag = 1; activeField = 15; lblMenuLine.Text = "Invalid Date"; return; }
+                uik = rchCheckStatus.Text;
+            }
+            finally
+            {
+                Control.ProgramExit(thread__);
+            }
+        }
+
+        private void Text_Changed(Object sender, EventArgs e)
+        {
+            RunUnitThread thread__ = default(RunUnitThread);
+            try
+            {
+                thread__ = Control.ProgramEnter(this);
+                // Typing (not the load fill) puts the menu line back over an error message.
+                if (0 == skipMoveFlag)
+                    lblMenuLine.Text = ujg;
+            }
+            finally
+            {
+                Control.ProgramExit(thread__);
+            }
+        }
+
         [DebugNameID("0000AC39")]
         private void Mouse_Click(Object sender, MouseEventArgs e)
         {
@@ -927,6 +1028,32 @@ namespace GALDERIO
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private byte[] _MF_OSBLOCK; 
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Properties 0..329, Remove_Char 352..395, edited amounts 400..536, Mask_Field
+            // 544..587, 608, menu line 616..705; all spaces.
+            _MF_OSBLOCK = new byte[706];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 706);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // 78..80: the signs "$.,"; 81..90: $$,$$$,$$$,$$9.99; then for 1-3 to 11 digits:
+            // $9.99 (91), $99.99 (95), $999.99 (99), $9,999.99 (103), $99,999.99 (109),
+            // $999,999.99 (115), $9,999,999.99 (121), $99,999,999.99 (129), $999,999,999.99 (137).
+            _MF_LITBLOCK = new byte[145];
+            byte[] used = new byte[] { 36, 46, 44, 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x03, 0x00, 0x06, 0x10, 0x03, 0x10, 0x06, 0x10, 0x03, 0x20, 0x06, 0x10,
+                0x03, 0x00, 0x07, 0x20, 0x06, 0x10, 0x03, 0x10, 0x07, 0x20, 0x06, 0x10, 0x03, 0x20, 0x07, 0x20, 0x06, 0x10,
+                0x03, 0x00, 0x07, 0x20, 0x07, 0x20, 0x06, 0x10, 0x03, 0x10, 0x07, 0x20, 0x07, 0x20, 0x06, 0x10,
+                0x03, 0x20, 0x07, 0x20, 0x07, 0x20, 0x06, 0x10 };
+            System.Array.Copy(used, 0, _MF_LITBLOCK, 78, used.Length);
+        }
+
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0()

@@ -219,6 +219,100 @@ namespace GALDERIO
             }
         }
 
+        private void BELLENO2010CForm_Load(object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_thread = null;
+            try
+            {
+                _MF_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.wsStringValue = "BELLENO2010C";
+                this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new System.Drawing.Point(this.wsIntValue1, this.wsIntValue2);
+                this.skipMoveFlag = 1;
+                this.keyPressed = null;
+                this.lbl_CLNT_LAST_NAME.Text = this.ujq;
+                this.lbl_CLNT_FIRST_NAME.Text = this.ujr;
+                this.lbl_CLNT_MDDL_INIT.Text = this.ujs;
+                this.lbl_CLNT_ACCT_NO.Text = this.wsUlongValue.ToString();
+                this.lbl_BANK_NAME.Text = this.ujt;
+                // One row a check; a row whose check number is blank stays empty.
+                for (int row = 0; row < 10; row++)
+                {
+                    if (0 == Helper.CompareStringFig(this.get___na23385caaa1d83b49e98e10b(row), " "))
+                    {
+                        this.lbl_LINE_NO[row].Text = null;
+                        this.lbl_STATUS[row].Text = null;
+                        this.lbl_CHECK_NO[row].Text = null;
+                        this.lbl_PAYEE[row].Text = null;
+                        this.lbl_AMOUNT[row].Text = null;
+                        this.lbl_DATE[row].Text = null;
+                        continue;
+                    }
+                    this.lbl_LINE_NO[row].Text = (row + 1).ToString();
+                    this.lbl_STATUS[row].Text = this.get___na61ee6c972c702b09012ef08(row);
+                    this.lbl_CHECK_NO[row].Text = this.get___na23385caaa1d83b49e98e10b(row);
+                    this.lbl_PAYEE[row].Text = this.get_PAYEE(row);
+                    MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(this.amountTable[row], this._MF_OSBLOCK, 820, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                    this.lbl_AMOUNT[row].Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 820, 17, this);
+                    MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(this.wsUintTable[row], this._MF_OSBLOCK, 840, 8, _MF_LITBLOCK, 13, 5, _MF_LITBLOCK, 10);
+                    this.lbl_DATE[row].Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 840, 8, this);
+                }
+                this.lbl_MENU_LINE.Text = this.ukg;
+                this.rch_SELECT_LINE.Text = null;
+                this.rch_SELECT_LINE.SelectionStart = 0;
+                this.rch_SELECT_LINE.Focus();
+                this.skipMoveFlag = 0;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
+            }
+        }
+
+        /// <summary>
+        /// Takes the typed line number: it must name a row 1 to 10 that holds a check, else
+        /// invalidDataFlag is set.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_thread = null;
+            try
+            {
+                _MF_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.invalidDataFlag = 0;
+                int line;
+                if (!int.TryParse(this.rch_SELECT_LINE.Text.Trim(), out line) || line < 1 || line > 10
+                    || 0 == Helper.CompareStringFig(this.get___na23385caaa1d83b49e98e10b(line - 1), " "))
+                {
+                    this.invalidDataFlag = 1;
+                    return;
+                }
+                this.selectedLine = (byte)line;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
+            }
+        }
+
+        private void Text_Changed(object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_thread = null;
+            try
+            {
+                _MF_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing (not the load) puts the menu line back over an error message.
+                if (0 == this.skipMoveFlag)
+                {
+                    this.lbl_MENU_LINE.Text = this.ukg;
+                }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
+            }
+        }
+
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("000059C8")]
         private void Form_Closing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
@@ -1650,5 +1744,22 @@ namespace GALDERIO
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static byte[] _MF_LITBLOCK;
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Properties 0..817, edited amount 820..836, edited date 840..847; all spaces.
+            this._MF_OSBLOCK = new byte[848];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 848);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // 0..9: $$,$$$,$$$,$$9.99; 10..12: the signs "$.,"; 13..17: 99/99/99.
+            _MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44, 0x10, 0x08, 0x10, 0x08, 0x10 };
+        }
     }
 }

@@ -638,6 +638,140 @@ namespace GALDERIO
                 Control.ProgramExit(_MF_ThreadObj);
             }
         }
+        private void BELLENO2010DForm_Load(object sender, EventArgs e)
+        {
+            RunUnitThread _MF_ThreadObj = null;
+            try
+            {
+                _MF_ThreadObj = Control.ProgramEnter(this);
+                auxText = "BELLENO2010D";
+                StartPosition = FormStartPosition.Manual;
+                Location = new Point(counter1, counter2);
+                refreshingFlag = 1;
+                lblClientLastName.Text = uki;
+                lblClientFirstName.Text = ukj;
+                lblClientMiddleInitial.Text = ukk;
+                lblClientAccountNo.Text = accountNumber.ToString();
+                rchCheckNumber.Text = checkNumber.ToString();
+                rchIssuePassword.Text = ukm.TrimEnd();
+                mskAddDate.Text = addDate.ToString("D6");
+                mskCheckDate.Text = checkDate.ToString("D6");
+                rchMemoField.Text = ukp.TrimEnd();
+                rchCheckStatus.Text = uks.TrimEnd();
+                mskStatusDate.Text = statusDate.ToString("D6");
+                rchPayeeName.Text = ukv.TrimEnd();
+                maskAmount = checkAmount;
+                Mask_Current_Amt_Field();
+                lblChart01.Text = ukw;
+                lblChart02.Text = ukx;
+                lblChart03.Text = uky;
+                lblChart04.Text = ukz;
+                lblChart05.Text = ula;
+                lblChart06.Text = ulb;
+                lblChart07.Text = ulc;
+                lblChart08.Text = uld;
+                if (correctedAmount != 0L)
+                {
+                    Edited.Store64bitNumericEdited(correctedAmount, _MF_OSBLOCK, 728, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                    lblCorrectCheckAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 728, 17, this);
+                }
+                lblMenuLine.Text = ulr;
+                Set_Field_Colors();
+                Set_Active_Field();
+                refreshingFlag = 0;
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_ThreadObj);
+            }
+        }
+
+        /// <summary>
+        /// Shows maskAmount edited in the amount box.
+        /// </summary>
+        public virtual void Mask_Current_Amt_Field()
+        {
+            RunUnitThread _MF_ThreadObj = null;
+            try
+            {
+                _MF_ThreadObj = Control.ProgramEnter(this);
+                Edited.Store64bitNumericEdited(maskAmount, _MF_OSBLOCK, 728, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                rchCheckAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 728, 17, this).Trim();
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_ThreadObj);
+            }
+        }
+
+        /// <summary>
+        /// Copies the entries back: the check number and amount must be numeric, each date six
+        /// digits with a month 1 to 12 (or empty). A failed entry sets errorFlag and becomes the
+        /// active field.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread _MF_ThreadObj = null;
+            try
+            {
+                _MF_ThreadObj = Control.ProgramEnter(this);
+                errorFlag = 0;
+                // Packs one entry through Remove_Char; returns the digit count, or -1 when not numeric.
+                Func<string, int> pack = delegate (string text)
+                {
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 680, 20, text, this);
+                    Remove_Char();
+                    return Display.IsNumericU(_MF_OSBLOCK, 704, targetIndex - 1) ? targetIndex - 1 : -1;
+                };
+                Func<string, long> date = delegate (string text)
+                {
+                    int n = pack(text);
+                    if (0 == n || (6 == n && 0 == Display.Load32bitU(_MF_OSBLOCK, 704, 6))) return 0L;
+                    if (6 != n || Display.Load32bitU(_MF_OSBLOCK, 704, 2) < 1 || Display.Load32bitU(_MF_OSBLOCK, 704, 2) > 12) return -1L;
+                    return Display.Load32bitU(_MF_OSBLOCK, 704, 6);
+                };
+                int digits = pack(rchCheckNumber.Text);
+                if (digits < 0) { errorFlag = 1; activeField = 1; lblMenuLine.Text = "Invalid Check Number"; return; }
+                checkNumber = 0 == digits ? 0u : (uint)Display.Load32bitU(_MF_OSBLOCK, 704, digits);
+                ukm = rchIssuePassword.Text;
+                long value = date(mskAddDate.Text);
+                if (value < 0) { errorFlag = 1; activeField = 3; lblMenuLine.Text = "Invalid Date"; return; }
+                addDate = (uint)value;
+                digits = pack(rchCheckAmount.Text);
+                if (digits < 0) { errorFlag = 1; activeField = 4; lblMenuLine.Text = "Invalid Amount"; return; }
+                checkAmount = 0 == digits ? 0L : Display.Load64bitU(_MF_OSBLOCK, 704, digits) % 1000000000000L;
+                value = date(mskCheckDate.Text);
+                if (value < 0) { errorFlag = 1; activeField = 7; lblMenuLine.Text = "Invalid Date"; return; }
+                checkDate = (uint)value;
+                ukp = rchMemoField.Text;
+                uks = rchCheckStatus.Text;
+                value = date(mskStatusDate.Text);
+                if (value < 0) { errorFlag = 1; activeField = 10; lblMenuLine.Text = "Invalid Date"; return; }
+                statusDate = (uint)value;
+                ukv = rchPayeeName.Text;
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_ThreadObj);
+            }
+        }
+
+        private void Text_Changed(object sender, EventArgs e)
+        {
+            RunUnitThread _MF_ThreadObj = null;
+            try
+            {
+                _MF_ThreadObj = Control.ProgramEnter(this);
+                // Typing (not the load fill or a redraw) puts the menu line back over an error.
+                if (0 == refreshingFlag)
+                    lblMenuLine.Text = ulr;
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_ThreadObj);
+            }
+        }
+
         [DebugNameID("0000AC14")]
         private void Mouse_Click(object sender, MouseEventArgs e)
         {
@@ -1939,6 +2073,13 @@ namespace GALDERIO
             // Fills all 1048 bytes with 32, the ASCII space, so unset string fields read back as
             // blanks rather than zero bytes.
             Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 1048);
+        }
+        [SpecialName]
+        [DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // 0..9: $$,$$$,$$$,$$9.99; 10..12: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
         }
         static BELLENO2010DForm()
         {

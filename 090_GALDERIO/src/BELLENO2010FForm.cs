@@ -943,6 +943,142 @@ namespace GALDERIO
       }
     }
 
+    private void BELLENO2010FForm_Load(object sender, EventArgs e) {
+      RunUnitThread runUnit = default(RunUnitThread);
+      try {
+        runUnit = Control.ProgramEnter(this);
+        this.statusText = "BELLENO2010F";
+        this.StartPosition = FormStartPosition.Manual;
+        this.Location = new Point(this.param1, this.param2);
+        this.navigating = (byte) 1;
+        this.lblClientLastName.Text = this.ClientLastName;
+        this.lblClientFirstName.Text = this.ClientFirstName;
+        this.lblClientMiddleInitial.Text = this.ClientMiddleInitial;
+        this.lblClientAccountNo.Text = this.accountNumber.ToString();
+        this.lblBankName.Text = this.BankName;
+        this.lblInstruct01.Text = this.Instruction1;
+        this.lblInstruct02.Text = this.Instruction2;
+        this.lblInstruct03.Text = this.Instruction3;
+        this.lblInstruct04.Text = this.Instruction4;
+        this.lblDepositNumber.Text = this.depositCount.ToString();
+        this.lblDepositAmount.Text = this.Edit_Amount(this.depositAmount);
+        this.lblCreditNumber.Text = this.creditCount.ToString();
+        this.lblCreditAmount.Text = this.Edit_Amount(this.creditAmount);
+        this.lblCheckNumber.Text = this.checkCount.ToString();
+        this.lblCheckAmount.Text = this.Edit_Amount(this.checkAmount);
+        this.lblDebitNumber.Text = this.debitCount.ToString();
+        this.lblDebitAmount.Text = this.Edit_Amount(this.debitAmount);
+        for (int row = 0; row < 22; row++) {
+          this.tapeRows[row].Text = 0 == this.tapeAmounts[row] ? null : this.Edit_Amount(this.tapeAmounts[row]).Trim();
+        }
+        this.lblRunningTotal.Text = this.Edit_Amount(this.runningTotal);
+        this.lblMenuLine.Text = this.MenuLine;
+        this.Set_Field_Colors();
+        this.Set_Active_Field();
+        this.navigating = (byte) 0;
+      } finally {
+        Control.ProgramExit(runUnit);
+      }
+    }
+
+    private string Edit_Amount(long amount) {
+      Edited.Store64bitNumericEdited(amount, this._MF_OSBLOCK, 424, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+      return Helper.MoveAlphaToString(this._MF_OSBLOCK, 424, 17, this);
+    }
+
+    // Packs one entry through Remove_Char; the digit count, or -1 when it is not numeric.
+    private int Pack_Amount(string text) {
+      Helper.MoveStringToAlpha(this._MF_OSBLOCK, 216, 20, text, this);
+      this.Remove_Char();
+      return Display.IsNumericU(this._MF_OSBLOCK, 240, this.outIndex - 1) ? this.outIndex - 1 : -1;
+    }
+
+    // <summary>
+    // Takes the amount keyed in the active amount field into currentAmount (cents). A
+    // non-numeric entry sets fieldBlank, so the field stays active.
+    // </summary>
+    public virtual void Move_Text_Data() {
+      RunUnitThread runUnit = default(RunUnitThread);
+      try {
+        runUnit = Control.ProgramEnter(this);
+        RichTextBox box = null;
+        switch ((int)this.activeField) {
+          case 12:
+            box = this.rchDepositAmt;
+            break;
+          case 14:
+            box = this.rchCreditAmt;
+            break;
+          case 16:
+            box = this.rchCheckAmt;
+            break;
+          case 18:
+            box = this.rchDebitAmt;
+            break;
+        }
+        if (box == null) {
+          return;
+        }
+        int digits = this.Pack_Amount(box.Text);
+        if (digits < 0) {
+          this.fieldBlank = (byte) 1;
+          this.lblMenuLine.Text = "Invalid Data";
+          return;
+        }
+        this.currentAmount = 0 == digits ? 0L : Display.Load64bitU(this._MF_OSBLOCK, 240, digits) % 1000000000000L;
+      } finally {
+        Control.ProgramExit(runUnit);
+      }
+    }
+
+    // <summary>
+    // Takes the 22 tape rows into tapeAmounts (a blank or non-numeric row counts zero) and adds
+    // them up into tapeTotal.
+    // </summary>
+    public virtual void Compute_Total() {
+      RunUnitThread runUnit = default(RunUnitThread);
+      try {
+        runUnit = Control.ProgramEnter(this);
+        this.tapeTotal = 0L;
+        for (int row = 0; row < 22; row++) {
+          int digits = this.Pack_Amount(this.tapeRows[row].Text);
+          this.tapeAmounts[row] = digits <= 0 ? 0L : Display.Load64bitU(this._MF_OSBLOCK, 240, digits) % 1000000000000L;
+          this.tapeTotal = (this.tapeTotal + this.tapeAmounts[row]) % 1000000000000L;
+        }
+      } finally {
+        Control.ProgramExit(runUnit);
+      }
+    }
+
+    private void Text_Changed(object sender, EventArgs e) {
+      RunUnitThread runUnit = default(RunUnitThread);
+      try {
+        runUnit = Control.ProgramEnter(this);
+        // Typing (not the load fill or a redraw) puts the menu line back over an error.
+        if (0 == this.navigating) {
+          this.lblMenuLine.Text = this.MenuLine;
+        }
+      } finally {
+        Control.ProgramExit(runUnit);
+      }
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITOBJ1() {
+      // Properties 0..417 (Remove_Char's work areas 216 and 240), edited amount 424..440; all
+      // spaces.
+      this._MF_OSBLOCK = new byte[448];
+      Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 448);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    private static void _MF_INITCLS() {
+      // 0..9: $$,$$$,$$$,$$9.99; 10..12: the signs "$.,".
+      _MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
+    }
+
     [Info.DebugNameID("0000B8BD")]
     private void Mouse_Click(object sender, MouseEventArgs e) {
       RunUnitThread runUnit = default(RunUnitThread);

@@ -1389,6 +1389,138 @@ namespace GALDERIO
         /// The type is registered with the runtime before class-level initialisation runs, and both
         /// happen once, before the first instance is built.
         /// </summary>
+        private void BELLENO2010Form_Load(object sender, EventArgs e) {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_RUNUNIT = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_RUNUNIT = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                statusText = "BELLENO2010";
+                StartPosition = FormStartPosition.Manual;
+                Location = new System.Drawing.Point(returnValue1, returnValue2);
+                enterFlag = 1;
+                lblClntLastName.Text = unl;
+                lblClntFrstName.Text = unm;
+                lblClntMddlInit.Text = unn;
+                lblClntAcctNo.Text = accountNumber.ToString();
+                lblBankName.Text = uno;
+                lblReceiveDate.Text = receiveDate.ToString("D6");
+                lblReceiveNumber.Text = receiveNumber.ToString();
+                mskOpeningDate.Text = openingDate.ToString("D6");
+                mskClosingDate.Text = closingDate.ToString("D6");
+                mskDepositNumber.Text = depositNumber.ToString("D3");
+                mskCreditNumber.Text = creditNumber.ToString("D3");
+                mskCheckNumber.Text = checkNumber.ToString("D3");
+                mskDebitNumber.Text = debitNumber.ToString("D3");
+                rchOpeningBalance.Text = Edit_Amount(openingBalance);
+                rchClosingBalance.Text = Edit_Amount(closingBalance);
+                rchDepositAmount.Text = Edit_Amount(depositAmount);
+                rchCreditAmount.Text = Edit_Amount(creditAmount);
+                rchCheckAmount.Text = Edit_Amount(checkAmount);
+                rchDebitAmount.Text = Edit_Amount(debitAmount);
+                lblMenuLine.Text = uon;
+                Set_Field_Colors();
+                Set_Active_Field();
+                enterFlag = 0;
+            }
+            finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUNUNIT);
+            }
+        }
+
+        private string Edit_Amount(long amount) {
+            if (amount == 0) return null;
+            global::MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(amount, _MF_OSBLOCK, 304, 17, _MF_LITBLOCK, 10, 2058, _MF_LITBLOCK, 7);
+            return global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 304, 17, this).Trim();
+        }
+
+        /// <summary>
+        /// Copies the entries back: each date six digits with a month 1 to 12 (or empty), the
+        /// numbers and amounts numeric. A failed entry sets errorFlag and becomes the active field.
+        /// </summary>
+        public virtual void Move_Text_Data() {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_RUNUNIT = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_RUNUNIT = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                errorFlag = 0;
+                // Packs one entry through Remove_Char: the digits, or -1 when it is not numeric.
+                Func<string, long> pack = delegate (string text) {
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 120, 20, text, this);
+                    Remove_Char();
+                    if (!global::MicroFocus.COBOL.Program.Display.IsNumericU(_MF_OSBLOCK, 144, targetIndex - 1)) return -1;
+                    return 1 == targetIndex ? 0 : global::MicroFocus.COBOL.Program.Display.Load64bitU(_MF_OSBLOCK, 144, targetIndex - 1) % 1000000000000L;
+                };
+                Func<string, long> date = delegate (string text) {
+                    long value = pack(text);
+                    if (value <= 0) return value;
+                    if (7 != targetIndex || value / 10000 < 1 || value / 10000 > 12) return -1;
+                    return value;
+                };
+                string[] messages = { "Invalid Date", "Invalid Amount", "Invalid Number" };
+                long[] values = new long[12];
+                string[] texts = { mskOpeningDate.Text, rchOpeningBalance.Text, mskClosingDate.Text, rchClosingBalance.Text, mskDepositNumber.Text, rchDepositAmount.Text,
+                    mskCreditNumber.Text, rchCreditAmount.Text, mskCheckNumber.Text, rchCheckAmount.Text, mskDebitNumber.Text, rchDebitAmount.Text };
+                for (int i = 0; i < 12; i++) {
+                    values[i] = i < 4 && 0 == i % 2 ? date(texts[i]) : pack(texts[i]);
+                    if (values[i] < 0) {
+                        errorFlag = 1;
+                        activeField = (ushort)(6 + i);
+                        lblMenuLine.Text = messages[i < 4 && 0 == i % 2 ? 0 : i % 2 == 1 ? 1 : 2];
+                        return;
+                    }
+                }
+                openingDate = (uint)values[0];
+                openingBalance = values[1];
+                closingDate = (uint)values[2];
+                closingBalance = values[3];
+                depositNumber = (ushort)values[4];
+                depositAmount = values[5];
+                creditNumber = (ushort)values[6];
+                creditAmount = values[7];
+                checkNumber = (ushort)values[8];
+                checkAmount = values[9];
+                debitNumber = (ushort)values[10];
+                debitAmount = values[11];
+            }
+            finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUNUNIT);
+            }
+        }
+
+        private void Text_Changed(object sender, EventArgs e) {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_RUNUNIT = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_RUNUNIT = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing (not the load fill or a redraw) puts the menu line back over an error.
+                if (0 == enterFlag) lblMenuLine.Text = uon;
+            }
+            finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUNUNIT);
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // Properties 0..101, Remove_Char 120..163, edited amounts 184..320, Set_Mask 328..371,
+            // 384, menu line 392..481; all spaces.
+            _MF_OSBLOCK = new byte[482];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 482);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private static void _MF_INITCLS() {
+            // 7..9: the signs "$.,"; 10..19: $$,$$$,$$$,$$9.99; 20: $9,999,999.99; then $9.99 (28),
+            // $99.99 (32), $999.99 (36), $9,999.99 (40), $99,999.99 (46), $999,999.99 (52),
+            // $99,999,999.99 (58), $999,999,999.99 (66).
+            _MF_LITBLOCK = new byte[74];
+            byte[] used = { 36, 46, 44, 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x03, 0x00, 0x07, 0x20, 0x07, 0x20, 0x06, 0x10,
+                0x03, 0x00, 0x06, 0x10, 0x03, 0x10, 0x06, 0x10, 0x03, 0x20, 0x06, 0x10,
+                0x03, 0x00, 0x07, 0x20, 0x06, 0x10, 0x03, 0x10, 0x07, 0x20, 0x06, 0x10, 0x03, 0x20, 0x07, 0x20, 0x06, 0x10,
+                0x03, 0x10, 0x07, 0x20, 0x07, 0x20, 0x06, 0x10, 0x03, 0x20, 0x07, 0x20, 0x07, 0x20, 0x06, 0x10 };
+            System.Array.Copy(used, 0, _MF_LITBLOCK, 7, used.Length);
+        }
+
         static BELLENO2010Form() {
             global::MicroFocus.COBOL.Program.Control.Init(typeof(BELLENO2010Form).TypeHandle);
             _MF_INITCLS();

@@ -151,6 +151,67 @@ namespace GALDERIO
             }
         }
 
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread runUnit = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // The typed amount is packed by Remove_Char and read as cents; a blank or
+                // non-numeric entry keeps the dialog open.
+                TextEnter_Key_Used_YN = 0;
+                Helper.MoveStringToAlpha(_WS1, 0, (20), rch_CORRECTED_AMOUNT.Text, this);
+                Remove_Char();
+                if (Temp1_sub == 1 || !Display.IsNumericU(_WS1, 24, Temp1_sub - 1))
+                {
+                    TextEnter_Key_Used_YN = 1;
+                    lbl_MENU_LINE.Text = "Invalid Data";
+                }
+                else
+                {
+                    _TextCorrected_Amount = Display.Load64bitU(_WS1, 24, Temp1_sub - 1) % (1000000000000);
+                }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
+
+        private void Text_Changed(object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread runUnit = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing (not the load or the clearing after an error) puts the menu line back.
+                if (0 == TextCALC_DONE && 0 == TextTemp_Bypass)
+                    lbl_MENU_LINE.Text = Helper.MoveAlphaToString(_WS1, 112, (90), this);
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Typed amount 0..19, packed digits 24..43, edited amount 48..64, flag 104, menu line
+            // 112..201; all spaces.
+            _WS1 = new byte[202];
+            Alphanumeric.InitBlock(_WS1, 0, (byte)32, 202);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // 0..9: the amount picture $$,$$$,$$$,$$9.99; 10..12: the signs "$.,".
+            _LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
+        }
+
         [DebugNameID("00005E7F")]
         private void Key_Up(object sender, System.Windows.Forms.KeyEventArgs e)
         {

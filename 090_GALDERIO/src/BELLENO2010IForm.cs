@@ -282,6 +282,71 @@ namespace GALDERIO
       }
         }
 
+        public virtual void Mask_Field()
+        {
+      RunUnitThread _MF_thread = default(RunUnitThread);
+      try
+      {
+        _MF_thread = Control.ProgramEnter(this);
+        // The typed amount is packed by Remove_Char and read as cents; a blank or non-numeric
+        // entry is refused.
+        maskError = 0;
+        Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 20, rchCorrectCheckAmount.Text, this);
+        Remove_Char();
+        if (targetIndex == 1 || !Display.IsNumericU(_MF_OSBLOCK, 24, targetIndex - 1))
+        {
+          maskError = 1;
+          lblMenuLine.Text = "Invalid Data";
+          return;
+        }
+        
+        correctAmount = Display.Load64bitU(_MF_OSBLOCK, 24, targetIndex - 1) % 1000000000000L;
+        amountWork = correctAmount;
+        __n8655172736d296fc28a2d4a7();
+        return;
+      }
+      finally
+      {
+        Control.ProgramExit(_MF_thread);
+      }
+        }
+
+        public virtual void __n8655172736d296fc28a2d4a7()
+        {
+      RunUnitThread _MF_thread = default(RunUnitThread);
+      try
+      {
+        _MF_thread = Control.ProgramEnter(this);
+        // Shows amountWork edited in the amount box.
+        Edited.Store64bitNumericEdited(amountWork, _MF_OSBLOCK, 224, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+        keyNavigation = 1;
+        rchCorrectCheckAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 224, 17, this).Trim();
+        keyNavigation = 0;
+        return;
+      }
+      finally
+      {
+        Control.ProgramExit(_MF_thread);
+      }
+        }
+
+        private void Text_Changed(System.Object sender, System.EventArgs e)
+        {
+      RunUnitThread _MF_thread = default(RunUnitThread);
+      try
+      {
+        _MF_thread = Control.ProgramEnter(this);
+        // Typing (not the load or a redraw) puts the message back on the menu line.
+        if (0 == loading && 0 == keyNavigation)
+        lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 256, 90, this);
+        return;
+      }
+      finally
+      {
+        Control.ProgramExit(_MF_thread);
+      }
+        }
+
         [DebugNameIDAttribute("00007BA9")]
         public virtual void Remove_Char()
         {
@@ -591,6 +656,24 @@ namespace GALDERIO
                 string _MF_TEMP1 = value;
                 Helper.MoveStringToAlpha(_MF_OSBLOCK, 256, 90, _MF_TEMP1, this);
             }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden()]
+        private void _MF_INITOBJ1()
+        {
+            // Typed amount 0..19, packed digits 24..43, work copy 48..67, edited amount 224..240,
+            // return code 248, message 256..345; all spaces.
+            _MF_OSBLOCK = new byte[346];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 346);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden()]
+        private static void _MF_INITCLS()
+        {
+            // 0..9: the amount picture $$,$$$,$$$,$$9.99; 10..12: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
         }
 
         [System.Runtime.CompilerServices.SpecialName]
