@@ -452,7 +452,7 @@ namespace GALDERIO
                 lblClientMiddleInit.Text = uhw;
                 lblClientAcctNo.Text = linkKey.ToString();
                 lblBankName.Text = uhx;
-                rchCheckNumber.Text = linkNumber.ToString();
+                rchCheckNumber.Text = 0 == linkNumber ? null : linkNumber.ToString();
                 mskCheckDate.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 88, 6, this);
                 rchPayeeName.Text = uic;
                 rchCheckAmount.Text = null;

@@ -652,13 +652,13 @@ namespace GALDERIO
                 lblClientFirstName.Text = ukj;
                 lblClientMiddleInitial.Text = ukk;
                 lblClientAccountNo.Text = accountNumber.ToString();
-                rchCheckNumber.Text = checkNumber.ToString();
+                rchCheckNumber.Text = 0 == checkNumber ? null : checkNumber.ToString();
                 rchIssuePassword.Text = ukm.TrimEnd();
-                mskAddDate.Text = addDate.ToString("D6");
-                mskCheckDate.Text = checkDate.ToString("D6");
+                mskAddDate.Text = 0 == addDate ? "" : addDate.ToString("D6");
+                mskCheckDate.Text = 0 == checkDate ? "" : checkDate.ToString("D6");
                 rchMemoField.Text = ukp.TrimEnd();
                 rchCheckStatus.Text = uks.TrimEnd();
-                mskStatusDate.Text = statusDate.ToString("D6");
+                mskStatusDate.Text = 0 == statusDate ? "" : statusDate.ToString("D6");
                 rchPayeeName.Text = ukv.TrimEnd();
                 maskAmount = checkAmount;
                 Mask_Current_Amt_Field();

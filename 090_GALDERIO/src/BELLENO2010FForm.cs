@@ -960,14 +960,14 @@ namespace GALDERIO
         this.lblInstruct02.Text = this.Instruction2;
         this.lblInstruct03.Text = this.Instruction3;
         this.lblInstruct04.Text = this.Instruction4;
-        this.lblDepositNumber.Text = this.depositCount.ToString();
-        this.lblDepositAmount.Text = this.Edit_Amount(this.depositAmount);
-        this.lblCreditNumber.Text = this.creditCount.ToString();
-        this.lblCreditAmount.Text = this.Edit_Amount(this.creditAmount);
-        this.lblCheckNumber.Text = this.checkCount.ToString();
-        this.lblCheckAmount.Text = this.Edit_Amount(this.checkAmount);
-        this.lblDebitNumber.Text = this.debitCount.ToString();
-        this.lblDebitAmount.Text = this.Edit_Amount(this.debitAmount);
+        this.lblDepositNumber.Text = this.batchDepositCount.ToString();
+        this.lblDepositAmount.Text = this.Edit_Amount(this.batchDepositAmount);
+        this.lblCreditNumber.Text = this.batchCreditCount.ToString();
+        this.lblCreditAmount.Text = this.Edit_Amount(this.batchCreditAmount);
+        this.lblCheckNumber.Text = this.batchCheckCount.ToString();
+        this.lblCheckAmount.Text = this.Edit_Amount(this.batchCheckAmount);
+        this.lblDebitNumber.Text = this.batchDebitCount.ToString();
+        this.lblDebitAmount.Text = this.Edit_Amount(this.batchDebitAmount);
         for (int row = 0; row < 22; row++) {
           this.tapeRows[row].Text = 0 == this.tapeAmounts[row] ? null : this.Edit_Amount(this.tapeAmounts[row]).Trim();
         }
@@ -994,8 +994,8 @@ namespace GALDERIO
     }
 
     // <summary>
-    // Takes the amount keyed in the active amount field into currentAmount (cents). A
-    // non-numeric entry sets fieldBlank, so the field stays active.
+    // Takes the amount keyed in the active amount field (cents) into currentAmount and that
+    // field's amount. A non-numeric entry sets fieldBlank, so the field stays active.
     // </summary>
     public virtual void Move_Text_Data() {
       RunUnitThread runUnit = default(RunUnitThread);
@@ -1026,6 +1026,20 @@ namespace GALDERIO
           return;
         }
         this.currentAmount = 0 == digits ? 0L : Display.Load64bitU(this._MF_OSBLOCK, 240, digits) % 1000000000000L;
+        switch ((int)this.activeField) {
+          case 12:
+            this.depositAmount = this.currentAmount;
+            break;
+          case 14:
+            this.creditAmount = this.currentAmount;
+            break;
+          case 16:
+            this.checkAmount = this.currentAmount;
+            break;
+          case 18:
+            this.debitAmount = this.currentAmount;
+            break;
+        }
       } finally {
         Control.ProgramExit(runUnit);
       }

@@ -1404,12 +1404,12 @@ namespace GALDERIO
                 lblBankName.Text = uno;
                 lblReceiveDate.Text = receiveDate.ToString("D6");
                 lblReceiveNumber.Text = receiveNumber.ToString();
-                mskOpeningDate.Text = openingDate.ToString("D6");
-                mskClosingDate.Text = closingDate.ToString("D6");
-                mskDepositNumber.Text = depositNumber.ToString("D3");
-                mskCreditNumber.Text = creditNumber.ToString("D3");
-                mskCheckNumber.Text = checkNumber.ToString("D3");
-                mskDebitNumber.Text = debitNumber.ToString("D3");
+                mskOpeningDate.Text = 0 == openingDate ? "" : openingDate.ToString("D6");
+                mskClosingDate.Text = 0 == closingDate ? "" : closingDate.ToString("D6");
+                mskDepositNumber.Text = 0 == depositNumber ? "" : depositNumber.ToString("D3");
+                mskCreditNumber.Text = 0 == creditNumber ? "" : creditNumber.ToString("D3");
+                mskCheckNumber.Text = 0 == checkNumber ? "" : checkNumber.ToString("D3");
+                mskDebitNumber.Text = 0 == debitNumber ? "" : debitNumber.ToString("D3");
                 rchOpeningBalance.Text = Edit_Amount(openingBalance);
                 rchClosingBalance.Text = Edit_Amount(closingBalance);
                 rchDepositAmount.Text = Edit_Amount(depositAmount);
