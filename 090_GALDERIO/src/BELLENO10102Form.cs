@@ -44,6 +44,8 @@ namespace GALDERIO
         private string SELECTED_FIELD;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private SByte SELECTED_FIELD_NUM;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string MENU_LINE;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private MicroFocus.COBOL.Program.ObjectControl _MF_control;
@@ -101,6 +103,38 @@ namespace GALDERIO
                          txt__ALPHA_19,
                          txt__ALPHA_20
                       }; 
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_ru);
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // No field of this form lives in the object block.
+            _MF_OSBLOCK = new byte[0];
+        }
+
+        void BELLENO10102Form_Load(object sender, EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_ru = new MicroFocus.COBOL.Program.RunUnitThread();
+            try
+            {
+                _MF_ru = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+
+                SCREEN_NAME = "BELLENO10102";
+                this.StartPosition = FormStartPosition.Manual;
+                this.Location = new Point(POS_X, POS_Y);
+                // Line k+1 shows ALPHA element k.
+                for (int k = 0; k < 20; k++)
+                    txt__ALPHA[k].Text = _ALPHA[k];
+                lbl_MENU_LINE.Text = MENU_LINE;
+                Set_Field_Colors();
+                Set_Field_Red();
+                Set_Active_Field();
             }
             finally
             {
@@ -1323,6 +1357,8 @@ namespace GALDERIO
         public virtual Int32 ScreenHeight { get { return SCREEN_HEIGHT; } set { SCREEN_HEIGHT = value; } }
 
         public virtual string SelectedField { get { return SELECTED_FIELD; } set { SELECTED_FIELD = value; } }
+
+        public virtual string MenuLine { get { return MENU_LINE; } set { MENU_LINE = value; } }
 
         /// <summary>
         /// Holds 1..20 for a selected line, and 0 also shows line 1. This value drives both

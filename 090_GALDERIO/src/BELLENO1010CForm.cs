@@ -436,5 +436,17 @@ namespace GALDERIO {
         [System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ0() {
         }
+        
+        [System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            // The browse name, the option flag and the menu line end at 48 + 90; all start as spaces.
+            this._MF_OSBLOCK = new byte[138];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 138);
+        }
+        
+        internal static void _MF_INITCLS() {
+            // Byte 0: the space the browse name is compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
     }
 }

@@ -337,6 +337,36 @@ namespace GALDERIO {
         private void _MF_INITOBJ0() {
         }
         
+        [System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            // The two message lines, the edited, typed and stripped date, the flag and the menu line
+            // end at 128 + 90; all start as spaces.
+            this._MF_OSBLOCK = new byte[218];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 218);
+        }
+        
+        internal static void _MF_INITCLS() {
+            // Bytes 0-4: the picture 99/99/99 (as Edited.cs encodes it); 5-7: the specials "$.,".
+            _MF_LITBLOCK = new byte[] { 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+        }
+        
+        /// <summary>
+        /// Hands the typed date back as a number: the mask's text to offset 88, its digits packed to
+        /// offset 104, read as six digits.
+        /// </summary>
+        public virtual void Move_Info() {
+            MicroFocus.COBOL.Program.RunUnitThread mfThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                mfThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 88, 8, this.mskDate.Text, this);
+                this.Remove_Slash();
+                this.dateValue = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 104, 6);
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(mfThread);
+            }
+        }
+        
         [DebugIDYFile(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO1010DForm_1.idy")]
         [DebugNameID("00000C3C")]
         private void InitializeComponent() {

@@ -229,6 +229,14 @@ public partial class BELLENO1010JForm
     } //_MF_INITOBJ0
 
     [SpecialName]
+    [DebuggerHidden]
+    private void _MF_INITOBJ1() {
+        // The error code, line number, submenu line and message end at 48 + 90; all start as spaces.
+        this._MF_OSBLOCK = new byte[138];
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 138);
+    } //_MF_INITOBJ1
+
+    [SpecialName]
     internal static void _MF_INITCLS() {
         for (;;) {
         return;

@@ -424,6 +424,14 @@ namespace GALDERIO {
         }
         
         [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            // The two responses, the option flag and the menu line end at 24 + 90; all start as spaces.
+            this._MF_OSBLOCK = new byte[114];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 114);
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName()]
         internal static void _MF_INITCLS() {
             for (;;) {
                 return ;

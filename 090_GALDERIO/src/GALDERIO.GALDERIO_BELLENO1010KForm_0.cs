@@ -1116,6 +1116,62 @@ namespace GALDERIO
             this.imageTextBoxes = new TextBox[6];
             this.upKeyFlag = System.Convert.ToByte(0, null);
         }
+        /// <summary>
+        /// The last and first name, addressors, payees, payee accounts, invoice numbers, middle
+        /// initial and menu line end at 744 + 90; all start as spaces.
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            this._MF_OSBLOCK = new byte[834];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 834);
+        }
+        /// <summary>
+        /// No literal of this class is read.
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS()
+        {
+        }
+        /// <summary>
+        /// Shows the account, the name and the six invoice rows as the caller set them; a zero
+        /// date, amount or number leaves its box empty.
+        /// </summary>
+        private void BELLENO1010KForm_Load(object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread MF_DEBUG = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                MF_DEBUG = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.lbl_ACCT_NUMBER.Text = this.acctNumber.ToString();
+                this.lbl_LAST_NAME.Text = this.LastName;
+                this.lbl_FIRST_NAME.Text = this.FirstName;
+                this.lbl_MIDDLE_INIT.Text = this.MiddleInit;
+                for (int row = 0; row < 6; row++)
+                {
+                    this.addressorLabels[row].Text = this[row];
+                    this.payeeLabels[row].Text = this.get_PAYEE(row);
+                    this.payeeAccountLabels[row].Text = this.get_PAYEE_ACCOUNT(row);
+                    this.invoiceNumberLabels[row].Text = this.get_INVOICE_NUMBER(row);
+                    this.invoiceToPayLabels[row].Text = this.invoiceToPay[row] == 0 ? "" : this.get_INVOICE_TO_PAY(row).ToString("#,##0.00");
+                    this.invoiceAmtLabels[row].Text = this.invoiceAmt[row] == 0 ? "" : this.get_INVOICE_AMT(row).ToString("#,##0.00");
+                    this.dueDateLabels[row].Text = this.dueDate[row] == 0 ? "" : this.dueDate[row].ToString("00/00/00");
+                    this.payDateLabels[row].Text = this.payDate[row] == 0 ? "" : this.payDate[row].ToString("00/00/00");
+                    this.invoiceDateLabels[row].Text = this.invoiceDate[row] == 0 ? "" : this.invoiceDate[row].ToString("00/00/00");
+                    this.receiveDateLabels[row].Text = this.receiveDate[row] == 0 ? "" : this.receiveDate[row].ToString("00/00/00");
+                    this.receiveNumberLabels[row].Text = this.receiveNumber[row] == 0 ? "" : this.receiveNumber[row].ToString();
+                    this.imageTextBoxes[row].Text = this.imageNumber[row] == 0 ? "" : this.imageNumber[row].ToString();
+                }
+                this.lbl_MENU_LINE.Text = this.MenuLine;
+                this.Set_Field_Colors();
+                this.Set_Active_Field_Color();
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(MF_DEBUG);
+            }
+        }
         [MicroFocus.COBOL.Info.DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO1010KForm_1.idy")]
         [MicroFocus.COBOL.Info.DebugNameIDAttribute(@"000034CA")]
         private void InitializeComponent()

@@ -1364,6 +1364,16 @@ namespace GALDERIO
         }
 
         [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Twenty 36-byte lines, the option flag at 720 and the menu line end at 728 + 90; all
+            // start as spaces.
+            _MF_OSBLOCK = new byte[818];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 818);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
         internal static void _MF_INITCLS()
         {
             while (true)

@@ -414,6 +414,13 @@ namespace GALDERIO {
         private void _MF_INITOBJ0() {
         }
         
+        [global::System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            // The two responses, the option flag and the message line end at 24 + 90; all start as spaces.
+            this._MF_OSBLOCK = new byte[114];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 114);
+        }
+        
         [global::System.Runtime.CompilerServices.SpecialName()]
         internal static void _MF_INITCLS() {
         }

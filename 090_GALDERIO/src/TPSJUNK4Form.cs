@@ -430,6 +430,39 @@ public partial class TPSJUNK4Form : Form, IObjectControl
     {
         insertModeSet = 0;
     }
+
+    [DebuggerHidden]
+    private void _MF_INITOBJ1()
+    {
+        // The description, stop letter, option flag and message line end at 144 + 90; all start as spaces.
+        _MF_OSBLOCK = new byte[234];
+        Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 234);
+    }
+    
+    internal static void _MF_INITCLS()
+    {
+        // Byte 0: the space the description is compared with.
+        _MF_LITBLOCK = new byte[] { 32 };
+    }
+    
+    private void STOP_LETTER_Text_Changed(System.Object sender, System.EventArgs e)
+    {
+        RunUnitThread _t = Control.ProgramEnter(this);
+        try
+        {
+            // A letter typed (not the one Load puts in) moves on to the next field.
+            if (loading == 0 && Helper.CompareStringFig(txtStopLetter.Text, " ") != 0)
+            {
+                Set_Field_Colors();
+                Set_Next_Field();
+                Set_Active_Field();
+            }
+        }
+        finally
+        {
+            Control.ProgramExit(_t);
+        }
+    }
     
     private byte insertModeSet;
     
