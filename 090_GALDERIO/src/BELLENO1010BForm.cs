@@ -104,10 +104,10 @@ namespace GALDERIO
                 rchAmountBilled.Text = null;
                 lblAmountToPay.Text = null;
                 rchPayOther.Text = null;
-                mskClosingDate.Text = null;
+                mskClosingDate.Text = "";
                 txtInvoiceNumber.Text = null;
-                mskDueDate.Text = null;
-                mskDateToPay.Text = null;
+                mskDueDate.Text = "";
+                mskDateToPay.Text = "";
                 lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 376, 90, this);
                 rchTmp.BackColor = System.Drawing.Color.Purple;
                 rchTmp.ForeColor = System.Drawing.Color.Purple;
@@ -937,6 +937,213 @@ namespace GALDERIO
         [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0()
         {
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // The captions, dates, invoice number, work buffers, edited fields, hidden box and
+            // menu line end at 376 + 90; all start as spaces.
+            _MF_OSBLOCK = new byte[466];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 466);
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS()
+        {
+            // 0: ZERO; 1: SPACE; 2-11: $$,$$$,$$$,$$9.99; 12-14: the specials "$.,"; 15-19: 99/99/99
+            // (pictures as Edited.cs encodes them).
+            _MF_LITBLOCK = new byte[] { 48, 32, 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44, 0x10, 0x08, 0x10, 0x08, 0x10 };
+        }
+        
+        private void Text_Changed(object sender, EventArgs e)
+        {
+            RunUnitThread runUnit = default(RunUnitThread);
+            try
+            {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing by the operator (not Load's fill or the keys' redraw) takes back an
+                // "Invalid Data" shown on the menu line.
+                if (0 == loadingFlag && 0 == keyNavFlag)
+                    lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 376, 90, this);
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
+        
+        /// <summary>
+        /// Shows maskAmount edited as $$,$$$,$$$,$$9.99 in the active amount box.
+        /// </summary>
+        public virtual void Mask_Field()
+        {
+            RunUnitThread runUnit = default(RunUnitThread);
+            try
+            {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // While a mouse click is handled, the text is left as typed.
+                if (1 == mouseClickFlag)
+                    return;
+                Edited.Store64bitNumericEdited(maskAmount, _MF_OSBLOCK, 344, 17, _MF_LITBLOCK,2,2058, _MF_LITBLOCK,12);
+                rchTmp.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 344, 17, this);
+                if (1 == activeField)
+                    rchTotalBalance.Text = rchTmp.Text;
+                else if (2 == activeField)
+                    rchAmountBilled.Text = rchTmp.Text;
+                else if (4 == activeField)
+                    rchPayOther.Text = rchTmp.Text;
+                rchTmp.Text = null;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
+        
+        /// <summary>
+        /// Packs the active amount box's digits to 120 (through 96 and Remove_Char); more than 12
+        /// digits is an error.
+        /// </summary>
+        public virtual void Validate_Amt_Length()
+        {
+            RunUnitThread runUnit = default(RunUnitThread);
+            try
+            {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                errorFlag = 0;
+                if (1 == activeField)
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 20, rchTotalBalance.Text, this);
+                else if (2 == activeField)
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 20, rchAmountBilled.Text, this);
+                else if (4 == activeField)
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 20, rchPayOther.Text, this);
+                Remove_Char();
+                if (outIndex - 1 > 12)
+                    errorFlag = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
+        
+        /// <summary>
+        /// Takes the active amount box's digits as hundredths ("$1,234.56" is 1234.56) into its
+        /// amount and maskAmount; anything but digits is an error and changes nothing.
+        /// </summary>
+        public virtual void Validate_Amt_Value()
+        {
+            RunUnitThread runUnit = default(RunUnitThread);
+            try
+            {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                errorFlag = 0;
+                if (1 == activeField)
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 20, rchTotalBalance.Text, this);
+                else if (2 == activeField)
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 20, rchAmountBilled.Text, this);
+                else if (4 == activeField)
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 20, rchPayOther.Text, this);
+                Remove_Char();
+                for (charIndex = 1; charIndex < outIndex; charIndex++)
+                    if (_MF_OSBLOCK[120 + (charIndex - 1)] < 48 || _MF_OSBLOCK[120 + (charIndex - 1)] > 57)
+                        errorFlag = 1;
+                if (1 == errorFlag)
+                    return;
+                maskAmount = Display.Load64bitU(_MF_OSBLOCK, 120, outIndex - 1) % (long)Math.Pow(10,12);
+                if (1 == activeField)
+                    totalBalance = maskAmount;
+                else if (2 == activeField)
+                    amountBilled = maskAmount;
+                else if (4 == activeField)
+                    payOther = maskAmount;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
+        
+        /// <summary>
+        /// Takes the active date box (closing, due, to pay) as MMDDYY into its 6-digit field. An
+        /// empty box is no date (0); anything but six digits with a month 01-12 and a day 01-31
+        /// is an error and changes nothing.
+        /// </summary>
+        public virtual void Validate_Date_Field()
+        {
+            RunUnitThread runUnit = default(RunUnitThread);
+            try
+            {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                errorFlag = 0;
+                if (6 == activeField)
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 20, mskClosingDate.Text, this);
+                else if (9 == activeField)
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 20, mskDueDate.Text, this);
+                else if (10 == activeField)
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 20, mskDateToPay.Text, this);
+                else
+                    return;
+                Remove_Char();
+                uint date = 0;
+                if (outIndex != 1)
+                {
+                    for (charIndex = 1; charIndex < outIndex; charIndex++)
+                        if (_MF_OSBLOCK[120 + (charIndex - 1)] < 48 || _MF_OSBLOCK[120 + (charIndex - 1)] > 57)
+                            errorFlag = 1;
+                    if (outIndex != 7 || 1 == errorFlag)
+                    {
+                        errorFlag = 1;
+                        return;
+                    }
+                    date = (uint)Display.Load32bitU(_MF_OSBLOCK, 120, 6);
+                    if (date / 10000 < 1 || date / 10000 > 12 || date / 100 % 100 < 1 || date / 100 % 100 > 31)
+                    {
+                        errorFlag = 1;
+                        return;
+                    }
+                }
+                if (6 == activeField)
+                    Display.Store32bitUU(date, _MF_OSBLOCK, 32, 6);
+                else if (9 == activeField)
+                    Display.Store32bitUU(date, _MF_OSBLOCK, 80, 6);
+                else
+                    Display.Store32bitUU(date, _MF_OSBLOCK, 88, 6);
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
+        
+        /// <summary>
+        /// Takes the field being edited (amount or date, as leaving it would) and the invoice
+        /// number back into storage; errorFlag tells Key_Up to stay on a field in error.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread runUnit = default(RunUnitThread);
+            try
+            {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                errorFlag = 0;
+                if (1 == activeField || 2 == activeField || 4 == activeField)
+                {
+                    Validate_Amt_Length();
+                    if (0 == errorFlag)
+                        Validate_Amt_Value();
+                }
+                else
+                    Validate_Date_Field();
+                if (Helper.CompareStringFig(txtInvoiceNumber.Text, " ") != 0)
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 56, 20, txtInvoiceNumber.Text, this);
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
         }
         
         static BELLENO1010BForm()

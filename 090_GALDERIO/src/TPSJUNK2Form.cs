@@ -632,6 +632,196 @@ namespace GALDERIO
 
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // The names, addresses, codes, letter, description, flag and menu line end at
+            // 632 + 90; all start as spaces.
+            this._MF_OSBLOCK = new byte[722];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 722);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS()
+        {
+            // No literal of this class is read.
+        }
+
+        private void TPSJUNK2Form_Load(Object sender, EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_TOP = default;
+            try
+            {
+                _MF_TOP = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Placed like TPSJUNK4: the caller's left and top (whn, who) plus 180 and 255.
+                this.Work_Text = "TPSJUNK2";
+                this.Work_Count_1 = this.Work_Count_1 + 180;
+                this.Work_Count_2 = this.Work_Count_2 + 255;
+                this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new System.Drawing.Point(this.Work_Count_1, this.Work_Count_2);
+                this.lbl_ACCT02.Text = this.Numeric_Value_1.ToString();
+                this.lbl_LAST_NAME02.Text = this.wgn;
+                this.lbl_FIRST_NAME02.Text = this.wgo;
+                this.lbl_MIDDLE_INIT02.Text = this.wgp;
+                this.rch_ADDRESOR_NAME.Text = this.wgq;
+                this.rch_ADDRESOR_ADDR_01.Text = this.wgr;
+                this.rch_ADDRESOR_ADDR_02.Text = this.wgs;
+                this.rch_ADDRESOR_CITY.Text = this.wgt;
+                this.txt_ADDRESOR_STATE.Text = this.wgu;
+                this.txt_DISPOSITION.Text = this.DISPOSITION;
+                this.rch_ADDRESEE_NAME.Text = this.wgw;
+                this.txt_CATEGORY.Text = this.CATEGORY;
+                this.rch_ADDRESEE_ADDR_01.Text = this.wgx;
+                this.rch_ADDRESEE_ADDR_02.Text = this.wgy;
+                this.rch_ADDRESEE_CITY.Text = this.wgz;
+                this.txt_ADDRESEE_STATE.Text = this.wha;
+                this.txt_CARRIER_CODE.Text = this.whc;
+                this.txt_POSTAGE_CLASS.Text = this.whd;
+                this.txt_CONTAINR_SIZE.Text = this.whe;
+                this.txt_LETTER.Text = this.LETTER;
+                this.rch_DESCRIPTION.Text = this.DESCRIPTION;
+                // A zero ZIP leaves its mask empty.
+                this.msk_ADDRESOR_ZIPCODE.Text = "";
+                if (this.Numeric_Value_2 != 0)
+                    this.msk_ADDRESOR_ZIPCODE.Text = this.Numeric_Value_2.ToString("000000000");
+                this.msk_ADDRESEE_ZIPCODE.Text = "";
+                if (this.Numeric_Value_3 != 0)
+                    this.msk_ADDRESEE_ZIPCODE.Text = this.Numeric_Value_3.ToString("000000000");
+                this.lbl_MENU_LINE.Text = this.whp;
+                this.Set_Field_Colors();
+                this.Set_Active_Field();
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_TOP);
+            }
+        }
+
+        /// <summary>
+        /// Takes each ZIP box's digits (five, or nine with the extension) into its number (wgv,
+        /// whb) and shows it again through the mask.
+        /// </summary>
+        public virtual void Mask_ZipCode()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_TOP = default;
+            try
+            {
+                _MF_TOP = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.Numeric_Value_2 = uint.Parse(this.msk_ADDRESOR_ZIPCODE.Text.Replace("-", "").Replace(" ", "").PadRight(9, '0'));
+                this.Numeric_Value_3 = uint.Parse(this.msk_ADDRESEE_ZIPCODE.Text.Replace("-", "").Replace(" ", "").PadRight(9, '0'));
+                if (this.Numeric_Value_2 != 0)
+                    this.msk_ADDRESOR_ZIPCODE.Text = this.Numeric_Value_2.ToString("000000000");
+                if (this.Numeric_Value_3 != 0)
+                    this.msk_ADDRESEE_ZIPCODE.Text = this.Numeric_Value_3.ToString("000000000");
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_TOP);
+            }
+        }
+
+        /// <summary>
+        /// Copies the boxes back into their slices; an empty or all-space box leaves its slice as
+        /// it was. The read-only codes are the caller's and are not copied.
+        /// </summary>
+        public virtual void Function_Move_Info()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_TOP = default;
+            try
+            {
+                _MF_TOP = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.Mask_ZipCode();
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESOR_NAME.Text, " ") != 0)
+                    this.wgq = this.rch_ADDRESOR_NAME.Text;
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESOR_ADDR_01.Text, " ") != 0)
+                    this.wgr = this.rch_ADDRESOR_ADDR_01.Text;
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESOR_ADDR_02.Text, " ") != 0)
+                    this.wgs = this.rch_ADDRESOR_ADDR_02.Text;
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESOR_CITY.Text, " ") != 0)
+                    this.wgt = this.rch_ADDRESOR_CITY.Text;
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.txt_ADDRESOR_STATE.Text, " ") != 0)
+                    this.wgu = this.txt_ADDRESOR_STATE.Text;
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESEE_NAME.Text, " ") != 0)
+                    this.wgw = this.rch_ADDRESEE_NAME.Text;
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESEE_ADDR_01.Text, " ") != 0)
+                    this.wgx = this.rch_ADDRESEE_ADDR_01.Text;
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESEE_ADDR_02.Text, " ") != 0)
+                    this.wgy = this.rch_ADDRESEE_ADDR_02.Text;
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESEE_CITY.Text, " ") != 0)
+                    this.wgz = this.rch_ADDRESEE_CITY.Text;
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.txt_ADDRESEE_STATE.Text, " ") != 0)
+                    this.wha = this.txt_ADDRESEE_STATE.Text;
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.txt_LETTER.Text, " ") != 0)
+                    this.LETTER = this.txt_LETTER.Text;
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_DESCRIPTION.Text, " ") != 0)
+                    this.DESCRIPTION = this.rch_DESCRIPTION.Text;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_TOP);
+            }
+        }
+
+        // A state (two letters) or the stop letter (one), once typed in full, moves on to the next
+        // field, as Down does.
+        private void ADDRESOR_STATE_Text_Changed(Object sender, EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_TOP = default;
+            try
+            {
+                _MF_TOP = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                if (this.txt_ADDRESOR_STATE.ContainsFocus && this.txt_ADDRESOR_STATE.Text.Length >= 2)
+                {
+                    this.Set_Next_Field();
+                    this.Set_Field_Colors();
+                    this.Set_Active_Field();
+                }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_TOP);
+            }
+        }
+
+        private void ADDRESEE_STATE_Text_Changed(Object sender, EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_TOP = default;
+            try
+            {
+                _MF_TOP = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                if (this.txt_ADDRESEE_STATE.ContainsFocus && this.txt_ADDRESEE_STATE.Text.Length >= 2)
+                {
+                    this.Set_Next_Field();
+                    this.Set_Field_Colors();
+                    this.Set_Active_Field();
+                }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_TOP);
+            }
+        }
+
+        private void LETTER_Text_Change(Object sender, EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_TOP = default;
+            try
+            {
+                _MF_TOP = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                if (this.txt_LETTER.ContainsFocus && this.txt_LETTER.Text.Length >= 1)
+                {
+                    this.Set_Next_Field();
+                    this.Set_Field_Colors();
+                    this.Set_Active_Field();
+                }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_TOP);
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0()
         {
             // Clearing every Insert_ byte makes the first visit to each field send one Insert

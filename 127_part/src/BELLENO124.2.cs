@@ -85,6 +85,27 @@ public partial class BELLENO124: MicroFocus.COBOL.Program.IObjectControl
 
 	[System.Runtime.CompilerServices.SpecialNameAttribute()]
 	[System.Diagnostics.DebuggerHidden]
+	void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		if (_MF_FIRST_TIME_1 != 0)
+			return;
+		_MF_FIRST_TIME_1 = 1;
+		// Working data as spaces; the seven handle blocks zero with byte 7 at 128 (not open), so
+		// a cancel closes none of them.
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, 32, 28560);
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 28560, 0, 7 * 216);
+		for (int block = 28560; block < 30072; block += 216)
+			_MF_WSBLOCK[block + 7] = 128;
+	}
+
+	[System.Runtime.CompilerServices.SpecialNameAttribute()]
+	void _MF_PERFORM_4_7(int _MF_PERFORM_ID, ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		// Nothing of the main paragraph survives (no paragraph, caller or comment to follow); it stays empty.
+	}
+
+	[System.Runtime.CompilerServices.SpecialNameAttribute()]
+	[System.Diagnostics.DebuggerHidden]
 	bool _MF_BOOLOP()
 	{
 		// Each of these flag tests is true only when the byte is exactly 1; any other value counts
