@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno1010CFormTests
+{
+    [Fact]
+    public void ShowsTheNameAndHandsBackTheOneTyped()
+    {
+        using (BELLENO1010CForm form = new BELLENO1010CForm())
+        {
+            form.tlb = "SMITH";
+            form.Show();
+            Assert.Equal("SMITH", A11Forms.Text(form, "txtBrowseName").TrimEnd());
+            A11Forms.Type(form, "txtBrowseName", "JONES");
+            A11Forms.Key(form, Keys.F4);
+            Assert.Equal("F4 Key", form.tle);
+            Assert.Equal("JONES", form.tlb.TrimEnd());
+        }
+    }
+}

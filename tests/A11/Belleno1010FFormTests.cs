@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno1010FFormTests
+{
+    [Fact]
+    public void ShowsYesAndNoAndHandsBackTheChoice()
+    {
+        using (BELLENO1010FForm form = new BELLENO1010FForm())
+        {
+            form.tlt = "YES";
+            form.tlu = "NO";
+            form.Show();
+            Assert.Equal("YES", A11Forms.Text(form, "txt_COA_YES"));
+            A11Forms.Key(form, Keys.Down);
+            A11Forms.Key(form, Keys.Return);
+            Assert.Equal(2, form.tlw);
+            Assert.Equal("Enter Key", form.tlx);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Tpsjunk4FormTests
+{
+    [Fact]
+    public void ShowsTheReasonAndHandsBackWhatWasTyped()
+    {
+        using (TPSJUNK4Form form = new TPSJUNK4Form())
+        {
+            form.DESCRIPTION = "OLD REASON";
+            form.Show();
+            Assert.Equal("OLD REASON", A11Forms.Text(form, "rchDescription").TrimEnd());
+            // An all-space box leaves the stored value as it was.
+            A11Forms.Type(form, "rchDescription", "   ");
+            A11Forms.Type(form, "txtStopLetter", "S");
+            A11Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.KEY_PRESSED);
+            Assert.Equal("OLD REASON", form.DESCRIPTION.TrimEnd());
+            Assert.Equal("S", form.STOP_LETTER);
+        }
+    }
+}
