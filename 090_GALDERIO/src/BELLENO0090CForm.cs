@@ -2212,6 +2212,13 @@ namespace GALDERIO {
             Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)(32), 1064);
         }
         
+        [SpecialName]
+        [global::System.Diagnostics.DebuggerHidden()]
+        internal static void _MF_INITCLS() {
+            // 0: the space the row texts are compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+        
         static BELLENO0090CForm() {
             Control.Init((typeof(BELLENO0090CForm)).TypeHandle);
             _MF_INITCLS();

@@ -1024,6 +1024,58 @@ namespace GALDERIO {
 			}
 		}
 	
+		[global::MicroFocus.COBOL.Info.DebugNameID(@"00008C5E")]
+		public virtual void Move_Text_Data()
+		{
+			global::MicroFocus.COBOL.Program.RunUnitThread _MF_RUNUNITTHREAD = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+		
+			try
+			{
+				_MF_RUNUNITTHREAD = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+	
+				// Row 0 is the tape total (field 2), rows 1..13 the charges (fields 5, 8, ..., 41).
+				entryError = 0;
+				for (int row = 0; row <= 13 && 1 != entryError; row++)
+				{
+					global::System.Windows.Forms.RichTextBox box = row == 0 ? tapeTotalBox : chargeBoxes[row - 1];
+					global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 784, (byte)32, 20);
+					global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 760, 20, box.Text, this);
+					Remove_Char();
+					string digits = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 784, 20, this).TrimEnd();
+					long amount = 0L;
+					if (digits.Length != 0 && !long.TryParse(digits, global::System.Globalization.NumberStyles.None, null, out amount))
+					{
+						entryError = 1;
+						activeField = (ushort)(row == 0 ? 2 : 2 + 3*row);
+					}
+					else if (row == 0)
+						tapeTotal = amount%100000000000000L;
+					else
+						shippingCharges[row - 1] = amount%100000000000000L;
+				}
+				if (1 != entryError) textDataMoved = 1;
+			}
+			finally
+			{
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUNUNITTHREAD);
+			}
+		}
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		[global::System.Diagnostics.DebuggerHidden]
+		internal static void _MF_INITCLS()
+		{
+			// 0: ZERO; 1..5: 99/99/99; 6..8: "$.,"; 9..15: $$$,$$$,$$$.99; 16..25: $$,$$$,$$$,$$9.99;
+			// 26: SPACE; 27..80: the Mask_Field pictures $9.99 up to $$$$,$$$,$$9.99.
+			_MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44,
+				0x23, 0x07, 0x23, 0x07, 0x23, 0x06, 0x10,
+				0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 32,
+				0x03, 0x00, 0x06, 0x10, 0x13, 0x00, 0x06, 0x10, 0x23, 0x00, 0x06, 0x10,
+				0x13, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+				0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+				0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+		}
+
 		[global::MicroFocus.COBOL.Info.DebugNameID(@"00009702")]
 		public virtual void Remove_Char()
 		{

@@ -461,6 +461,44 @@ namespace GALDERIO
         }
 
 
+        [MicroFocus.COBOL.Info.DebugNameID("00008761")]
+        public virtual void Move_Text_Data()
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread thread = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Field 1 is the shipping date (MMDDYY), 2 the tape total and 5 the shipping charge.
+                this.fieldError = 0;
+                foreach (System.UInt16 field in new System.UInt16[] { 1, 2, 5 })
+                {
+                    System.Windows.Forms.Control box = field == 1 ? (System.Windows.Forms.Control)txtINDIV_SHIPPING_DATE : field == 2 ? rchINDIV_TAPE_TOTAL : rchINDIV_SHIPPING_CHARGE;
+                    global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 136, (byte)32, 20);
+                    Helper.MoveStringToAlpha(this._MF_OSBLOCK, 112, 20, box.Text, this);
+                    this.Remove_Char();
+                    System.String digits = Helper.MoveAlphaToString(this._MF_OSBLOCK, 136, 20, this).TrimEnd();
+                    System.Int64 value = 0L;
+                    if (digits.Length != 0 && !System.Int64.TryParse(digits, System.Globalization.NumberStyles.None, null, out value))
+                    {
+                        this.fieldError = 1;
+                        this.activeField = field;
+                        break;
+                    }
+                    if (field == 1)
+                        this.indivShippingDate = (System.UInt32)(value % 1000000L);
+                    else if (field == 2)
+                        this.indivTapeTotal = value % 100000000000000L;
+                    else
+                        this.indivShippingCharge = value % 100000000000000L;
+                }
+                if (1 != this.fieldError)
+                    this.skipMoveOnClose = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(thread);
+            }
+        }
         [MicroFocus.COBOL.Info.DebugNameID("00009394")]
         public virtual void Remove_Char()
         {
@@ -961,6 +999,26 @@ namespace GALDERIO
         [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0()
         {
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[458];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 458);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            // 0: ZERO; 1..5: 99/99/99; 6..8: "$.,"; 9..18: $$,$$$,$$$,$$9.99; 19: SPACE;
+            // 20..73: the Mask_Field pictures $9.99 up to $$$$,$$$,$$9.99.
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44,
+                0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 32,
+                0x03, 0x00, 0x06, 0x10, 0x13, 0x00, 0x06, 0x10, 0x23, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
         }
 
         /// <summary>

@@ -225,6 +225,47 @@ namespace GALDERIO
 		{
 		}
 
+		[DebugNameIDAttribute("00002A10")]
+		public virtual void Move_Text_Data()
+		{
+			RunUnitThread _MF_THR_RESTORE = default(RunUnitThread);
+
+			try
+			{
+				_MF_THR_RESTORE = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+
+				global::System.UInt64 _MF_option;
+
+				if (global::System.UInt64.TryParse(this.msk_MAIN_MENU.Text.Trim(), out _MF_option))
+					selectedOption = (global::System.Byte)(_MF_option % 100UL);
+				else
+					selectedOption = 0;
+
+				textMovedFlag = 1;
+
+				Validate_Mask_Field();
+
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(_MF_THR_RESTORE);
+			}
+		}
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		[global::System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			_MF_OSBLOCK = new global::System.Byte[122];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 122);
+		}
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		[global::System.Diagnostics.DebuggerHidden]
+		internal static void _MF_INITCLS()
+		{
+		}
+
 		public virtual global::System.Byte rtr
 		{
 			get

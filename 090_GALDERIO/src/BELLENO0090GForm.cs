@@ -317,5 +317,21 @@ namespace GALDERIO
 			lbl_exp_date = new System.Windows.Forms.Label[15];
 			lbl_fixed_fee = new System.Windows.Forms.Label[15];
 		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			_MF_OSBLOCK = new System.Byte[714];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 714);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		internal static void _MF_INITCLS()
+		{
+			// 0: SPACE; 1: ZERO; 2..6: 99/99/99; 7..9: "$.,"; 10..16: $$$,$$$,$$$.99.
+			_MF_LITBLOCK = new byte[] { 32, 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 0x23, 0x07, 0x23, 0x07, 0x23, 0x06, 0x10 };
+		}
 	}
 }
