@@ -149,7 +149,7 @@ namespace GALDERIO
                 this.Height = 426;
                 keyAction = null;
                 // MOVE. 
-                txtINDIV_SHIPPING_DATE.Text = null;
+                txtINDIV_SHIPPING_DATE.Text = "";
                 rchINDIV_TAPE_TOTAL.Text = null;
                 lblINDIV_CLIENT_NAME.Text = null;
                 lblINDIV_CARRIER_NAME.Text = null;

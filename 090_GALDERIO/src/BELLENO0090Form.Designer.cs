@@ -111,7 +111,7 @@ namespace GALDERIO
 				{
 					keyPressed = null;
 
-					this.msk_MAIN_MENU.Text = null;
+					this.msk_MAIN_MENU.Text = "";
 
 					textMovedFlag = 0;
 
@@ -173,7 +173,7 @@ namespace GALDERIO
 					{
 						this.lbl_MENU_LINE.Text = "Enter Valid Option";
 
-						this.msk_MAIN_MENU.Text = null;
+						this.msk_MAIN_MENU.Text = "";
 					}
 					else
 						this.Hide();
