@@ -1324,5 +1324,173 @@ namespace GALDERIO
 		[System.Diagnostics.DebuggerHidden()]
 		private void _MF_INITOBJ0() {
 		}
+
+		private uint dhv, dhw, dhx, dhy, dia, dib, did, die, dig, dih, dij, dik, dim, din, dip, diq, dis, dit, div, diw, diy, diz, djb, djc, dje, djf;
+		private long dhz, dic, dif, dii, dil, dio, dir, diu, dix, dja, djd, djg, djh, dji, djj, djk, djl, djm, djn, djo, djp;
+		private byte djr;
+		private byte djs;
+		private byte djt;
+		private long dju;
+		private byte djv;
+		private byte djw;
+		private byte djx;
+		private ushort djy;
+		private ushort djz;
+		private String dka;
+		private String dkb;
+		private int dkc;
+		private int dkd;
+		private byte _MF_IR__FLAG__D1;
+		private Program.ObjectControl _MF_control;
+		private static byte[] _MF_LITBLOCK;
+		private byte[] _MF_OSBLOCK;
+
+		public virtual Program.ObjectControl _MF_CONTROL
+		{
+			get { return _MF_control; }
+			set { _MF_control = value; }
+		}
+
+		static BELLENO0090AForm()
+		{
+			Program.Control.Init(typeof(BELLENO0090AForm).TypeHandle);
+			_MF_INITCLS();
+		}
+
+		[Info.DebugNameID("00003B6A")]
+		public BELLENO0090AForm()
+		{
+			Program.RunUnitThread _MF_ASG_RU = default(Program.RunUnitThread);
+			try
+			{
+				_MF_ASG_RU = Program.Control.ProgramEnter(this);
+				_MF_INITOBJ1();
+				_MF_INITOBJ0();
+				InitializeComponent();
+			}
+			finally {
+				Program.Control.ProgramExit(_MF_ASG_RU);
+			}
+		}
+
+		/// <summary>
+		/// Moves every box back: the digits Remove_Char keeps (176 to 200) into the numbers, the
+		/// four-character codes into storage. A box left with anything but digits sets djv and
+		/// makes its field (djz) the active one; the boxes after it are not moved.
+		/// </summary>
+		[Info.DebugNameID("0000A5F2")]
+		public virtual void Move_Text_Data()
+		{
+			Program.RunUnitThread _MF_ASG_RU = default(Program.RunUnitThread);
+			try
+			{
+				_MF_ASG_RU = Program.Control.ProgramEnter(this);
+				djv = 0;
+				long Move_Box(Control box, ushort field, long old)
+				{
+					if ( 1 == djv )
+						return old;
+					Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 200, (byte)32, 20);
+					Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 176, 20, box.Text, this);
+					Remove_Char();
+					String digits = Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 200, 20, this).TrimEnd();
+					long value = 0L;
+					if ( digits.Length != 0 && !long.TryParse(digits, System.Globalization.NumberStyles.None, null, out value) )
+					{
+						djv = 1;
+						djz = field;
+						return old;
+					}
+					return value;
+				}
+				dhv = (uint)Move_Box(dkg, 2, dhv);
+				dhw = (uint)Move_Box(dkh, 3, dhw);
+				dhx = (uint)Move_Box(dlg, 4, dhx);
+				dhy = (uint)Move_Box(dki, 5, dhy);
+				dhz = Move_Box(dmo, 6, dhz) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 40, 4, dko.Text, this);
+				dia = (uint)Move_Box(dlr, 8, dia);
+				dib = (uint)Move_Box(dlf, 9, dib);
+				dic = Move_Box(dmj, 10, dic) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 48, 4, dle.Text, this);
+				did = (uint)Move_Box(dlh, 12, did);
+				die = (uint)Move_Box(dkj, 13, die);
+				dif = Move_Box(dme, 14, dif) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 56, 4, dkp.Text, this);
+				dig = (uint)Move_Box(dlq, 16, dig);
+				dih = (uint)Move_Box(dld, 17, dih);
+				dii = Move_Box(dmk, 18, dii) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 64, 4, dlc.Text, this);
+				dij = (uint)Move_Box(dlj, 20, dij);
+				dik = (uint)Move_Box(dkl, 21, dik);
+				dil = Move_Box(dmf, 22, dil) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 72, 4, dkr.Text, this);
+				dim = (uint)Move_Box(dlp, 24, dim);
+				din = (uint)Move_Box(dlb, 25, din);
+				dio = Move_Box(dml, 26, dio) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 80, 4, dla.Text, this);
+				dip = (uint)Move_Box(dli, 28, dip);
+				diq = (uint)Move_Box(dkk, 29, diq);
+				dir = Move_Box(dmg, 30, dir) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 88, 4, dkq.Text, this);
+				dis = (uint)Move_Box(dlo, 32, dis);
+				dit = (uint)Move_Box(dkz, 33, dit);
+				diu = Move_Box(dmm, 34, diu) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 4, dky.Text, this);
+				div = (uint)Move_Box(dll, 36, div);
+				diw = (uint)Move_Box(dkn, 37, diw);
+				dix = Move_Box(dmh, 38, dix) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 104, 4, dkt.Text, this);
+				diy = (uint)Move_Box(dln, 40, diy);
+				diz = (uint)Move_Box(dkx, 41, diz);
+				dja = Move_Box(dmp, 42, dja) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 112, 4, dkw.Text, this);
+				djb = (uint)Move_Box(dlk, 44, djb);
+				djc = (uint)Move_Box(dkm, 45, djc);
+				djd = Move_Box(dmi, 46, djd) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 120, 4, dks.Text, this);
+				dje = (uint)Move_Box(dlm, 48, dje);
+				djf = (uint)Move_Box(dkv, 49, djf);
+				djg = Move_Box(dmn, 50, djg) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 128, 4, dku.Text, this);
+				djh = Move_Box(dlv, 52, djh) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 136, 4, dls.Text, this);
+				dji = Move_Box(dly, 54, dji) % 1000000000000L;
+				djj = Move_Box(dma, 55, djj) % 1000000000000L;
+				djk = Move_Box(dmc, 56, djk) % 1000000000000L;
+				djl = Move_Box(dlw, 57, djl) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 144, 4, dlt.Text, this);
+				djm = Move_Box(dlz, 59, djm) % 1000000000000L;
+				djn = Move_Box(dmb, 60, djn) % 1000000000000L;
+				djo = Move_Box(dmd, 61, djo) % 1000000000000L;
+				djp = Move_Box(dlx, 62, djp) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 152, 4, dlu.Text, this);
+				if ( 1 != djv )
+					djt = 1;
+			}
+			finally {
+				Program.Control.ProgramExit(_MF_ASG_RU);
+			}
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden()]
+		private void _MF_INITOBJ1() {
+			_MF_OSBLOCK = new byte[522];
+			Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 522);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden()]
+		internal static void _MF_INITCLS() {
+			// 0: SPACE; 1..5: 99/99/99; 6..8: "$.,"; 9: ZERO; 10..12: ZZ,ZZZ; 13..22: $$,$$$,$$$,$$9.99;
+			// 23..76: the Mask_Field pictures $9.99 up to $$$$,$$$,$$9.99.
+			_MF_LITBLOCK = new byte[] { 32, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 48, 0x11, 0x07, 0x21,
+				0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+				0x03, 0x00, 0x06, 0x10, 0x13, 0x00, 0x06, 0x10, 0x23, 0x00, 0x06, 0x10,
+				0x13, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+				0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+				0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+		}
 	}
 }
