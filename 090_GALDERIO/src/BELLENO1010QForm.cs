@@ -1057,6 +1057,13 @@ namespace GALDERIO
             _MF_INITCLS();
         }
 
+        [System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS()
+        {
+            // Byte 0: the space a view slot is compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static byte[] _MF_LITBLOCK;
     }

@@ -748,6 +748,21 @@ namespace GALDERIO
             rerunDateBoxes = new System.Windows.Forms.TextBox[12];
         }
 
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[338];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 338);
+        }
+
+        [SpecialName]
+        internal static void _MF_INITCLS()
+        {
+            // Byte 0: the space a rerun-date slot is compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+
         [DebugNameID("00001104")]
         [DebugIDYFile(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO1010RForm_1.idy")]
         private void InitializeComponent()

@@ -1818,6 +1818,18 @@ this.txtLine20};
             this.lineValues = new System.String[20];
             this.lineBoxes = new System.Windows.Forms.TextBox[20];
         }
+        [System.Diagnostics.DebuggerHidden]
+        [System.Runtime.CompilerServices.SpecialName] private void _MF_INITOBJ1()
+        {
+            this._MF_OSBLOCK = new byte[8];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 8);
+        }
+        [System.Runtime.CompilerServices.SpecialName] internal static void _MF_INITCLS()
+        {
+            // Bytes 0-6: what line 4's first seven characters are compared with; no caller shows
+            // a text, so spaces.
+            _MF_LITBLOCK = new byte[] { 32, 32, 32, 32, 32, 32, 32 };
+        }
 #line 1013 "C:\\Mifocus1WF\\quamevo2\\GALDERIO\\BELLENO1010TForm.WFD.cs"
         #endregion Class Method Declarations
         #region Form Designer Generated Code
@@ -2502,7 +2514,6 @@ this.txtLine20};
 #line 1026 "C:\\Mifocus1WF\\quamevo2\\GALDERIO\\BELLENO1010TForm.WFD.cs"
       
         #region Class Method Declarations
-        [System.Runtime.CompilerServices.SpecialName]
         static BELLENO1010TForm()
         {
             // The runtime is initialised for this type before the class-level setup runs.

@@ -340,6 +340,14 @@ namespace GALDERIO
          
         [SpecialName]
         [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[114];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 114);
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
         private void _MF_INITOBJ0()
         {
         }

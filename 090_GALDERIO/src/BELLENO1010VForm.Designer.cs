@@ -526,6 +526,11 @@ namespace GALDERIO
         }
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 114);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0() {
         }
         [System.Runtime.CompilerServices.SpecialName]

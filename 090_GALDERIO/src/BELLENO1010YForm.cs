@@ -126,6 +126,14 @@ namespace GALDERIO
 		private void _MF_INITOBJ0()
 		{
 		}
+
+		[SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			_MF_OSBLOCK = new byte[338];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 338);
+		}
 		#endregion
 		#endregion
 

@@ -347,7 +347,20 @@ namespace GALDERIO
 
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Diagnostics.DebuggerHiddenAttribute()]
+        private void _MF_INITOBJ1() {
+            this._MF_OSBLOCK = new byte[146];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, ((byte)(32)), 146);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHiddenAttribute()]
         private void _MF_INITOBJ0() {
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal static void _MF_INITCLS() {
+            // Byte 0: the space the packed date is compared with.
+            BELLENO1010ZForm._MF_LITBLOCK = new byte[] { 32 };
         }
 
         [DebugNameIDAttribute("00000BBF")]

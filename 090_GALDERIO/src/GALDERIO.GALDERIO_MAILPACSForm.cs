@@ -371,7 +371,20 @@ namespace GALDERIO {
 
         [SpecialName()]
         [DebuggerHidden]
+        private void _MF_INITOBJ1 () {
+            this._MF_OSBLOCK = new byte[98];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 98);
+        }
+
+        [SpecialName()]
+        [DebuggerHidden]
         private void _MF_INITOBJ0 () {            
+        }
+
+        [SpecialName()]
+        internal static void _MF_INITCLS () {
+            // Byte 0: the zero the pending count is compared with.
+            _MF_LITBLOCK = new byte[] { 48 };
         }
         
         /// <summary>

@@ -333,6 +333,14 @@ namespace GALDERIO
         #region Initializers
         [SpecialName]
         [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[122];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 122);
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
         private void _MF_INITOBJ0()
         {
             return;
