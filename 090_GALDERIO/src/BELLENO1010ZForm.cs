@@ -118,7 +118,7 @@ namespace GALDERIO
                 this.Height = 304;
                 // Clears the field and returnText on every load, so nothing from an earlier use of
                 // the form is carried over.
-                this.mskReceiveDate.Text = (string)null;
+                this.mskReceiveDate.Text = "";
                 this.returnText = null;
                 // The status line comes from buffer offset 56, length 90, which the caller fills
                 // through ttc before the form loads.

@@ -608,7 +608,7 @@ namespace GALDERIO
                         {
                             break;
                         }
-                        __n8655172736d296fc28a2d4a7();
+                        Mask_Field();
                         if (1 == moveBackward)
                         {
                             activeField = 17;
@@ -623,7 +623,7 @@ namespace GALDERIO
                         {
                             break;
                         }
-                        __n8655172736d296fc28a2d4a7();
+                        Mask_Field();
                         if (1 == moveBackward)
                         {
                             activeField = 18;
@@ -638,7 +638,7 @@ namespace GALDERIO
                         {
                             break;
                         }
-                        __n8655172736d296fc28a2d4a7();
+                        Mask_Field();
                         if (1 == moveBackward)
                         {
                             activeField = 19;
@@ -726,7 +726,7 @@ namespace GALDERIO
                 Move_Text_String();
                 if (1 != dataError)
                 {
-                    __n8655172736d296fc28a2d4a7();
+                    Mask_Field();
                     // Only the two zip fields (10 and 16) are reformatted on Tab.
                     if (10 == activeField || 16 == activeField)
                         Mask_ZipCode();
@@ -1640,6 +1640,267 @@ namespace GALDERIO
                 string v = (string)value;
                 global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 760, 90, v, this);
             }
+        }
+
+        private void BELLENO1900Form_Load(object sender, EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_runUnit = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                byte firstField = activeField;
+                StartPosition = FormStartPosition.Manual;
+                Location = new Point(numericParam1, numericParam2);
+                lblAcctNumber.Text = clientAcctNumber.ToString();
+                lblLastName.Text = ClientLastName;
+                lblFirstName.Text = ClientFirstName;
+                lblMiddleInit.Text = ClientMiddleInit;
+                rchAddresorNameL01.Text = AddresorNameL01;
+                rchAddresorNameL02.Text = AddresorNameL02;
+                rchAddresorNameL03.Text = AddresorNameL03;
+                rchAddresorCity.Text = AddresorCity;
+                txtAddresorState.Text = AddresorState;
+                if (addressorZip != 0)
+                    mskAddresorZip.Text = addressorZip.ToString("D9");
+                rchPayeeNameL01.Text = PayeeNameL01;
+                rchPayeeNameL02.Text = PayeeNameL02;
+                rchPayeeNameL03.Text = PayeeNameL03;
+                rchPayeeCity.Text = PayeeCity;
+                txtPayeeState.Text = PayeeState;
+                if (payeeZip != 0)
+                    mskPayeeZip.Text = payeeZip.ToString("D9");
+                rchAccountNumber.Text = AccountNumber;
+                // Each amount is shown edited the way Set_Active_Field shows it.
+                for (activeField = 18; activeField <= 20; activeField++)
+                {
+                    amountValue = activeField == 18 ? approveLoLimit : activeField == 19 ? approveHiLimit : fixedMonthlyAmt;
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 560, 20, amountValue.ToString(), this);
+                    Mask_Field();
+                }
+                rchCheckMemo.Text = CheckMemo;
+                txtBillingCycleEnglish.Text = BillingCycleEnglish;
+                txtSendBillStub.Text = SendBillStub;
+                mskDaysBeforeDue.Text = daysBeforeDue.ToString();
+                txtBillSplittingOption.Text = BillSplittingOption;
+                txtBillSplittingOptionA.Text = BillSplittingOptionA;
+                lblMenuLine.Text = MenuLine;
+                activeField = firstField;
+                Set_Field_Colors();
+                Set_Active_Field();
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_runUnit);
+            }
+        }
+
+        public virtual void Move_Text_Data()
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_runUnit = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                byte lastField = activeField;
+                // The amounts first: a bad one leaves activeField on it and moves nothing.
+                for (activeField = 18; activeField <= 20; activeField++)
+                {
+                    Move_Text_String();
+                    if (1 == dataError)
+                        return;
+                }
+                activeField = lastField;
+                AddresorNameL01 = rchAddresorNameL01.Text;
+                AddresorNameL02 = rchAddresorNameL02.Text;
+                AddresorNameL03 = rchAddresorNameL03.Text;
+                AddresorCity = rchAddresorCity.Text;
+                AddresorState = txtAddresorState.Text;
+                addressorZip = Zip_Value(mskAddresorZip.Text);
+                PayeeNameL01 = rchPayeeNameL01.Text;
+                PayeeNameL02 = rchPayeeNameL02.Text;
+                PayeeNameL03 = rchPayeeNameL03.Text;
+                PayeeCity = rchPayeeCity.Text;
+                PayeeState = txtPayeeState.Text;
+                payeeZip = Zip_Value(mskPayeeZip.Text);
+                AccountNumber = rchAccountNumber.Text;
+                CheckMemo = rchCheckMemo.Text;
+                SendBillStub = txtSendBillStub.Text;
+                string days = System.Text.RegularExpressions.Regex.Replace(mskDaysBeforeDue.Text, "[^0-9]", "");
+                daysBeforeDue = days.Length == 0 ? (ushort)0 : ushort.Parse(days);
+                BillSplittingOption = txtBillSplittingOption.Text;
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_runUnit);
+            }
+        }
+
+        /// <summary>
+        /// Takes the active amount field (18 to 20) back into its amount, in cents; any character
+        /// but digits, spaces, '.', ',', '-' and '$' sets dataError.
+        /// </summary>
+        public virtual void Move_Text_String()
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_runUnit = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                dataError = 0;
+                RichTextBox amountBox = activeField == 18 ? rchApproveLoLimit : activeField == 19 ? rchApproveHiLimit : activeField == 20 ? rchFixedMonthlyAmt : null;
+                if (amountBox == null)
+                    return;
+                global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 472, (byte)32, 44);
+                global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 472, 20, amountBox.Text, this);
+                Remove_Char();
+                string digits = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 496, 20, this).TrimEnd();
+                foreach (char c in digits)
+                {
+                    if (c < '0' || c > '9')
+                    {
+                        dataError = 1;
+                        lblMenuLine.Text = "Invalid Data";
+                        return;
+                    }
+                }
+                amountValue = digits.Length == 0 ? 0L : (long)(ulong.Parse(digits) % 1000000000000UL);
+                if (18 == activeField)
+                    approveLoLimit = amountValue;
+                else if (19 == activeField)
+                    approveHiLimit = amountValue;
+                else
+                    fixedMonthlyAmt = amountValue;
+                global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 560, 20, amountBox.Text, this);
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_runUnit);
+            }
+        }
+
+        /// <summary>
+        /// Leaving a zip field (10 or 16) takes its digits into the zip, the +4 zeros when left
+        /// out, and shows it again in full.
+        /// </summary>
+        public virtual void Mask_ZipCode()
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_runUnit = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                if (10 == activeField)
+                {
+                    addressorZip = Zip_Value(mskAddresorZip.Text);
+                    mskAddresorZip.Text = addressorZip == 0 ? "" : addressorZip.ToString("D9");
+                }
+                else if (16 == activeField)
+                {
+                    payeeZip = Zip_Value(mskPayeeZip.Text);
+                    mskPayeeZip.Text = payeeZip == 0 ? "" : payeeZip.ToString("D9");
+                }
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_runUnit);
+            }
+        }
+
+        private static uint Zip_Value(string text)
+        {
+            string digits = System.Text.RegularExpressions.Regex.Replace(text, "[^0-9]", "");
+            return digits.Length == 0 ? 0u : uint.Parse(digits.PadRight(9, '0'));
+        }
+
+        // Typing into a field makes it the active one, as the other dialogs' Text_Changed do.
+        private void txt_PAYEE_STATE_Text_Changed(object sender, EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            try
+            {
+                if (0 != global::MicroFocus.COBOL.Program.Helper.CompareStringFig(txtPayeeState.Text, " "))
+                {
+                    activeField = 15;
+                    Set_Field_Colors();
+                    Set_Active_Field();
+                }
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_runUnit);
+            }
+        }
+
+        private void txt_SEND_BILL_STUB_Text_Changed(object sender, EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            try
+            {
+                if (0 != global::MicroFocus.COBOL.Program.Helper.CompareStringFig(txtSendBillStub.Text, " "))
+                {
+                    activeField = 23;
+                    Set_Field_Colors();
+                    Set_Active_Field();
+                }
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_runUnit);
+            }
+        }
+
+        private void txt_BILL_SPLITTING_OPTION_Text_Changed(object sender, EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            try
+            {
+                if (0 != global::MicroFocus.COBOL.Program.Helper.CompareStringFig(txtBillSplittingOption.Text, " "))
+                {
+                    activeField = 25;
+                    Set_Field_Colors();
+                    Set_Active_Field();
+                }
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_runUnit);
+            }
+        }
+
+        // Typing by the operator (not the code's own edits) takes back an "Invalid Data" shown on
+        // the menu line.
+        private void Text_Changed_Amounts(object sender, EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            try
+            {
+                if (0 == updatingText)
+                    lblMenuLine.Text = MenuLine;
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_runUnit);
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[850];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 850);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS()
+        {
+            // Amount pictures by digit count: 1 "$9,999,999,999.99" (12 digits), 15 "$9.99"
+            // (1-3), 19 "$99.99", 23 "$999.99", 27 "$9,999.99", 33 "$99,999.99",
+            // 39 "$999,999.99", 45 "$9,999,999.99", 53 "$99,999,999.99", 61 "$999,999,999.99";
+            // 11 the currency sign, point and comma.
+            _MF_LITBLOCK = new byte[] {
+                0, 0x03, 0x00, 0x07, 0x20, 0x07, 0x20, 0x07, 0x20, 0x06, 0x10, (byte)'$', (byte)'.', (byte)',', 0,
+                0x03, 0x00, 0x06, 0x10, 0x03, 0x10, 0x06, 0x10, 0x03, 0x20, 0x06, 0x10,
+                0x03, 0x00, 0x07, 0x20, 0x06, 0x10, 0x03, 0x10, 0x07, 0x20, 0x06, 0x10, 0x03, 0x20, 0x07, 0x20, 0x06, 0x10,
+                0x03, 0x00, 0x07, 0x20, 0x07, 0x20, 0x06, 0x10, 0x03, 0x10, 0x07, 0x20, 0x07, 0x20, 0x06, 0x10,
+                0x03, 0x20, 0x07, 0x20, 0x07, 0x20, 0x06, 0x10 };
         }
 
         [System.Runtime.CompilerServices.SpecialName]

@@ -110,7 +110,7 @@ namespace GALDERIO
                 this.Height = 307;
                 // Clears the field and both flags on every load, so a reused form starts with no
                 // captured number and no error.
-                this.mskNumber.Text = null;
+                this.mskNumber.Text = "";
                 this.MOVE_DATA_FLAG_000003FB = 0;
                 this.inputErrorFlag = 0;
                 this.lblMenuLine.Text = "Enter to continue";
