@@ -1084,7 +1084,7 @@ namespace GALDERIO
                     }
                     // insertMode follows the keyboard's Insert lock state on every key not handled
                     // above.
-                    if (Control.IsKeyLocked(Keys.Insert))
+                    if (global::MicroFocus.COBOL.Program.Control.IsKeyLocked(Keys.Insert))
                         insertMode = 1;
                     else
                         insertMode = 0;

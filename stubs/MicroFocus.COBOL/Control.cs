@@ -93,7 +93,15 @@ namespace MicroFocus.COBOL.Program
 
         public static bool IsKeyLocked(global::System.Windows.Forms.Keys key)
         {
-            return global::System.Windows.Forms.Control.IsKeyLocked(key);
+            // Mono reads only Caps, Num and Scroll Lock; any other key (Insert) reads as off.
+            try
+            {
+                return global::System.Windows.Forms.Control.IsKeyLocked(key);
+            }
+            catch (NotSupportedException)
+            {
+                return false;
+            }
         }
 
         /// <summary>The [Callable] entry of the program NAME, or the public ENTRY method NAME.</summary>
