@@ -110,7 +110,7 @@ namespace GALDERIO
                 this.Height = 307;
                 // Clears the field and both flags on every load, so a reused form starts with no
                 // captured number and no error.
-                this.mskNumber.Text = null;
+                this.mskNumber.Text = "";
                 this.MOVE_DATA_FLAG_000003FB = 0;
                 this.inputErrorFlag = 0;
                 this.lblMenuLine.Text = "Enter to continue";
@@ -331,6 +331,14 @@ namespace GALDERIO
         #endregion
 
         #region Initializers
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[122];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 122);
+        }
+
         [SpecialName]
         [DebuggerHidden]
         private void _MF_INITOBJ0()
