@@ -1323,6 +1323,12 @@ namespace GALDERIO
 			this.menuTextBoxes = new TextBox[18];
 			
 		}
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			this._MF_OSBLOCK = new byte[818];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 818);
+		}
 		internal static void _MF_INITCLS()
 		{
 			for (;;)

@@ -1571,6 +1571,11 @@ namespace GALDERIO {
             MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, ((int)(0)), ((byte)(32)), ((int)(1248)));
         }
         
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        internal static void _MF_INITCLS() {
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+        
         static TPSR0100Form() {
             // The runtime is initialised for this type before _MF_INITCLS runs. Do not reorder
             // these two calls.

@@ -1226,5 +1226,19 @@ case 0x12:
         // array once the controls exist.
         this.menuFields = new System.Windows.Forms.TextBox[0x12];
     }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITOBJ1()
+    {
+        this._MF_OSBLOCK = new byte[0x332];
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0x0, (byte) 0x20, 0x332);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static void _MF_INITCLS()
+    {
+        _MF_LITBLOCK = new byte[] { 0x20 };
+    }
 }
 }

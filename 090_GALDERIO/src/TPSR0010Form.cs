@@ -1049,6 +1049,13 @@ namespace GALDERIO {
 			this.menuTextBoxes = new System.Windows.Forms.TextBox[18];
 		}
 		
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1() {
+			this._MF_OSBLOCK = new byte[818];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 818);
+		}
+		
 		[MicroFocus.COBOL.Info.DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_TPSR0010Form_1.idy")]
 		[MicroFocus.COBOL.Info.DebugNameIDAttribute("000012D1")]
 		private void InitializeComponent() {

@@ -1218,6 +1218,12 @@ namespace GALDERIO
 			this._TPSR0015_TXT_FPL = new TextBox[18];
 		}
 
+		private void _MF_INITOBJ1()
+		{
+			this._MF_OSBLOCK = new byte[818];
+			Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 818);
+		}
+
 		internal static void _MF_INITCLS()
 		{
 		}

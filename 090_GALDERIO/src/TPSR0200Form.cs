@@ -1150,6 +1150,225 @@ namespace GALDERIO
 		    }
 		}
 		
+		public virtual void Mask_Buy_Shares_Purchase()
+		{
+		    RunUnitThread _MF_ACTIVE_RU = default(RunUnitThread);
+		    
+			try
+			{
+			
+		    _MF_ACTIVE_RU = Control.ProgramEnter(this);
+			// The text, typed digits or already edited, is brought back to its digits (in cents)
+			// and shown through the amount's edited picture.
+			this.Remove_Edit(this.mskBuySharesPurchase.Text);
+			this.buySharesPurchase = Display.Load32bitU(this._MF_OSBLOCK, 504, this.outIndex - 1) % 1000000000;
+			Edited.Store32bitNumericEdited(this.buySharesPurchase, this._MF_OSBLOCK, 480, 14, TPSR0200Form._MF_LITBLOCK, 9, 8, TPSR0200Form._MF_LITBLOCK, 6);
+			this.mskBuySharesPurchase.Mask = null;
+			this.mskBuySharesPurchase.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 480, 14, this);
+			this.sharesMaskedFlag = ((byte)(1));
+		    }
+		    finally
+		    {
+		    
+		    Control.ProgramExit(_MF_ACTIVE_RU);
+		    }
+		}
+		
+		public virtual void Mask_Buy_Price_Per_Share()
+		{
+		    RunUnitThread _MF_ACTIVE_RU = default(RunUnitThread);
+		    
+			try
+			{
+			
+		    _MF_ACTIVE_RU = Control.ProgramEnter(this);
+			this.Remove_Edit(this.mskBuyPricePerShare.Text);
+			this.buyPricePerShare = Display.Load32bitU(this._MF_OSBLOCK, 504, this.outIndex - 1) % 1000000000;
+			Edited.Store32bitNumericEdited(this.buyPricePerShare, this._MF_OSBLOCK, 480, 14, TPSR0200Form._MF_LITBLOCK, 17, 8, TPSR0200Form._MF_LITBLOCK, 6);
+			this.mskBuyPricePerShare.Mask = null;
+			this.mskBuyPricePerShare.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 480, 14, this);
+			this.priceMaskedFlag = ((byte)(1));
+		    }
+		    finally
+		    {
+		    
+		    Control.ProgramExit(_MF_ACTIVE_RU);
+		    }
+		}
+		
+		public virtual void Mask_Buy_Commision()
+		{
+		    RunUnitThread _MF_ACTIVE_RU = default(RunUnitThread);
+		    
+			try
+			{
+			
+		    _MF_ACTIVE_RU = Control.ProgramEnter(this);
+			this.Remove_Edit(this.mskBuyCommision.Text);
+			this.buyCommision = Display.Load32bitU(this._MF_OSBLOCK, 504, this.outIndex - 1) % 1000000000;
+			Edited.Store32bitNumericEdited(this.buyCommision, this._MF_OSBLOCK, 480, 14, TPSR0200Form._MF_LITBLOCK, 17, 8, TPSR0200Form._MF_LITBLOCK, 6);
+			this.mskBuyCommision.Mask = null;
+			this.mskBuyCommision.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 480, 14, this);
+			this.commisionMaskedFlag = ((byte)(1));
+		    }
+		    finally
+		    {
+		    
+		    Control.ProgramExit(_MF_ACTIVE_RU);
+		    }
+		}
+		
+		public virtual void Mask_Buy_Other_Charge()
+		{
+		    RunUnitThread _MF_ACTIVE_RU = default(RunUnitThread);
+		    
+			try
+			{
+			
+		    _MF_ACTIVE_RU = Control.ProgramEnter(this);
+			this.Remove_Edit(this.mskBuyOtherCharge.Text);
+			this.buyOtherCharge = Display.Load32bitU(this._MF_OSBLOCK, 504, this.outIndex - 1) % 1000000000;
+			Edited.Store32bitNumericEdited(this.buyOtherCharge, this._MF_OSBLOCK, 480, 14, TPSR0200Form._MF_LITBLOCK, 17, 8, TPSR0200Form._MF_LITBLOCK, 6);
+			this.mskBuyOtherCharge.Mask = null;
+			this.mskBuyOtherCharge.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 480, 14, this);
+			this.otherChargeMaskedFlag = ((byte)(1));
+		    }
+		    finally
+		    {
+		    
+		    Control.ProgramExit(_MF_ACTIVE_RU);
+		    }
+		}
+		
+		public virtual void Mask_Total_This_Buy()
+		{
+		    RunUnitThread _MF_ACTIVE_RU = default(RunUnitThread);
+		    
+			try
+			{
+			
+		    _MF_ACTIVE_RU = Control.ProgramEnter(this);
+			this.Remove_Edit(this.mskTotalThisBuy.Text);
+			this.totalThisBuy = Display.Load32bitU(this._MF_OSBLOCK, 504, this.outIndex - 1) % 1000000000;
+			Edited.Store32bitNumericEdited(this.totalThisBuy, this._MF_OSBLOCK, 480, 14, TPSR0200Form._MF_LITBLOCK, 17, 8, TPSR0200Form._MF_LITBLOCK, 6);
+			this.mskTotalThisBuy.Mask = null;
+			this.mskTotalThisBuy.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 480, 14, this);
+			this.totalMaskedFlag = ((byte)(1));
+		    }
+		    finally
+		    {
+		    
+		    Control.ProgramExit(_MF_ACTIVE_RU);
+		    }
+		}
+		
+		public virtual void Reset_Mask()
+		{
+		    RunUnitThread _MF_ACTIVE_RU = default(RunUnitThread);
+		    
+			try
+			{
+			
+		    _MF_ACTIVE_RU = Control.ProgramEnter(this);
+			// The amount field just entered goes back to its plain digits under the "999999999"
+			// mask, to be edited again when it is left.
+			switch (this.activeField)
+			{
+			    case 6:
+			        {
+			            this.Remove_Edit(this.mskBuySharesPurchase.Text);
+			            this.mskBuySharesPurchase.Mask = "999999999";
+			            this.mskBuySharesPurchase.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 504, this.outIndex - 1, this);
+			            this.sharesMaskedFlag = ((byte)(0));
+			        }
+			        break;
+			        
+			    case 7:
+			        {
+			            this.Remove_Edit(this.mskBuyPricePerShare.Text);
+			            this.mskBuyPricePerShare.Mask = "999999999";
+			            this.mskBuyPricePerShare.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 504, this.outIndex - 1, this);
+			            this.priceMaskedFlag = ((byte)(0));
+			        }
+			        break;
+			        
+			    case 8:
+			        {
+			            this.Remove_Edit(this.mskBuyCommision.Text);
+			            this.mskBuyCommision.Mask = "999999999";
+			            this.mskBuyCommision.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 504, this.outIndex - 1, this);
+			            this.commisionMaskedFlag = ((byte)(0));
+			        }
+			        break;
+			        
+			    case 9:
+			        {
+			            this.Remove_Edit(this.mskBuyOtherCharge.Text);
+			            this.mskBuyOtherCharge.Mask = "999999999";
+			            this.mskBuyOtherCharge.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 504, this.outIndex - 1, this);
+			            this.otherChargeMaskedFlag = ((byte)(0));
+			        }
+			        break;
+			        
+			    case 10:
+			        {
+			            this.Remove_Edit(this.mskTotalThisBuy.Text);
+			            this.mskTotalThisBuy.Mask = "999999999";
+			            this.mskTotalThisBuy.Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 504, this.outIndex - 1, this);
+			            this.totalMaskedFlag = ((byte)(0));
+			        }
+			        break;
+			        
+			}
+			
+		    }
+		    finally
+		    {
+		    
+		    Control.ProgramExit(_MF_ACTIVE_RU);
+		    }
+		}
+		
+		public virtual void Move_Text_Data()
+		{
+		    RunUnitThread _MF_ACTIVE_RU = default(RunUnitThread);
+		    
+			try
+			{
+			
+		    _MF_ACTIVE_RU = Control.ProgramEnter(this);
+			Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 36, this.rchBuyCompany.Text, this);
+			Helper.MoveStringToAlpha(this._MF_OSBLOCK, 40, 6, this.rchBuyCusip.Text, this);
+			Helper.MoveStringToAlpha(this._MF_OSBLOCK, 48, 3, this.rchBuyClass.Text, this);
+			Helper.MoveStringToAlpha(this._MF_OSBLOCK, 56, 10, this.rchBuySymbol.Text, this);
+			this.subIndex = ((byte)(0));
+			while (this.subIndex <= ((byte)(7)))
+			{
+			    Helper.MoveStringToAlpha(this._MF_OSBLOCK, 72 + ((((int)this.subIndex))) * 50, 50, this.memoBoxes[(((int)this.subIndex))].Text, this);
+			    this.subIndex = (byte)(((this.subIndex + ((byte)(1)))) % 100);
+			}
+			
+			// The date's six digits (month, day, year) become the trade date; an empty date is 0.
+			this.Remove_Edit(this.mskBuyTradeDate.Text);
+			this.buyTradeDate = (UInt32)Display.Load32bitU(this._MF_OSBLOCK, 504, this.outIndex - 1);
+			this.dataMovedFlag = ((byte)(1));
+		    }
+		    finally
+		    {
+		    
+		    Control.ProgramExit(_MF_ACTIVE_RU);
+		    }
+		}
+		
+		// Moves a field's text to the 14 places at offset 480 and clears offset 504 for
+		// Remove_Decimal, which packs the text's digits there.
+		private void Remove_Edit(System.String text)
+		{
+			Helper.MoveStringToAlpha(this._MF_OSBLOCK, 480, 14, text, this);
+			Alphanumeric.InitBlock(this._MF_OSBLOCK, 504, 32, 14);
+			this.Remove_Decimal();
+		}
+		
 		[ 
 		DebugNameID("0000DB40"), 
 		]
@@ -1579,6 +1798,23 @@ namespace GALDERIO
 		private void _MF_INITOBJ0()
 		{
 			this.memoBoxes = new System.Windows.Forms.RichTextBox[8];
+		}
+
+		[ SpecialName(), DebuggerHidden() ]
+		private void _MF_INITOBJ1()
+		{
+			// Company 0, CUSIP 40, class 48, symbol 56, memo lines 72..471, edited date 472,
+			// edited amount 480, its digits 504, 552, menu line 560..649.
+			this._MF_OSBLOCK = new byte[650];
+			Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 650);
+		}
+		
+		[ SpecialName() ]
+		internal static void _MF_INITCLS()
+		{
+			// 0: a space; 1..5: the picture 99/99/99; 6..8: the signs "$.,"; 9..16: ZZZ,ZZZ,ZZ9.99;
+			// 17..24: $$$,$$$,$$9.99.
+			TPSR0200Form._MF_LITBLOCK = new byte[] { 32, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 0x21, 0x07, 0x21, 0x07, 0x11, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
 		}
 		
 		private System.Windows.Forms.Label label10;
