@@ -138,12 +138,12 @@ namespace GALDERIO
 			this.rchBuyCusip.Text = default(System.String);
 			this.rchBuyClass.Text = default(System.String);
 			this.rchBuySymbol.Text = default(System.String);
-			this.mskBuyTradeDate.Text = default(System.String);
-			this.mskBuySharesPurchase.Text = default(System.String);
-			this.mskBuyPricePerShare.Text = default(System.String);
-			this.mskBuyCommision.Text = default(System.String);
-			this.mskBuyOtherCharge.Text = default(System.String);
-			this.mskTotalThisBuy.Text = default(System.String);
+			this.mskBuyTradeDate.Text = "";
+			this.mskBuySharesPurchase.Text = "";
+			this.mskBuyPricePerShare.Text = "";
+			this.mskBuyCommision.Text = "";
+			this.mskBuyOtherCharge.Text = "";
+			this.mskTotalThisBuy.Text = "";
 			this.rchBuyMemo1.Text = default(System.String);
 			this.rchBuyMemo2.Text = default(System.String);
 			this.rchBuyMemo3.Text = default(System.String);
@@ -190,7 +190,7 @@ namespace GALDERIO
 			}
 			else
 			{
-			    this.mskBuyTradeDate.Text = default(System.String);
+			    this.mskBuyTradeDate.Text = "";
 			}
 			
 			// Each money and quantity field is stored scaled by 100, and zero means it was not
@@ -204,8 +204,8 @@ namespace GALDERIO
 			{
 			    // Clearing the mask as well as the text leaves an unsupplied field truly blank,
 			    // with no mask prompt characters on screen.
-			    this.mskBuySharesPurchase.Text = null;
 			    this.mskBuySharesPurchase.Mask = null;
+			    this.mskBuySharesPurchase.Text = "";
 			}
 			
 			if (this.buyPricePerShare != (Convert.ToInt32(0) * (int)(100)))
@@ -215,8 +215,8 @@ namespace GALDERIO
 			}
 			else
 			{
-			    this.mskBuyPricePerShare.Text = null;
 			    this.mskBuyPricePerShare.Mask = null;
+			    this.mskBuyPricePerShare.Text = "";
 			}
 			
 			if (this.buyCommision != (Convert.ToInt32(0) * (int)(100)))
@@ -226,8 +226,8 @@ namespace GALDERIO
 			}
 			else
 			{
-			    this.mskBuyCommision.Text = null;
 			    this.mskBuyCommision.Mask = null;
+			    this.mskBuyCommision.Text = "";
 			}
 			
 			if (this.buyOtherCharge != (Convert.ToInt32(0) * (int)(100)))
@@ -237,8 +237,8 @@ namespace GALDERIO
 			}
 			else
 			{
-			    this.mskBuyOtherCharge.Text = null;
 			    this.mskBuyOtherCharge.Mask = null;
+			    this.mskBuyOtherCharge.Text = "";
 			}
 			
 			if (this.totalThisBuy != (Convert.ToInt32(0) * (int)(100)))
@@ -248,8 +248,8 @@ namespace GALDERIO
 			}
 			else
 			{
-			    this.mskTotalThisBuy.Text = null;
 			    this.mskTotalThisBuy.Mask = null;
+			    this.mskTotalThisBuy.Text = "";
 			}
 			
 			this.subIndex = ((byte)(0));

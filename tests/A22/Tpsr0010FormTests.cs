@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Tpsr0010FormTests
+{
+    [Fact]
+    public void ShowsTheThirdMenuWithItsMessageAndHandsBackTheLineAndKey()
+    {
+        using (TPSR0010Form form = new TPSR0010Form())
+        {
+            form[1] = "2. DIVIDENDS";
+            form.qld = "CHOOSE A LINE";
+            form.Show();
+            Assert.Equal("2. DIVIDENDS", A22Forms.Text(form, "txtThirdMenu2").TrimEnd());
+            Assert.Equal("CHOOSE A LINE", A22Forms.Text(form, "lblMenuLine").TrimEnd());
+            A22Forms.Key(form, Keys.Down);
+            A22Forms.Key(form, Keys.F10);
+            Assert.Equal("F10 Key", form.qkz);
+            Assert.Equal(2, form.qky);
+        }
+    }
+}
