@@ -2534,7 +2534,7 @@ namespace GALDERIO {
                 } else {
                     // A zero closing date leaves the box empty instead of showing a formatted
                     // zero.
-                    mskClosingDate.Text=null;
+                    mskClosingDate.Text="";
                 }
                 // The header strings come straight from the block areas behind OFFICE_STATUS_TIME,
                 // OFFICE_VPNAME and OFFICE_LOCATION. Callers must set those properties before Load
@@ -2989,6 +2989,18 @@ namespace GALDERIO {
         }
         [DebuggerHidden]
         private void _MF_INITOBJ0() {
+        }
+        [DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // Header 0..107, count slot 112..118, closing date 120..127, 128, menu line 136..225.
+            this._MF_OSBLOCK = new byte[226];
+            CBL.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 226);
+        }
+        [DebuggerHidden]
+        internal static void _MF_INITCLS() {
+            // 0..4: the date picture 99/99/99; 5..7: "$.,"; 8..11: the count picture ZZZ,ZZ9;
+            // 12: the zero the count slot is reset from.
+            _MF_LITBLOCK = new byte[] { 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 0x21, 0x07, 0x11, 0x00, 48 };
         }
         /// <summary>
         /// The type is registered with the COBOL runtime before the class-level setup runs, once

@@ -204,6 +204,15 @@ namespace GALDERIO
         }
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            // 0: ZERO; 1..5: the date picture 99/99/99; 6..8: "$.,"; 9..19: the signed amount
+            // picture $,$$$,$$$,$$9.99-; 20: the space a payee name is compared with.
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44,
+                0x03, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x05, 32 };
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0()
         {
             this.checkStatusLabels = new global::System.Windows.Forms.Label[14];
@@ -265,7 +274,7 @@ namespace GALDERIO
                     this.mskCheckStatusDate.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1120, 8, this);
                 }
                 else {
-                    this.mskCheckStatusDate.Text = null;
+                    this.mskCheckStatusDate.Text = "";
                 }
                 this.lblCheckStatusTime.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 0, 7, this);
                 this.lblBankNameNumber.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 8, 36, this);
@@ -275,7 +284,7 @@ namespace GALDERIO
                     this.mskReconcileDate.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1120, 8, this);
                 }
                 else {
-                    this.mskReconcileDate.Text = null;
+                    this.mskReconcileDate.Text = "";
                 }
                 this.lblBankAccountName.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 48, 36, this);
                 global::MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(unchecked((long)0 * 100) % 100000000000, _MF_OSBLOCK, 1096, 17, _MF_LITBLOCK, 9, 2059, _MF_LITBLOCK, 6);

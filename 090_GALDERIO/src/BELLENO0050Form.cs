@@ -153,7 +153,7 @@ namespace GALDERIO {
                 if ((1 == tpMemoryField)) {
                 }
                 else {
-                    mskMainMenu.Text = null;
+                    mskMainMenu.Text = "";
                     lblMainMenuUsage.Text = null;
                     winKey = null;
                     bellenoMaintMenuGeneral = 0;
@@ -231,7 +231,7 @@ namespace GALDERIO {
                         // On an invalid entry the form stays open. The message line shows the
                         // error and the field is cleared so the user can type again.
                         lblMenuLine.Text = "Invalid option";
-                        mskMainMenu.Text = null;
+                        mskMainMenu.Text = "";
                     }
                 }
                 else {
@@ -381,6 +381,14 @@ namespace GALDERIO {
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         private void _MF_INITOBJ0() {
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        private void _MF_INITOBJ1() {
+            // 0..13, option 16, 24, menu line 32..121; all spaces.
+            this._MF_OSBLOCK = new byte[122];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 122);
         }
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]

@@ -69,6 +69,21 @@ public partial class BELLENO0050IForm : Form, MicroFocus.COBOL.Program.IObjectCo
         {
         }
 
+        [global::System.Runtime.CompilerServices.SpecialName, System.Diagnostics.DebuggerHidden]
+        void _MF_INITOBJ1()
+        {
+            // Edited date 0..7, entered text 8..21, its digits 32..45, 56, menu line 64..153.
+            this._MF_OSBLOCK = new byte[154];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 154);
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS()
+        {
+            // 0..4: the date picture 99/99/99; 5..7: "$.,".
+            BELLENO0050IForm._MF_LITBLOCK = new byte[] { 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+        }
+
         [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("000018DB")]
         [global::MicroFocus.COBOL.Info.DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO0050IForm_1.idy")]
         protected override void Dispose(bool disposing)
@@ -213,8 +228,8 @@ public partial class BELLENO0050IForm : Form, MicroFocus.COBOL.Program.IObjectCo
                 this.Height = 349;
                 this.keyPressed = null;
                 this.nextFieldKey = (ushort)(0);
-                this.msk_ENTER_NEW_PAY_DATE.Text = (string)(null);
-                this.msk_CHANGE_DUE_DATE.Text = (string)(null);
+                this.msk_ENTER_NEW_PAY_DATE.Text = "";
+                this.msk_CHANGE_DUE_DATE.Text = "";
                 this.lbl_MENU_LINE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, (int)(64), (int)(90), (MicroFocus.COBOL.Program.IObjectControl)this);
                 this.dataMoved = (byte)(0);
                 if (((int)(this.newPayDate) != 0))
@@ -224,7 +239,7 @@ public partial class BELLENO0050IForm : Form, MicroFocus.COBOL.Program.IObjectCo
                 }
                 else
                 {
-                    this.msk_ENTER_NEW_PAY_DATE.Text = (string)(null);
+                    this.msk_ENTER_NEW_PAY_DATE.Text = "";
                 }
                 if (((int)(this.newDueDate) != 0))
                 {
@@ -233,7 +248,7 @@ public partial class BELLENO0050IForm : Form, MicroFocus.COBOL.Program.IObjectCo
                 }
                 else
                 {
-                    this.msk_CHANGE_DUE_DATE.Text = (string)(null);
+                    this.msk_CHANGE_DUE_DATE.Text = "";
                 }
                 this.msk_ENTER_NEW_PAY_DATE.SelectionStart = (int)(0);
                 this.msk_CHANGE_DUE_DATE.SelectionStart = (int)(0);
@@ -380,6 +395,24 @@ public partial class BELLENO0050IForm : Form, MicroFocus.COBOL.Program.IObjectCo
             finally { MicroFocus.COBOL.Program.Control.ProgramExit(MF_thread_monitor); }
         }
 
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread MF_thread_monitor = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                MF_thread_monitor = MicroFocus.COBOL.Program.Control.ProgramEnter((MicroFocus.COBOL.Program.IObjectControl)this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, (int)(8), (int)(14), this.msk_ENTER_NEW_PAY_DATE.Text, (MicroFocus.COBOL.Program.IObjectControl)this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 32, (byte)48, 6);
+                this.Remove_Decimal();
+                this.newPayDate = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 32, 6);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, (int)(8), (int)(14), this.msk_CHANGE_DUE_DATE.Text, (MicroFocus.COBOL.Program.IObjectControl)this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 32, (byte)48, 6);
+                this.Remove_Decimal();
+                this.newDueDate = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 32, 6);
+                this.dataMoved = (byte)(1);
+            }
+            finally { MicroFocus.COBOL.Program.Control.ProgramExit(MF_thread_monitor); }
+        }
         [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("000070F0")]
         void Mouse_Click(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {

@@ -133,7 +133,7 @@ namespace GALDERIO
 
                 lbl_CURRENT_HI_LIM.Text = null;
 
-                msk_NEW_HI_LIM.Text = null;
+                msk_NEW_HI_LIM.Text = "";
 
                 _MF_return = 0;
 
@@ -166,7 +166,7 @@ namespace GALDERIO
                 }
                 else
                 {
-                    msk_NEW_HI_LIM.Text = null;
+                    msk_NEW_HI_LIM.Text = "";
                     msk_NEW_HI_LIM.Mask = null;
                 }
                 
@@ -630,6 +630,53 @@ namespace GALDERIO
         [System.Diagnostics.DebuggerHiddenAttribute()]
         private void _MF_INITOBJ0()
         {
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHiddenAttribute()]
+        private void _MF_INITOBJ1()
+        {
+            // Edited limit 0..16, entered text 24..37, its digits 48..61, 96, menu line 104..193.
+            this._MF_OSBLOCK = new byte[194];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 194);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS()
+        {
+            // 0..10: the signed amount picture $,$$$,$$$,$$9.99-; 11..13: "$.,".
+            _MF_LITBLOCK = new byte[] { 0x03, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x05, 36, 46, 44 };
+        }
+
+        /// <summary>
+        /// Holds the new limit's box to nine digits, its hundredths.
+        /// </summary>
+        public virtual void Mask_Hi_Limit()
+        {
+            msk_NEW_HI_LIM.Mask = "000000000";
+        }
+
+        /// <summary>
+        /// Takes the new limit's digits, as hundredths, unless the box is blank.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread _MF_storage = default(RunUnitThread);
+            try
+            {
+                _MF_storage = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(msk_NEW_HI_LIM.Text, " ") != 0)
+                {
+                    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 24, 14, msk_NEW_HI_LIM.Text, this);
+                    Remove_Decimal();
+                    ws_new_hi_lim = MicroFocus.COBOL.Program.Display.Load64bitU(_MF_OSBLOCK, 48, indx_2 - 1);
+                }
+                l = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_storage);
+            }
         }
 
         #region InitializeComponent Method

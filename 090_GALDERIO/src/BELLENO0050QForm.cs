@@ -133,6 +133,38 @@ namespace GALDERIO
 		{	
 		}
 
+		[System.Runtime.CompilerServices.SpecialName, System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// Answer 0, edited limit 8..24, 120, menu line 128..217; all spaces.
+			this._MF_OSBLOCK = new byte[218];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 218);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		internal static void _MF_INITCLS()
+		{
+			// 0..10: the signed amount picture $,$$$,$$$,$$9.99-; 11..13: "$.,".
+			GALDERIO.BELLENO0050QForm._MF_LITBLOCK = new byte[] { 0x03, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x05, 36, 46, 44 };
+		}
+
+		/// <summary>
+		/// Typing by the operator (not the Load fill) puts the menu line back.
+		/// </summary>
+		private void Text_Changed(object sender, System.EventArgs e)
+		{
+			MicroFocus.COBOL.Program.RunUnitThread _MF_RUN_UNIT = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			try
+			{
+				if (0 == this.initializing_flag)
+					this.lbl_MENU_LINE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 128, 90, this);
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUN_UNIT);
+			}
+		}
+
 		/// <summary>
 		/// Places the dialog at the caller's start_posn_x/start_posn_y offset by 695 and 435, so a
 		/// caller passing 0,0 gets the point (695,435). Showing at 1x1 before resizing to 607x342
@@ -179,7 +211,7 @@ namespace GALDERIO
 				if (!(0L == this.hi_lim_to_recur))
 				{	
 					/* MOVE */
-					MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(this.hi_lim_to_recur % 100000000000L, this._MF_OSBLOCK, 8, 17, GALDERIO.BELLENO0050QForm._MF_LITBLOCK, (long) (0), (int) (2059), GALDERIO.BELLENO0050QForm._MF_LITBLOCK, (int) (11));
+					MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(this.hi_lim_to_recur % 100000000000L, this._MF_OSBLOCK, 8, 17, GALDERIO.BELLENO0050QForm._MF_LITBLOCK, (int) (0), (int) (2059), GALDERIO.BELLENO0050QForm._MF_LITBLOCK, (int) (11));
 					/* MOVE */
 					this.lbl_HI_LIM_APPLIED.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 8, 17, this);
 				}

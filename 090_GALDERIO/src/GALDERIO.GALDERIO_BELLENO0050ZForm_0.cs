@@ -223,6 +223,21 @@ namespace GALDERIO
 		private void _MF_INITOBJ0()
 		{
 		}
+		[SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// 0..4, 8..12, edited date 16..23, 24, menu line 32..121; all spaces.
+			_MF_OSBLOCK = new byte[122];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 122);
+		}
+		[SpecialName]
+		internal static void _MF_INITCLS()
+		{
+			// 0: ZERO; 1..5: the date picture 99/99/99; 6..8: "$.,"; 9: the space the times are
+			// compared with.
+			_MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 32 };
+		}
 		[DebugNameIDAttribute("00000F29")]
 		[DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO0050ZForm_1.idy")]
 		private void InitializeComponent()
