@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno0050ZFormTests
+{
+    [Fact]
+    public void ShowsTheAccessDetailsAndLeavesBlankTimesEmpty()
+    {
+        using (BELLENO0050ZForm form = new BELLENO0050ZForm())
+        {
+            form.rlc = 70426;
+            form.rld = "10:30";
+            form.rle = 12;
+            form.Show();
+            Assert.Equal("07/04/26", A04Forms.Text(form, "lastAccessDateLabel"));
+            Assert.Equal("10:30", A04Forms.Text(form, "lastAccessTimeLabel"));
+            Assert.Equal("12", A04Forms.Text(form, "timesAccessedLabel"));
+            Assert.Equal("", A04Forms.Text(form, "statusDateLabel"));
+            Assert.Equal("", A04Forms.Text(form, "statusTimeLabel"));
+            A04Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.rlj);
+        }
+    }
+}

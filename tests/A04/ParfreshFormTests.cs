@@ -1,0 +1,17 @@
+using GALDERIO;
+using Xunit;
+
+public class ParfreshFormTests
+{
+    [Fact]
+    public void LoadNamesItsProgramAndShows()
+    {
+        using (PARFRESHForm form = new PARFRESHForm())
+        {
+            form.PgmName = "CALLER";
+            form.Show();
+            Assert.Equal("BADPAMON", form.PgmName);
+            Assert.Equal(633, form.Width);
+        }
+    }
+}
