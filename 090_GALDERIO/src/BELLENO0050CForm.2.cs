@@ -3,182 +3,182 @@ namespace GALDERIO
     public partial class BELLENO0050CForm : global::System.Windows.Forms.Form, global::MicroFocus.COBOL.Program.IObjectControl
     {
         /// <summary>
-        /// Reads row _MF_SUB_1 of cda. The index is zero-based and must be 0 to 17, because every
+        /// Reads row _MF_SUB_1 of byteTable08. The index is zero-based and must be 0 to 17, because every
         /// per-row array is created with 18 elements. Any other index throws
         /// IndexOutOfRangeException, and calling before _MF_INITOBJ0 has run throws
         /// NullReferenceException.
         /// </summary>
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n59eaf0faee36078885e96c27(int _MF_SUB_1) { return cda[_MF_SUB_1]; }
+        public virtual byte get___n59eaf0faee36078885e96c27(int _MF_SUB_1) { return byteTable08[_MF_SUB_1]; }
 
         /// <summary>
-        /// Every set/get pair from here to ceg follows the same rules. The pair shares one backing
+        /// Every set/get pair from here to rowFlags2 follows the same rules. The pair shares one backing
         /// array, one byte per row, and a row index of 0 to 17. A value stored through set is
         /// returned unchanged by the matching get. There is no range check beyond the array bound.
         /// </summary>
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___ndf8659da67d557846208e5fe(int _MF_SUB_1, byte A_1) { cdb[_MF_SUB_1] = A_1; }
+        public virtual void set___ndf8659da67d557846208e5fe(int _MF_SUB_1, byte A_1) { byteTable09[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___ndf8659da67d557846208e5fe(int _MF_SUB_1) { return cdb[_MF_SUB_1]; }
+        public virtual byte get___ndf8659da67d557846208e5fe(int _MF_SUB_1) { return byteTable09[_MF_SUB_1]; }
 
         /// <summary>
         /// Only this pair's own array is touched. Rows of other flag arrays are independent, so
         /// setting one flag never changes another.
         /// </summary>
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n64343bdf170db5864cbec7f6(int _MF_SUB_1, byte A_1) { cdc[_MF_SUB_1] = A_1; }
+        public virtual void set___n64343bdf170db5864cbec7f6(int _MF_SUB_1, byte A_1) { byteTable10[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n64343bdf170db5864cbec7f6(int _MF_SUB_1) { return cdc[_MF_SUB_1]; }
+        public virtual byte get___n64343bdf170db5864cbec7f6(int _MF_SUB_1) { return byteTable10[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n7b00c03c68eac5eed831d65e(int _MF_SUB_1, byte A_1) { cdd[_MF_SUB_1] = A_1; }
+        public virtual void set___n7b00c03c68eac5eed831d65e(int _MF_SUB_1, byte A_1) { byteTable11[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n7b00c03c68eac5eed831d65e(int _MF_SUB_1) { return cdd[_MF_SUB_1]; }
+        public virtual byte get___n7b00c03c68eac5eed831d65e(int _MF_SUB_1) { return byteTable11[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n9ad3c20e9df1172ed32e8068(int _MF_SUB_1, byte A_1) { cde[_MF_SUB_1] = A_1; }
+        public virtual void set___n9ad3c20e9df1172ed32e8068(int _MF_SUB_1, byte A_1) { byteTable12[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n9ad3c20e9df1172ed32e8068(int _MF_SUB_1) { return cde[_MF_SUB_1]; }
+        public virtual byte get___n9ad3c20e9df1172ed32e8068(int _MF_SUB_1) { return byteTable12[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___ncccefadd9d51937738ea6c44(int _MF_SUB_1, byte A_1) { cdf[_MF_SUB_1] = A_1; }
+        public virtual void set___ncccefadd9d51937738ea6c44(int _MF_SUB_1, byte A_1) { byteTable13[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___ncccefadd9d51937738ea6c44(int _MF_SUB_1) { return cdf[_MF_SUB_1]; }
+        public virtual byte get___ncccefadd9d51937738ea6c44(int _MF_SUB_1) { return byteTable13[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___ncb8abba5ddbbce51ca7a7587(int _MF_SUB_1, byte A_1) { cdg[_MF_SUB_1] = A_1; }
+        public virtual void set___ncb8abba5ddbbce51ca7a7587(int _MF_SUB_1, byte A_1) { byteTable14[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___ncb8abba5ddbbce51ca7a7587(int _MF_SUB_1) { return cdg[_MF_SUB_1]; }
+        public virtual byte get___ncb8abba5ddbbce51ca7a7587(int _MF_SUB_1) { return byteTable14[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___na752423513623e86b15a0126(int _MF_SUB_1, byte A_1) { cdh[_MF_SUB_1] = A_1; }
+        public virtual void set___na752423513623e86b15a0126(int _MF_SUB_1, byte A_1) { byteTable15[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___na752423513623e86b15a0126(int _MF_SUB_1) { return cdh[_MF_SUB_1]; }
+        public virtual byte get___na752423513623e86b15a0126(int _MF_SUB_1) { return byteTable15[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n521ba554fb8af6578b65b598(int _MF_SUB_1, byte A_1) { cdi[_MF_SUB_1] = A_1; }
+        public virtual void set___n521ba554fb8af6578b65b598(int _MF_SUB_1, byte A_1) { byteTable16[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n521ba554fb8af6578b65b598(int _MF_SUB_1) { return cdi[_MF_SUB_1]; }
+        public virtual byte get___n521ba554fb8af6578b65b598(int _MF_SUB_1) { return byteTable16[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___na1b41f5876b3b6f815a4e6da(int _MF_SUB_1, byte A_1) { cdj[_MF_SUB_1] = A_1; }
+        public virtual void set___na1b41f5876b3b6f815a4e6da(int _MF_SUB_1, byte A_1) { byteTable17[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___na1b41f5876b3b6f815a4e6da(int _MF_SUB_1) { return cdj[_MF_SUB_1]; }
+        public virtual byte get___na1b41f5876b3b6f815a4e6da(int _MF_SUB_1) { return byteTable17[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___na870fe7582db4374cad644da(int _MF_SUB_1, byte A_1) { cdk[_MF_SUB_1] = A_1; }
+        public virtual void set___na870fe7582db4374cad644da(int _MF_SUB_1, byte A_1) { byteTable18[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___na870fe7582db4374cad644da(int _MF_SUB_1) { return cdk[_MF_SUB_1]; }
+        public virtual byte get___na870fe7582db4374cad644da(int _MF_SUB_1) { return byteTable18[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___nbd29297804c4074874492c5a(int _MF_SUB_1, byte A_1) { cdl[_MF_SUB_1] = A_1; }
+        public virtual void set___nbd29297804c4074874492c5a(int _MF_SUB_1, byte A_1) { byteTable19[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___nbd29297804c4074874492c5a(int _MF_SUB_1) { return cdl[_MF_SUB_1]; }
+        public virtual byte get___nbd29297804c4074874492c5a(int _MF_SUB_1) { return byteTable19[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n77eae5df801dfa46435b538e(int _MF_SUB_1, byte A_1) { cdm[_MF_SUB_1] = A_1; }
+        public virtual void set___n77eae5df801dfa46435b538e(int _MF_SUB_1, byte A_1) { byteTable20[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n77eae5df801dfa46435b538e(int _MF_SUB_1) { return cdm[_MF_SUB_1]; }
+        public virtual byte get___n77eae5df801dfa46435b538e(int _MF_SUB_1) { return byteTable20[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___nc5b001f353d12c4adb7943e0(int _MF_SUB_1, byte A_1) { cdn[_MF_SUB_1] = A_1; }
+        public virtual void set___nc5b001f353d12c4adb7943e0(int _MF_SUB_1, byte A_1) { byteTable21[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___nc5b001f353d12c4adb7943e0(int _MF_SUB_1) { return cdn[_MF_SUB_1]; }
+        public virtual byte get___nc5b001f353d12c4adb7943e0(int _MF_SUB_1) { return byteTable21[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___nc27ee447deb3691348558372(int _MF_SUB_1, byte A_1) { cdo[_MF_SUB_1] = A_1; }
+        public virtual void set___nc27ee447deb3691348558372(int _MF_SUB_1, byte A_1) { byteTable22[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___nc27ee447deb3691348558372(int _MF_SUB_1) { return cdo[_MF_SUB_1]; }
+        public virtual byte get___nc27ee447deb3691348558372(int _MF_SUB_1) { return byteTable22[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n232404a4649c18d3b602b11b(int _MF_SUB_1, byte A_1) { cdp[_MF_SUB_1] = A_1; }
+        public virtual void set___n232404a4649c18d3b602b11b(int _MF_SUB_1, byte A_1) { byteTable23[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n232404a4649c18d3b602b11b(int _MF_SUB_1) { return cdp[_MF_SUB_1]; }
+        public virtual byte get___n232404a4649c18d3b602b11b(int _MF_SUB_1) { return byteTable23[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___nf2b0fcf63389a2843ac47298(int _MF_SUB_1, byte A_1) { cdq[_MF_SUB_1] = A_1; }
+        public virtual void set___nf2b0fcf63389a2843ac47298(int _MF_SUB_1, byte A_1) { byteTable24[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___nf2b0fcf63389a2843ac47298(int _MF_SUB_1) { return cdq[_MF_SUB_1]; }
+        public virtual byte get___nf2b0fcf63389a2843ac47298(int _MF_SUB_1) { return byteTable24[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___nbade68e8b465ac7e13214c02(int _MF_SUB_1, byte A_1) { cdr[_MF_SUB_1] = A_1; }
+        public virtual void set___nbade68e8b465ac7e13214c02(int _MF_SUB_1, byte A_1) { byteTable25[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___nbade68e8b465ac7e13214c02(int _MF_SUB_1) { return cdr[_MF_SUB_1]; }
+        public virtual byte get___nbade68e8b465ac7e13214c02(int _MF_SUB_1) { return byteTable25[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n58242cac9ca86981bb1af969(int _MF_SUB_1, byte A_1) { cds[_MF_SUB_1] = A_1; }
+        public virtual void set___n58242cac9ca86981bb1af969(int _MF_SUB_1, byte A_1) { byteTable26[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n58242cac9ca86981bb1af969(int _MF_SUB_1) { return cds[_MF_SUB_1]; }
+        public virtual byte get___n58242cac9ca86981bb1af969(int _MF_SUB_1) { return byteTable26[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n05b5316424008d4839593356(int _MF_SUB_1, byte A_1) { cdt[_MF_SUB_1] = A_1; }
+        public virtual void set___n05b5316424008d4839593356(int _MF_SUB_1, byte A_1) { byteTable27[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n05b5316424008d4839593356(int _MF_SUB_1) { return cdt[_MF_SUB_1]; }
+        public virtual byte get___n05b5316424008d4839593356(int _MF_SUB_1) { return byteTable27[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n26501bb81fac2cba366881a3(int _MF_SUB_1, byte A_1) { cdu[_MF_SUB_1] = A_1; }
+        public virtual void set___n26501bb81fac2cba366881a3(int _MF_SUB_1, byte A_1) { byteTable28[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n26501bb81fac2cba366881a3(int _MF_SUB_1) { return cdu[_MF_SUB_1]; }
+        public virtual byte get___n26501bb81fac2cba366881a3(int _MF_SUB_1) { return byteTable28[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n9acc2cb4bba361e88b8b92d1(int _MF_SUB_1, byte A_1) { cdv[_MF_SUB_1] = A_1; }
+        public virtual void set___n9acc2cb4bba361e88b8b92d1(int _MF_SUB_1, byte A_1) { byteTable29[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n9acc2cb4bba361e88b8b92d1(int _MF_SUB_1) { return cdv[_MF_SUB_1]; }
+        public virtual byte get___n9acc2cb4bba361e88b8b92d1(int _MF_SUB_1) { return byteTable29[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n092423c888371de854f6bea4(int _MF_SUB_1, byte A_1) { cdw[_MF_SUB_1] = A_1; }
+        public virtual void set___n092423c888371de854f6bea4(int _MF_SUB_1, byte A_1) { byteTable30[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n092423c888371de854f6bea4(int _MF_SUB_1) { return cdw[_MF_SUB_1]; }
+        public virtual byte get___n092423c888371de854f6bea4(int _MF_SUB_1) { return byteTable30[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n65cf9f8851fbe72a5030c9bb(int _MF_SUB_1, byte A_1) { cdx[_MF_SUB_1] = A_1; }
+        public virtual void set___n65cf9f8851fbe72a5030c9bb(int _MF_SUB_1, byte A_1) { byteTable31[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n65cf9f8851fbe72a5030c9bb(int _MF_SUB_1) { return cdx[_MF_SUB_1]; }
+        public virtual byte get___n65cf9f8851fbe72a5030c9bb(int _MF_SUB_1) { return byteTable31[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n3da753585d506c460eaec390(int _MF_SUB_1, byte A_1) { cdy[_MF_SUB_1] = A_1; }
+        public virtual void set___n3da753585d506c460eaec390(int _MF_SUB_1, byte A_1) { byteTable32[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n3da753585d506c460eaec390(int _MF_SUB_1) { return cdy[_MF_SUB_1]; }
+        public virtual byte get___n3da753585d506c460eaec390(int _MF_SUB_1) { return byteTable32[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n7ad6a9c90769ae73a8b256d0(int _MF_SUB_1, byte A_1) { cdz[_MF_SUB_1] = A_1; }
+        public virtual void set___n7ad6a9c90769ae73a8b256d0(int _MF_SUB_1, byte A_1) { byteTable33[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n7ad6a9c90769ae73a8b256d0(int _MF_SUB_1) { return cdz[_MF_SUB_1]; }
+        public virtual byte get___n7ad6a9c90769ae73a8b256d0(int _MF_SUB_1) { return byteTable33[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n60a9e1240857ba55b6eec1a7(int _MF_SUB_1, byte A_1) { cea[_MF_SUB_1] = A_1; }
+        public virtual void set___n60a9e1240857ba55b6eec1a7(int _MF_SUB_1, byte A_1) { byteTable34[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n60a9e1240857ba55b6eec1a7(int _MF_SUB_1) { return cea[_MF_SUB_1]; }
+        public virtual byte get___n60a9e1240857ba55b6eec1a7(int _MF_SUB_1) { return byteTable34[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n04b009a941355c2922097c46(int _MF_SUB_1, byte A_1) { ceb[_MF_SUB_1] = A_1; }
+        public virtual void set___n04b009a941355c2922097c46(int _MF_SUB_1, byte A_1) { buffer1[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n04b009a941355c2922097c46(int _MF_SUB_1) { return ceb[_MF_SUB_1]; }
+        public virtual byte get___n04b009a941355c2922097c46(int _MF_SUB_1) { return buffer1[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n77f6e9f8efd4fd3f43517695(int _MF_SUB_1, byte A_1) { cec[_MF_SUB_1] = A_1; }
+        public virtual void set___n77f6e9f8efd4fd3f43517695(int _MF_SUB_1, byte A_1) { buffer2[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n77f6e9f8efd4fd3f43517695(int _MF_SUB_1) { return cec[_MF_SUB_1]; }
+        public virtual byte get___n77f6e9f8efd4fd3f43517695(int _MF_SUB_1) { return buffer2[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n02296b69ae18473311918667(int _MF_SUB_1, byte A_1) { ced[_MF_SUB_1] = A_1; }
+        public virtual void set___n02296b69ae18473311918667(int _MF_SUB_1, byte A_1) { buffer4[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n02296b69ae18473311918667(int _MF_SUB_1) { return ced[_MF_SUB_1]; }
+        public virtual byte get___n02296b69ae18473311918667(int _MF_SUB_1) { return buffer4[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n43a46bf9c8eef98ed4f70451(int _MF_SUB_1, byte A_1) { cee[_MF_SUB_1] = A_1; }
+        public virtual void set___n43a46bf9c8eef98ed4f70451(int _MF_SUB_1, byte A_1) { buffer8[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n43a46bf9c8eef98ed4f70451(int _MF_SUB_1) { return cee[_MF_SUB_1]; }
+        public virtual byte get___n43a46bf9c8eef98ed4f70451(int _MF_SUB_1) { return buffer8[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___nc181e8ac86ce44fac1bf36ce(int _MF_SUB_1, byte A_1) { cef[_MF_SUB_1] = A_1; }
+        public virtual void set___nc181e8ac86ce44fac1bf36ce(int _MF_SUB_1, byte A_1) { rowFlags[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___nc181e8ac86ce44fac1bf36ce(int _MF_SUB_1) { return cef[_MF_SUB_1]; }
+        public virtual byte get___nc181e8ac86ce44fac1bf36ce(int _MF_SUB_1) { return rowFlags[_MF_SUB_1]; }
 
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual void set___n26e44bb5debc1cacdc737aff(int _MF_SUB_1, byte A_1) { ceg[_MF_SUB_1] = A_1; }
+        public virtual void set___n26e44bb5debc1cacdc737aff(int _MF_SUB_1, byte A_1) { rowFlags2[_MF_SUB_1] = A_1; }
         [global::System.Runtime.CompilerServices.SpecialName]
-        public virtual byte get___n26e44bb5debc1cacdc737aff(int _MF_SUB_1) { return ceg[_MF_SUB_1]; }
+        public virtual byte get___n26e44bb5debc1cacdc737aff(int _MF_SUB_1) { return rowFlags2[_MF_SUB_1]; }
 
         /// <summary>
         /// Plain status byte with no row index. It holds one value for the whole screen, not one
@@ -186,8 +186,8 @@ namespace GALDERIO
         /// </summary>
         public virtual byte rcg
         {
-            get { return cej; }
-            set { cej = value; }
+            get { return hideOnLoad; }
+            set { hideOnLoad = value; }
         }
         /// <summary>
         /// Text view of one character at offset 528 of _MF_OSBLOCK. The value is not kept in a
@@ -224,8 +224,8 @@ namespace GALDERIO
         /// </summary>
         public virtual ushort rci
         {
-            get { return cek; }
-            set { cek = value; }
+            get { return activeField; }
+            set { activeField = value; }
         }
         /// <summary>
         /// Text held in an ordinary field, unlike rch and rcn. It is not tied to _MF_OSBLOCK and
@@ -233,26 +233,26 @@ namespace GALDERIO
         /// </summary>
         public virtual string rcj
         {
-            get { return cel; }
-            set { cel = value; }
+            get { return statusMessage; }
+            set { statusMessage = value; }
         }
         public virtual string rck
         {
-            get { return cem; }
-            set { cem = value; }
+            get { return programName; }
+            set { programName = value; }
         }
         /// <summary>
         /// Plain 32-bit status value with no range check.
         /// </summary>
         public virtual int rcl
         {
-            get { return cen; }
-            set { cen = value; }
+            get { return formLeft; }
+            set { formLeft = value; }
         }
         public virtual int rcm
         {
-            get { return ceo; }
-            set { ceo = value; }
+            get { return formTop; }
+            set { formTop = value; }
         }
         /// <summary>
         /// Text view of 90 characters at offset 536 of _MF_OSBLOCK. Together with rch this covers
@@ -290,70 +290,84 @@ namespace GALDERIO
         private void _MF_INITOBJ0()
         {
             // Per-row numeric arrays start at zero, as new arrays of value types do in .NET.
-            ccd = new ushort[18];
-            cce = new long[18];
-            ccf = new ushort[18];
-            ccg = new ushort[18];
-            cch = new ushort[18];
-            cci = new ushort[18];
-            ccj = new ushort[18];
+            rowNumbers1 = new ushort[18];
+            rowAmounts = new long[18];
+            rowNumbers2 = new ushort[18];
+            rowNumbers3 = new ushort[18];
+            rowNumbers4 = new ushort[18];
+            rowNumbers5 = new ushort[18];
+            rowNumbers6 = new ushort[18];
             // These arrays only hold references. Each of the 18 slots starts as null until a
             // control is assigned to it, so reading a slot before that yields null.
-            cck = new global::System.Windows.Forms.Label[18];
-            ccl = new global::System.Windows.Forms.TextBox[18];
-            ccm = new global::System.Windows.Forms.Label[18];
-            ccn = new global::System.Windows.Forms.Label[18];
-            cco = new global::System.Windows.Forms.Label[18];
-            ccp = new global::System.Windows.Forms.Label[18];
-            ccq = new global::System.Windows.Forms.Label[18];
-            ccr = new global::System.Windows.Forms.Label[18];
-            ccs = new global::System.Windows.Forms.Label[18];
+            rowMarkLabels = new global::System.Windows.Forms.Label[18];
+            rowNameTextBoxes = new global::System.Windows.Forms.TextBox[18];
+            rowNumber1Labels = new global::System.Windows.Forms.Label[18];
+            rowAmountLabels = new global::System.Windows.Forms.Label[18];
+            rowNumber2Labels = new global::System.Windows.Forms.Label[18];
+            rowNumber3Labels = new global::System.Windows.Forms.Label[18];
+            rowNumber4Labels = new global::System.Windows.Forms.Label[18];
+            rowNumber5Labels = new global::System.Windows.Forms.Label[18];
+            rowNumber6Labels = new global::System.Windows.Forms.Label[18];
             // Per-row flag bytes. Every element starts at 0, so a row reads as 0 until a setter
             // writes it.
-            cct = new byte[18];
-            ccu = new byte[18];
-            ccv = new byte[18];
-            ccw = new byte[18];
-            ccx = new byte[18];
-            ccy = new byte[18];
-            ccz = new byte[18];
+            byteTable01 = new byte[18];
+            byteTable02 = new byte[18];
+            byteTable03 = new byte[18];
+            byteTable04 = new byte[18];
+            byteTable05 = new byte[18];
+            byteTable06 = new byte[18];
+            byteTable07 = new byte[18];
             // Backing array for the first indexed accessor. Its length of 18 sets the valid row
             // range 0 to 17 for that getter.
-            cda = new byte[18];
-            cdb = new byte[18];
-            cdc = new byte[18];
-            cdd = new byte[18];
-            cde = new byte[18];
-            cdf = new byte[18];
-            cdg = new byte[18];
-            cdh = new byte[18];
-            cdi = new byte[18];
-            cdj = new byte[18];
-            cdk = new byte[18];
-            cdl = new byte[18];
-            cdm = new byte[18];
-            cdn = new byte[18];
-            cdo = new byte[18];
-            cdp = new byte[18];
-            cdq = new byte[18];
-            cdr = new byte[18];
-            cds = new byte[18];
-            cdt = new byte[18];
-            cdu = new byte[18];
-            cdv = new byte[18];
-            cdw = new byte[18];
-            cdx = new byte[18];
-            cdy = new byte[18];
-            cdz = new byte[18];
-            cea = new byte[18];
-            ceb = new byte[18];
-            cec = new byte[18];
-            ced = new byte[18];
-            cee = new byte[18];
-            cef = new byte[18];
+            byteTable08 = new byte[18];
+            byteTable09 = new byte[18];
+            byteTable10 = new byte[18];
+            byteTable11 = new byte[18];
+            byteTable12 = new byte[18];
+            byteTable13 = new byte[18];
+            byteTable14 = new byte[18];
+            byteTable15 = new byte[18];
+            byteTable16 = new byte[18];
+            byteTable17 = new byte[18];
+            byteTable18 = new byte[18];
+            byteTable19 = new byte[18];
+            byteTable20 = new byte[18];
+            byteTable21 = new byte[18];
+            byteTable22 = new byte[18];
+            byteTable23 = new byte[18];
+            byteTable24 = new byte[18];
+            byteTable25 = new byte[18];
+            byteTable26 = new byte[18];
+            byteTable27 = new byte[18];
+            byteTable28 = new byte[18];
+            byteTable29 = new byte[18];
+            byteTable30 = new byte[18];
+            byteTable31 = new byte[18];
+            byteTable32 = new byte[18];
+            byteTable33 = new byte[18];
+            byteTable34 = new byte[18];
+            buffer1 = new byte[18];
+            buffer2 = new byte[18];
+            buffer4 = new byte[18];
+            buffer8 = new byte[18];
+            rowFlags = new byte[18];
             // Last flag array. The number of arrays here must match the accessor pairs above,
             // because a setter whose array is never created throws on first use.
-            ceg = new byte[18];
+            rowFlags2 = new byte[18];
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[626];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 626);
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS()
+        {
+            // 0: the space a name is compared with; 1..11: the signed amount picture
+            // $,$$$,$$$,$$9.99-; 12..14: "$.,".
+            _MF_LITBLOCK = new byte[] { 32, 0x03, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x05, 36, 46, 44 };
         }
     }
 }

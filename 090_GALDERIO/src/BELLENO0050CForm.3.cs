@@ -24,188 +24,188 @@ namespace GALDERIO
             MicroFocus.COBOL.Program.RunUnitThread __mfRunUnitThread = default(MicroFocus.COBOL.Program.RunUnitThread);
             try {
 				__mfRunUnitThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
-				this.ckx = new System.Windows.Forms.MaskedTextBox();
-				this.cky = new System.Windows.Forms.Label();
+				this.numberMaskedTextBox = new System.Windows.Forms.MaskedTextBox();
+				this.codeLabel = new System.Windows.Forms.Label();
 				this.label8 = new System.Windows.Forms.Label();
 				this.label9 = new System.Windows.Forms.Label();
-				this.ceq = new System.Windows.Forms.Label();
-				this.cfi = new System.Windows.Forms.TextBox();
-				this.cfj = new System.Windows.Forms.Label();
-				this.cgs = new System.Windows.Forms.Label();
+				this.markLabel01 = new System.Windows.Forms.Label();
+				this.nameTextBox01 = new System.Windows.Forms.TextBox();
+				this.number1Label01 = new System.Windows.Forms.Label();
+				this.amountLabel01 = new System.Windows.Forms.Label();
 				this.label4 = new System.Windows.Forms.Label();
 				this.label5 = new System.Windows.Forms.Label();
-				this.chk = new System.Windows.Forms.Label();
+				this.number2Label01 = new System.Windows.Forms.Label();
 				this.label7 = new System.Windows.Forms.Label();
 				this.label10 = new System.Windows.Forms.Label();
-				this.cic = new System.Windows.Forms.Label();
+				this.number3Label01 = new System.Windows.Forms.Label();
 				this.label12 = new System.Windows.Forms.Label();
 				this.label13 = new System.Windows.Forms.Label();
-				this.cit = new System.Windows.Forms.Label();
+				this.number4Label01 = new System.Windows.Forms.Label();
 				this.label16 = new System.Windows.Forms.Label();
 				this.label15 = new System.Windows.Forms.Label();
 				this.label17 = new System.Windows.Forms.Label();
 				this.label18 = new System.Windows.Forms.Label();
 				this.label19 = new System.Windows.Forms.Label();
-				this.cjl = new System.Windows.Forms.Label();
-				this.ckd = new System.Windows.Forms.Label();
-				this.cke = new System.Windows.Forms.Label();
-				this.cjm = new System.Windows.Forms.Label();
-				this.ciu = new System.Windows.Forms.Label();
-				this.cid = new System.Windows.Forms.Label();
-				this.chl = new System.Windows.Forms.Label();
-				this.cgt = new System.Windows.Forms.Label();
-				this.cfk = new System.Windows.Forms.Label();
-				this.cfl = new System.Windows.Forms.TextBox();
-				this.cer = new System.Windows.Forms.Label();
-				this.ckf = new System.Windows.Forms.Label();
-				this.cjn = new System.Windows.Forms.Label();
-				this.civ = new System.Windows.Forms.Label();
-				this.cie = new System.Windows.Forms.Label();
-				this.chm = new System.Windows.Forms.Label();
-				this.cgu = new System.Windows.Forms.Label();
-				this.cfm = new System.Windows.Forms.Label();
-				this.cfn = new System.Windows.Forms.TextBox();
-				this.ces = new System.Windows.Forms.Label();
-				this.ckg = new System.Windows.Forms.Label();
-				this.cjo = new System.Windows.Forms.Label();
-				this.ciw = new System.Windows.Forms.Label();
-				this.cif = new System.Windows.Forms.Label();
-				this.chn = new System.Windows.Forms.Label();
-				this.cgv = new System.Windows.Forms.Label();
-				this.cfo = new System.Windows.Forms.Label();
-				this.cfp = new System.Windows.Forms.TextBox();
-				this.cet = new System.Windows.Forms.Label();
-				this.ckh = new System.Windows.Forms.Label();
-				this.cjp = new System.Windows.Forms.Label();
-				this.cix = new System.Windows.Forms.Label();
-				this.cig = new System.Windows.Forms.Label();
-				this.cho = new System.Windows.Forms.Label();
-				this.cgw = new System.Windows.Forms.Label();
-				this.cfq = new System.Windows.Forms.Label();
-				this.cfr = new System.Windows.Forms.TextBox();
-				this.ceu = new System.Windows.Forms.Label();
-				this.cki = new System.Windows.Forms.Label();
-				this.cjq = new System.Windows.Forms.Label();
-				this.ciy = new System.Windows.Forms.Label();
-				this.cih = new System.Windows.Forms.Label();
-				this.chp = new System.Windows.Forms.Label();
-				this.cgx = new System.Windows.Forms.Label();
-				this.cfs = new System.Windows.Forms.Label();
-				this.cft = new System.Windows.Forms.TextBox();
-				this.cev = new System.Windows.Forms.Label();
-				this.ckj = new System.Windows.Forms.Label();
-				this.cjr = new System.Windows.Forms.Label();
-				this.ciz = new System.Windows.Forms.Label();
-				this.cii = new System.Windows.Forms.Label();
-				this.chq = new System.Windows.Forms.Label();
-				this.cgy = new System.Windows.Forms.Label();
-				this.cfu = new System.Windows.Forms.Label();
-				this.cfv = new System.Windows.Forms.TextBox();
-				this.cew = new System.Windows.Forms.Label();
-				this.ckk = new System.Windows.Forms.Label();
-				this.cjs = new System.Windows.Forms.Label();
-				this.cja = new System.Windows.Forms.Label();
-				this.cij = new System.Windows.Forms.Label();
-				this.chr = new System.Windows.Forms.Label();
-				this.cgz = new System.Windows.Forms.Label();
-				this.cfw = new System.Windows.Forms.Label();
-				this.cfx = new System.Windows.Forms.TextBox();
-				this.cex = new System.Windows.Forms.Label();
-				this.ckl = new System.Windows.Forms.Label();
-				this.cjt = new System.Windows.Forms.Label();
-				this.cjb = new System.Windows.Forms.Label();
-				this.cik = new System.Windows.Forms.Label();
-				this.chs = new System.Windows.Forms.Label();
-				this.cha = new System.Windows.Forms.Label();
-				this.cfy = new System.Windows.Forms.Label();
-				this.cfz = new System.Windows.Forms.TextBox();
-				this.cey = new System.Windows.Forms.Label();
-				this.ckm = new System.Windows.Forms.Label();
-				this.cju = new System.Windows.Forms.Label();
-				this.cjc = new System.Windows.Forms.Label();
-				this.cil = new System.Windows.Forms.Label();
-				this.cht = new System.Windows.Forms.Label();
-				this.chb = new System.Windows.Forms.Label();
-				this.cga = new System.Windows.Forms.Label();
-				this.cgb = new System.Windows.Forms.TextBox();
-				this.cez = new System.Windows.Forms.Label();
-				this.ckn = new System.Windows.Forms.Label();
-				this.cjv = new System.Windows.Forms.Label();
-				this.cjd = new System.Windows.Forms.Label();
-				this.cim = new System.Windows.Forms.Label();
-				this.chu = new System.Windows.Forms.Label();
-				this.chc = new System.Windows.Forms.Label();
-				this.cgc = new System.Windows.Forms.Label();
-				this.cgd = new System.Windows.Forms.TextBox();
-				this.cfa = new System.Windows.Forms.Label();
-				this.cko = new System.Windows.Forms.Label();
-				this.cjw = new System.Windows.Forms.Label();
-				this.cje = new System.Windows.Forms.Label();
-				this.ckv = new System.Windows.Forms.Label();
-				this.chv = new System.Windows.Forms.Label();
-				this.chd = new System.Windows.Forms.Label();
-				this.cge = new System.Windows.Forms.Label();
-				this.cgf = new System.Windows.Forms.TextBox();
-				this.cfb = new System.Windows.Forms.Label();
-				this.ckp = new System.Windows.Forms.Label();
-				this.cjx = new System.Windows.Forms.Label();
-				this.cjf = new System.Windows.Forms.Label();
-				this.cin = new System.Windows.Forms.Label();
-				this.chw = new System.Windows.Forms.Label();
-				this.che = new System.Windows.Forms.Label();
-				this.cgg = new System.Windows.Forms.Label();
-				this.cgh = new System.Windows.Forms.TextBox();
-				this.cfc = new System.Windows.Forms.Label();
-				this.ckq = new System.Windows.Forms.Label();
-				this.cjy = new System.Windows.Forms.Label();
-				this.cjg = new System.Windows.Forms.Label();
-				this.cio = new System.Windows.Forms.Label();
-				this.chx = new System.Windows.Forms.Label();
-				this.chf = new System.Windows.Forms.Label();
-				this.cgi = new System.Windows.Forms.Label();
-				this.cgj = new System.Windows.Forms.TextBox();
-				this.cfd = new System.Windows.Forms.Label();
-				this.ckr = new System.Windows.Forms.Label();
-				this.cjz = new System.Windows.Forms.Label();
-				this.cjh = new System.Windows.Forms.Label();
-				this.cip = new System.Windows.Forms.Label();
-				this.chy = new System.Windows.Forms.Label();
-				this.chg = new System.Windows.Forms.Label();
-				this.cgk = new System.Windows.Forms.Label();
-				this.cgl = new System.Windows.Forms.TextBox();
-				this.cfe = new System.Windows.Forms.Label();
-				this.cks = new System.Windows.Forms.Label();
-				this.cka = new System.Windows.Forms.Label();
-				this.cji = new System.Windows.Forms.Label();
-				this.ciq = new System.Windows.Forms.Label();
-				this.chz = new System.Windows.Forms.Label();
-				this.chh = new System.Windows.Forms.Label();
-				this.cgm = new System.Windows.Forms.Label();
-				this.cgn = new System.Windows.Forms.TextBox();
-				this.cff = new System.Windows.Forms.Label();
-				this.ckt = new System.Windows.Forms.Label();
-				this.ckb = new System.Windows.Forms.Label();
-				this.cjj = new System.Windows.Forms.Label();
-				this.cir = new System.Windows.Forms.Label();
-				this.cia = new System.Windows.Forms.Label();
-				this.chi = new System.Windows.Forms.Label();
-				this.cgo = new System.Windows.Forms.Label();
-				this.cgp = new System.Windows.Forms.TextBox();
-				this.cfg = new System.Windows.Forms.Label();
-				this.cku = new System.Windows.Forms.Label();
-				this.ckc = new System.Windows.Forms.Label();
-				this.cjk = new System.Windows.Forms.Label();
-				this.cis = new System.Windows.Forms.Label();
-				this.cib = new System.Windows.Forms.Label();
-				this.chj = new System.Windows.Forms.Label();
-				this.cgq = new System.Windows.Forms.Label();
-				this.cgr = new System.Windows.Forms.TextBox();
-				this.cfh = new System.Windows.Forms.Label();
+				this.number5Label01 = new System.Windows.Forms.Label();
+				this.number6Label01 = new System.Windows.Forms.Label();
+				this.number6Label02 = new System.Windows.Forms.Label();
+				this.number5Label02 = new System.Windows.Forms.Label();
+				this.number4Label02 = new System.Windows.Forms.Label();
+				this.number3Label02 = new System.Windows.Forms.Label();
+				this.number2Label02 = new System.Windows.Forms.Label();
+				this.amountLabel02 = new System.Windows.Forms.Label();
+				this.number1Label02 = new System.Windows.Forms.Label();
+				this.nameTextBox02 = new System.Windows.Forms.TextBox();
+				this.markLabel02 = new System.Windows.Forms.Label();
+				this.number6Label04 = new System.Windows.Forms.Label();
+				this.number5Label04 = new System.Windows.Forms.Label();
+				this.number4Label04 = new System.Windows.Forms.Label();
+				this.number3Label04 = new System.Windows.Forms.Label();
+				this.number2Label04 = new System.Windows.Forms.Label();
+				this.amountLabel04 = new System.Windows.Forms.Label();
+				this.number1Label04 = new System.Windows.Forms.Label();
+				this.nameTextBox04 = new System.Windows.Forms.TextBox();
+				this.markLabel04 = new System.Windows.Forms.Label();
+				this.number6Label03 = new System.Windows.Forms.Label();
+				this.number5Label03 = new System.Windows.Forms.Label();
+				this.number4Label03 = new System.Windows.Forms.Label();
+				this.number3Label03 = new System.Windows.Forms.Label();
+				this.number2Label03 = new System.Windows.Forms.Label();
+				this.amountLabel03 = new System.Windows.Forms.Label();
+				this.number1Label03 = new System.Windows.Forms.Label();
+				this.nameTextBox03 = new System.Windows.Forms.TextBox();
+				this.markLabel03 = new System.Windows.Forms.Label();
+				this.number6Label08 = new System.Windows.Forms.Label();
+				this.number5Label08 = new System.Windows.Forms.Label();
+				this.number4Label08 = new System.Windows.Forms.Label();
+				this.number3Label08 = new System.Windows.Forms.Label();
+				this.number2Label08 = new System.Windows.Forms.Label();
+				this.amountLabel08 = new System.Windows.Forms.Label();
+				this.number1Label08 = new System.Windows.Forms.Label();
+				this.nameTextBox08 = new System.Windows.Forms.TextBox();
+				this.markLabel08 = new System.Windows.Forms.Label();
+				this.number6Label07 = new System.Windows.Forms.Label();
+				this.number5Label07 = new System.Windows.Forms.Label();
+				this.number4Label07 = new System.Windows.Forms.Label();
+				this.number3Label07 = new System.Windows.Forms.Label();
+				this.number2Label07 = new System.Windows.Forms.Label();
+				this.amountLabel07 = new System.Windows.Forms.Label();
+				this.number1Label07 = new System.Windows.Forms.Label();
+				this.nameTextBox07 = new System.Windows.Forms.TextBox();
+				this.markLabel07 = new System.Windows.Forms.Label();
+				this.number6Label06 = new System.Windows.Forms.Label();
+				this.number5Label06 = new System.Windows.Forms.Label();
+				this.number4Label06 = new System.Windows.Forms.Label();
+				this.number3Label06 = new System.Windows.Forms.Label();
+				this.number2Label06 = new System.Windows.Forms.Label();
+				this.amountLabel06 = new System.Windows.Forms.Label();
+				this.number1Label06 = new System.Windows.Forms.Label();
+				this.nameTextBox06 = new System.Windows.Forms.TextBox();
+				this.markLabel06 = new System.Windows.Forms.Label();
+				this.number6Label05 = new System.Windows.Forms.Label();
+				this.number5Label05 = new System.Windows.Forms.Label();
+				this.number4Label05 = new System.Windows.Forms.Label();
+				this.number3Label05 = new System.Windows.Forms.Label();
+				this.number2Label05 = new System.Windows.Forms.Label();
+				this.amountLabel05 = new System.Windows.Forms.Label();
+				this.number1Label05 = new System.Windows.Forms.Label();
+				this.nameTextBox05 = new System.Windows.Forms.TextBox();
+				this.markLabel05 = new System.Windows.Forms.Label();
+				this.number6Label12 = new System.Windows.Forms.Label();
+				this.number5Label12 = new System.Windows.Forms.Label();
+				this.number4Label12 = new System.Windows.Forms.Label();
+				this.number3Label12 = new System.Windows.Forms.Label();
+				this.number2Label12 = new System.Windows.Forms.Label();
+				this.amountLabel12 = new System.Windows.Forms.Label();
+				this.number1Label12 = new System.Windows.Forms.Label();
+				this.nameTextBox12 = new System.Windows.Forms.TextBox();
+				this.markLabel12 = new System.Windows.Forms.Label();
+				this.number6Label11 = new System.Windows.Forms.Label();
+				this.number5Label11 = new System.Windows.Forms.Label();
+				this.number4Label11 = new System.Windows.Forms.Label();
+				this.number3Label11 = new System.Windows.Forms.Label();
+				this.number2Label11 = new System.Windows.Forms.Label();
+				this.amountLabel11 = new System.Windows.Forms.Label();
+				this.number1Label11 = new System.Windows.Forms.Label();
+				this.nameTextBox11 = new System.Windows.Forms.TextBox();
+				this.markLabel11 = new System.Windows.Forms.Label();
+				this.number6Label10 = new System.Windows.Forms.Label();
+				this.number5Label10 = new System.Windows.Forms.Label();
+				this.number4Label10 = new System.Windows.Forms.Label();
+				this.number3Label10 = new System.Windows.Forms.Label();
+				this.number2Label10 = new System.Windows.Forms.Label();
+				this.amountLabel10 = new System.Windows.Forms.Label();
+				this.number1Label10 = new System.Windows.Forms.Label();
+				this.nameTextBox10 = new System.Windows.Forms.TextBox();
+				this.markLabel10 = new System.Windows.Forms.Label();
+				this.number6Label09 = new System.Windows.Forms.Label();
+				this.number5Label09 = new System.Windows.Forms.Label();
+				this.number4Label09 = new System.Windows.Forms.Label();
+				this.number3Label09 = new System.Windows.Forms.Label();
+				this.number2Label09 = new System.Windows.Forms.Label();
+				this.amountLabel09 = new System.Windows.Forms.Label();
+				this.number1Label09 = new System.Windows.Forms.Label();
+				this.nameTextBox09 = new System.Windows.Forms.TextBox();
+				this.markLabel09 = new System.Windows.Forms.Label();
+				this.number6Label16 = new System.Windows.Forms.Label();
+				this.number5Label16 = new System.Windows.Forms.Label();
+				this.number4Label16 = new System.Windows.Forms.Label();
+				this.number3Label16 = new System.Windows.Forms.Label();
+				this.number2Label16 = new System.Windows.Forms.Label();
+				this.amountLabel16 = new System.Windows.Forms.Label();
+				this.number1Label16 = new System.Windows.Forms.Label();
+				this.nameTextBox16 = new System.Windows.Forms.TextBox();
+				this.markLabel16 = new System.Windows.Forms.Label();
+				this.number6Label15 = new System.Windows.Forms.Label();
+				this.number5Label15 = new System.Windows.Forms.Label();
+				this.number4Label15 = new System.Windows.Forms.Label();
+				this.number3Label15 = new System.Windows.Forms.Label();
+				this.number2Label15 = new System.Windows.Forms.Label();
+				this.amountLabel15 = new System.Windows.Forms.Label();
+				this.number1Label15 = new System.Windows.Forms.Label();
+				this.nameTextBox15 = new System.Windows.Forms.TextBox();
+				this.markLabel15 = new System.Windows.Forms.Label();
+				this.number6Label14 = new System.Windows.Forms.Label();
+				this.number5Label14 = new System.Windows.Forms.Label();
+				this.number4Label14 = new System.Windows.Forms.Label();
+				this.number3Label14 = new System.Windows.Forms.Label();
+				this.number2Label14 = new System.Windows.Forms.Label();
+				this.amountLabel14 = new System.Windows.Forms.Label();
+				this.number1Label14 = new System.Windows.Forms.Label();
+				this.nameTextBox14 = new System.Windows.Forms.TextBox();
+				this.markLabel14 = new System.Windows.Forms.Label();
+				this.number6Label13 = new System.Windows.Forms.Label();
+				this.number5Label13 = new System.Windows.Forms.Label();
+				this.number4Label13 = new System.Windows.Forms.Label();
+				this.number3Label13 = new System.Windows.Forms.Label();
+				this.number2Label13 = new System.Windows.Forms.Label();
+				this.amountLabel13 = new System.Windows.Forms.Label();
+				this.number1Label13 = new System.Windows.Forms.Label();
+				this.nameTextBox13 = new System.Windows.Forms.TextBox();
+				this.markLabel13 = new System.Windows.Forms.Label();
+				this.number6Label18 = new System.Windows.Forms.Label();
+				this.number5Label18 = new System.Windows.Forms.Label();
+				this.number4Label18 = new System.Windows.Forms.Label();
+				this.number3Label18 = new System.Windows.Forms.Label();
+				this.number2Label18 = new System.Windows.Forms.Label();
+				this.amountLabel18 = new System.Windows.Forms.Label();
+				this.number1Label18 = new System.Windows.Forms.Label();
+				this.nameTextBox18 = new System.Windows.Forms.TextBox();
+				this.markLabel18 = new System.Windows.Forms.Label();
+				this.number6Label17 = new System.Windows.Forms.Label();
+				this.number5Label17 = new System.Windows.Forms.Label();
+				this.number4Label17 = new System.Windows.Forms.Label();
+				this.number3Label17 = new System.Windows.Forms.Label();
+				this.number2Label17 = new System.Windows.Forms.Label();
+				this.amountLabel17 = new System.Windows.Forms.Label();
+				this.number1Label17 = new System.Windows.Forms.Label();
+				this.nameTextBox17 = new System.Windows.Forms.TextBox();
+				this.markLabel17 = new System.Windows.Forms.Label();
 				this.label158 = new System.Windows.Forms.Label();
 				this.label159 = new System.Windows.Forms.Label();
 				this.label160 = new System.Windows.Forms.Label();
 				this.label161 = new System.Windows.Forms.Label();
-				this.cep = new System.Windows.Forms.Label();
+				this.titleLabel = new System.Windows.Forms.Label();
 				this.label162 = new System.Windows.Forms.Label();
 				this.label163 = new System.Windows.Forms.Label();
 				this.label164 = new System.Windows.Forms.Label();
@@ -214,32 +214,32 @@ namespace GALDERIO
 				this.label167 = new System.Windows.Forms.Label();
 				this.label168 = new System.Windows.Forms.Label();
 				this.label169 = new System.Windows.Forms.Label();
-				this.ckw = new System.Windows.Forms.TextBox();
+				this.inputTextBox = new System.Windows.Forms.TextBox();
 				this.SuspendLayout();
 				// 
-				// ckx
+				// numberMaskedTextBox
 				// 
-				this.ckx.BackColor = System.Drawing.Color.Black;
-				this.ckx.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.ckx.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckx.ForeColor = System.Drawing.Color.White;
-				this.ckx.Location = new System.Drawing.Point(22, 36);
-				this.ckx.Mask = "99/99/99";
-				this.ckx.Name = "msk-STATUS-DATE";
-				this.ckx.Size = new System.Drawing.Size(144, 27);
-				this.ckx.TabIndex = 6;
-				this.ckx.TabStop = false;
-				this.ckx.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+				this.numberMaskedTextBox.BackColor = System.Drawing.Color.Black;
+				this.numberMaskedTextBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.numberMaskedTextBox.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.numberMaskedTextBox.ForeColor = System.Drawing.Color.White;
+				this.numberMaskedTextBox.Location = new System.Drawing.Point(22, 36);
+				this.numberMaskedTextBox.Mask = "99/99/99";
+				this.numberMaskedTextBox.Name = "msk-STATUS-DATE";
+				this.numberMaskedTextBox.Size = new System.Drawing.Size(144, 27);
+				this.numberMaskedTextBox.TabIndex = 6;
+				this.numberMaskedTextBox.TabStop = false;
+				this.numberMaskedTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 				// 
-				// cky
+				// codeLabel
 				// 
-				this.cky.BackColor = System.Drawing.Color.Black;
-				this.cky.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cky.ForeColor = System.Drawing.Color.White;
-				this.cky.Location = new System.Drawing.Point(167, 36);
-				this.cky.Name = "lbl-STATUS-TIME";
-				this.cky.Size = new System.Drawing.Size(144, 28);
-				this.cky.TabIndex = 9;
+				this.codeLabel.BackColor = System.Drawing.Color.Black;
+				this.codeLabel.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.codeLabel.ForeColor = System.Drawing.Color.White;
+				this.codeLabel.Location = new System.Drawing.Point(167, 36);
+				this.codeLabel.Name = "lbl-STATUS-TIME";
+				this.codeLabel.Size = new System.Drawing.Size(144, 28);
+				this.codeLabel.TabIndex = 9;
 				// 
 				// label8
 				// 
@@ -261,51 +261,51 @@ namespace GALDERIO
 				this.label9.TabIndex = 35;
 				this.label9.Text = "CHECKS";
 				// 
-				// ceq
+				// markLabel01
 				// 
-				this.ceq.BackColor = System.Drawing.Color.Black;
-				this.ceq.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ceq.ForeColor = System.Drawing.Color.White;
-				this.ceq.Location = new System.Drawing.Point(21, 143);
-				this.ceq.Name = "lbl-CLIENT-FUNDING-1";
-				this.ceq.Size = new System.Drawing.Size(32, 28);
-				this.ceq.TabIndex = 37;
+				this.markLabel01.BackColor = System.Drawing.Color.Black;
+				this.markLabel01.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel01.ForeColor = System.Drawing.Color.White;
+				this.markLabel01.Location = new System.Drawing.Point(21, 143);
+				this.markLabel01.Name = "lbl-CLIENT-FUNDING-1";
+				this.markLabel01.Size = new System.Drawing.Size(32, 28);
+				this.markLabel01.TabIndex = 37;
 				// 
-				// cfi
+				// nameTextBox01
 				// 
-				this.cfi.BackColor = System.Drawing.Color.Black;
-				this.cfi.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cfi.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfi.ForeColor = System.Drawing.Color.White;
-				this.cfi.Location = new System.Drawing.Point(51, 143);
-				this.cfi.Multiline = true;
-				this.cfi.Name = "txt-CLIENT-NAME-1";
-				this.cfi.ReadOnly = true;
-				this.cfi.Size = new System.Drawing.Size(428, 28);
-				this.cfi.TabIndex = 1;
-				this.cfi.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cfi.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				this.nameTextBox01.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox01.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox01.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox01.Location = new System.Drawing.Point(51, 143);
+				this.nameTextBox01.Multiline = true;
+				this.nameTextBox01.Name = "txt-CLIENT-NAME-1";
+				this.nameTextBox01.ReadOnly = true;
+				this.nameTextBox01.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox01.TabIndex = 1;
+				this.nameTextBox01.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox01.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
 				// 
-				// cfj
+				// number1Label01
 				// 
-				this.cfj.BackColor = System.Drawing.Color.Black;
-				this.cfj.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfj.ForeColor = System.Drawing.Color.White;
-				this.cfj.Location = new System.Drawing.Point(482, 143);
-				this.cfj.Name = "lbl-CHECKS-TODAY-1";
-				this.cfj.Size = new System.Drawing.Size(80, 28);
-				this.cfj.TabIndex = 39;
-				this.cfj.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				this.number1Label01.BackColor = System.Drawing.Color.Black;
+				this.number1Label01.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label01.ForeColor = System.Drawing.Color.White;
+				this.number1Label01.Location = new System.Drawing.Point(482, 143);
+				this.number1Label01.Name = "lbl-CHECKS-TODAY-1";
+				this.number1Label01.Size = new System.Drawing.Size(80, 28);
+				this.number1Label01.TabIndex = 39;
+				this.number1Label01.TextAlign = System.Drawing.ContentAlignment.TopRight;
 				// 
-				// cgs
+				// amountLabel01
 				// 
-				this.cgs.BackColor = System.Drawing.Color.Black;
-				this.cgs.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgs.ForeColor = System.Drawing.Color.White;
-				this.cgs.Location = new System.Drawing.Point(567, 143);
-				this.cgs.Name = "lbl-BALANCE-1";
-				this.cgs.Size = new System.Drawing.Size(294, 28);
-				this.cgs.TabIndex = 40;
+				this.amountLabel01.BackColor = System.Drawing.Color.Black;
+				this.amountLabel01.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel01.ForeColor = System.Drawing.Color.White;
+				this.amountLabel01.Location = new System.Drawing.Point(567, 143);
+				this.amountLabel01.Name = "lbl-BALANCE-1";
+				this.amountLabel01.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel01.TabIndex = 40;
 				// 
 				// label4
 				// 
@@ -327,16 +327,16 @@ namespace GALDERIO
 				this.label5.TabIndex = 41;
 				this.label5.Text = "CLOSING BALANCE";
 				// 
-				// chk
+				// number2Label01
 				// 
-				this.chk.BackColor = System.Drawing.Color.Black;
-				this.chk.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chk.ForeColor = System.Drawing.Color.White;
-				this.chk.Location = new System.Drawing.Point(868, 143);
-				this.chk.Name = "lbl-CHECKS-HOLD-1";
-				this.chk.Size = new System.Drawing.Size(85, 28);
-				this.chk.TabIndex = 43;
-				this.chk.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				this.number2Label01.BackColor = System.Drawing.Color.Black;
+				this.number2Label01.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label01.ForeColor = System.Drawing.Color.White;
+				this.number2Label01.Location = new System.Drawing.Point(868, 143);
+				this.number2Label01.Name = "lbl-CHECKS-HOLD-1";
+				this.number2Label01.Size = new System.Drawing.Size(85, 28);
+				this.number2Label01.TabIndex = 43;
+				this.number2Label01.TextAlign = System.Drawing.ContentAlignment.TopRight;
 				// 
 				// label7
 				// 
@@ -358,16 +358,16 @@ namespace GALDERIO
 				this.label10.TabIndex = 44;
 				this.label10.Text = "CHECKS";
 				// 
-				// cic
+				// number3Label01
 				// 
-				this.cic.BackColor = System.Drawing.Color.Black;
-				this.cic.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cic.ForeColor = System.Drawing.Color.White;
-				this.cic.Location = new System.Drawing.Point(962, 143);
-				this.cic.Name = "lbl-ITEMS-HOLD-1";
-				this.cic.Size = new System.Drawing.Size(85, 28);
-				this.cic.TabIndex = 46;
-				this.cic.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				this.number3Label01.BackColor = System.Drawing.Color.Black;
+				this.number3Label01.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label01.ForeColor = System.Drawing.Color.White;
+				this.number3Label01.Location = new System.Drawing.Point(962, 143);
+				this.number3Label01.Name = "lbl-ITEMS-HOLD-1";
+				this.number3Label01.Size = new System.Drawing.Size(85, 28);
+				this.number3Label01.TabIndex = 46;
+				this.number3Label01.TextAlign = System.Drawing.ContentAlignment.TopRight;
 				// 
 				// label12
 				// 
@@ -389,16 +389,16 @@ namespace GALDERIO
 				this.label13.TabIndex = 47;
 				this.label13.Text = "ITEMS";
 				// 
-				// cit
+				// number4Label01
 				// 
-				this.cit.BackColor = System.Drawing.Color.Black;
-				this.cit.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cit.ForeColor = System.Drawing.Color.White;
-				this.cit.Location = new System.Drawing.Point(1064, 142);
-				this.cit.Name = "lbl-ITEMS-EXPIRE-1";
-				this.cit.Size = new System.Drawing.Size(85, 28);
-				this.cit.TabIndex = 49;
-				this.cit.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				this.number4Label01.BackColor = System.Drawing.Color.Black;
+				this.number4Label01.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label01.ForeColor = System.Drawing.Color.White;
+				this.number4Label01.Location = new System.Drawing.Point(1064, 142);
+				this.number4Label01.Name = "lbl-ITEMS-EXPIRE-1";
+				this.number4Label01.Size = new System.Drawing.Size(85, 28);
+				this.number4Label01.TabIndex = 49;
+				this.number4Label01.TextAlign = System.Drawing.ContentAlignment.TopRight;
 				// 
 				// label16
 				// 
@@ -450,1744 +450,1744 @@ namespace GALDERIO
 				this.label19.TabIndex = 53;
 				this.label19.Text = "RECUR";
 				// 
-				// cjl
-				// 
-				this.cjl.BackColor = System.Drawing.Color.Black;
-				this.cjl.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjl.ForeColor = System.Drawing.Color.White;
-				this.cjl.Location = new System.Drawing.Point(1167, 142);
-				this.cjl.Name = "lbl-REPORTS-PEND-1";
-				this.cjl.Size = new System.Drawing.Size(85, 28);
-				this.cjl.TabIndex = 55;
-				this.cjl.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// ckd
-				// 
-				this.ckd.BackColor = System.Drawing.Color.Black;
-				this.ckd.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckd.ForeColor = System.Drawing.Color.White;
-				this.ckd.Location = new System.Drawing.Point(1269, 142);
-				this.ckd.Name = "lbl-RECUR-CHANGES-1";
-				this.ckd.Size = new System.Drawing.Size(85, 28);
-				this.ckd.TabIndex = 56;
-				this.ckd.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cke
-				// 
-				this.cke.BackColor = System.Drawing.Color.Black;
-				this.cke.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cke.ForeColor = System.Drawing.Color.White;
-				this.cke.Location = new System.Drawing.Point(1269, 170);
-				this.cke.Name = "lbl-RECUR-CHANGES-2";
-				this.cke.Size = new System.Drawing.Size(85, 28);
-				this.cke.TabIndex = 65;
-				this.cke.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjm
-				// 
-				this.cjm.BackColor = System.Drawing.Color.Black;
-				this.cjm.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjm.ForeColor = System.Drawing.Color.White;
-				this.cjm.Location = new System.Drawing.Point(1167, 170);
-				this.cjm.Name = "lbl-REPORTS-PEND-2";
-				this.cjm.Size = new System.Drawing.Size(85, 28);
-				this.cjm.TabIndex = 64;
-				this.cjm.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// ciu
-				// 
-				this.ciu.BackColor = System.Drawing.Color.Black;
-				this.ciu.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ciu.ForeColor = System.Drawing.Color.White;
-				this.ciu.Location = new System.Drawing.Point(1064, 170);
-				this.ciu.Name = "lbl-ITEMS-EXPIRE-2";
-				this.ciu.Size = new System.Drawing.Size(85, 28);
-				this.ciu.TabIndex = 63;
-				this.ciu.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cid
-				// 
-				this.cid.BackColor = System.Drawing.Color.Black;
-				this.cid.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cid.ForeColor = System.Drawing.Color.White;
-				this.cid.Location = new System.Drawing.Point(962, 171);
-				this.cid.Name = "lbl-ITEMS-HOLD-2";
-				this.cid.Size = new System.Drawing.Size(85, 28);
-				this.cid.TabIndex = 62;
-				this.cid.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chl
-				// 
-				this.chl.BackColor = System.Drawing.Color.Black;
-				this.chl.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chl.ForeColor = System.Drawing.Color.White;
-				this.chl.Location = new System.Drawing.Point(868, 171);
-				this.chl.Name = "lbl-CHECKS-HOLD-2";
-				this.chl.Size = new System.Drawing.Size(85, 28);
-				this.chl.TabIndex = 61;
-				this.chl.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgt
-				// 
-				this.cgt.BackColor = System.Drawing.Color.Black;
-				this.cgt.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgt.ForeColor = System.Drawing.Color.White;
-				this.cgt.Location = new System.Drawing.Point(567, 171);
-				this.cgt.Name = "lbl-BALANCE-2";
-				this.cgt.Size = new System.Drawing.Size(294, 28);
-				this.cgt.TabIndex = 60;
-				// 
-				// cfk
-				// 
-				this.cfk.BackColor = System.Drawing.Color.Black;
-				this.cfk.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfk.ForeColor = System.Drawing.Color.White;
-				this.cfk.Location = new System.Drawing.Point(485, 170);
-				this.cfk.Name = "lbl-CHECKS-TODAY-2";
-				this.cfk.Size = new System.Drawing.Size(80, 28);
-				this.cfk.TabIndex = 59;
-				this.cfk.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cfl
-				// 
-				this.cfl.BackColor = System.Drawing.Color.Black;
-				this.cfl.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cfl.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfl.ForeColor = System.Drawing.Color.White;
-				this.cfl.Location = new System.Drawing.Point(51, 171);
-				this.cfl.Multiline = true;
-				this.cfl.Name = "txt-CLIENT-NAME-2";
-				this.cfl.ReadOnly = true;
-				this.cfl.Size = new System.Drawing.Size(428, 28);
-				this.cfl.TabIndex = 2;
-				this.cfl.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cfl.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cer
-				// 
-				this.cer.BackColor = System.Drawing.Color.Black;
-				this.cer.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cer.ForeColor = System.Drawing.Color.White;
-				this.cer.Location = new System.Drawing.Point(21, 171);
-				this.cer.Name = "lbl-CLIENT-FUNDING-2";
-				this.cer.Size = new System.Drawing.Size(32, 28);
-				this.cer.TabIndex = 58;
-				// 
-				// ckf
-				// 
-				this.ckf.BackColor = System.Drawing.Color.Black;
-				this.ckf.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckf.ForeColor = System.Drawing.Color.White;
-				this.ckf.Location = new System.Drawing.Point(1269, 226);
-				this.ckf.Name = "lbl-RECUR-CHANGES-4";
-				this.ckf.Size = new System.Drawing.Size(85, 28);
-				this.ckf.TabIndex = 83;
-				this.ckf.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjn
-				// 
-				this.cjn.BackColor = System.Drawing.Color.Black;
-				this.cjn.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjn.ForeColor = System.Drawing.Color.White;
-				this.cjn.Location = new System.Drawing.Point(1167, 226);
-				this.cjn.Name = "lbl-REPORTS-PEND-4";
-				this.cjn.Size = new System.Drawing.Size(85, 28);
-				this.cjn.TabIndex = 82;
-				this.cjn.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// civ
-				// 
-				this.civ.BackColor = System.Drawing.Color.Black;
-				this.civ.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.civ.ForeColor = System.Drawing.Color.White;
-				this.civ.Location = new System.Drawing.Point(1064, 226);
-				this.civ.Name = "lbl-ITEMS-EXPIRE-4";
-				this.civ.Size = new System.Drawing.Size(85, 28);
-				this.civ.TabIndex = 81;
-				this.civ.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cie
-				// 
-				this.cie.BackColor = System.Drawing.Color.Black;
-				this.cie.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cie.ForeColor = System.Drawing.Color.White;
-				this.cie.Location = new System.Drawing.Point(962, 227);
-				this.cie.Name = "lbl-ITEMS-HOLD-4";
-				this.cie.Size = new System.Drawing.Size(85, 28);
-				this.cie.TabIndex = 80;
-				this.cie.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chm
-				// 
-				this.chm.BackColor = System.Drawing.Color.Black;
-				this.chm.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chm.ForeColor = System.Drawing.Color.White;
-				this.chm.Location = new System.Drawing.Point(868, 227);
-				this.chm.Name = "lbl-CHECKS-HOLD-4";
-				this.chm.Size = new System.Drawing.Size(85, 28);
-				this.chm.TabIndex = 79;
-				this.chm.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgu
-				// 
-				this.cgu.BackColor = System.Drawing.Color.Black;
-				this.cgu.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgu.ForeColor = System.Drawing.Color.White;
-				this.cgu.Location = new System.Drawing.Point(567, 227);
-				this.cgu.Name = "lbl-BALANCE-4";
-				this.cgu.Size = new System.Drawing.Size(294, 28);
-				this.cgu.TabIndex = 78;
-				// 
-				// cfm
-				// 
-				this.cfm.BackColor = System.Drawing.Color.Black;
-				this.cfm.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfm.ForeColor = System.Drawing.Color.White;
-				this.cfm.Location = new System.Drawing.Point(485, 226);
-				this.cfm.Name = "lbl-CHECKS-TODAY-4";
-				this.cfm.Size = new System.Drawing.Size(80, 28);
-				this.cfm.TabIndex = 77;
-				this.cfm.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cfn
-				// 
-				this.cfn.BackColor = System.Drawing.Color.Black;
-				this.cfn.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cfn.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfn.ForeColor = System.Drawing.Color.White;
-				this.cfn.Location = new System.Drawing.Point(51, 227);
-				this.cfn.Multiline = true;
-				this.cfn.Name = "txt-CLIENT-NAME-4";
-				this.cfn.ReadOnly = true;
-				this.cfn.Size = new System.Drawing.Size(428, 28);
-				this.cfn.TabIndex = 4;
-				this.cfn.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cfn.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// ces
-				// 
-				this.ces.BackColor = System.Drawing.Color.Black;
-				this.ces.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ces.ForeColor = System.Drawing.Color.White;
-				this.ces.Location = new System.Drawing.Point(21, 227);
-				this.ces.Name = "lbl-CLIENT-FUNDING-4";
-				this.ces.Size = new System.Drawing.Size(32, 28);
-				this.ces.TabIndex = 76;
-				// 
-				// ckg
-				// 
-				this.ckg.BackColor = System.Drawing.Color.Black;
-				this.ckg.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckg.ForeColor = System.Drawing.Color.White;
-				this.ckg.Location = new System.Drawing.Point(1269, 198);
-				this.ckg.Name = "lbl-RECUR-CHANGES-3";
-				this.ckg.Size = new System.Drawing.Size(85, 28);
-				this.ckg.TabIndex = 74;
-				this.ckg.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjo
-				// 
-				this.cjo.BackColor = System.Drawing.Color.Black;
-				this.cjo.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjo.ForeColor = System.Drawing.Color.White;
-				this.cjo.Location = new System.Drawing.Point(1167, 198);
-				this.cjo.Name = "lbl-REPORTS-PEND-3";
-				this.cjo.Size = new System.Drawing.Size(85, 28);
-				this.cjo.TabIndex = 73;
-				this.cjo.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// ciw
-				// 
-				this.ciw.BackColor = System.Drawing.Color.Black;
-				this.ciw.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ciw.ForeColor = System.Drawing.Color.White;
-				this.ciw.Location = new System.Drawing.Point(1064, 198);
-				this.ciw.Name = "lbl-ITEMS-EXPIRE-3";
-				this.ciw.Size = new System.Drawing.Size(85, 28);
-				this.ciw.TabIndex = 72;
-				this.ciw.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cif
-				// 
-				this.cif.BackColor = System.Drawing.Color.Black;
-				this.cif.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cif.ForeColor = System.Drawing.Color.White;
-				this.cif.Location = new System.Drawing.Point(962, 199);
-				this.cif.Name = "lbl-ITEMS-HOLD-3";
-				this.cif.Size = new System.Drawing.Size(85, 28);
-				this.cif.TabIndex = 71;
-				this.cif.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chn
-				// 
-				this.chn.BackColor = System.Drawing.Color.Black;
-				this.chn.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chn.ForeColor = System.Drawing.Color.White;
-				this.chn.Location = new System.Drawing.Point(868, 199);
-				this.chn.Name = "lbl-CHECKS-HOLD-3";
-				this.chn.Size = new System.Drawing.Size(85, 28);
-				this.chn.TabIndex = 70;
-				this.chn.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgv
-				// 
-				this.cgv.BackColor = System.Drawing.Color.Black;
-				this.cgv.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgv.ForeColor = System.Drawing.Color.White;
-				this.cgv.Location = new System.Drawing.Point(567, 199);
-				this.cgv.Name = "lbl-BALANCE-3";
-				this.cgv.Size = new System.Drawing.Size(294, 28);
-				this.cgv.TabIndex = 69;
-				// 
-				// cfo
-				// 
-				this.cfo.BackColor = System.Drawing.Color.Black;
-				this.cfo.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfo.ForeColor = System.Drawing.Color.White;
-				this.cfo.Location = new System.Drawing.Point(485, 198);
-				this.cfo.Name = "lbl-CHECKS-TODAY-3";
-				this.cfo.Size = new System.Drawing.Size(80, 28);
-				this.cfo.TabIndex = 68;
-				this.cfo.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cfp
-				// 
-				this.cfp.BackColor = System.Drawing.Color.Black;
-				this.cfp.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cfp.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfp.ForeColor = System.Drawing.Color.White;
-				this.cfp.Location = new System.Drawing.Point(51, 199);
-				this.cfp.Multiline = true;
-				this.cfp.Name = "txt-CLIENT-NAME-3";
-				this.cfp.ReadOnly = true;
-				this.cfp.Size = new System.Drawing.Size(428, 28);
-				this.cfp.TabIndex = 3;
-				this.cfp.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cfp.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cet
-				// 
-				this.cet.BackColor = System.Drawing.Color.Black;
-				this.cet.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cet.ForeColor = System.Drawing.Color.White;
-				this.cet.Location = new System.Drawing.Point(21, 199);
-				this.cet.Name = "lbl-CLIENT-FUNDING-3";
-				this.cet.Size = new System.Drawing.Size(32, 28);
-				this.cet.TabIndex = 67;
-				// 
-				// ckh
-				// 
-				this.ckh.BackColor = System.Drawing.Color.Black;
-				this.ckh.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckh.ForeColor = System.Drawing.Color.White;
-				this.ckh.Location = new System.Drawing.Point(1269, 338);
-				this.ckh.Name = "lbl-RECUR-CHANGES-8";
-				this.ckh.Size = new System.Drawing.Size(85, 28);
-				this.ckh.TabIndex = 119;
-				this.ckh.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjp
-				// 
-				this.cjp.BackColor = System.Drawing.Color.Black;
-				this.cjp.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjp.ForeColor = System.Drawing.Color.White;
-				this.cjp.Location = new System.Drawing.Point(1167, 338);
-				this.cjp.Name = "lbl-REPORTS-PEND-8";
-				this.cjp.Size = new System.Drawing.Size(85, 28);
-				this.cjp.TabIndex = 118;
-				this.cjp.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cix
-				// 
-				this.cix.BackColor = System.Drawing.Color.Black;
-				this.cix.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cix.ForeColor = System.Drawing.Color.White;
-				this.cix.Location = new System.Drawing.Point(1064, 338);
-				this.cix.Name = "lbl-ITEMS-EXPIRE-8";
-				this.cix.Size = new System.Drawing.Size(85, 28);
-				this.cix.TabIndex = 117;
-				this.cix.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cig
-				// 
-				this.cig.BackColor = System.Drawing.Color.Black;
-				this.cig.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cig.ForeColor = System.Drawing.Color.White;
-				this.cig.Location = new System.Drawing.Point(962, 339);
-				this.cig.Name = "lbl-ITEMS-HOLD-8";
-				this.cig.Size = new System.Drawing.Size(85, 28);
-				this.cig.TabIndex = 116;
-				this.cig.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cho
-				// 
-				this.cho.BackColor = System.Drawing.Color.Black;
-				this.cho.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cho.ForeColor = System.Drawing.Color.White;
-				this.cho.Location = new System.Drawing.Point(868, 339);
-				this.cho.Name = "lbl-CHECKS-HOLD-8";
-				this.cho.Size = new System.Drawing.Size(85, 28);
-				this.cho.TabIndex = 115;
-				this.cho.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgw
-				// 
-				this.cgw.BackColor = System.Drawing.Color.Black;
-				this.cgw.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgw.ForeColor = System.Drawing.Color.White;
-				this.cgw.Location = new System.Drawing.Point(567, 339);
-				this.cgw.Name = "lbl-BALANCE-8";
-				this.cgw.Size = new System.Drawing.Size(294, 28);
-				this.cgw.TabIndex = 114;
-				// 
-				// cfq
-				// 
-				this.cfq.BackColor = System.Drawing.Color.Black;
-				this.cfq.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfq.ForeColor = System.Drawing.Color.White;
-				this.cfq.Location = new System.Drawing.Point(485, 338);
-				this.cfq.Name = "lbl-CHECKS-TODAY-8";
-				this.cfq.Size = new System.Drawing.Size(80, 28);
-				this.cfq.TabIndex = 113;
-				this.cfq.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cfr
-				// 
-				this.cfr.BackColor = System.Drawing.Color.Black;
-				this.cfr.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cfr.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfr.ForeColor = System.Drawing.Color.White;
-				this.cfr.Location = new System.Drawing.Point(51, 339);
-				this.cfr.Multiline = true;
-				this.cfr.Name = "txt-CLIENT-NAME-8";
-				this.cfr.ReadOnly = true;
-				this.cfr.Size = new System.Drawing.Size(428, 28);
-				this.cfr.TabIndex = 8;
-				this.cfr.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cfr.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// ceu
-				// 
-				this.ceu.BackColor = System.Drawing.Color.Black;
-				this.ceu.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ceu.ForeColor = System.Drawing.Color.White;
-				this.ceu.Location = new System.Drawing.Point(21, 339);
-				this.ceu.Name = "lbl-CLIENT-FUNDING-8";
-				this.ceu.Size = new System.Drawing.Size(32, 28);
-				this.ceu.TabIndex = 112;
-				// 
-				// cki
-				// 
-				this.cki.BackColor = System.Drawing.Color.Black;
-				this.cki.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cki.ForeColor = System.Drawing.Color.White;
-				this.cki.Location = new System.Drawing.Point(1269, 310);
-				this.cki.Name = "lbl-RECUR-CHANGES-7";
-				this.cki.Size = new System.Drawing.Size(85, 28);
-				this.cki.TabIndex = 110;
-				this.cki.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjq
-				// 
-				this.cjq.BackColor = System.Drawing.Color.Black;
-				this.cjq.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjq.ForeColor = System.Drawing.Color.White;
-				this.cjq.Location = new System.Drawing.Point(1167, 310);
-				this.cjq.Name = "lbl-REPORTS-PEND-7";
-				this.cjq.Size = new System.Drawing.Size(85, 28);
-				this.cjq.TabIndex = 109;
-				this.cjq.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// ciy
-				// 
-				this.ciy.BackColor = System.Drawing.Color.Black;
-				this.ciy.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ciy.ForeColor = System.Drawing.Color.White;
-				this.ciy.Location = new System.Drawing.Point(1064, 310);
-				this.ciy.Name = "lbl-ITEMS-EXPIRE-7";
-				this.ciy.Size = new System.Drawing.Size(85, 28);
-				this.ciy.TabIndex = 108;
-				this.ciy.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cih
-				// 
-				this.cih.BackColor = System.Drawing.Color.Black;
-				this.cih.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cih.ForeColor = System.Drawing.Color.White;
-				this.cih.Location = new System.Drawing.Point(962, 311);
-				this.cih.Name = "lbl-ITEMS-HOLD-7";
-				this.cih.Size = new System.Drawing.Size(85, 28);
-				this.cih.TabIndex = 107;
-				this.cih.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chp
-				// 
-				this.chp.BackColor = System.Drawing.Color.Black;
-				this.chp.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chp.ForeColor = System.Drawing.Color.White;
-				this.chp.Location = new System.Drawing.Point(868, 311);
-				this.chp.Name = "lbl-CHECKS-HOLD-7";
-				this.chp.Size = new System.Drawing.Size(85, 28);
-				this.chp.TabIndex = 106;
-				this.chp.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgx
-				// 
-				this.cgx.BackColor = System.Drawing.Color.Black;
-				this.cgx.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgx.ForeColor = System.Drawing.Color.White;
-				this.cgx.Location = new System.Drawing.Point(567, 311);
-				this.cgx.Name = "lbl-BALANCE-7";
-				this.cgx.Size = new System.Drawing.Size(294, 28);
-				this.cgx.TabIndex = 105;
-				// 
-				// cfs
-				// 
-				this.cfs.BackColor = System.Drawing.Color.Black;
-				this.cfs.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfs.ForeColor = System.Drawing.Color.White;
-				this.cfs.Location = new System.Drawing.Point(485, 310);
-				this.cfs.Name = "lbl-CHECKS-TODAY-7";
-				this.cfs.Size = new System.Drawing.Size(80, 28);
-				this.cfs.TabIndex = 104;
-				this.cfs.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cft
-				// 
-				this.cft.BackColor = System.Drawing.Color.Black;
-				this.cft.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cft.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cft.ForeColor = System.Drawing.Color.White;
-				this.cft.Location = new System.Drawing.Point(51, 311);
-				this.cft.Multiline = true;
-				this.cft.Name = "txt-CLIENT-NAME-7";
-				this.cft.ReadOnly = true;
-				this.cft.Size = new System.Drawing.Size(428, 28);
-				this.cft.TabIndex = 7;
-				this.cft.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cft.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cev
-				// 
-				this.cev.BackColor = System.Drawing.Color.Black;
-				this.cev.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cev.ForeColor = System.Drawing.Color.White;
-				this.cev.Location = new System.Drawing.Point(21, 311);
-				this.cev.Name = "lbl-CLIENT-FUNDING-7";
-				this.cev.Size = new System.Drawing.Size(32, 28);
-				this.cev.TabIndex = 103;
-				// 
-				// ckj
-				// 
-				this.ckj.BackColor = System.Drawing.Color.Black;
-				this.ckj.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckj.ForeColor = System.Drawing.Color.White;
-				this.ckj.Location = new System.Drawing.Point(1269, 282);
-				this.ckj.Name = "lbl-RECUR-CHANGES-6";
-				this.ckj.Size = new System.Drawing.Size(85, 28);
-				this.ckj.TabIndex = 101;
-				this.ckj.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjr
-				// 
-				this.cjr.BackColor = System.Drawing.Color.Black;
-				this.cjr.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjr.ForeColor = System.Drawing.Color.White;
-				this.cjr.Location = new System.Drawing.Point(1167, 282);
-				this.cjr.Name = "lbl-REPORTS-PEND-6";
-				this.cjr.Size = new System.Drawing.Size(85, 28);
-				this.cjr.TabIndex = 100;
-				this.cjr.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// ciz
-				// 
-				this.ciz.BackColor = System.Drawing.Color.Black;
-				this.ciz.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ciz.ForeColor = System.Drawing.Color.White;
-				this.ciz.Location = new System.Drawing.Point(1064, 282);
-				this.ciz.Name = "lbl-ITEMS-EXPIRE-6";
-				this.ciz.Size = new System.Drawing.Size(85, 28);
-				this.ciz.TabIndex = 99;
-				this.ciz.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cii
-				// 
-				this.cii.BackColor = System.Drawing.Color.Black;
-				this.cii.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cii.ForeColor = System.Drawing.Color.White;
-				this.cii.Location = new System.Drawing.Point(962, 283);
-				this.cii.Name = "lbl-ITEMS-HOLD-6";
-				this.cii.Size = new System.Drawing.Size(85, 28);
-				this.cii.TabIndex = 98;
-				this.cii.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chq
-				// 
-				this.chq.BackColor = System.Drawing.Color.Black;
-				this.chq.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chq.ForeColor = System.Drawing.Color.White;
-				this.chq.Location = new System.Drawing.Point(868, 283);
-				this.chq.Name = "lbl-CHECKS-HOLD-6";
-				this.chq.Size = new System.Drawing.Size(85, 28);
-				this.chq.TabIndex = 97;
-				this.chq.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgy
-				// 
-				this.cgy.BackColor = System.Drawing.Color.Black;
-				this.cgy.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgy.ForeColor = System.Drawing.Color.White;
-				this.cgy.Location = new System.Drawing.Point(567, 283);
-				this.cgy.Name = "lbl-BALANCE-6";
-				this.cgy.Size = new System.Drawing.Size(294, 28);
-				this.cgy.TabIndex = 96;
-				// 
-				// cfu
-				// 
-				this.cfu.BackColor = System.Drawing.Color.Black;
-				this.cfu.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfu.ForeColor = System.Drawing.Color.White;
-				this.cfu.Location = new System.Drawing.Point(485, 282);
-				this.cfu.Name = "lbl-CHECKS-TODAY-6";
-				this.cfu.Size = new System.Drawing.Size(80, 28);
-				this.cfu.TabIndex = 95;
-				this.cfu.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cfv
-				// 
-				this.cfv.BackColor = System.Drawing.Color.Black;
-				this.cfv.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cfv.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfv.ForeColor = System.Drawing.Color.White;
-				this.cfv.Location = new System.Drawing.Point(51, 283);
-				this.cfv.Multiline = true;
-				this.cfv.Name = "txt-CLIENT-NAME-6";
-				this.cfv.ReadOnly = true;
-				this.cfv.Size = new System.Drawing.Size(428, 28);
-				this.cfv.TabIndex = 6;
-				this.cfv.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cfv.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cew
-				// 
-				this.cew.BackColor = System.Drawing.Color.Black;
-				this.cew.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cew.ForeColor = System.Drawing.Color.White;
-				this.cew.Location = new System.Drawing.Point(21, 283);
-				this.cew.Name = "lbl-CLIENT-FUNDING-6";
-				this.cew.Size = new System.Drawing.Size(32, 28);
-				this.cew.TabIndex = 94;
-				// 
-				// ckk
-				// 
-				this.ckk.BackColor = System.Drawing.Color.Black;
-				this.ckk.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckk.ForeColor = System.Drawing.Color.White;
-				this.ckk.Location = new System.Drawing.Point(1269, 254);
-				this.ckk.Name = "lbl-RECUR-CHANGES-5";
-				this.ckk.Size = new System.Drawing.Size(85, 28);
-				this.ckk.TabIndex = 92;
-				this.ckk.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjs
-				// 
-				this.cjs.BackColor = System.Drawing.Color.Black;
-				this.cjs.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjs.ForeColor = System.Drawing.Color.White;
-				this.cjs.Location = new System.Drawing.Point(1167, 254);
-				this.cjs.Name = "lbl-REPORTS-PEND-5";
-				this.cjs.Size = new System.Drawing.Size(85, 28);
-				this.cjs.TabIndex = 91;
-				this.cjs.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cja
-				// 
-				this.cja.BackColor = System.Drawing.Color.Black;
-				this.cja.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cja.ForeColor = System.Drawing.Color.White;
-				this.cja.Location = new System.Drawing.Point(1064, 254);
-				this.cja.Name = "lbl-ITEMS-EXPIRE-5";
-				this.cja.Size = new System.Drawing.Size(85, 28);
-				this.cja.TabIndex = 90;
-				this.cja.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cij
-				// 
-				this.cij.BackColor = System.Drawing.Color.Black;
-				this.cij.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cij.ForeColor = System.Drawing.Color.White;
-				this.cij.Location = new System.Drawing.Point(962, 255);
-				this.cij.Name = "lbl-ITEMS-HOLD-5";
-				this.cij.Size = new System.Drawing.Size(85, 28);
-				this.cij.TabIndex = 89;
-				this.cij.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chr
-				// 
-				this.chr.BackColor = System.Drawing.Color.Black;
-				this.chr.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chr.ForeColor = System.Drawing.Color.White;
-				this.chr.Location = new System.Drawing.Point(868, 255);
-				this.chr.Name = "lbl-CHECKS-HOLD-5";
-				this.chr.Size = new System.Drawing.Size(85, 28);
-				this.chr.TabIndex = 88;
-				this.chr.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgz
-				// 
-				this.cgz.BackColor = System.Drawing.Color.Black;
-				this.cgz.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgz.ForeColor = System.Drawing.Color.White;
-				this.cgz.Location = new System.Drawing.Point(567, 255);
-				this.cgz.Name = "lbl-BALANCE-5";
-				this.cgz.Size = new System.Drawing.Size(294, 28);
-				this.cgz.TabIndex = 87;
-				// 
-				// cfw
-				// 
-				this.cfw.BackColor = System.Drawing.Color.Black;
-				this.cfw.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfw.ForeColor = System.Drawing.Color.White;
-				this.cfw.Location = new System.Drawing.Point(485, 254);
-				this.cfw.Name = "lbl-CHECKS-TODAY-5";
-				this.cfw.Size = new System.Drawing.Size(80, 28);
-				this.cfw.TabIndex = 86;
-				this.cfw.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cfx
-				// 
-				this.cfx.BackColor = System.Drawing.Color.Black;
-				this.cfx.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cfx.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfx.ForeColor = System.Drawing.Color.White;
-				this.cfx.Location = new System.Drawing.Point(51, 255);
-				this.cfx.Multiline = true;
-				this.cfx.Name = "txt-CLIENT-NAME-5";
-				this.cfx.ReadOnly = true;
-				this.cfx.Size = new System.Drawing.Size(428, 28);
-				this.cfx.TabIndex = 5;
-				this.cfx.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cfx.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cex
-				// 
-				this.cex.BackColor = System.Drawing.Color.Black;
-				this.cex.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cex.ForeColor = System.Drawing.Color.White;
-				this.cex.Location = new System.Drawing.Point(21, 255);
-				this.cex.Name = "lbl-CLIENT-FUNDING-5";
-				this.cex.Size = new System.Drawing.Size(32, 28);
-				this.cex.TabIndex = 85;
-				// 
-				// ckl
-				// 
-				this.ckl.BackColor = System.Drawing.Color.Black;
-				this.ckl.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckl.ForeColor = System.Drawing.Color.White;
-				this.ckl.Location = new System.Drawing.Point(1269, 450);
-				this.ckl.Name = "lbl-RECUR-CHANGES-12";
-				this.ckl.Size = new System.Drawing.Size(85, 28);
-				this.ckl.TabIndex = 155;
-				this.ckl.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjt
-				// 
-				this.cjt.BackColor = System.Drawing.Color.Black;
-				this.cjt.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjt.ForeColor = System.Drawing.Color.White;
-				this.cjt.Location = new System.Drawing.Point(1167, 450);
-				this.cjt.Name = "lbl-REPORTS-PEND-12";
-				this.cjt.Size = new System.Drawing.Size(85, 28);
-				this.cjt.TabIndex = 154;
-				this.cjt.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjb
-				// 
-				this.cjb.BackColor = System.Drawing.Color.Black;
-				this.cjb.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjb.ForeColor = System.Drawing.Color.White;
-				this.cjb.Location = new System.Drawing.Point(1064, 450);
-				this.cjb.Name = "lbl-ITEMS-EXPIRE-12";
-				this.cjb.Size = new System.Drawing.Size(85, 28);
-				this.cjb.TabIndex = 153;
-				this.cjb.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cik
-				// 
-				this.cik.BackColor = System.Drawing.Color.Black;
-				this.cik.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cik.ForeColor = System.Drawing.Color.White;
-				this.cik.Location = new System.Drawing.Point(962, 451);
-				this.cik.Name = "lbl-ITEMS-HOLD-12";
-				this.cik.Size = new System.Drawing.Size(85, 28);
-				this.cik.TabIndex = 152;
-				this.cik.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chs
-				// 
-				this.chs.BackColor = System.Drawing.Color.Black;
-				this.chs.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chs.ForeColor = System.Drawing.Color.White;
-				this.chs.Location = new System.Drawing.Point(868, 451);
-				this.chs.Name = "lbl-CHECKS-HOLD-12";
-				this.chs.Size = new System.Drawing.Size(85, 28);
-				this.chs.TabIndex = 151;
-				this.chs.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cha
-				// 
-				this.cha.BackColor = System.Drawing.Color.Black;
-				this.cha.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cha.ForeColor = System.Drawing.Color.White;
-				this.cha.Location = new System.Drawing.Point(567, 451);
-				this.cha.Name = "lbl-BALANCE-12";
-				this.cha.Size = new System.Drawing.Size(294, 28);
-				this.cha.TabIndex = 150;
-				// 
-				// cfy
-				// 
-				this.cfy.BackColor = System.Drawing.Color.Black;
-				this.cfy.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfy.ForeColor = System.Drawing.Color.White;
-				this.cfy.Location = new System.Drawing.Point(485, 450);
-				this.cfy.Name = "lbl-CHECKS-TODAY-12";
-				this.cfy.Size = new System.Drawing.Size(80, 28);
-				this.cfy.TabIndex = 149;
-				this.cfy.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cfz
-				// 
-				this.cfz.BackColor = System.Drawing.Color.Black;
-				this.cfz.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cfz.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfz.ForeColor = System.Drawing.Color.White;
-				this.cfz.Location = new System.Drawing.Point(51, 451);
-				this.cfz.Multiline = true;
-				this.cfz.Name = "txt-CLIENT-NAME-12";
-				this.cfz.ReadOnly = true;
-				this.cfz.Size = new System.Drawing.Size(428, 28);
-				this.cfz.TabIndex = 12;
-				this.cfz.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cfz.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cey
-				// 
-				this.cey.BackColor = System.Drawing.Color.Black;
-				this.cey.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cey.ForeColor = System.Drawing.Color.White;
-				this.cey.Location = new System.Drawing.Point(21, 451);
-				this.cey.Name = "lbl-CLIENT-FUNDING-12";
-				this.cey.Size = new System.Drawing.Size(32, 28);
-				this.cey.TabIndex = 148;
-				// 
-				// ckm
-				// 
-				this.ckm.BackColor = System.Drawing.Color.Black;
-				this.ckm.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckm.ForeColor = System.Drawing.Color.White;
-				this.ckm.Location = new System.Drawing.Point(1269, 422);
-				this.ckm.Name = "lbl-RECUR-CHANGES-11";
-				this.ckm.Size = new System.Drawing.Size(85, 28);
-				this.ckm.TabIndex = 146;
-				this.ckm.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cju
-				// 
-				this.cju.BackColor = System.Drawing.Color.Black;
-				this.cju.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cju.ForeColor = System.Drawing.Color.White;
-				this.cju.Location = new System.Drawing.Point(1167, 422);
-				this.cju.Name = "lbl-REPORTS-PEND-11";
-				this.cju.Size = new System.Drawing.Size(85, 28);
-				this.cju.TabIndex = 145;
-				this.cju.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjc
-				// 
-				this.cjc.BackColor = System.Drawing.Color.Black;
-				this.cjc.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjc.ForeColor = System.Drawing.Color.White;
-				this.cjc.Location = new System.Drawing.Point(1064, 422);
-				this.cjc.Name = "lbl-ITEMS-EXPIRE-11";
-				this.cjc.Size = new System.Drawing.Size(85, 28);
-				this.cjc.TabIndex = 144;
-				this.cjc.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cil
-				// 
-				this.cil.BackColor = System.Drawing.Color.Black;
-				this.cil.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cil.ForeColor = System.Drawing.Color.White;
-				this.cil.Location = new System.Drawing.Point(962, 423);
-				this.cil.Name = "lbl-ITEMS-HOLD-11";
-				this.cil.Size = new System.Drawing.Size(85, 28);
-				this.cil.TabIndex = 143;
-				this.cil.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cht
-				// 
-				this.cht.BackColor = System.Drawing.Color.Black;
-				this.cht.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cht.ForeColor = System.Drawing.Color.White;
-				this.cht.Location = new System.Drawing.Point(868, 423);
-				this.cht.Name = "lbl-CHECKS-HOLD-11";
-				this.cht.Size = new System.Drawing.Size(85, 28);
-				this.cht.TabIndex = 142;
-				this.cht.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chb
-				// 
-				this.chb.BackColor = System.Drawing.Color.Black;
-				this.chb.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chb.ForeColor = System.Drawing.Color.White;
-				this.chb.Location = new System.Drawing.Point(567, 423);
-				this.chb.Name = "lbl-BALANCE-11";
-				this.chb.Size = new System.Drawing.Size(294, 28);
-				this.chb.TabIndex = 141;
-				// 
-				// cga
-				// 
-				this.cga.BackColor = System.Drawing.Color.Black;
-				this.cga.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cga.ForeColor = System.Drawing.Color.White;
-				this.cga.Location = new System.Drawing.Point(485, 422);
-				this.cga.Name = "lbl-CHECKS-TODAY-11";
-				this.cga.Size = new System.Drawing.Size(80, 28);
-				this.cga.TabIndex = 140;
-				this.cga.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgb
-				// 
-				this.cgb.BackColor = System.Drawing.Color.Black;
-				this.cgb.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cgb.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgb.ForeColor = System.Drawing.Color.White;
-				this.cgb.Location = new System.Drawing.Point(51, 423);
-				this.cgb.Multiline = true;
-				this.cgb.Name = "txt-CLIENT-NAME-11";
-				this.cgb.ReadOnly = true;
-				this.cgb.Size = new System.Drawing.Size(428, 28);
-				this.cgb.TabIndex = 11;
-				this.cgb.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cgb.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cez
-				// 
-				this.cez.BackColor = System.Drawing.Color.Black;
-				this.cez.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cez.ForeColor = System.Drawing.Color.White;
-				this.cez.Location = new System.Drawing.Point(21, 423);
-				this.cez.Name = "lbl-CLIENT-FUNDING-11";
-				this.cez.Size = new System.Drawing.Size(32, 28);
-				this.cez.TabIndex = 139;
-				// 
-				// ckn
-				// 
-				this.ckn.BackColor = System.Drawing.Color.Black;
-				this.ckn.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckn.ForeColor = System.Drawing.Color.White;
-				this.ckn.Location = new System.Drawing.Point(1269, 394);
-				this.ckn.Name = "lbl-RECUR-CHANGES-10";
-				this.ckn.Size = new System.Drawing.Size(85, 28);
-				this.ckn.TabIndex = 137;
-				this.ckn.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjv
-				// 
-				this.cjv.BackColor = System.Drawing.Color.Black;
-				this.cjv.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjv.ForeColor = System.Drawing.Color.White;
-				this.cjv.Location = new System.Drawing.Point(1167, 394);
-				this.cjv.Name = "lbl-REPORTS-PEND-10";
-				this.cjv.Size = new System.Drawing.Size(85, 28);
-				this.cjv.TabIndex = 136;
-				this.cjv.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjd
-				// 
-				this.cjd.BackColor = System.Drawing.Color.Black;
-				this.cjd.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjd.ForeColor = System.Drawing.Color.White;
-				this.cjd.Location = new System.Drawing.Point(1064, 394);
-				this.cjd.Name = "lbl-ITEMS-EXPIRE-10";
-				this.cjd.Size = new System.Drawing.Size(85, 28);
-				this.cjd.TabIndex = 135;
-				this.cjd.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cim
-				// 
-				this.cim.BackColor = System.Drawing.Color.Black;
-				this.cim.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cim.ForeColor = System.Drawing.Color.White;
-				this.cim.Location = new System.Drawing.Point(962, 395);
-				this.cim.Name = "lbl-ITEMS-HOLD-10";
-				this.cim.Size = new System.Drawing.Size(85, 28);
-				this.cim.TabIndex = 134;
-				this.cim.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chu
-				// 
-				this.chu.BackColor = System.Drawing.Color.Black;
-				this.chu.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chu.ForeColor = System.Drawing.Color.White;
-				this.chu.Location = new System.Drawing.Point(868, 395);
-				this.chu.Name = "lbl-CHECKS-HOLD-10";
-				this.chu.Size = new System.Drawing.Size(85, 28);
-				this.chu.TabIndex = 133;
-				this.chu.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chc
-				// 
-				this.chc.BackColor = System.Drawing.Color.Black;
-				this.chc.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chc.ForeColor = System.Drawing.Color.White;
-				this.chc.Location = new System.Drawing.Point(567, 395);
-				this.chc.Name = "lbl-BALANCE-10";
-				this.chc.Size = new System.Drawing.Size(294, 28);
-				this.chc.TabIndex = 132;
-				// 
-				// cgc
-				// 
-				this.cgc.BackColor = System.Drawing.Color.Black;
-				this.cgc.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgc.ForeColor = System.Drawing.Color.White;
-				this.cgc.Location = new System.Drawing.Point(485, 394);
-				this.cgc.Name = "lbl-CHECKS-TODAY-10";
-				this.cgc.Size = new System.Drawing.Size(80, 28);
-				this.cgc.TabIndex = 131;
-				this.cgc.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgd
-				// 
-				this.cgd.BackColor = System.Drawing.Color.Black;
-				this.cgd.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cgd.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgd.ForeColor = System.Drawing.Color.White;
-				this.cgd.Location = new System.Drawing.Point(51, 395);
-				this.cgd.Multiline = true;
-				this.cgd.Name = "txt-CLIENT-NAME-10";
-				this.cgd.ReadOnly = true;
-				this.cgd.Size = new System.Drawing.Size(428, 28);
-				this.cgd.TabIndex = 10;
-				this.cgd.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cgd.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cfa
-				// 
-				this.cfa.BackColor = System.Drawing.Color.Black;
-				this.cfa.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfa.ForeColor = System.Drawing.Color.White;
-				this.cfa.Location = new System.Drawing.Point(21, 395);
-				this.cfa.Name = "lbl-CLIENT-FUNDING-10";
-				this.cfa.Size = new System.Drawing.Size(32, 28);
-				this.cfa.TabIndex = 130;
-				// 
-				// cko
-				// 
-				this.cko.BackColor = System.Drawing.Color.Black;
-				this.cko.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cko.ForeColor = System.Drawing.Color.White;
-				this.cko.Location = new System.Drawing.Point(1269, 366);
-				this.cko.Name = "lbl-RECUR-CHANGES-9";
-				this.cko.Size = new System.Drawing.Size(85, 28);
-				this.cko.TabIndex = 128;
-				this.cko.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjw
-				// 
-				this.cjw.BackColor = System.Drawing.Color.Black;
-				this.cjw.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjw.ForeColor = System.Drawing.Color.White;
-				this.cjw.Location = new System.Drawing.Point(1167, 366);
-				this.cjw.Name = "lbl-REPORTS-PEND-9";
-				this.cjw.Size = new System.Drawing.Size(85, 28);
-				this.cjw.TabIndex = 127;
-				this.cjw.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cje
-				// 
-				this.cje.BackColor = System.Drawing.Color.Black;
-				this.cje.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cje.ForeColor = System.Drawing.Color.White;
-				this.cje.Location = new System.Drawing.Point(1064, 366);
-				this.cje.Name = "lbl-ITEMS-EXPIRE-9";
-				this.cje.Size = new System.Drawing.Size(85, 28);
-				this.cje.TabIndex = 126;
-				this.cje.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// ckv
-				// 
-				this.ckv.BackColor = System.Drawing.Color.Black;
-				this.ckv.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckv.ForeColor = System.Drawing.Color.White;
-				this.ckv.Location = new System.Drawing.Point(962, 367);
-				this.ckv.Name = "lbl-ITEMS-HOLD-9";
-				this.ckv.Size = new System.Drawing.Size(85, 28);
-				this.ckv.TabIndex = 125;
-				this.ckv.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chv
-				// 
-				this.chv.BackColor = System.Drawing.Color.Black;
-				this.chv.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chv.ForeColor = System.Drawing.Color.White;
-				this.chv.Location = new System.Drawing.Point(868, 367);
-				this.chv.Name = "lbl-CHECKS-HOLD-9";
-				this.chv.Size = new System.Drawing.Size(85, 28);
-				this.chv.TabIndex = 124;
-				this.chv.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chd
-				// 
-				this.chd.BackColor = System.Drawing.Color.Black;
-				this.chd.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chd.ForeColor = System.Drawing.Color.White;
-				this.chd.Location = new System.Drawing.Point(567, 367);
-				this.chd.Name = "lbl-BALANCE-9";
-				this.chd.Size = new System.Drawing.Size(294, 28);
-				this.chd.TabIndex = 123;
-				// 
-				// cge
-				// 
-				this.cge.BackColor = System.Drawing.Color.Black;
-				this.cge.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cge.ForeColor = System.Drawing.Color.White;
-				this.cge.Location = new System.Drawing.Point(485, 366);
-				this.cge.Name = "lbl-CHECKS-TODAY-9";
-				this.cge.Size = new System.Drawing.Size(80, 28);
-				this.cge.TabIndex = 122;
-				this.cge.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgf
-				// 
-				this.cgf.BackColor = System.Drawing.Color.Black;
-				this.cgf.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cgf.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgf.ForeColor = System.Drawing.Color.White;
-				this.cgf.Location = new System.Drawing.Point(51, 367);
-				this.cgf.Multiline = true;
-				this.cgf.Name = "txt-CLIENT-NAME-9";
-				this.cgf.ReadOnly = true;
-				this.cgf.Size = new System.Drawing.Size(428, 28);
-				this.cgf.TabIndex = 9;
-				this.cgf.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cgf.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cfb
-				// 
-				this.cfb.BackColor = System.Drawing.Color.Black;
-				this.cfb.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfb.ForeColor = System.Drawing.Color.White;
-				this.cfb.Location = new System.Drawing.Point(21, 367);
-				this.cfb.Name = "lbl-CLIENT-FUNDING-9";
-				this.cfb.Size = new System.Drawing.Size(32, 28);
-				this.cfb.TabIndex = 121;
-				// 
-				// ckp
-				// 
-				this.ckp.BackColor = System.Drawing.Color.Black;
-				this.ckp.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckp.ForeColor = System.Drawing.Color.White;
-				this.ckp.Location = new System.Drawing.Point(1269, 562);
-				this.ckp.Name = "lbl-RECUR-CHANGES-16";
-				this.ckp.Size = new System.Drawing.Size(85, 28);
-				this.ckp.TabIndex = 191;
-				this.ckp.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjx
-				// 
-				this.cjx.BackColor = System.Drawing.Color.Black;
-				this.cjx.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjx.ForeColor = System.Drawing.Color.White;
-				this.cjx.Location = new System.Drawing.Point(1167, 562);
-				this.cjx.Name = "lbl-REPORTS-PEND-16";
-				this.cjx.Size = new System.Drawing.Size(85, 28);
-				this.cjx.TabIndex = 190;
-				this.cjx.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjf
-				// 
-				this.cjf.BackColor = System.Drawing.Color.Black;
-				this.cjf.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjf.ForeColor = System.Drawing.Color.White;
-				this.cjf.Location = new System.Drawing.Point(1064, 562);
-				this.cjf.Name = "lbl-ITEMS-EXPIRE-16";
-				this.cjf.Size = new System.Drawing.Size(85, 28);
-				this.cjf.TabIndex = 189;
-				this.cjf.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cin
-				// 
-				this.cin.BackColor = System.Drawing.Color.Black;
-				this.cin.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cin.ForeColor = System.Drawing.Color.White;
-				this.cin.Location = new System.Drawing.Point(962, 563);
-				this.cin.Name = "lbl-ITEMS-HOLD-16";
-				this.cin.Size = new System.Drawing.Size(85, 28);
-				this.cin.TabIndex = 188;
-				this.cin.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chw
-				// 
-				this.chw.BackColor = System.Drawing.Color.Black;
-				this.chw.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chw.ForeColor = System.Drawing.Color.White;
-				this.chw.Location = new System.Drawing.Point(868, 563);
-				this.chw.Name = "lbl-CHECKS-HOLD-16";
-				this.chw.Size = new System.Drawing.Size(85, 28);
-				this.chw.TabIndex = 187;
-				this.chw.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// che
-				// 
-				this.che.BackColor = System.Drawing.Color.Black;
-				this.che.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.che.ForeColor = System.Drawing.Color.White;
-				this.che.Location = new System.Drawing.Point(567, 563);
-				this.che.Name = "lbl-BALANCE-16";
-				this.che.Size = new System.Drawing.Size(294, 28);
-				this.che.TabIndex = 186;
-				// 
-				// cgg
-				// 
-				this.cgg.BackColor = System.Drawing.Color.Black;
-				this.cgg.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgg.ForeColor = System.Drawing.Color.White;
-				this.cgg.Location = new System.Drawing.Point(485, 562);
-				this.cgg.Name = "lbl-CHECKS-TODAY-16";
-				this.cgg.Size = new System.Drawing.Size(80, 28);
-				this.cgg.TabIndex = 185;
-				this.cgg.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgh
-				// 
-				this.cgh.BackColor = System.Drawing.Color.Black;
-				this.cgh.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cgh.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgh.ForeColor = System.Drawing.Color.White;
-				this.cgh.Location = new System.Drawing.Point(51, 563);
-				this.cgh.Multiline = true;
-				this.cgh.Name = "txt-CLIENT-NAME-16";
-				this.cgh.ReadOnly = true;
-				this.cgh.Size = new System.Drawing.Size(428, 28);
-				this.cgh.TabIndex = 16;
-				this.cgh.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cgh.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cfc
-				// 
-				this.cfc.BackColor = System.Drawing.Color.Black;
-				this.cfc.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfc.ForeColor = System.Drawing.Color.White;
-				this.cfc.Location = new System.Drawing.Point(21, 563);
-				this.cfc.Name = "lbl-CLIENT-FUNDING-16";
-				this.cfc.Size = new System.Drawing.Size(32, 28);
-				this.cfc.TabIndex = 184;
-				// 
-				// ckq
-				// 
-				this.ckq.BackColor = System.Drawing.Color.Black;
-				this.ckq.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckq.ForeColor = System.Drawing.Color.White;
-				this.ckq.Location = new System.Drawing.Point(1269, 534);
-				this.ckq.Name = "lbl-RECUR-CHANGES-15";
-				this.ckq.Size = new System.Drawing.Size(85, 28);
-				this.ckq.TabIndex = 182;
-				this.ckq.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjy
-				// 
-				this.cjy.BackColor = System.Drawing.Color.Black;
-				this.cjy.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjy.ForeColor = System.Drawing.Color.White;
-				this.cjy.Location = new System.Drawing.Point(1167, 534);
-				this.cjy.Name = "lbl-REPORTS-PEND-15";
-				this.cjy.Size = new System.Drawing.Size(85, 28);
-				this.cjy.TabIndex = 181;
-				this.cjy.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjg
-				// 
-				this.cjg.BackColor = System.Drawing.Color.Black;
-				this.cjg.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjg.ForeColor = System.Drawing.Color.White;
-				this.cjg.Location = new System.Drawing.Point(1064, 534);
-				this.cjg.Name = "lbl-ITEMS-EXPIRE-15";
-				this.cjg.Size = new System.Drawing.Size(85, 28);
-				this.cjg.TabIndex = 180;
-				this.cjg.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cio
-				// 
-				this.cio.BackColor = System.Drawing.Color.Black;
-				this.cio.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cio.ForeColor = System.Drawing.Color.White;
-				this.cio.Location = new System.Drawing.Point(962, 535);
-				this.cio.Name = "lbl-ITEMS-HOLD-15";
-				this.cio.Size = new System.Drawing.Size(85, 28);
-				this.cio.TabIndex = 179;
-				this.cio.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chx
-				// 
-				this.chx.BackColor = System.Drawing.Color.Black;
-				this.chx.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chx.ForeColor = System.Drawing.Color.White;
-				this.chx.Location = new System.Drawing.Point(868, 535);
-				this.chx.Name = "lbl-CHECKS-HOLD-15";
-				this.chx.Size = new System.Drawing.Size(85, 28);
-				this.chx.TabIndex = 178;
-				this.chx.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chf
-				// 
-				this.chf.BackColor = System.Drawing.Color.Black;
-				this.chf.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chf.ForeColor = System.Drawing.Color.White;
-				this.chf.Location = new System.Drawing.Point(567, 535);
-				this.chf.Name = "lbl-BALANCE-15";
-				this.chf.Size = new System.Drawing.Size(294, 28);
-				this.chf.TabIndex = 177;
-				// 
-				// cgi
-				// 
-				this.cgi.BackColor = System.Drawing.Color.Black;
-				this.cgi.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgi.ForeColor = System.Drawing.Color.White;
-				this.cgi.Location = new System.Drawing.Point(485, 534);
-				this.cgi.Name = "lbl-CHECKS-TODAY-15";
-				this.cgi.Size = new System.Drawing.Size(80, 28);
-				this.cgi.TabIndex = 176;
-				this.cgi.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgj
-				// 
-				this.cgj.BackColor = System.Drawing.Color.Black;
-				this.cgj.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cgj.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgj.ForeColor = System.Drawing.Color.White;
-				this.cgj.Location = new System.Drawing.Point(51, 535);
-				this.cgj.Multiline = true;
-				this.cgj.Name = "txt-CLIENT-NAME-15";
-				this.cgj.ReadOnly = true;
-				this.cgj.Size = new System.Drawing.Size(428, 28);
-				this.cgj.TabIndex = 15;
-				this.cgj.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cgj.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cfd
-				// 
-				this.cfd.BackColor = System.Drawing.Color.Black;
-				this.cfd.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfd.ForeColor = System.Drawing.Color.White;
-				this.cfd.Location = new System.Drawing.Point(21, 535);
-				this.cfd.Name = "lbl-CLIENT-FUNDING-15";
-				this.cfd.Size = new System.Drawing.Size(32, 28);
-				this.cfd.TabIndex = 175;
-				// 
-				// ckr
-				// 
-				this.ckr.BackColor = System.Drawing.Color.Black;
-				this.ckr.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckr.ForeColor = System.Drawing.Color.White;
-				this.ckr.Location = new System.Drawing.Point(1269, 506);
-				this.ckr.Name = "lbl-RECUR-CHANGES-14";
-				this.ckr.Size = new System.Drawing.Size(85, 28);
-				this.ckr.TabIndex = 173;
-				this.ckr.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjz
-				// 
-				this.cjz.BackColor = System.Drawing.Color.Black;
-				this.cjz.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjz.ForeColor = System.Drawing.Color.White;
-				this.cjz.Location = new System.Drawing.Point(1167, 506);
-				this.cjz.Name = "lbl-REPORTS-PEND-14";
-				this.cjz.Size = new System.Drawing.Size(85, 28);
-				this.cjz.TabIndex = 172;
-				this.cjz.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjh
-				// 
-				this.cjh.BackColor = System.Drawing.Color.Black;
-				this.cjh.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjh.ForeColor = System.Drawing.Color.White;
-				this.cjh.Location = new System.Drawing.Point(1064, 506);
-				this.cjh.Name = "lbl-ITEMS-EXPIRE-14";
-				this.cjh.Size = new System.Drawing.Size(85, 28);
-				this.cjh.TabIndex = 171;
-				this.cjh.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cip
-				// 
-				this.cip.BackColor = System.Drawing.Color.Black;
-				this.cip.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cip.ForeColor = System.Drawing.Color.White;
-				this.cip.Location = new System.Drawing.Point(962, 507);
-				this.cip.Name = "lbl-ITEMS-HOLD-14";
-				this.cip.Size = new System.Drawing.Size(85, 28);
-				this.cip.TabIndex = 170;
-				this.cip.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chy
-				// 
-				this.chy.BackColor = System.Drawing.Color.Black;
-				this.chy.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chy.ForeColor = System.Drawing.Color.White;
-				this.chy.Location = new System.Drawing.Point(868, 507);
-				this.chy.Name = "lbl-CHECKS-HOLD-14";
-				this.chy.Size = new System.Drawing.Size(85, 28);
-				this.chy.TabIndex = 169;
-				this.chy.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chg
-				// 
-				this.chg.BackColor = System.Drawing.Color.Black;
-				this.chg.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chg.ForeColor = System.Drawing.Color.White;
-				this.chg.Location = new System.Drawing.Point(567, 507);
-				this.chg.Name = "lbl-BALANCE-14";
-				this.chg.Size = new System.Drawing.Size(294, 28);
-				this.chg.TabIndex = 168;
-				// 
-				// cgk
-				// 
-				this.cgk.BackColor = System.Drawing.Color.Black;
-				this.cgk.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgk.ForeColor = System.Drawing.Color.White;
-				this.cgk.Location = new System.Drawing.Point(485, 506);
-				this.cgk.Name = "lbl-CHECKS-TODAY-14";
-				this.cgk.Size = new System.Drawing.Size(80, 28);
-				this.cgk.TabIndex = 167;
-				this.cgk.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgl
-				// 
-				this.cgl.BackColor = System.Drawing.Color.Black;
-				this.cgl.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cgl.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgl.ForeColor = System.Drawing.Color.White;
-				this.cgl.Location = new System.Drawing.Point(51, 507);
-				this.cgl.Multiline = true;
-				this.cgl.Name = "txt-CLIENT-NAME-14";
-				this.cgl.ReadOnly = true;
-				this.cgl.Size = new System.Drawing.Size(428, 28);
-				this.cgl.TabIndex = 14;
-				this.cgl.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cgl.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cfe
-				// 
-				this.cfe.BackColor = System.Drawing.Color.Black;
-				this.cfe.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfe.ForeColor = System.Drawing.Color.White;
-				this.cfe.Location = new System.Drawing.Point(21, 507);
-				this.cfe.Name = "lbl-CLIENT-FUNDING-14";
-				this.cfe.Size = new System.Drawing.Size(32, 28);
-				this.cfe.TabIndex = 166;
-				// 
-				// cks
-				// 
-				this.cks.BackColor = System.Drawing.Color.Black;
-				this.cks.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cks.ForeColor = System.Drawing.Color.White;
-				this.cks.Location = new System.Drawing.Point(1269, 478);
-				this.cks.Name = "lbl-RECUR-CHANGES-13";
-				this.cks.Size = new System.Drawing.Size(85, 28);
-				this.cks.TabIndex = 164;
-				this.cks.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cka
-				// 
-				this.cka.BackColor = System.Drawing.Color.Black;
-				this.cka.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cka.ForeColor = System.Drawing.Color.White;
-				this.cka.Location = new System.Drawing.Point(1167, 478);
-				this.cka.Name = "lbl-REPORTS-PEND-13";
-				this.cka.Size = new System.Drawing.Size(85, 28);
-				this.cka.TabIndex = 163;
-				this.cka.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cji
-				// 
-				this.cji.BackColor = System.Drawing.Color.Black;
-				this.cji.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cji.ForeColor = System.Drawing.Color.White;
-				this.cji.Location = new System.Drawing.Point(1064, 478);
-				this.cji.Name = "lbl-ITEMS-EXPIRE-13";
-				this.cji.Size = new System.Drawing.Size(85, 28);
-				this.cji.TabIndex = 162;
-				this.cji.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// ciq
-				// 
-				this.ciq.BackColor = System.Drawing.Color.Black;
-				this.ciq.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ciq.ForeColor = System.Drawing.Color.White;
-				this.ciq.Location = new System.Drawing.Point(962, 479);
-				this.ciq.Name = "lbl-ITEMS-HOLD-13";
-				this.ciq.Size = new System.Drawing.Size(85, 28);
-				this.ciq.TabIndex = 161;
-				this.ciq.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chz
-				// 
-				this.chz.BackColor = System.Drawing.Color.Black;
-				this.chz.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chz.ForeColor = System.Drawing.Color.White;
-				this.chz.Location = new System.Drawing.Point(868, 479);
-				this.chz.Name = "lbl-CHECKS-HOLD-13";
-				this.chz.Size = new System.Drawing.Size(85, 28);
-				this.chz.TabIndex = 160;
-				this.chz.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chh
-				// 
-				this.chh.BackColor = System.Drawing.Color.Black;
-				this.chh.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chh.ForeColor = System.Drawing.Color.White;
-				this.chh.Location = new System.Drawing.Point(567, 479);
-				this.chh.Name = "lbl-BALANCE-13";
-				this.chh.Size = new System.Drawing.Size(294, 28);
-				this.chh.TabIndex = 159;
-				// 
-				// cgm
-				// 
-				this.cgm.BackColor = System.Drawing.Color.Black;
-				this.cgm.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgm.ForeColor = System.Drawing.Color.White;
-				this.cgm.Location = new System.Drawing.Point(485, 478);
-				this.cgm.Name = "lbl-CHECKS-TODAY-13";
-				this.cgm.Size = new System.Drawing.Size(80, 28);
-				this.cgm.TabIndex = 158;
-				this.cgm.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgn
-				// 
-				this.cgn.BackColor = System.Drawing.Color.Black;
-				this.cgn.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cgn.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgn.ForeColor = System.Drawing.Color.White;
-				this.cgn.Location = new System.Drawing.Point(51, 479);
-				this.cgn.Multiline = true;
-				this.cgn.Name = "txt-CLIENT-NAME-13";
-				this.cgn.ReadOnly = true;
-				this.cgn.Size = new System.Drawing.Size(428, 28);
-				this.cgn.TabIndex = 13;
-				this.cgn.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cgn.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cff
-				// 
-				this.cff.BackColor = System.Drawing.Color.Black;
-				this.cff.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cff.ForeColor = System.Drawing.Color.White;
-				this.cff.Location = new System.Drawing.Point(21, 479);
-				this.cff.Name = "lbl-CLIENT-FUNDING-13";
-				this.cff.Size = new System.Drawing.Size(32, 28);
-				this.cff.TabIndex = 157;
-				// 
-				// ckt
-				// 
-				this.ckt.BackColor = System.Drawing.Color.Black;
-				this.ckt.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckt.ForeColor = System.Drawing.Color.White;
-				this.ckt.Location = new System.Drawing.Point(1269, 618);
-				this.ckt.Name = "lbl-RECUR-CHANGES-18";
-				this.ckt.Size = new System.Drawing.Size(85, 28);
-				this.ckt.TabIndex = 209;
-				this.ckt.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// ckb
-				// 
-				this.ckb.BackColor = System.Drawing.Color.Black;
-				this.ckb.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckb.ForeColor = System.Drawing.Color.White;
-				this.ckb.Location = new System.Drawing.Point(1167, 618);
-				this.ckb.Name = "lbl-REPORTS-PEND-18";
-				this.ckb.Size = new System.Drawing.Size(85, 28);
-				this.ckb.TabIndex = 208;
-				this.ckb.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjj
-				// 
-				this.cjj.BackColor = System.Drawing.Color.Black;
-				this.cjj.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjj.ForeColor = System.Drawing.Color.White;
-				this.cjj.Location = new System.Drawing.Point(1064, 618);
-				this.cjj.Name = "lbl-ITEMS-EXPIRE-18";
-				this.cjj.Size = new System.Drawing.Size(85, 28);
-				this.cjj.TabIndex = 207;
-				this.cjj.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cir
-				// 
-				this.cir.BackColor = System.Drawing.Color.Black;
-				this.cir.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cir.ForeColor = System.Drawing.Color.White;
-				this.cir.Location = new System.Drawing.Point(962, 619);
-				this.cir.Name = "lbl-ITEMS-HOLD-18";
-				this.cir.Size = new System.Drawing.Size(85, 28);
-				this.cir.TabIndex = 206;
-				this.cir.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cia
-				// 
-				this.cia.BackColor = System.Drawing.Color.Black;
-				this.cia.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cia.ForeColor = System.Drawing.Color.White;
-				this.cia.Location = new System.Drawing.Point(868, 619);
-				this.cia.Name = "lbl-CHECKS-HOLD-18";
-				this.cia.Size = new System.Drawing.Size(85, 28);
-				this.cia.TabIndex = 205;
-				this.cia.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chi
-				// 
-				this.chi.BackColor = System.Drawing.Color.Black;
-				this.chi.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chi.ForeColor = System.Drawing.Color.White;
-				this.chi.Location = new System.Drawing.Point(567, 619);
-				this.chi.Name = "lbl-BALANCE-18";
-				this.chi.Size = new System.Drawing.Size(294, 28);
-				this.chi.TabIndex = 204;
-				// 
-				// cgo
-				// 
-				this.cgo.BackColor = System.Drawing.Color.Black;
-				this.cgo.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgo.ForeColor = System.Drawing.Color.White;
-				this.cgo.Location = new System.Drawing.Point(485, 618);
-				this.cgo.Name = "lbl-CHECKS-TODAY-18";
-				this.cgo.Size = new System.Drawing.Size(80, 28);
-				this.cgo.TabIndex = 203;
-				this.cgo.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgp
-				// 
-				this.cgp.BackColor = System.Drawing.Color.Black;
-				this.cgp.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cgp.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgp.ForeColor = System.Drawing.Color.White;
-				this.cgp.Location = new System.Drawing.Point(51, 619);
-				this.cgp.Multiline = true;
-				this.cgp.Name = "txt-CLIENT-NAME-18";
-				this.cgp.ReadOnly = true;
-				this.cgp.Size = new System.Drawing.Size(428, 28);
-				this.cgp.TabIndex = 18;
-				this.cgp.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cgp.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cfg
-				// 
-				this.cfg.BackColor = System.Drawing.Color.Black;
-				this.cfg.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfg.ForeColor = System.Drawing.Color.White;
-				this.cfg.Location = new System.Drawing.Point(21, 619);
-				this.cfg.Name = "lbl-CLIENT-FUNDING-18";
-				this.cfg.Size = new System.Drawing.Size(32, 28);
-				this.cfg.TabIndex = 202;
-				// 
-				// cku
-				// 
-				this.cku.BackColor = System.Drawing.Color.Black;
-				this.cku.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cku.ForeColor = System.Drawing.Color.White;
-				this.cku.Location = new System.Drawing.Point(1269, 590);
-				this.cku.Name = "lbl-RECUR-CHANGES-17";
-				this.cku.Size = new System.Drawing.Size(85, 28);
-				this.cku.TabIndex = 200;
-				this.cku.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// ckc
-				// 
-				this.ckc.BackColor = System.Drawing.Color.Black;
-				this.ckc.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.ckc.ForeColor = System.Drawing.Color.White;
-				this.ckc.Location = new System.Drawing.Point(1167, 590);
-				this.ckc.Name = "lbl-REPORTS-PEND-17";
-				this.ckc.Size = new System.Drawing.Size(85, 28);
-				this.ckc.TabIndex = 199;
-				this.ckc.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cjk
-				// 
-				this.cjk.BackColor = System.Drawing.Color.Black;
-				this.cjk.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cjk.ForeColor = System.Drawing.Color.White;
-				this.cjk.Location = new System.Drawing.Point(1064, 590);
-				this.cjk.Name = "lbl-ITEMS-EXPIRE-17";
-				this.cjk.Size = new System.Drawing.Size(85, 28);
-				this.cjk.TabIndex = 198;
-				this.cjk.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cis
-				// 
-				this.cis.BackColor = System.Drawing.Color.Black;
-				this.cis.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cis.ForeColor = System.Drawing.Color.White;
-				this.cis.Location = new System.Drawing.Point(962, 591);
-				this.cis.Name = "lbl-ITEMS-HOLD-17";
-				this.cis.Size = new System.Drawing.Size(85, 28);
-				this.cis.TabIndex = 197;
-				this.cis.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cib
-				// 
-				this.cib.BackColor = System.Drawing.Color.Black;
-				this.cib.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cib.ForeColor = System.Drawing.Color.White;
-				this.cib.Location = new System.Drawing.Point(868, 591);
-				this.cib.Name = "lbl-CHECKS-HOLD-17";
-				this.cib.Size = new System.Drawing.Size(85, 28);
-				this.cib.TabIndex = 196;
-				this.cib.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// chj
-				// 
-				this.chj.BackColor = System.Drawing.Color.Black;
-				this.chj.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.chj.ForeColor = System.Drawing.Color.White;
-				this.chj.Location = new System.Drawing.Point(567, 591);
-				this.chj.Name = "lbl-BALANCE-17";
-				this.chj.Size = new System.Drawing.Size(294, 28);
-				this.chj.TabIndex = 195;
-				// 
-				// cgq
-				// 
-				this.cgq.BackColor = System.Drawing.Color.Black;
-				this.cgq.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgq.ForeColor = System.Drawing.Color.White;
-				this.cgq.Location = new System.Drawing.Point(485, 590);
-				this.cgq.Name = "lbl-CHECKS-TODAY-17";
-				this.cgq.Size = new System.Drawing.Size(80, 28);
-				this.cgq.TabIndex = 194;
-				this.cgq.TextAlign = System.Drawing.ContentAlignment.TopRight;
-				// 
-				// cgr
-				// 
-				this.cgr.BackColor = System.Drawing.Color.Black;
-				this.cgr.BorderStyle = System.Windows.Forms.BorderStyle.None;
-				this.cgr.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cgr.ForeColor = System.Drawing.Color.White;
-				this.cgr.Location = new System.Drawing.Point(51, 591);
-				this.cgr.Multiline = true;
-				this.cgr.Name = "txt-CLIENT-NAME-17";
-				this.cgr.ReadOnly = true;
-				this.cgr.Size = new System.Drawing.Size(428, 28);
-				this.cgr.TabIndex = 17;
-				this.cgr.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.cgr.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-				// 
-				// cfh
-				// 
-				this.cfh.BackColor = System.Drawing.Color.Black;
-				this.cfh.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cfh.ForeColor = System.Drawing.Color.White;
-				this.cfh.Location = new System.Drawing.Point(21, 591);
-				this.cfh.Name = "lbl-CLIENT-FUNDING-17";
-				this.cfh.Size = new System.Drawing.Size(32, 28);
-				this.cfh.TabIndex = 193;
+				// number5Label01
+				// 
+				this.number5Label01.BackColor = System.Drawing.Color.Black;
+				this.number5Label01.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label01.ForeColor = System.Drawing.Color.White;
+				this.number5Label01.Location = new System.Drawing.Point(1167, 142);
+				this.number5Label01.Name = "lbl-REPORTS-PEND-1";
+				this.number5Label01.Size = new System.Drawing.Size(85, 28);
+				this.number5Label01.TabIndex = 55;
+				this.number5Label01.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number6Label01
+				// 
+				this.number6Label01.BackColor = System.Drawing.Color.Black;
+				this.number6Label01.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label01.ForeColor = System.Drawing.Color.White;
+				this.number6Label01.Location = new System.Drawing.Point(1269, 142);
+				this.number6Label01.Name = "lbl-RECUR-CHANGES-1";
+				this.number6Label01.Size = new System.Drawing.Size(85, 28);
+				this.number6Label01.TabIndex = 56;
+				this.number6Label01.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number6Label02
+				// 
+				this.number6Label02.BackColor = System.Drawing.Color.Black;
+				this.number6Label02.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label02.ForeColor = System.Drawing.Color.White;
+				this.number6Label02.Location = new System.Drawing.Point(1269, 170);
+				this.number6Label02.Name = "lbl-RECUR-CHANGES-2";
+				this.number6Label02.Size = new System.Drawing.Size(85, 28);
+				this.number6Label02.TabIndex = 65;
+				this.number6Label02.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label02
+				// 
+				this.number5Label02.BackColor = System.Drawing.Color.Black;
+				this.number5Label02.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label02.ForeColor = System.Drawing.Color.White;
+				this.number5Label02.Location = new System.Drawing.Point(1167, 170);
+				this.number5Label02.Name = "lbl-REPORTS-PEND-2";
+				this.number5Label02.Size = new System.Drawing.Size(85, 28);
+				this.number5Label02.TabIndex = 64;
+				this.number5Label02.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label02
+				// 
+				this.number4Label02.BackColor = System.Drawing.Color.Black;
+				this.number4Label02.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label02.ForeColor = System.Drawing.Color.White;
+				this.number4Label02.Location = new System.Drawing.Point(1064, 170);
+				this.number4Label02.Name = "lbl-ITEMS-EXPIRE-2";
+				this.number4Label02.Size = new System.Drawing.Size(85, 28);
+				this.number4Label02.TabIndex = 63;
+				this.number4Label02.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label02
+				// 
+				this.number3Label02.BackColor = System.Drawing.Color.Black;
+				this.number3Label02.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label02.ForeColor = System.Drawing.Color.White;
+				this.number3Label02.Location = new System.Drawing.Point(962, 171);
+				this.number3Label02.Name = "lbl-ITEMS-HOLD-2";
+				this.number3Label02.Size = new System.Drawing.Size(85, 28);
+				this.number3Label02.TabIndex = 62;
+				this.number3Label02.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label02
+				// 
+				this.number2Label02.BackColor = System.Drawing.Color.Black;
+				this.number2Label02.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label02.ForeColor = System.Drawing.Color.White;
+				this.number2Label02.Location = new System.Drawing.Point(868, 171);
+				this.number2Label02.Name = "lbl-CHECKS-HOLD-2";
+				this.number2Label02.Size = new System.Drawing.Size(85, 28);
+				this.number2Label02.TabIndex = 61;
+				this.number2Label02.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel02
+				// 
+				this.amountLabel02.BackColor = System.Drawing.Color.Black;
+				this.amountLabel02.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel02.ForeColor = System.Drawing.Color.White;
+				this.amountLabel02.Location = new System.Drawing.Point(567, 171);
+				this.amountLabel02.Name = "lbl-BALANCE-2";
+				this.amountLabel02.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel02.TabIndex = 60;
+				// 
+				// number1Label02
+				// 
+				this.number1Label02.BackColor = System.Drawing.Color.Black;
+				this.number1Label02.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label02.ForeColor = System.Drawing.Color.White;
+				this.number1Label02.Location = new System.Drawing.Point(485, 170);
+				this.number1Label02.Name = "lbl-CHECKS-TODAY-2";
+				this.number1Label02.Size = new System.Drawing.Size(80, 28);
+				this.number1Label02.TabIndex = 59;
+				this.number1Label02.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox02
+				// 
+				this.nameTextBox02.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox02.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox02.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox02.Location = new System.Drawing.Point(51, 171);
+				this.nameTextBox02.Multiline = true;
+				this.nameTextBox02.Name = "txt-CLIENT-NAME-2";
+				this.nameTextBox02.ReadOnly = true;
+				this.nameTextBox02.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox02.TabIndex = 2;
+				this.nameTextBox02.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox02.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel02
+				// 
+				this.markLabel02.BackColor = System.Drawing.Color.Black;
+				this.markLabel02.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel02.ForeColor = System.Drawing.Color.White;
+				this.markLabel02.Location = new System.Drawing.Point(21, 171);
+				this.markLabel02.Name = "lbl-CLIENT-FUNDING-2";
+				this.markLabel02.Size = new System.Drawing.Size(32, 28);
+				this.markLabel02.TabIndex = 58;
+				// 
+				// number6Label04
+				// 
+				this.number6Label04.BackColor = System.Drawing.Color.Black;
+				this.number6Label04.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label04.ForeColor = System.Drawing.Color.White;
+				this.number6Label04.Location = new System.Drawing.Point(1269, 226);
+				this.number6Label04.Name = "lbl-RECUR-CHANGES-4";
+				this.number6Label04.Size = new System.Drawing.Size(85, 28);
+				this.number6Label04.TabIndex = 83;
+				this.number6Label04.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label04
+				// 
+				this.number5Label04.BackColor = System.Drawing.Color.Black;
+				this.number5Label04.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label04.ForeColor = System.Drawing.Color.White;
+				this.number5Label04.Location = new System.Drawing.Point(1167, 226);
+				this.number5Label04.Name = "lbl-REPORTS-PEND-4";
+				this.number5Label04.Size = new System.Drawing.Size(85, 28);
+				this.number5Label04.TabIndex = 82;
+				this.number5Label04.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label04
+				// 
+				this.number4Label04.BackColor = System.Drawing.Color.Black;
+				this.number4Label04.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label04.ForeColor = System.Drawing.Color.White;
+				this.number4Label04.Location = new System.Drawing.Point(1064, 226);
+				this.number4Label04.Name = "lbl-ITEMS-EXPIRE-4";
+				this.number4Label04.Size = new System.Drawing.Size(85, 28);
+				this.number4Label04.TabIndex = 81;
+				this.number4Label04.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label04
+				// 
+				this.number3Label04.BackColor = System.Drawing.Color.Black;
+				this.number3Label04.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label04.ForeColor = System.Drawing.Color.White;
+				this.number3Label04.Location = new System.Drawing.Point(962, 227);
+				this.number3Label04.Name = "lbl-ITEMS-HOLD-4";
+				this.number3Label04.Size = new System.Drawing.Size(85, 28);
+				this.number3Label04.TabIndex = 80;
+				this.number3Label04.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label04
+				// 
+				this.number2Label04.BackColor = System.Drawing.Color.Black;
+				this.number2Label04.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label04.ForeColor = System.Drawing.Color.White;
+				this.number2Label04.Location = new System.Drawing.Point(868, 227);
+				this.number2Label04.Name = "lbl-CHECKS-HOLD-4";
+				this.number2Label04.Size = new System.Drawing.Size(85, 28);
+				this.number2Label04.TabIndex = 79;
+				this.number2Label04.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel04
+				// 
+				this.amountLabel04.BackColor = System.Drawing.Color.Black;
+				this.amountLabel04.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel04.ForeColor = System.Drawing.Color.White;
+				this.amountLabel04.Location = new System.Drawing.Point(567, 227);
+				this.amountLabel04.Name = "lbl-BALANCE-4";
+				this.amountLabel04.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel04.TabIndex = 78;
+				// 
+				// number1Label04
+				// 
+				this.number1Label04.BackColor = System.Drawing.Color.Black;
+				this.number1Label04.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label04.ForeColor = System.Drawing.Color.White;
+				this.number1Label04.Location = new System.Drawing.Point(485, 226);
+				this.number1Label04.Name = "lbl-CHECKS-TODAY-4";
+				this.number1Label04.Size = new System.Drawing.Size(80, 28);
+				this.number1Label04.TabIndex = 77;
+				this.number1Label04.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox04
+				// 
+				this.nameTextBox04.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox04.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox04.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox04.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox04.Location = new System.Drawing.Point(51, 227);
+				this.nameTextBox04.Multiline = true;
+				this.nameTextBox04.Name = "txt-CLIENT-NAME-4";
+				this.nameTextBox04.ReadOnly = true;
+				this.nameTextBox04.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox04.TabIndex = 4;
+				this.nameTextBox04.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox04.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel04
+				// 
+				this.markLabel04.BackColor = System.Drawing.Color.Black;
+				this.markLabel04.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel04.ForeColor = System.Drawing.Color.White;
+				this.markLabel04.Location = new System.Drawing.Point(21, 227);
+				this.markLabel04.Name = "lbl-CLIENT-FUNDING-4";
+				this.markLabel04.Size = new System.Drawing.Size(32, 28);
+				this.markLabel04.TabIndex = 76;
+				// 
+				// number6Label03
+				// 
+				this.number6Label03.BackColor = System.Drawing.Color.Black;
+				this.number6Label03.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label03.ForeColor = System.Drawing.Color.White;
+				this.number6Label03.Location = new System.Drawing.Point(1269, 198);
+				this.number6Label03.Name = "lbl-RECUR-CHANGES-3";
+				this.number6Label03.Size = new System.Drawing.Size(85, 28);
+				this.number6Label03.TabIndex = 74;
+				this.number6Label03.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label03
+				// 
+				this.number5Label03.BackColor = System.Drawing.Color.Black;
+				this.number5Label03.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label03.ForeColor = System.Drawing.Color.White;
+				this.number5Label03.Location = new System.Drawing.Point(1167, 198);
+				this.number5Label03.Name = "lbl-REPORTS-PEND-3";
+				this.number5Label03.Size = new System.Drawing.Size(85, 28);
+				this.number5Label03.TabIndex = 73;
+				this.number5Label03.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label03
+				// 
+				this.number4Label03.BackColor = System.Drawing.Color.Black;
+				this.number4Label03.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label03.ForeColor = System.Drawing.Color.White;
+				this.number4Label03.Location = new System.Drawing.Point(1064, 198);
+				this.number4Label03.Name = "lbl-ITEMS-EXPIRE-3";
+				this.number4Label03.Size = new System.Drawing.Size(85, 28);
+				this.number4Label03.TabIndex = 72;
+				this.number4Label03.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label03
+				// 
+				this.number3Label03.BackColor = System.Drawing.Color.Black;
+				this.number3Label03.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label03.ForeColor = System.Drawing.Color.White;
+				this.number3Label03.Location = new System.Drawing.Point(962, 199);
+				this.number3Label03.Name = "lbl-ITEMS-HOLD-3";
+				this.number3Label03.Size = new System.Drawing.Size(85, 28);
+				this.number3Label03.TabIndex = 71;
+				this.number3Label03.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label03
+				// 
+				this.number2Label03.BackColor = System.Drawing.Color.Black;
+				this.number2Label03.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label03.ForeColor = System.Drawing.Color.White;
+				this.number2Label03.Location = new System.Drawing.Point(868, 199);
+				this.number2Label03.Name = "lbl-CHECKS-HOLD-3";
+				this.number2Label03.Size = new System.Drawing.Size(85, 28);
+				this.number2Label03.TabIndex = 70;
+				this.number2Label03.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel03
+				// 
+				this.amountLabel03.BackColor = System.Drawing.Color.Black;
+				this.amountLabel03.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel03.ForeColor = System.Drawing.Color.White;
+				this.amountLabel03.Location = new System.Drawing.Point(567, 199);
+				this.amountLabel03.Name = "lbl-BALANCE-3";
+				this.amountLabel03.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel03.TabIndex = 69;
+				// 
+				// number1Label03
+				// 
+				this.number1Label03.BackColor = System.Drawing.Color.Black;
+				this.number1Label03.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label03.ForeColor = System.Drawing.Color.White;
+				this.number1Label03.Location = new System.Drawing.Point(485, 198);
+				this.number1Label03.Name = "lbl-CHECKS-TODAY-3";
+				this.number1Label03.Size = new System.Drawing.Size(80, 28);
+				this.number1Label03.TabIndex = 68;
+				this.number1Label03.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox03
+				// 
+				this.nameTextBox03.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox03.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox03.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox03.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox03.Location = new System.Drawing.Point(51, 199);
+				this.nameTextBox03.Multiline = true;
+				this.nameTextBox03.Name = "txt-CLIENT-NAME-3";
+				this.nameTextBox03.ReadOnly = true;
+				this.nameTextBox03.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox03.TabIndex = 3;
+				this.nameTextBox03.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox03.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel03
+				// 
+				this.markLabel03.BackColor = System.Drawing.Color.Black;
+				this.markLabel03.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel03.ForeColor = System.Drawing.Color.White;
+				this.markLabel03.Location = new System.Drawing.Point(21, 199);
+				this.markLabel03.Name = "lbl-CLIENT-FUNDING-3";
+				this.markLabel03.Size = new System.Drawing.Size(32, 28);
+				this.markLabel03.TabIndex = 67;
+				// 
+				// number6Label08
+				// 
+				this.number6Label08.BackColor = System.Drawing.Color.Black;
+				this.number6Label08.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label08.ForeColor = System.Drawing.Color.White;
+				this.number6Label08.Location = new System.Drawing.Point(1269, 338);
+				this.number6Label08.Name = "lbl-RECUR-CHANGES-8";
+				this.number6Label08.Size = new System.Drawing.Size(85, 28);
+				this.number6Label08.TabIndex = 119;
+				this.number6Label08.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label08
+				// 
+				this.number5Label08.BackColor = System.Drawing.Color.Black;
+				this.number5Label08.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label08.ForeColor = System.Drawing.Color.White;
+				this.number5Label08.Location = new System.Drawing.Point(1167, 338);
+				this.number5Label08.Name = "lbl-REPORTS-PEND-8";
+				this.number5Label08.Size = new System.Drawing.Size(85, 28);
+				this.number5Label08.TabIndex = 118;
+				this.number5Label08.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label08
+				// 
+				this.number4Label08.BackColor = System.Drawing.Color.Black;
+				this.number4Label08.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label08.ForeColor = System.Drawing.Color.White;
+				this.number4Label08.Location = new System.Drawing.Point(1064, 338);
+				this.number4Label08.Name = "lbl-ITEMS-EXPIRE-8";
+				this.number4Label08.Size = new System.Drawing.Size(85, 28);
+				this.number4Label08.TabIndex = 117;
+				this.number4Label08.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label08
+				// 
+				this.number3Label08.BackColor = System.Drawing.Color.Black;
+				this.number3Label08.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label08.ForeColor = System.Drawing.Color.White;
+				this.number3Label08.Location = new System.Drawing.Point(962, 339);
+				this.number3Label08.Name = "lbl-ITEMS-HOLD-8";
+				this.number3Label08.Size = new System.Drawing.Size(85, 28);
+				this.number3Label08.TabIndex = 116;
+				this.number3Label08.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label08
+				// 
+				this.number2Label08.BackColor = System.Drawing.Color.Black;
+				this.number2Label08.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label08.ForeColor = System.Drawing.Color.White;
+				this.number2Label08.Location = new System.Drawing.Point(868, 339);
+				this.number2Label08.Name = "lbl-CHECKS-HOLD-8";
+				this.number2Label08.Size = new System.Drawing.Size(85, 28);
+				this.number2Label08.TabIndex = 115;
+				this.number2Label08.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel08
+				// 
+				this.amountLabel08.BackColor = System.Drawing.Color.Black;
+				this.amountLabel08.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel08.ForeColor = System.Drawing.Color.White;
+				this.amountLabel08.Location = new System.Drawing.Point(567, 339);
+				this.amountLabel08.Name = "lbl-BALANCE-8";
+				this.amountLabel08.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel08.TabIndex = 114;
+				// 
+				// number1Label08
+				// 
+				this.number1Label08.BackColor = System.Drawing.Color.Black;
+				this.number1Label08.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label08.ForeColor = System.Drawing.Color.White;
+				this.number1Label08.Location = new System.Drawing.Point(485, 338);
+				this.number1Label08.Name = "lbl-CHECKS-TODAY-8";
+				this.number1Label08.Size = new System.Drawing.Size(80, 28);
+				this.number1Label08.TabIndex = 113;
+				this.number1Label08.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox08
+				// 
+				this.nameTextBox08.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox08.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox08.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox08.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox08.Location = new System.Drawing.Point(51, 339);
+				this.nameTextBox08.Multiline = true;
+				this.nameTextBox08.Name = "txt-CLIENT-NAME-8";
+				this.nameTextBox08.ReadOnly = true;
+				this.nameTextBox08.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox08.TabIndex = 8;
+				this.nameTextBox08.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox08.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel08
+				// 
+				this.markLabel08.BackColor = System.Drawing.Color.Black;
+				this.markLabel08.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel08.ForeColor = System.Drawing.Color.White;
+				this.markLabel08.Location = new System.Drawing.Point(21, 339);
+				this.markLabel08.Name = "lbl-CLIENT-FUNDING-8";
+				this.markLabel08.Size = new System.Drawing.Size(32, 28);
+				this.markLabel08.TabIndex = 112;
+				// 
+				// number6Label07
+				// 
+				this.number6Label07.BackColor = System.Drawing.Color.Black;
+				this.number6Label07.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label07.ForeColor = System.Drawing.Color.White;
+				this.number6Label07.Location = new System.Drawing.Point(1269, 310);
+				this.number6Label07.Name = "lbl-RECUR-CHANGES-7";
+				this.number6Label07.Size = new System.Drawing.Size(85, 28);
+				this.number6Label07.TabIndex = 110;
+				this.number6Label07.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label07
+				// 
+				this.number5Label07.BackColor = System.Drawing.Color.Black;
+				this.number5Label07.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label07.ForeColor = System.Drawing.Color.White;
+				this.number5Label07.Location = new System.Drawing.Point(1167, 310);
+				this.number5Label07.Name = "lbl-REPORTS-PEND-7";
+				this.number5Label07.Size = new System.Drawing.Size(85, 28);
+				this.number5Label07.TabIndex = 109;
+				this.number5Label07.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label07
+				// 
+				this.number4Label07.BackColor = System.Drawing.Color.Black;
+				this.number4Label07.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label07.ForeColor = System.Drawing.Color.White;
+				this.number4Label07.Location = new System.Drawing.Point(1064, 310);
+				this.number4Label07.Name = "lbl-ITEMS-EXPIRE-7";
+				this.number4Label07.Size = new System.Drawing.Size(85, 28);
+				this.number4Label07.TabIndex = 108;
+				this.number4Label07.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label07
+				// 
+				this.number3Label07.BackColor = System.Drawing.Color.Black;
+				this.number3Label07.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label07.ForeColor = System.Drawing.Color.White;
+				this.number3Label07.Location = new System.Drawing.Point(962, 311);
+				this.number3Label07.Name = "lbl-ITEMS-HOLD-7";
+				this.number3Label07.Size = new System.Drawing.Size(85, 28);
+				this.number3Label07.TabIndex = 107;
+				this.number3Label07.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label07
+				// 
+				this.number2Label07.BackColor = System.Drawing.Color.Black;
+				this.number2Label07.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label07.ForeColor = System.Drawing.Color.White;
+				this.number2Label07.Location = new System.Drawing.Point(868, 311);
+				this.number2Label07.Name = "lbl-CHECKS-HOLD-7";
+				this.number2Label07.Size = new System.Drawing.Size(85, 28);
+				this.number2Label07.TabIndex = 106;
+				this.number2Label07.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel07
+				// 
+				this.amountLabel07.BackColor = System.Drawing.Color.Black;
+				this.amountLabel07.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel07.ForeColor = System.Drawing.Color.White;
+				this.amountLabel07.Location = new System.Drawing.Point(567, 311);
+				this.amountLabel07.Name = "lbl-BALANCE-7";
+				this.amountLabel07.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel07.TabIndex = 105;
+				// 
+				// number1Label07
+				// 
+				this.number1Label07.BackColor = System.Drawing.Color.Black;
+				this.number1Label07.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label07.ForeColor = System.Drawing.Color.White;
+				this.number1Label07.Location = new System.Drawing.Point(485, 310);
+				this.number1Label07.Name = "lbl-CHECKS-TODAY-7";
+				this.number1Label07.Size = new System.Drawing.Size(80, 28);
+				this.number1Label07.TabIndex = 104;
+				this.number1Label07.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox07
+				// 
+				this.nameTextBox07.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox07.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox07.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox07.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox07.Location = new System.Drawing.Point(51, 311);
+				this.nameTextBox07.Multiline = true;
+				this.nameTextBox07.Name = "txt-CLIENT-NAME-7";
+				this.nameTextBox07.ReadOnly = true;
+				this.nameTextBox07.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox07.TabIndex = 7;
+				this.nameTextBox07.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox07.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel07
+				// 
+				this.markLabel07.BackColor = System.Drawing.Color.Black;
+				this.markLabel07.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel07.ForeColor = System.Drawing.Color.White;
+				this.markLabel07.Location = new System.Drawing.Point(21, 311);
+				this.markLabel07.Name = "lbl-CLIENT-FUNDING-7";
+				this.markLabel07.Size = new System.Drawing.Size(32, 28);
+				this.markLabel07.TabIndex = 103;
+				// 
+				// number6Label06
+				// 
+				this.number6Label06.BackColor = System.Drawing.Color.Black;
+				this.number6Label06.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label06.ForeColor = System.Drawing.Color.White;
+				this.number6Label06.Location = new System.Drawing.Point(1269, 282);
+				this.number6Label06.Name = "lbl-RECUR-CHANGES-6";
+				this.number6Label06.Size = new System.Drawing.Size(85, 28);
+				this.number6Label06.TabIndex = 101;
+				this.number6Label06.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label06
+				// 
+				this.number5Label06.BackColor = System.Drawing.Color.Black;
+				this.number5Label06.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label06.ForeColor = System.Drawing.Color.White;
+				this.number5Label06.Location = new System.Drawing.Point(1167, 282);
+				this.number5Label06.Name = "lbl-REPORTS-PEND-6";
+				this.number5Label06.Size = new System.Drawing.Size(85, 28);
+				this.number5Label06.TabIndex = 100;
+				this.number5Label06.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label06
+				// 
+				this.number4Label06.BackColor = System.Drawing.Color.Black;
+				this.number4Label06.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label06.ForeColor = System.Drawing.Color.White;
+				this.number4Label06.Location = new System.Drawing.Point(1064, 282);
+				this.number4Label06.Name = "lbl-ITEMS-EXPIRE-6";
+				this.number4Label06.Size = new System.Drawing.Size(85, 28);
+				this.number4Label06.TabIndex = 99;
+				this.number4Label06.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label06
+				// 
+				this.number3Label06.BackColor = System.Drawing.Color.Black;
+				this.number3Label06.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label06.ForeColor = System.Drawing.Color.White;
+				this.number3Label06.Location = new System.Drawing.Point(962, 283);
+				this.number3Label06.Name = "lbl-ITEMS-HOLD-6";
+				this.number3Label06.Size = new System.Drawing.Size(85, 28);
+				this.number3Label06.TabIndex = 98;
+				this.number3Label06.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label06
+				// 
+				this.number2Label06.BackColor = System.Drawing.Color.Black;
+				this.number2Label06.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label06.ForeColor = System.Drawing.Color.White;
+				this.number2Label06.Location = new System.Drawing.Point(868, 283);
+				this.number2Label06.Name = "lbl-CHECKS-HOLD-6";
+				this.number2Label06.Size = new System.Drawing.Size(85, 28);
+				this.number2Label06.TabIndex = 97;
+				this.number2Label06.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel06
+				// 
+				this.amountLabel06.BackColor = System.Drawing.Color.Black;
+				this.amountLabel06.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel06.ForeColor = System.Drawing.Color.White;
+				this.amountLabel06.Location = new System.Drawing.Point(567, 283);
+				this.amountLabel06.Name = "lbl-BALANCE-6";
+				this.amountLabel06.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel06.TabIndex = 96;
+				// 
+				// number1Label06
+				// 
+				this.number1Label06.BackColor = System.Drawing.Color.Black;
+				this.number1Label06.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label06.ForeColor = System.Drawing.Color.White;
+				this.number1Label06.Location = new System.Drawing.Point(485, 282);
+				this.number1Label06.Name = "lbl-CHECKS-TODAY-6";
+				this.number1Label06.Size = new System.Drawing.Size(80, 28);
+				this.number1Label06.TabIndex = 95;
+				this.number1Label06.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox06
+				// 
+				this.nameTextBox06.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox06.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox06.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox06.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox06.Location = new System.Drawing.Point(51, 283);
+				this.nameTextBox06.Multiline = true;
+				this.nameTextBox06.Name = "txt-CLIENT-NAME-6";
+				this.nameTextBox06.ReadOnly = true;
+				this.nameTextBox06.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox06.TabIndex = 6;
+				this.nameTextBox06.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox06.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel06
+				// 
+				this.markLabel06.BackColor = System.Drawing.Color.Black;
+				this.markLabel06.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel06.ForeColor = System.Drawing.Color.White;
+				this.markLabel06.Location = new System.Drawing.Point(21, 283);
+				this.markLabel06.Name = "lbl-CLIENT-FUNDING-6";
+				this.markLabel06.Size = new System.Drawing.Size(32, 28);
+				this.markLabel06.TabIndex = 94;
+				// 
+				// number6Label05
+				// 
+				this.number6Label05.BackColor = System.Drawing.Color.Black;
+				this.number6Label05.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label05.ForeColor = System.Drawing.Color.White;
+				this.number6Label05.Location = new System.Drawing.Point(1269, 254);
+				this.number6Label05.Name = "lbl-RECUR-CHANGES-5";
+				this.number6Label05.Size = new System.Drawing.Size(85, 28);
+				this.number6Label05.TabIndex = 92;
+				this.number6Label05.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label05
+				// 
+				this.number5Label05.BackColor = System.Drawing.Color.Black;
+				this.number5Label05.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label05.ForeColor = System.Drawing.Color.White;
+				this.number5Label05.Location = new System.Drawing.Point(1167, 254);
+				this.number5Label05.Name = "lbl-REPORTS-PEND-5";
+				this.number5Label05.Size = new System.Drawing.Size(85, 28);
+				this.number5Label05.TabIndex = 91;
+				this.number5Label05.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label05
+				// 
+				this.number4Label05.BackColor = System.Drawing.Color.Black;
+				this.number4Label05.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label05.ForeColor = System.Drawing.Color.White;
+				this.number4Label05.Location = new System.Drawing.Point(1064, 254);
+				this.number4Label05.Name = "lbl-ITEMS-EXPIRE-5";
+				this.number4Label05.Size = new System.Drawing.Size(85, 28);
+				this.number4Label05.TabIndex = 90;
+				this.number4Label05.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label05
+				// 
+				this.number3Label05.BackColor = System.Drawing.Color.Black;
+				this.number3Label05.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label05.ForeColor = System.Drawing.Color.White;
+				this.number3Label05.Location = new System.Drawing.Point(962, 255);
+				this.number3Label05.Name = "lbl-ITEMS-HOLD-5";
+				this.number3Label05.Size = new System.Drawing.Size(85, 28);
+				this.number3Label05.TabIndex = 89;
+				this.number3Label05.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label05
+				// 
+				this.number2Label05.BackColor = System.Drawing.Color.Black;
+				this.number2Label05.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label05.ForeColor = System.Drawing.Color.White;
+				this.number2Label05.Location = new System.Drawing.Point(868, 255);
+				this.number2Label05.Name = "lbl-CHECKS-HOLD-5";
+				this.number2Label05.Size = new System.Drawing.Size(85, 28);
+				this.number2Label05.TabIndex = 88;
+				this.number2Label05.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel05
+				// 
+				this.amountLabel05.BackColor = System.Drawing.Color.Black;
+				this.amountLabel05.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel05.ForeColor = System.Drawing.Color.White;
+				this.amountLabel05.Location = new System.Drawing.Point(567, 255);
+				this.amountLabel05.Name = "lbl-BALANCE-5";
+				this.amountLabel05.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel05.TabIndex = 87;
+				// 
+				// number1Label05
+				// 
+				this.number1Label05.BackColor = System.Drawing.Color.Black;
+				this.number1Label05.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label05.ForeColor = System.Drawing.Color.White;
+				this.number1Label05.Location = new System.Drawing.Point(485, 254);
+				this.number1Label05.Name = "lbl-CHECKS-TODAY-5";
+				this.number1Label05.Size = new System.Drawing.Size(80, 28);
+				this.number1Label05.TabIndex = 86;
+				this.number1Label05.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox05
+				// 
+				this.nameTextBox05.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox05.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox05.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox05.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox05.Location = new System.Drawing.Point(51, 255);
+				this.nameTextBox05.Multiline = true;
+				this.nameTextBox05.Name = "txt-CLIENT-NAME-5";
+				this.nameTextBox05.ReadOnly = true;
+				this.nameTextBox05.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox05.TabIndex = 5;
+				this.nameTextBox05.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox05.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel05
+				// 
+				this.markLabel05.BackColor = System.Drawing.Color.Black;
+				this.markLabel05.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel05.ForeColor = System.Drawing.Color.White;
+				this.markLabel05.Location = new System.Drawing.Point(21, 255);
+				this.markLabel05.Name = "lbl-CLIENT-FUNDING-5";
+				this.markLabel05.Size = new System.Drawing.Size(32, 28);
+				this.markLabel05.TabIndex = 85;
+				// 
+				// number6Label12
+				// 
+				this.number6Label12.BackColor = System.Drawing.Color.Black;
+				this.number6Label12.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label12.ForeColor = System.Drawing.Color.White;
+				this.number6Label12.Location = new System.Drawing.Point(1269, 450);
+				this.number6Label12.Name = "lbl-RECUR-CHANGES-12";
+				this.number6Label12.Size = new System.Drawing.Size(85, 28);
+				this.number6Label12.TabIndex = 155;
+				this.number6Label12.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label12
+				// 
+				this.number5Label12.BackColor = System.Drawing.Color.Black;
+				this.number5Label12.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label12.ForeColor = System.Drawing.Color.White;
+				this.number5Label12.Location = new System.Drawing.Point(1167, 450);
+				this.number5Label12.Name = "lbl-REPORTS-PEND-12";
+				this.number5Label12.Size = new System.Drawing.Size(85, 28);
+				this.number5Label12.TabIndex = 154;
+				this.number5Label12.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label12
+				// 
+				this.number4Label12.BackColor = System.Drawing.Color.Black;
+				this.number4Label12.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label12.ForeColor = System.Drawing.Color.White;
+				this.number4Label12.Location = new System.Drawing.Point(1064, 450);
+				this.number4Label12.Name = "lbl-ITEMS-EXPIRE-12";
+				this.number4Label12.Size = new System.Drawing.Size(85, 28);
+				this.number4Label12.TabIndex = 153;
+				this.number4Label12.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label12
+				// 
+				this.number3Label12.BackColor = System.Drawing.Color.Black;
+				this.number3Label12.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label12.ForeColor = System.Drawing.Color.White;
+				this.number3Label12.Location = new System.Drawing.Point(962, 451);
+				this.number3Label12.Name = "lbl-ITEMS-HOLD-12";
+				this.number3Label12.Size = new System.Drawing.Size(85, 28);
+				this.number3Label12.TabIndex = 152;
+				this.number3Label12.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label12
+				// 
+				this.number2Label12.BackColor = System.Drawing.Color.Black;
+				this.number2Label12.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label12.ForeColor = System.Drawing.Color.White;
+				this.number2Label12.Location = new System.Drawing.Point(868, 451);
+				this.number2Label12.Name = "lbl-CHECKS-HOLD-12";
+				this.number2Label12.Size = new System.Drawing.Size(85, 28);
+				this.number2Label12.TabIndex = 151;
+				this.number2Label12.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel12
+				// 
+				this.amountLabel12.BackColor = System.Drawing.Color.Black;
+				this.amountLabel12.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel12.ForeColor = System.Drawing.Color.White;
+				this.amountLabel12.Location = new System.Drawing.Point(567, 451);
+				this.amountLabel12.Name = "lbl-BALANCE-12";
+				this.amountLabel12.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel12.TabIndex = 150;
+				// 
+				// number1Label12
+				// 
+				this.number1Label12.BackColor = System.Drawing.Color.Black;
+				this.number1Label12.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label12.ForeColor = System.Drawing.Color.White;
+				this.number1Label12.Location = new System.Drawing.Point(485, 450);
+				this.number1Label12.Name = "lbl-CHECKS-TODAY-12";
+				this.number1Label12.Size = new System.Drawing.Size(80, 28);
+				this.number1Label12.TabIndex = 149;
+				this.number1Label12.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox12
+				// 
+				this.nameTextBox12.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox12.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox12.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox12.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox12.Location = new System.Drawing.Point(51, 451);
+				this.nameTextBox12.Multiline = true;
+				this.nameTextBox12.Name = "txt-CLIENT-NAME-12";
+				this.nameTextBox12.ReadOnly = true;
+				this.nameTextBox12.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox12.TabIndex = 12;
+				this.nameTextBox12.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox12.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel12
+				// 
+				this.markLabel12.BackColor = System.Drawing.Color.Black;
+				this.markLabel12.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel12.ForeColor = System.Drawing.Color.White;
+				this.markLabel12.Location = new System.Drawing.Point(21, 451);
+				this.markLabel12.Name = "lbl-CLIENT-FUNDING-12";
+				this.markLabel12.Size = new System.Drawing.Size(32, 28);
+				this.markLabel12.TabIndex = 148;
+				// 
+				// number6Label11
+				// 
+				this.number6Label11.BackColor = System.Drawing.Color.Black;
+				this.number6Label11.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label11.ForeColor = System.Drawing.Color.White;
+				this.number6Label11.Location = new System.Drawing.Point(1269, 422);
+				this.number6Label11.Name = "lbl-RECUR-CHANGES-11";
+				this.number6Label11.Size = new System.Drawing.Size(85, 28);
+				this.number6Label11.TabIndex = 146;
+				this.number6Label11.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label11
+				// 
+				this.number5Label11.BackColor = System.Drawing.Color.Black;
+				this.number5Label11.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label11.ForeColor = System.Drawing.Color.White;
+				this.number5Label11.Location = new System.Drawing.Point(1167, 422);
+				this.number5Label11.Name = "lbl-REPORTS-PEND-11";
+				this.number5Label11.Size = new System.Drawing.Size(85, 28);
+				this.number5Label11.TabIndex = 145;
+				this.number5Label11.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label11
+				// 
+				this.number4Label11.BackColor = System.Drawing.Color.Black;
+				this.number4Label11.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label11.ForeColor = System.Drawing.Color.White;
+				this.number4Label11.Location = new System.Drawing.Point(1064, 422);
+				this.number4Label11.Name = "lbl-ITEMS-EXPIRE-11";
+				this.number4Label11.Size = new System.Drawing.Size(85, 28);
+				this.number4Label11.TabIndex = 144;
+				this.number4Label11.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label11
+				// 
+				this.number3Label11.BackColor = System.Drawing.Color.Black;
+				this.number3Label11.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label11.ForeColor = System.Drawing.Color.White;
+				this.number3Label11.Location = new System.Drawing.Point(962, 423);
+				this.number3Label11.Name = "lbl-ITEMS-HOLD-11";
+				this.number3Label11.Size = new System.Drawing.Size(85, 28);
+				this.number3Label11.TabIndex = 143;
+				this.number3Label11.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label11
+				// 
+				this.number2Label11.BackColor = System.Drawing.Color.Black;
+				this.number2Label11.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label11.ForeColor = System.Drawing.Color.White;
+				this.number2Label11.Location = new System.Drawing.Point(868, 423);
+				this.number2Label11.Name = "lbl-CHECKS-HOLD-11";
+				this.number2Label11.Size = new System.Drawing.Size(85, 28);
+				this.number2Label11.TabIndex = 142;
+				this.number2Label11.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel11
+				// 
+				this.amountLabel11.BackColor = System.Drawing.Color.Black;
+				this.amountLabel11.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel11.ForeColor = System.Drawing.Color.White;
+				this.amountLabel11.Location = new System.Drawing.Point(567, 423);
+				this.amountLabel11.Name = "lbl-BALANCE-11";
+				this.amountLabel11.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel11.TabIndex = 141;
+				// 
+				// number1Label11
+				// 
+				this.number1Label11.BackColor = System.Drawing.Color.Black;
+				this.number1Label11.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label11.ForeColor = System.Drawing.Color.White;
+				this.number1Label11.Location = new System.Drawing.Point(485, 422);
+				this.number1Label11.Name = "lbl-CHECKS-TODAY-11";
+				this.number1Label11.Size = new System.Drawing.Size(80, 28);
+				this.number1Label11.TabIndex = 140;
+				this.number1Label11.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox11
+				// 
+				this.nameTextBox11.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox11.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox11.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox11.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox11.Location = new System.Drawing.Point(51, 423);
+				this.nameTextBox11.Multiline = true;
+				this.nameTextBox11.Name = "txt-CLIENT-NAME-11";
+				this.nameTextBox11.ReadOnly = true;
+				this.nameTextBox11.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox11.TabIndex = 11;
+				this.nameTextBox11.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox11.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel11
+				// 
+				this.markLabel11.BackColor = System.Drawing.Color.Black;
+				this.markLabel11.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel11.ForeColor = System.Drawing.Color.White;
+				this.markLabel11.Location = new System.Drawing.Point(21, 423);
+				this.markLabel11.Name = "lbl-CLIENT-FUNDING-11";
+				this.markLabel11.Size = new System.Drawing.Size(32, 28);
+				this.markLabel11.TabIndex = 139;
+				// 
+				// number6Label10
+				// 
+				this.number6Label10.BackColor = System.Drawing.Color.Black;
+				this.number6Label10.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label10.ForeColor = System.Drawing.Color.White;
+				this.number6Label10.Location = new System.Drawing.Point(1269, 394);
+				this.number6Label10.Name = "lbl-RECUR-CHANGES-10";
+				this.number6Label10.Size = new System.Drawing.Size(85, 28);
+				this.number6Label10.TabIndex = 137;
+				this.number6Label10.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label10
+				// 
+				this.number5Label10.BackColor = System.Drawing.Color.Black;
+				this.number5Label10.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label10.ForeColor = System.Drawing.Color.White;
+				this.number5Label10.Location = new System.Drawing.Point(1167, 394);
+				this.number5Label10.Name = "lbl-REPORTS-PEND-10";
+				this.number5Label10.Size = new System.Drawing.Size(85, 28);
+				this.number5Label10.TabIndex = 136;
+				this.number5Label10.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label10
+				// 
+				this.number4Label10.BackColor = System.Drawing.Color.Black;
+				this.number4Label10.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label10.ForeColor = System.Drawing.Color.White;
+				this.number4Label10.Location = new System.Drawing.Point(1064, 394);
+				this.number4Label10.Name = "lbl-ITEMS-EXPIRE-10";
+				this.number4Label10.Size = new System.Drawing.Size(85, 28);
+				this.number4Label10.TabIndex = 135;
+				this.number4Label10.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label10
+				// 
+				this.number3Label10.BackColor = System.Drawing.Color.Black;
+				this.number3Label10.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label10.ForeColor = System.Drawing.Color.White;
+				this.number3Label10.Location = new System.Drawing.Point(962, 395);
+				this.number3Label10.Name = "lbl-ITEMS-HOLD-10";
+				this.number3Label10.Size = new System.Drawing.Size(85, 28);
+				this.number3Label10.TabIndex = 134;
+				this.number3Label10.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label10
+				// 
+				this.number2Label10.BackColor = System.Drawing.Color.Black;
+				this.number2Label10.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label10.ForeColor = System.Drawing.Color.White;
+				this.number2Label10.Location = new System.Drawing.Point(868, 395);
+				this.number2Label10.Name = "lbl-CHECKS-HOLD-10";
+				this.number2Label10.Size = new System.Drawing.Size(85, 28);
+				this.number2Label10.TabIndex = 133;
+				this.number2Label10.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel10
+				// 
+				this.amountLabel10.BackColor = System.Drawing.Color.Black;
+				this.amountLabel10.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel10.ForeColor = System.Drawing.Color.White;
+				this.amountLabel10.Location = new System.Drawing.Point(567, 395);
+				this.amountLabel10.Name = "lbl-BALANCE-10";
+				this.amountLabel10.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel10.TabIndex = 132;
+				// 
+				// number1Label10
+				// 
+				this.number1Label10.BackColor = System.Drawing.Color.Black;
+				this.number1Label10.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label10.ForeColor = System.Drawing.Color.White;
+				this.number1Label10.Location = new System.Drawing.Point(485, 394);
+				this.number1Label10.Name = "lbl-CHECKS-TODAY-10";
+				this.number1Label10.Size = new System.Drawing.Size(80, 28);
+				this.number1Label10.TabIndex = 131;
+				this.number1Label10.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox10
+				// 
+				this.nameTextBox10.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox10.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox10.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox10.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox10.Location = new System.Drawing.Point(51, 395);
+				this.nameTextBox10.Multiline = true;
+				this.nameTextBox10.Name = "txt-CLIENT-NAME-10";
+				this.nameTextBox10.ReadOnly = true;
+				this.nameTextBox10.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox10.TabIndex = 10;
+				this.nameTextBox10.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox10.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel10
+				// 
+				this.markLabel10.BackColor = System.Drawing.Color.Black;
+				this.markLabel10.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel10.ForeColor = System.Drawing.Color.White;
+				this.markLabel10.Location = new System.Drawing.Point(21, 395);
+				this.markLabel10.Name = "lbl-CLIENT-FUNDING-10";
+				this.markLabel10.Size = new System.Drawing.Size(32, 28);
+				this.markLabel10.TabIndex = 130;
+				// 
+				// number6Label09
+				// 
+				this.number6Label09.BackColor = System.Drawing.Color.Black;
+				this.number6Label09.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label09.ForeColor = System.Drawing.Color.White;
+				this.number6Label09.Location = new System.Drawing.Point(1269, 366);
+				this.number6Label09.Name = "lbl-RECUR-CHANGES-9";
+				this.number6Label09.Size = new System.Drawing.Size(85, 28);
+				this.number6Label09.TabIndex = 128;
+				this.number6Label09.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label09
+				// 
+				this.number5Label09.BackColor = System.Drawing.Color.Black;
+				this.number5Label09.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label09.ForeColor = System.Drawing.Color.White;
+				this.number5Label09.Location = new System.Drawing.Point(1167, 366);
+				this.number5Label09.Name = "lbl-REPORTS-PEND-9";
+				this.number5Label09.Size = new System.Drawing.Size(85, 28);
+				this.number5Label09.TabIndex = 127;
+				this.number5Label09.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label09
+				// 
+				this.number4Label09.BackColor = System.Drawing.Color.Black;
+				this.number4Label09.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label09.ForeColor = System.Drawing.Color.White;
+				this.number4Label09.Location = new System.Drawing.Point(1064, 366);
+				this.number4Label09.Name = "lbl-ITEMS-EXPIRE-9";
+				this.number4Label09.Size = new System.Drawing.Size(85, 28);
+				this.number4Label09.TabIndex = 126;
+				this.number4Label09.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label09
+				// 
+				this.number3Label09.BackColor = System.Drawing.Color.Black;
+				this.number3Label09.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label09.ForeColor = System.Drawing.Color.White;
+				this.number3Label09.Location = new System.Drawing.Point(962, 367);
+				this.number3Label09.Name = "lbl-ITEMS-HOLD-9";
+				this.number3Label09.Size = new System.Drawing.Size(85, 28);
+				this.number3Label09.TabIndex = 125;
+				this.number3Label09.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label09
+				// 
+				this.number2Label09.BackColor = System.Drawing.Color.Black;
+				this.number2Label09.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label09.ForeColor = System.Drawing.Color.White;
+				this.number2Label09.Location = new System.Drawing.Point(868, 367);
+				this.number2Label09.Name = "lbl-CHECKS-HOLD-9";
+				this.number2Label09.Size = new System.Drawing.Size(85, 28);
+				this.number2Label09.TabIndex = 124;
+				this.number2Label09.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel09
+				// 
+				this.amountLabel09.BackColor = System.Drawing.Color.Black;
+				this.amountLabel09.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel09.ForeColor = System.Drawing.Color.White;
+				this.amountLabel09.Location = new System.Drawing.Point(567, 367);
+				this.amountLabel09.Name = "lbl-BALANCE-9";
+				this.amountLabel09.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel09.TabIndex = 123;
+				// 
+				// number1Label09
+				// 
+				this.number1Label09.BackColor = System.Drawing.Color.Black;
+				this.number1Label09.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label09.ForeColor = System.Drawing.Color.White;
+				this.number1Label09.Location = new System.Drawing.Point(485, 366);
+				this.number1Label09.Name = "lbl-CHECKS-TODAY-9";
+				this.number1Label09.Size = new System.Drawing.Size(80, 28);
+				this.number1Label09.TabIndex = 122;
+				this.number1Label09.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox09
+				// 
+				this.nameTextBox09.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox09.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox09.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox09.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox09.Location = new System.Drawing.Point(51, 367);
+				this.nameTextBox09.Multiline = true;
+				this.nameTextBox09.Name = "txt-CLIENT-NAME-9";
+				this.nameTextBox09.ReadOnly = true;
+				this.nameTextBox09.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox09.TabIndex = 9;
+				this.nameTextBox09.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox09.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel09
+				// 
+				this.markLabel09.BackColor = System.Drawing.Color.Black;
+				this.markLabel09.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel09.ForeColor = System.Drawing.Color.White;
+				this.markLabel09.Location = new System.Drawing.Point(21, 367);
+				this.markLabel09.Name = "lbl-CLIENT-FUNDING-9";
+				this.markLabel09.Size = new System.Drawing.Size(32, 28);
+				this.markLabel09.TabIndex = 121;
+				// 
+				// number6Label16
+				// 
+				this.number6Label16.BackColor = System.Drawing.Color.Black;
+				this.number6Label16.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label16.ForeColor = System.Drawing.Color.White;
+				this.number6Label16.Location = new System.Drawing.Point(1269, 562);
+				this.number6Label16.Name = "lbl-RECUR-CHANGES-16";
+				this.number6Label16.Size = new System.Drawing.Size(85, 28);
+				this.number6Label16.TabIndex = 191;
+				this.number6Label16.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label16
+				// 
+				this.number5Label16.BackColor = System.Drawing.Color.Black;
+				this.number5Label16.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label16.ForeColor = System.Drawing.Color.White;
+				this.number5Label16.Location = new System.Drawing.Point(1167, 562);
+				this.number5Label16.Name = "lbl-REPORTS-PEND-16";
+				this.number5Label16.Size = new System.Drawing.Size(85, 28);
+				this.number5Label16.TabIndex = 190;
+				this.number5Label16.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label16
+				// 
+				this.number4Label16.BackColor = System.Drawing.Color.Black;
+				this.number4Label16.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label16.ForeColor = System.Drawing.Color.White;
+				this.number4Label16.Location = new System.Drawing.Point(1064, 562);
+				this.number4Label16.Name = "lbl-ITEMS-EXPIRE-16";
+				this.number4Label16.Size = new System.Drawing.Size(85, 28);
+				this.number4Label16.TabIndex = 189;
+				this.number4Label16.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label16
+				// 
+				this.number3Label16.BackColor = System.Drawing.Color.Black;
+				this.number3Label16.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label16.ForeColor = System.Drawing.Color.White;
+				this.number3Label16.Location = new System.Drawing.Point(962, 563);
+				this.number3Label16.Name = "lbl-ITEMS-HOLD-16";
+				this.number3Label16.Size = new System.Drawing.Size(85, 28);
+				this.number3Label16.TabIndex = 188;
+				this.number3Label16.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label16
+				// 
+				this.number2Label16.BackColor = System.Drawing.Color.Black;
+				this.number2Label16.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label16.ForeColor = System.Drawing.Color.White;
+				this.number2Label16.Location = new System.Drawing.Point(868, 563);
+				this.number2Label16.Name = "lbl-CHECKS-HOLD-16";
+				this.number2Label16.Size = new System.Drawing.Size(85, 28);
+				this.number2Label16.TabIndex = 187;
+				this.number2Label16.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel16
+				// 
+				this.amountLabel16.BackColor = System.Drawing.Color.Black;
+				this.amountLabel16.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel16.ForeColor = System.Drawing.Color.White;
+				this.amountLabel16.Location = new System.Drawing.Point(567, 563);
+				this.amountLabel16.Name = "lbl-BALANCE-16";
+				this.amountLabel16.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel16.TabIndex = 186;
+				// 
+				// number1Label16
+				// 
+				this.number1Label16.BackColor = System.Drawing.Color.Black;
+				this.number1Label16.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label16.ForeColor = System.Drawing.Color.White;
+				this.number1Label16.Location = new System.Drawing.Point(485, 562);
+				this.number1Label16.Name = "lbl-CHECKS-TODAY-16";
+				this.number1Label16.Size = new System.Drawing.Size(80, 28);
+				this.number1Label16.TabIndex = 185;
+				this.number1Label16.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox16
+				// 
+				this.nameTextBox16.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox16.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox16.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox16.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox16.Location = new System.Drawing.Point(51, 563);
+				this.nameTextBox16.Multiline = true;
+				this.nameTextBox16.Name = "txt-CLIENT-NAME-16";
+				this.nameTextBox16.ReadOnly = true;
+				this.nameTextBox16.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox16.TabIndex = 16;
+				this.nameTextBox16.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox16.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel16
+				// 
+				this.markLabel16.BackColor = System.Drawing.Color.Black;
+				this.markLabel16.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel16.ForeColor = System.Drawing.Color.White;
+				this.markLabel16.Location = new System.Drawing.Point(21, 563);
+				this.markLabel16.Name = "lbl-CLIENT-FUNDING-16";
+				this.markLabel16.Size = new System.Drawing.Size(32, 28);
+				this.markLabel16.TabIndex = 184;
+				// 
+				// number6Label15
+				// 
+				this.number6Label15.BackColor = System.Drawing.Color.Black;
+				this.number6Label15.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label15.ForeColor = System.Drawing.Color.White;
+				this.number6Label15.Location = new System.Drawing.Point(1269, 534);
+				this.number6Label15.Name = "lbl-RECUR-CHANGES-15";
+				this.number6Label15.Size = new System.Drawing.Size(85, 28);
+				this.number6Label15.TabIndex = 182;
+				this.number6Label15.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label15
+				// 
+				this.number5Label15.BackColor = System.Drawing.Color.Black;
+				this.number5Label15.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label15.ForeColor = System.Drawing.Color.White;
+				this.number5Label15.Location = new System.Drawing.Point(1167, 534);
+				this.number5Label15.Name = "lbl-REPORTS-PEND-15";
+				this.number5Label15.Size = new System.Drawing.Size(85, 28);
+				this.number5Label15.TabIndex = 181;
+				this.number5Label15.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label15
+				// 
+				this.number4Label15.BackColor = System.Drawing.Color.Black;
+				this.number4Label15.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label15.ForeColor = System.Drawing.Color.White;
+				this.number4Label15.Location = new System.Drawing.Point(1064, 534);
+				this.number4Label15.Name = "lbl-ITEMS-EXPIRE-15";
+				this.number4Label15.Size = new System.Drawing.Size(85, 28);
+				this.number4Label15.TabIndex = 180;
+				this.number4Label15.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label15
+				// 
+				this.number3Label15.BackColor = System.Drawing.Color.Black;
+				this.number3Label15.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label15.ForeColor = System.Drawing.Color.White;
+				this.number3Label15.Location = new System.Drawing.Point(962, 535);
+				this.number3Label15.Name = "lbl-ITEMS-HOLD-15";
+				this.number3Label15.Size = new System.Drawing.Size(85, 28);
+				this.number3Label15.TabIndex = 179;
+				this.number3Label15.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label15
+				// 
+				this.number2Label15.BackColor = System.Drawing.Color.Black;
+				this.number2Label15.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label15.ForeColor = System.Drawing.Color.White;
+				this.number2Label15.Location = new System.Drawing.Point(868, 535);
+				this.number2Label15.Name = "lbl-CHECKS-HOLD-15";
+				this.number2Label15.Size = new System.Drawing.Size(85, 28);
+				this.number2Label15.TabIndex = 178;
+				this.number2Label15.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel15
+				// 
+				this.amountLabel15.BackColor = System.Drawing.Color.Black;
+				this.amountLabel15.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel15.ForeColor = System.Drawing.Color.White;
+				this.amountLabel15.Location = new System.Drawing.Point(567, 535);
+				this.amountLabel15.Name = "lbl-BALANCE-15";
+				this.amountLabel15.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel15.TabIndex = 177;
+				// 
+				// number1Label15
+				// 
+				this.number1Label15.BackColor = System.Drawing.Color.Black;
+				this.number1Label15.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label15.ForeColor = System.Drawing.Color.White;
+				this.number1Label15.Location = new System.Drawing.Point(485, 534);
+				this.number1Label15.Name = "lbl-CHECKS-TODAY-15";
+				this.number1Label15.Size = new System.Drawing.Size(80, 28);
+				this.number1Label15.TabIndex = 176;
+				this.number1Label15.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox15
+				// 
+				this.nameTextBox15.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox15.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox15.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox15.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox15.Location = new System.Drawing.Point(51, 535);
+				this.nameTextBox15.Multiline = true;
+				this.nameTextBox15.Name = "txt-CLIENT-NAME-15";
+				this.nameTextBox15.ReadOnly = true;
+				this.nameTextBox15.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox15.TabIndex = 15;
+				this.nameTextBox15.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox15.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel15
+				// 
+				this.markLabel15.BackColor = System.Drawing.Color.Black;
+				this.markLabel15.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel15.ForeColor = System.Drawing.Color.White;
+				this.markLabel15.Location = new System.Drawing.Point(21, 535);
+				this.markLabel15.Name = "lbl-CLIENT-FUNDING-15";
+				this.markLabel15.Size = new System.Drawing.Size(32, 28);
+				this.markLabel15.TabIndex = 175;
+				// 
+				// number6Label14
+				// 
+				this.number6Label14.BackColor = System.Drawing.Color.Black;
+				this.number6Label14.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label14.ForeColor = System.Drawing.Color.White;
+				this.number6Label14.Location = new System.Drawing.Point(1269, 506);
+				this.number6Label14.Name = "lbl-RECUR-CHANGES-14";
+				this.number6Label14.Size = new System.Drawing.Size(85, 28);
+				this.number6Label14.TabIndex = 173;
+				this.number6Label14.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label14
+				// 
+				this.number5Label14.BackColor = System.Drawing.Color.Black;
+				this.number5Label14.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label14.ForeColor = System.Drawing.Color.White;
+				this.number5Label14.Location = new System.Drawing.Point(1167, 506);
+				this.number5Label14.Name = "lbl-REPORTS-PEND-14";
+				this.number5Label14.Size = new System.Drawing.Size(85, 28);
+				this.number5Label14.TabIndex = 172;
+				this.number5Label14.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label14
+				// 
+				this.number4Label14.BackColor = System.Drawing.Color.Black;
+				this.number4Label14.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label14.ForeColor = System.Drawing.Color.White;
+				this.number4Label14.Location = new System.Drawing.Point(1064, 506);
+				this.number4Label14.Name = "lbl-ITEMS-EXPIRE-14";
+				this.number4Label14.Size = new System.Drawing.Size(85, 28);
+				this.number4Label14.TabIndex = 171;
+				this.number4Label14.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label14
+				// 
+				this.number3Label14.BackColor = System.Drawing.Color.Black;
+				this.number3Label14.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label14.ForeColor = System.Drawing.Color.White;
+				this.number3Label14.Location = new System.Drawing.Point(962, 507);
+				this.number3Label14.Name = "lbl-ITEMS-HOLD-14";
+				this.number3Label14.Size = new System.Drawing.Size(85, 28);
+				this.number3Label14.TabIndex = 170;
+				this.number3Label14.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label14
+				// 
+				this.number2Label14.BackColor = System.Drawing.Color.Black;
+				this.number2Label14.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label14.ForeColor = System.Drawing.Color.White;
+				this.number2Label14.Location = new System.Drawing.Point(868, 507);
+				this.number2Label14.Name = "lbl-CHECKS-HOLD-14";
+				this.number2Label14.Size = new System.Drawing.Size(85, 28);
+				this.number2Label14.TabIndex = 169;
+				this.number2Label14.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel14
+				// 
+				this.amountLabel14.BackColor = System.Drawing.Color.Black;
+				this.amountLabel14.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel14.ForeColor = System.Drawing.Color.White;
+				this.amountLabel14.Location = new System.Drawing.Point(567, 507);
+				this.amountLabel14.Name = "lbl-BALANCE-14";
+				this.amountLabel14.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel14.TabIndex = 168;
+				// 
+				// number1Label14
+				// 
+				this.number1Label14.BackColor = System.Drawing.Color.Black;
+				this.number1Label14.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label14.ForeColor = System.Drawing.Color.White;
+				this.number1Label14.Location = new System.Drawing.Point(485, 506);
+				this.number1Label14.Name = "lbl-CHECKS-TODAY-14";
+				this.number1Label14.Size = new System.Drawing.Size(80, 28);
+				this.number1Label14.TabIndex = 167;
+				this.number1Label14.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox14
+				// 
+				this.nameTextBox14.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox14.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox14.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox14.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox14.Location = new System.Drawing.Point(51, 507);
+				this.nameTextBox14.Multiline = true;
+				this.nameTextBox14.Name = "txt-CLIENT-NAME-14";
+				this.nameTextBox14.ReadOnly = true;
+				this.nameTextBox14.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox14.TabIndex = 14;
+				this.nameTextBox14.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox14.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel14
+				// 
+				this.markLabel14.BackColor = System.Drawing.Color.Black;
+				this.markLabel14.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel14.ForeColor = System.Drawing.Color.White;
+				this.markLabel14.Location = new System.Drawing.Point(21, 507);
+				this.markLabel14.Name = "lbl-CLIENT-FUNDING-14";
+				this.markLabel14.Size = new System.Drawing.Size(32, 28);
+				this.markLabel14.TabIndex = 166;
+				// 
+				// number6Label13
+				// 
+				this.number6Label13.BackColor = System.Drawing.Color.Black;
+				this.number6Label13.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label13.ForeColor = System.Drawing.Color.White;
+				this.number6Label13.Location = new System.Drawing.Point(1269, 478);
+				this.number6Label13.Name = "lbl-RECUR-CHANGES-13";
+				this.number6Label13.Size = new System.Drawing.Size(85, 28);
+				this.number6Label13.TabIndex = 164;
+				this.number6Label13.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label13
+				// 
+				this.number5Label13.BackColor = System.Drawing.Color.Black;
+				this.number5Label13.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label13.ForeColor = System.Drawing.Color.White;
+				this.number5Label13.Location = new System.Drawing.Point(1167, 478);
+				this.number5Label13.Name = "lbl-REPORTS-PEND-13";
+				this.number5Label13.Size = new System.Drawing.Size(85, 28);
+				this.number5Label13.TabIndex = 163;
+				this.number5Label13.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label13
+				// 
+				this.number4Label13.BackColor = System.Drawing.Color.Black;
+				this.number4Label13.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label13.ForeColor = System.Drawing.Color.White;
+				this.number4Label13.Location = new System.Drawing.Point(1064, 478);
+				this.number4Label13.Name = "lbl-ITEMS-EXPIRE-13";
+				this.number4Label13.Size = new System.Drawing.Size(85, 28);
+				this.number4Label13.TabIndex = 162;
+				this.number4Label13.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label13
+				// 
+				this.number3Label13.BackColor = System.Drawing.Color.Black;
+				this.number3Label13.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label13.ForeColor = System.Drawing.Color.White;
+				this.number3Label13.Location = new System.Drawing.Point(962, 479);
+				this.number3Label13.Name = "lbl-ITEMS-HOLD-13";
+				this.number3Label13.Size = new System.Drawing.Size(85, 28);
+				this.number3Label13.TabIndex = 161;
+				this.number3Label13.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label13
+				// 
+				this.number2Label13.BackColor = System.Drawing.Color.Black;
+				this.number2Label13.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label13.ForeColor = System.Drawing.Color.White;
+				this.number2Label13.Location = new System.Drawing.Point(868, 479);
+				this.number2Label13.Name = "lbl-CHECKS-HOLD-13";
+				this.number2Label13.Size = new System.Drawing.Size(85, 28);
+				this.number2Label13.TabIndex = 160;
+				this.number2Label13.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel13
+				// 
+				this.amountLabel13.BackColor = System.Drawing.Color.Black;
+				this.amountLabel13.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel13.ForeColor = System.Drawing.Color.White;
+				this.amountLabel13.Location = new System.Drawing.Point(567, 479);
+				this.amountLabel13.Name = "lbl-BALANCE-13";
+				this.amountLabel13.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel13.TabIndex = 159;
+				// 
+				// number1Label13
+				// 
+				this.number1Label13.BackColor = System.Drawing.Color.Black;
+				this.number1Label13.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label13.ForeColor = System.Drawing.Color.White;
+				this.number1Label13.Location = new System.Drawing.Point(485, 478);
+				this.number1Label13.Name = "lbl-CHECKS-TODAY-13";
+				this.number1Label13.Size = new System.Drawing.Size(80, 28);
+				this.number1Label13.TabIndex = 158;
+				this.number1Label13.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox13
+				// 
+				this.nameTextBox13.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox13.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox13.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox13.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox13.Location = new System.Drawing.Point(51, 479);
+				this.nameTextBox13.Multiline = true;
+				this.nameTextBox13.Name = "txt-CLIENT-NAME-13";
+				this.nameTextBox13.ReadOnly = true;
+				this.nameTextBox13.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox13.TabIndex = 13;
+				this.nameTextBox13.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox13.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel13
+				// 
+				this.markLabel13.BackColor = System.Drawing.Color.Black;
+				this.markLabel13.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel13.ForeColor = System.Drawing.Color.White;
+				this.markLabel13.Location = new System.Drawing.Point(21, 479);
+				this.markLabel13.Name = "lbl-CLIENT-FUNDING-13";
+				this.markLabel13.Size = new System.Drawing.Size(32, 28);
+				this.markLabel13.TabIndex = 157;
+				// 
+				// number6Label18
+				// 
+				this.number6Label18.BackColor = System.Drawing.Color.Black;
+				this.number6Label18.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label18.ForeColor = System.Drawing.Color.White;
+				this.number6Label18.Location = new System.Drawing.Point(1269, 618);
+				this.number6Label18.Name = "lbl-RECUR-CHANGES-18";
+				this.number6Label18.Size = new System.Drawing.Size(85, 28);
+				this.number6Label18.TabIndex = 209;
+				this.number6Label18.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label18
+				// 
+				this.number5Label18.BackColor = System.Drawing.Color.Black;
+				this.number5Label18.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label18.ForeColor = System.Drawing.Color.White;
+				this.number5Label18.Location = new System.Drawing.Point(1167, 618);
+				this.number5Label18.Name = "lbl-REPORTS-PEND-18";
+				this.number5Label18.Size = new System.Drawing.Size(85, 28);
+				this.number5Label18.TabIndex = 208;
+				this.number5Label18.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label18
+				// 
+				this.number4Label18.BackColor = System.Drawing.Color.Black;
+				this.number4Label18.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label18.ForeColor = System.Drawing.Color.White;
+				this.number4Label18.Location = new System.Drawing.Point(1064, 618);
+				this.number4Label18.Name = "lbl-ITEMS-EXPIRE-18";
+				this.number4Label18.Size = new System.Drawing.Size(85, 28);
+				this.number4Label18.TabIndex = 207;
+				this.number4Label18.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label18
+				// 
+				this.number3Label18.BackColor = System.Drawing.Color.Black;
+				this.number3Label18.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label18.ForeColor = System.Drawing.Color.White;
+				this.number3Label18.Location = new System.Drawing.Point(962, 619);
+				this.number3Label18.Name = "lbl-ITEMS-HOLD-18";
+				this.number3Label18.Size = new System.Drawing.Size(85, 28);
+				this.number3Label18.TabIndex = 206;
+				this.number3Label18.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label18
+				// 
+				this.number2Label18.BackColor = System.Drawing.Color.Black;
+				this.number2Label18.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label18.ForeColor = System.Drawing.Color.White;
+				this.number2Label18.Location = new System.Drawing.Point(868, 619);
+				this.number2Label18.Name = "lbl-CHECKS-HOLD-18";
+				this.number2Label18.Size = new System.Drawing.Size(85, 28);
+				this.number2Label18.TabIndex = 205;
+				this.number2Label18.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel18
+				// 
+				this.amountLabel18.BackColor = System.Drawing.Color.Black;
+				this.amountLabel18.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel18.ForeColor = System.Drawing.Color.White;
+				this.amountLabel18.Location = new System.Drawing.Point(567, 619);
+				this.amountLabel18.Name = "lbl-BALANCE-18";
+				this.amountLabel18.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel18.TabIndex = 204;
+				// 
+				// number1Label18
+				// 
+				this.number1Label18.BackColor = System.Drawing.Color.Black;
+				this.number1Label18.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label18.ForeColor = System.Drawing.Color.White;
+				this.number1Label18.Location = new System.Drawing.Point(485, 618);
+				this.number1Label18.Name = "lbl-CHECKS-TODAY-18";
+				this.number1Label18.Size = new System.Drawing.Size(80, 28);
+				this.number1Label18.TabIndex = 203;
+				this.number1Label18.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox18
+				// 
+				this.nameTextBox18.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox18.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox18.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox18.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox18.Location = new System.Drawing.Point(51, 619);
+				this.nameTextBox18.Multiline = true;
+				this.nameTextBox18.Name = "txt-CLIENT-NAME-18";
+				this.nameTextBox18.ReadOnly = true;
+				this.nameTextBox18.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox18.TabIndex = 18;
+				this.nameTextBox18.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox18.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel18
+				// 
+				this.markLabel18.BackColor = System.Drawing.Color.Black;
+				this.markLabel18.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel18.ForeColor = System.Drawing.Color.White;
+				this.markLabel18.Location = new System.Drawing.Point(21, 619);
+				this.markLabel18.Name = "lbl-CLIENT-FUNDING-18";
+				this.markLabel18.Size = new System.Drawing.Size(32, 28);
+				this.markLabel18.TabIndex = 202;
+				// 
+				// number6Label17
+				// 
+				this.number6Label17.BackColor = System.Drawing.Color.Black;
+				this.number6Label17.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number6Label17.ForeColor = System.Drawing.Color.White;
+				this.number6Label17.Location = new System.Drawing.Point(1269, 590);
+				this.number6Label17.Name = "lbl-RECUR-CHANGES-17";
+				this.number6Label17.Size = new System.Drawing.Size(85, 28);
+				this.number6Label17.TabIndex = 200;
+				this.number6Label17.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number5Label17
+				// 
+				this.number5Label17.BackColor = System.Drawing.Color.Black;
+				this.number5Label17.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number5Label17.ForeColor = System.Drawing.Color.White;
+				this.number5Label17.Location = new System.Drawing.Point(1167, 590);
+				this.number5Label17.Name = "lbl-REPORTS-PEND-17";
+				this.number5Label17.Size = new System.Drawing.Size(85, 28);
+				this.number5Label17.TabIndex = 199;
+				this.number5Label17.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number4Label17
+				// 
+				this.number4Label17.BackColor = System.Drawing.Color.Black;
+				this.number4Label17.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number4Label17.ForeColor = System.Drawing.Color.White;
+				this.number4Label17.Location = new System.Drawing.Point(1064, 590);
+				this.number4Label17.Name = "lbl-ITEMS-EXPIRE-17";
+				this.number4Label17.Size = new System.Drawing.Size(85, 28);
+				this.number4Label17.TabIndex = 198;
+				this.number4Label17.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number3Label17
+				// 
+				this.number3Label17.BackColor = System.Drawing.Color.Black;
+				this.number3Label17.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number3Label17.ForeColor = System.Drawing.Color.White;
+				this.number3Label17.Location = new System.Drawing.Point(962, 591);
+				this.number3Label17.Name = "lbl-ITEMS-HOLD-17";
+				this.number3Label17.Size = new System.Drawing.Size(85, 28);
+				this.number3Label17.TabIndex = 197;
+				this.number3Label17.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// number2Label17
+				// 
+				this.number2Label17.BackColor = System.Drawing.Color.Black;
+				this.number2Label17.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number2Label17.ForeColor = System.Drawing.Color.White;
+				this.number2Label17.Location = new System.Drawing.Point(868, 591);
+				this.number2Label17.Name = "lbl-CHECKS-HOLD-17";
+				this.number2Label17.Size = new System.Drawing.Size(85, 28);
+				this.number2Label17.TabIndex = 196;
+				this.number2Label17.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// amountLabel17
+				// 
+				this.amountLabel17.BackColor = System.Drawing.Color.Black;
+				this.amountLabel17.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.amountLabel17.ForeColor = System.Drawing.Color.White;
+				this.amountLabel17.Location = new System.Drawing.Point(567, 591);
+				this.amountLabel17.Name = "lbl-BALANCE-17";
+				this.amountLabel17.Size = new System.Drawing.Size(294, 28);
+				this.amountLabel17.TabIndex = 195;
+				// 
+				// number1Label17
+				// 
+				this.number1Label17.BackColor = System.Drawing.Color.Black;
+				this.number1Label17.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.number1Label17.ForeColor = System.Drawing.Color.White;
+				this.number1Label17.Location = new System.Drawing.Point(485, 590);
+				this.number1Label17.Name = "lbl-CHECKS-TODAY-17";
+				this.number1Label17.Size = new System.Drawing.Size(80, 28);
+				this.number1Label17.TabIndex = 194;
+				this.number1Label17.TextAlign = System.Drawing.ContentAlignment.TopRight;
+				// 
+				// nameTextBox17
+				// 
+				this.nameTextBox17.BackColor = System.Drawing.Color.Black;
+				this.nameTextBox17.BorderStyle = System.Windows.Forms.BorderStyle.None;
+				this.nameTextBox17.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.nameTextBox17.ForeColor = System.Drawing.Color.White;
+				this.nameTextBox17.Location = new System.Drawing.Point(51, 591);
+				this.nameTextBox17.Multiline = true;
+				this.nameTextBox17.Name = "txt-CLIENT-NAME-17";
+				this.nameTextBox17.ReadOnly = true;
+				this.nameTextBox17.Size = new System.Drawing.Size(428, 28);
+				this.nameTextBox17.TabIndex = 17;
+				this.nameTextBox17.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.nameTextBox17.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				// 
+				// markLabel17
+				// 
+				this.markLabel17.BackColor = System.Drawing.Color.Black;
+				this.markLabel17.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.markLabel17.ForeColor = System.Drawing.Color.White;
+				this.markLabel17.Location = new System.Drawing.Point(21, 591);
+				this.markLabel17.Name = "lbl-CLIENT-FUNDING-17";
+				this.markLabel17.Size = new System.Drawing.Size(32, 28);
+				this.markLabel17.TabIndex = 193;
 				// 
 				// label158
 				// 
@@ -2221,17 +2221,17 @@ namespace GALDERIO
 				this.label161.Size = new System.Drawing.Size(1370, 5);
 				this.label161.TabIndex = 213;
 				// 
-				// cep
+				// titleLabel
 				// 
-				this.cep.BackColor = System.Drawing.Color.Black;
-				this.cep.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-				this.cep.Font = new System.Drawing.Font("Lucida Console", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-				this.cep.ForeColor = System.Drawing.Color.White;
-				this.cep.Location = new System.Drawing.Point(11, 679);
-				this.cep.Name = "lbl-MENU-LINE";
-				this.cep.Size = new System.Drawing.Size(1372, 23);
-				this.cep.TabIndex = 214;
-				this.cep.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+				this.titleLabel.BackColor = System.Drawing.Color.Black;
+				this.titleLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+				this.titleLabel.Font = new System.Drawing.Font("Lucida Console", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.titleLabel.ForeColor = System.Drawing.Color.White;
+				this.titleLabel.Location = new System.Drawing.Point(11, 679);
+				this.titleLabel.Name = "lbl-MENU-LINE";
+				this.titleLabel.Size = new System.Drawing.Size(1372, 23);
+				this.titleLabel.TabIndex = 214;
+				this.titleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 				// 
 				// label162
 				// 
@@ -2297,21 +2297,21 @@ namespace GALDERIO
 				this.label169.Size = new System.Drawing.Size(2, 553);
 				this.label169.TabIndex = 222;
 				// 
-				// ckw
+				// inputTextBox
 				// 
-				this.ckw.Location = new System.Drawing.Point(26, 78);
-				this.ckw.Name = "txt-HIDE-CURSOR";
-				this.ckw.Size = new System.Drawing.Size(13, 20);
-				this.ckw.TabIndex = 223;
-				this.ckw.TabStop = false;
-				this.ckw.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-				this.ckw.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+				this.inputTextBox.Location = new System.Drawing.Point(26, 78);
+				this.inputTextBox.Name = "txt-HIDE-CURSOR";
+				this.inputTextBox.Size = new System.Drawing.Size(13, 20);
+				this.inputTextBox.TabIndex = 223;
+				this.inputTextBox.TabStop = false;
+				this.inputTextBox.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				this.inputTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
 				// 
 				// BELLENO0050CForm
 				// 
 				this.BackColor = System.Drawing.Color.Navy;
 				this.ClientSize = new System.Drawing.Size(1390, 706);
-				this.Controls.Add(this.ckw);
+				this.Controls.Add(this.inputTextBox);
 				this.Controls.Add(this.label169);
 				this.Controls.Add(this.label168);
 				this.Controls.Add(this.label167);
@@ -2320,188 +2320,188 @@ namespace GALDERIO
 				this.Controls.Add(this.label164);
 				this.Controls.Add(this.label163);
 				this.Controls.Add(this.label162);
-				this.Controls.Add(this.cep);
+				this.Controls.Add(this.titleLabel);
 				this.Controls.Add(this.label161);
 				this.Controls.Add(this.label160);
 				this.Controls.Add(this.label159);
 				this.Controls.Add(this.label158);
-				this.Controls.Add(this.ckt);
-				this.Controls.Add(this.ckb);
-				this.Controls.Add(this.cjj);
-				this.Controls.Add(this.cir);
-				this.Controls.Add(this.cia);
-				this.Controls.Add(this.chi);
-				this.Controls.Add(this.cgo);
-				this.Controls.Add(this.cgp);
-				this.Controls.Add(this.cfg);
-				this.Controls.Add(this.cku);
-				this.Controls.Add(this.ckc);
-				this.Controls.Add(this.cjk);
-				this.Controls.Add(this.cis);
-				this.Controls.Add(this.cib);
-				this.Controls.Add(this.chj);
-				this.Controls.Add(this.cgq);
-				this.Controls.Add(this.cgr);
-				this.Controls.Add(this.cfh);
-				this.Controls.Add(this.ckp);
-				this.Controls.Add(this.cjx);
-				this.Controls.Add(this.cjf);
-				this.Controls.Add(this.cin);
-				this.Controls.Add(this.chw);
-				this.Controls.Add(this.che);
-				this.Controls.Add(this.cgg);
-				this.Controls.Add(this.cgh);
-				this.Controls.Add(this.cfc);
-				this.Controls.Add(this.ckq);
-				this.Controls.Add(this.cjy);
-				this.Controls.Add(this.cjg);
-				this.Controls.Add(this.cio);
-				this.Controls.Add(this.chx);
-				this.Controls.Add(this.chf);
-				this.Controls.Add(this.cgi);
-				this.Controls.Add(this.cgj);
-				this.Controls.Add(this.cfd);
-				this.Controls.Add(this.ckr);
-				this.Controls.Add(this.cjz);
-				this.Controls.Add(this.cjh);
-				this.Controls.Add(this.cip);
-				this.Controls.Add(this.chy);
-				this.Controls.Add(this.chg);
-				this.Controls.Add(this.cgk);
-				this.Controls.Add(this.cgl);
-				this.Controls.Add(this.cfe);
-				this.Controls.Add(this.cks);
-				this.Controls.Add(this.cka);
-				this.Controls.Add(this.cji);
-				this.Controls.Add(this.ciq);
-				this.Controls.Add(this.chz);
-				this.Controls.Add(this.chh);
-				this.Controls.Add(this.cgm);
-				this.Controls.Add(this.cgn);
-				this.Controls.Add(this.cff);
-				this.Controls.Add(this.ckl);
-				this.Controls.Add(this.cjt);
-				this.Controls.Add(this.cjb);
-				this.Controls.Add(this.cik);
-				this.Controls.Add(this.chs);
-				this.Controls.Add(this.cha);
-				this.Controls.Add(this.cfy);
-				this.Controls.Add(this.cfz);
-				this.Controls.Add(this.cey);
-				this.Controls.Add(this.ckm);
-				this.Controls.Add(this.cju);
-				this.Controls.Add(this.cjc);
-				this.Controls.Add(this.cil);
-				this.Controls.Add(this.cht);
-				this.Controls.Add(this.chb);
-				this.Controls.Add(this.cga);
-				this.Controls.Add(this.cgb);
-				this.Controls.Add(this.cez);
-				this.Controls.Add(this.ckn);
-				this.Controls.Add(this.cjv);
-				this.Controls.Add(this.cjd);
-				this.Controls.Add(this.cim);
-				this.Controls.Add(this.chu);
-				this.Controls.Add(this.chc);
-				this.Controls.Add(this.cgc);
-				this.Controls.Add(this.cgd);
-				this.Controls.Add(this.cfa);
-				this.Controls.Add(this.cko);
-				this.Controls.Add(this.cjw);
-				this.Controls.Add(this.cje);
-				this.Controls.Add(this.ckv);
-				this.Controls.Add(this.chv);
-				this.Controls.Add(this.chd);
-				this.Controls.Add(this.cge);
-				this.Controls.Add(this.cgf);
-				this.Controls.Add(this.cfb);
-				this.Controls.Add(this.ckh);
-				this.Controls.Add(this.cjp);
-				this.Controls.Add(this.cix);
-				this.Controls.Add(this.cig);
-				this.Controls.Add(this.cho);
-				this.Controls.Add(this.cgw);
-				this.Controls.Add(this.cfq);
-				this.Controls.Add(this.cfr);
-				this.Controls.Add(this.ceu);
-				this.Controls.Add(this.cki);
-				this.Controls.Add(this.cjq);
-				this.Controls.Add(this.ciy);
-				this.Controls.Add(this.cih);
-				this.Controls.Add(this.chp);
-				this.Controls.Add(this.cgx);
-				this.Controls.Add(this.cfs);
-				this.Controls.Add(this.cft);
-				this.Controls.Add(this.cev);
-				this.Controls.Add(this.ckj);
-				this.Controls.Add(this.cjr);
-				this.Controls.Add(this.ciz);
-				this.Controls.Add(this.cii);
-				this.Controls.Add(this.chq);
-				this.Controls.Add(this.cgy);
-				this.Controls.Add(this.cfu);
-				this.Controls.Add(this.cfv);
-				this.Controls.Add(this.cew);
-				this.Controls.Add(this.ckk);
-				this.Controls.Add(this.cjs);
-				this.Controls.Add(this.cja);
-				this.Controls.Add(this.cij);
-				this.Controls.Add(this.chr);
-				this.Controls.Add(this.cgz);
-				this.Controls.Add(this.cfw);
-				this.Controls.Add(this.cfx);
-				this.Controls.Add(this.cex);
-				this.Controls.Add(this.ckf);
-				this.Controls.Add(this.cjn);
-				this.Controls.Add(this.civ);
-				this.Controls.Add(this.cie);
-				this.Controls.Add(this.chm);
-				this.Controls.Add(this.cgu);
-				this.Controls.Add(this.cfm);
-				this.Controls.Add(this.cfn);
-				this.Controls.Add(this.ces);
-				this.Controls.Add(this.ckg);
-				this.Controls.Add(this.cjo);
-				this.Controls.Add(this.ciw);
-				this.Controls.Add(this.cif);
-				this.Controls.Add(this.chn);
-				this.Controls.Add(this.cgv);
-				this.Controls.Add(this.cfo);
-				this.Controls.Add(this.cfp);
-				this.Controls.Add(this.cet);
-				this.Controls.Add(this.cke);
-				this.Controls.Add(this.cjm);
-				this.Controls.Add(this.ciu);
-				this.Controls.Add(this.cid);
-				this.Controls.Add(this.chl);
-				this.Controls.Add(this.cgt);
-				this.Controls.Add(this.cfk);
-				this.Controls.Add(this.cfl);
-				this.Controls.Add(this.cer);
-				this.Controls.Add(this.ckd);
-				this.Controls.Add(this.cjl);
+				this.Controls.Add(this.number6Label18);
+				this.Controls.Add(this.number5Label18);
+				this.Controls.Add(this.number4Label18);
+				this.Controls.Add(this.number3Label18);
+				this.Controls.Add(this.number2Label18);
+				this.Controls.Add(this.amountLabel18);
+				this.Controls.Add(this.number1Label18);
+				this.Controls.Add(this.nameTextBox18);
+				this.Controls.Add(this.markLabel18);
+				this.Controls.Add(this.number6Label17);
+				this.Controls.Add(this.number5Label17);
+				this.Controls.Add(this.number4Label17);
+				this.Controls.Add(this.number3Label17);
+				this.Controls.Add(this.number2Label17);
+				this.Controls.Add(this.amountLabel17);
+				this.Controls.Add(this.number1Label17);
+				this.Controls.Add(this.nameTextBox17);
+				this.Controls.Add(this.markLabel17);
+				this.Controls.Add(this.number6Label16);
+				this.Controls.Add(this.number5Label16);
+				this.Controls.Add(this.number4Label16);
+				this.Controls.Add(this.number3Label16);
+				this.Controls.Add(this.number2Label16);
+				this.Controls.Add(this.amountLabel16);
+				this.Controls.Add(this.number1Label16);
+				this.Controls.Add(this.nameTextBox16);
+				this.Controls.Add(this.markLabel16);
+				this.Controls.Add(this.number6Label15);
+				this.Controls.Add(this.number5Label15);
+				this.Controls.Add(this.number4Label15);
+				this.Controls.Add(this.number3Label15);
+				this.Controls.Add(this.number2Label15);
+				this.Controls.Add(this.amountLabel15);
+				this.Controls.Add(this.number1Label15);
+				this.Controls.Add(this.nameTextBox15);
+				this.Controls.Add(this.markLabel15);
+				this.Controls.Add(this.number6Label14);
+				this.Controls.Add(this.number5Label14);
+				this.Controls.Add(this.number4Label14);
+				this.Controls.Add(this.number3Label14);
+				this.Controls.Add(this.number2Label14);
+				this.Controls.Add(this.amountLabel14);
+				this.Controls.Add(this.number1Label14);
+				this.Controls.Add(this.nameTextBox14);
+				this.Controls.Add(this.markLabel14);
+				this.Controls.Add(this.number6Label13);
+				this.Controls.Add(this.number5Label13);
+				this.Controls.Add(this.number4Label13);
+				this.Controls.Add(this.number3Label13);
+				this.Controls.Add(this.number2Label13);
+				this.Controls.Add(this.amountLabel13);
+				this.Controls.Add(this.number1Label13);
+				this.Controls.Add(this.nameTextBox13);
+				this.Controls.Add(this.markLabel13);
+				this.Controls.Add(this.number6Label12);
+				this.Controls.Add(this.number5Label12);
+				this.Controls.Add(this.number4Label12);
+				this.Controls.Add(this.number3Label12);
+				this.Controls.Add(this.number2Label12);
+				this.Controls.Add(this.amountLabel12);
+				this.Controls.Add(this.number1Label12);
+				this.Controls.Add(this.nameTextBox12);
+				this.Controls.Add(this.markLabel12);
+				this.Controls.Add(this.number6Label11);
+				this.Controls.Add(this.number5Label11);
+				this.Controls.Add(this.number4Label11);
+				this.Controls.Add(this.number3Label11);
+				this.Controls.Add(this.number2Label11);
+				this.Controls.Add(this.amountLabel11);
+				this.Controls.Add(this.number1Label11);
+				this.Controls.Add(this.nameTextBox11);
+				this.Controls.Add(this.markLabel11);
+				this.Controls.Add(this.number6Label10);
+				this.Controls.Add(this.number5Label10);
+				this.Controls.Add(this.number4Label10);
+				this.Controls.Add(this.number3Label10);
+				this.Controls.Add(this.number2Label10);
+				this.Controls.Add(this.amountLabel10);
+				this.Controls.Add(this.number1Label10);
+				this.Controls.Add(this.nameTextBox10);
+				this.Controls.Add(this.markLabel10);
+				this.Controls.Add(this.number6Label09);
+				this.Controls.Add(this.number5Label09);
+				this.Controls.Add(this.number4Label09);
+				this.Controls.Add(this.number3Label09);
+				this.Controls.Add(this.number2Label09);
+				this.Controls.Add(this.amountLabel09);
+				this.Controls.Add(this.number1Label09);
+				this.Controls.Add(this.nameTextBox09);
+				this.Controls.Add(this.markLabel09);
+				this.Controls.Add(this.number6Label08);
+				this.Controls.Add(this.number5Label08);
+				this.Controls.Add(this.number4Label08);
+				this.Controls.Add(this.number3Label08);
+				this.Controls.Add(this.number2Label08);
+				this.Controls.Add(this.amountLabel08);
+				this.Controls.Add(this.number1Label08);
+				this.Controls.Add(this.nameTextBox08);
+				this.Controls.Add(this.markLabel08);
+				this.Controls.Add(this.number6Label07);
+				this.Controls.Add(this.number5Label07);
+				this.Controls.Add(this.number4Label07);
+				this.Controls.Add(this.number3Label07);
+				this.Controls.Add(this.number2Label07);
+				this.Controls.Add(this.amountLabel07);
+				this.Controls.Add(this.number1Label07);
+				this.Controls.Add(this.nameTextBox07);
+				this.Controls.Add(this.markLabel07);
+				this.Controls.Add(this.number6Label06);
+				this.Controls.Add(this.number5Label06);
+				this.Controls.Add(this.number4Label06);
+				this.Controls.Add(this.number3Label06);
+				this.Controls.Add(this.number2Label06);
+				this.Controls.Add(this.amountLabel06);
+				this.Controls.Add(this.number1Label06);
+				this.Controls.Add(this.nameTextBox06);
+				this.Controls.Add(this.markLabel06);
+				this.Controls.Add(this.number6Label05);
+				this.Controls.Add(this.number5Label05);
+				this.Controls.Add(this.number4Label05);
+				this.Controls.Add(this.number3Label05);
+				this.Controls.Add(this.number2Label05);
+				this.Controls.Add(this.amountLabel05);
+				this.Controls.Add(this.number1Label05);
+				this.Controls.Add(this.nameTextBox05);
+				this.Controls.Add(this.markLabel05);
+				this.Controls.Add(this.number6Label04);
+				this.Controls.Add(this.number5Label04);
+				this.Controls.Add(this.number4Label04);
+				this.Controls.Add(this.number3Label04);
+				this.Controls.Add(this.number2Label04);
+				this.Controls.Add(this.amountLabel04);
+				this.Controls.Add(this.number1Label04);
+				this.Controls.Add(this.nameTextBox04);
+				this.Controls.Add(this.markLabel04);
+				this.Controls.Add(this.number6Label03);
+				this.Controls.Add(this.number5Label03);
+				this.Controls.Add(this.number4Label03);
+				this.Controls.Add(this.number3Label03);
+				this.Controls.Add(this.number2Label03);
+				this.Controls.Add(this.amountLabel03);
+				this.Controls.Add(this.number1Label03);
+				this.Controls.Add(this.nameTextBox03);
+				this.Controls.Add(this.markLabel03);
+				this.Controls.Add(this.number6Label02);
+				this.Controls.Add(this.number5Label02);
+				this.Controls.Add(this.number4Label02);
+				this.Controls.Add(this.number3Label02);
+				this.Controls.Add(this.number2Label02);
+				this.Controls.Add(this.amountLabel02);
+				this.Controls.Add(this.number1Label02);
+				this.Controls.Add(this.nameTextBox02);
+				this.Controls.Add(this.markLabel02);
+				this.Controls.Add(this.number6Label01);
+				this.Controls.Add(this.number5Label01);
 				this.Controls.Add(this.label18);
 				this.Controls.Add(this.label19);
 				this.Controls.Add(this.label15);
 				this.Controls.Add(this.label17);
 				this.Controls.Add(this.label16);
-				this.Controls.Add(this.cit);
+				this.Controls.Add(this.number4Label01);
 				this.Controls.Add(this.label12);
 				this.Controls.Add(this.label13);
-				this.Controls.Add(this.cic);
+				this.Controls.Add(this.number3Label01);
 				this.Controls.Add(this.label7);
 				this.Controls.Add(this.label10);
-				this.Controls.Add(this.chk);
+				this.Controls.Add(this.number2Label01);
 				this.Controls.Add(this.label4);
 				this.Controls.Add(this.label5);
-				this.Controls.Add(this.cgs);
-				this.Controls.Add(this.cfj);
-				this.Controls.Add(this.cfi);
-				this.Controls.Add(this.ceq);
+				this.Controls.Add(this.amountLabel01);
+				this.Controls.Add(this.number1Label01);
+				this.Controls.Add(this.nameTextBox01);
+				this.Controls.Add(this.markLabel01);
 				this.Controls.Add(this.label8);
 				this.Controls.Add(this.label9);
-				this.Controls.Add(this.cky);
-				this.Controls.Add(this.ckx);
+				this.Controls.Add(this.codeLabel);
+				this.Controls.Add(this.numberMaskedTextBox);
 				this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 				this.MaximizeBox = false;
 				this.Name = "BELLENO0050CForm";

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using MicroFocus.COBOL.Info;
 using MicroFocus.COBOL.Program;
+using Control = MicroFocus.COBOL.Program.Control;
 
 public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.COBOL.Program.IObjectControl {
     /// <summary>
@@ -20,227 +21,227 @@ public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.CO
             pthis = Control.ProgramEnter(this);
                     // The header field is always reset to its idle colours here. Set_Active_Field
                     // runs afterwards and paints it white only when it is the active field.
-                    this.ckw.BackColor = System.Drawing.Color.Navy;
-    this.ckw.ForeColor = System.Drawing.Color.White;
+                    this.inputTextBox.BackColor = System.Drawing.Color.Navy;
+    this.inputTextBox.ForeColor = System.Drawing.Color.White;
     // Rows are indexed 0 through 17, giving 18 rows. The counter is a byte stepped modulo 100, so
     // it stops at 18 long before any wrap could occur.
-    this.cei = 0;
+    this.rowIndex = 0;
     for (;;) {
-        if (this.cei > 17)
+        if (this.rowIndex > 17)
             break;
         // Every cell is set to black on white before any flag is applied. A flag cleared since the
         // last repaint therefore never leaves a stale colour behind.
-        this.cck[((int) this.cei)].BackColor = System.Drawing.Color.Black;
-        this.cck[((int) this.cei)].ForeColor = System.Drawing.Color.White;
-        this.ccl[((int) this.cei)].BackColor = System.Drawing.Color.Black;
-        this.ccl[((int) this.cei)].ForeColor = System.Drawing.Color.White;
-        this.ccm[((int) this.cei)].BackColor = System.Drawing.Color.Black;
-        this.ccm[((int) this.cei)].ForeColor = System.Drawing.Color.White;
-        this.ccn[((int) this.cei)].BackColor = System.Drawing.Color.Black;
-        this.ccn[((int) this.cei)].ForeColor = System.Drawing.Color.White;
-        this.cco[((int) this.cei)].BackColor = System.Drawing.Color.Black;
-        this.cco[((int) this.cei)].ForeColor = System.Drawing.Color.White;
-        this.ccp[((int) this.cei)].BackColor = System.Drawing.Color.Black;
-        this.ccp[((int) this.cei)].ForeColor = System.Drawing.Color.White;
-        this.ccq[((int) this.cei)].BackColor = System.Drawing.Color.Black;
-        this.ccq[((int) this.cei)].ForeColor = System.Drawing.Color.White;
-        this.ccr[((int) this.cei)].BackColor = System.Drawing.Color.Black;
-        this.ccr[((int) this.cei)].ForeColor = System.Drawing.Color.White;
-        this.ccs[((int) this.cei)].BackColor = System.Drawing.Color.Black;
-        this.ccs[((int) this.cei)].ForeColor = System.Drawing.Color.White;
-        this.cei = ((byte) ((this.cei + 1) % 100));
+        this.rowMarkLabels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Black;
+        this.rowMarkLabels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
+        this.rowNameTextBoxes[((int) this.rowIndex)].BackColor = System.Drawing.Color.Black;
+        this.rowNameTextBoxes[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
+        this.rowNumber1Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Black;
+        this.rowNumber1Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
+        this.rowAmountLabels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Black;
+        this.rowAmountLabels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
+        this.rowNumber2Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Black;
+        this.rowNumber2Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
+        this.rowNumber3Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Black;
+        this.rowNumber3Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
+        this.rowNumber4Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Black;
+        this.rowNumber4Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
+        this.rowNumber5Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Black;
+        this.rowNumber5Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
+        this.rowNumber6Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Black;
+        this.rowNumber6Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
+        this.rowIndex = ((byte) ((this.rowIndex + 1) % 100));
     }
     // In the second pass a cell turns a colour only when its flag equals exactly 1; any other
     // value leaves it black. The checks run in a fixed order, so when several flags are set the
     // last one wins. For one column the order is goldenrod, then red, then maroon, then purple, so
     // purple beats maroon, maroon beats red, and red beats goldenrod.
-    this.cei = 0;
+    this.rowIndex = 0;
     for (;;) {
-        if (this.cei > 17)
+        if (this.rowIndex > 17)
             break;
-        if (1 == this.ccx[((int) this.cei)])
+        if (1 == this.byteTable05[((int) this.rowIndex)])
         {
-            this.cck[((int) this.cei)].BackColor = System.Drawing.Color.DarkGoldenrod;
-            this.cck[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowMarkLabels[((int) this.rowIndex)].BackColor = System.Drawing.Color.DarkGoldenrod;
+            this.rowMarkLabels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.ccy[((int) this.cei)])
+        if (1 == this.byteTable06[((int) this.rowIndex)])
         {
-            this.cck[((int) this.cei)].BackColor = System.Drawing.Color.Red;
-            this.cck[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowMarkLabels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Red;
+            this.rowMarkLabels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.ccz[((int) this.cei)])
+        if (1 == this.byteTable07[((int) this.rowIndex)])
         {
-            this.cck[((int) this.cei)].BackColor = System.Drawing.Color.Maroon;
-            this.cck[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowMarkLabels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Maroon;
+            this.rowMarkLabels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cda[((int) this.cei)])
+        if (1 == this.byteTable08[((int) this.rowIndex)])
         {
-            this.cck[((int) this.cei)].BackColor = System.Drawing.Color.Purple;
-            this.cck[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowMarkLabels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Purple;
+            this.rowMarkLabels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdb[((int) this.cei)])
+        if (1 == this.byteTable09[((int) this.rowIndex)])
         {
-            this.ccl[((int) this.cei)].BackColor = System.Drawing.Color.DarkGoldenrod;
-            this.cck[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNameTextBoxes[((int) this.rowIndex)].BackColor = System.Drawing.Color.DarkGoldenrod;
+            this.rowMarkLabels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdc[((int) this.cei)])
+        if (1 == this.byteTable10[((int) this.rowIndex)])
         {
-            this.ccl[((int) this.cei)].BackColor = System.Drawing.Color.Red;
-            this.ccl[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNameTextBoxes[((int) this.rowIndex)].BackColor = System.Drawing.Color.Red;
+            this.rowNameTextBoxes[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdd[((int) this.cei)])
+        if (1 == this.byteTable11[((int) this.rowIndex)])
         {
-            this.ccl[((int) this.cei)].BackColor = System.Drawing.Color.Maroon;
-            this.ccl[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNameTextBoxes[((int) this.rowIndex)].BackColor = System.Drawing.Color.Maroon;
+            this.rowNameTextBoxes[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cde[((int) this.cei)])
+        if (1 == this.byteTable12[((int) this.rowIndex)])
         {
-            this.ccl[((int) this.cei)].BackColor = System.Drawing.Color.Purple;
-            this.ccl[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNameTextBoxes[((int) this.rowIndex)].BackColor = System.Drawing.Color.Purple;
+            this.rowNameTextBoxes[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdf[((int) this.cei)])
+        if (1 == this.byteTable13[((int) this.rowIndex)])
         {
-            this.ccm[((int) this.cei)].BackColor = System.Drawing.Color.DarkGoldenrod;
-            this.ccm[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber1Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.DarkGoldenrod;
+            this.rowNumber1Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdg[((int) this.cei)])
+        if (1 == this.byteTable14[((int) this.rowIndex)])
         {
-            this.ccm[((int) this.cei)].BackColor = System.Drawing.Color.Red;
-            this.ccm[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber1Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Red;
+            this.rowNumber1Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdh[((int) this.cei)])
+        if (1 == this.byteTable15[((int) this.rowIndex)])
         {
-            this.ccm[((int) this.cei)].BackColor = System.Drawing.Color.Maroon;
-            this.ccm[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber1Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Maroon;
+            this.rowNumber1Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdi[((int) this.cei)])
+        if (1 == this.byteTable16[((int) this.rowIndex)])
         {
-            this.ccm[((int) this.cei)].BackColor = System.Drawing.Color.Purple;
-            this.ccm[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber1Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Purple;
+            this.rowNumber1Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdj[((int) this.cei)])
+        if (1 == this.byteTable17[((int) this.rowIndex)])
         {
-            this.ccn[((int) this.cei)].BackColor = System.Drawing.Color.DarkGoldenrod;
-            this.ccn[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowAmountLabels[((int) this.rowIndex)].BackColor = System.Drawing.Color.DarkGoldenrod;
+            this.rowAmountLabels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdk[((int) this.cei)])
+        if (1 == this.byteTable18[((int) this.rowIndex)])
         {
-            this.ccn[((int) this.cei)].BackColor = System.Drawing.Color.Red;
-            this.ccn[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowAmountLabels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Red;
+            this.rowAmountLabels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdl[((int) this.cei)])
+        if (1 == this.byteTable19[((int) this.rowIndex)])
         {
-            this.ccn[((int) this.cei)].BackColor = System.Drawing.Color.Maroon;
-            this.ccn[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowAmountLabels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Maroon;
+            this.rowAmountLabels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdm[((int) this.cei)])
+        if (1 == this.byteTable20[((int) this.rowIndex)])
         {
-            this.ccn[((int) this.cei)].BackColor = System.Drawing.Color.Purple;
-            this.ccn[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowAmountLabels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Purple;
+            this.rowAmountLabels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdn[((int) this.cei)])
+        if (1 == this.byteTable21[((int) this.rowIndex)])
         {
-            this.cco[((int) this.cei)].BackColor = System.Drawing.Color.DarkGoldenrod;
-            this.cco[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber2Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.DarkGoldenrod;
+            this.rowNumber2Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdo[((int) this.cei)])
+        if (1 == this.byteTable22[((int) this.rowIndex)])
         {
-            this.cco[((int) this.cei)].BackColor = System.Drawing.Color.Red;
-            this.cco[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber2Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Red;
+            this.rowNumber2Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdp[((int) this.cei)])
+        if (1 == this.byteTable23[((int) this.rowIndex)])
         {
-            this.cco[((int) this.cei)].BackColor = System.Drawing.Color.Maroon;
-            this.cco[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber2Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Maroon;
+            this.rowNumber2Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdq[((int) this.cei)])
+        if (1 == this.byteTable24[((int) this.rowIndex)])
         {
-            this.cco[((int) this.cei)].BackColor = System.Drawing.Color.Purple;
-            this.cco[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber2Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Purple;
+            this.rowNumber2Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdr[((int) this.cei)])
+        if (1 == this.byteTable25[((int) this.rowIndex)])
         {
-            this.ccp[((int) this.cei)].BackColor = System.Drawing.Color.DarkGoldenrod;
-            this.ccp[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber3Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.DarkGoldenrod;
+            this.rowNumber3Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cds[((int) this.cei)])
+        if (1 == this.byteTable26[((int) this.rowIndex)])
         {
-            this.ccp[((int) this.cei)].BackColor = System.Drawing.Color.Red;
-            this.ccp[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber3Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Red;
+            this.rowNumber3Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdt[((int) this.cei)])
+        if (1 == this.byteTable27[((int) this.rowIndex)])
         {
-            this.ccp[((int) this.cei)].BackColor = System.Drawing.Color.Maroon;
-            this.ccp[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber3Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Maroon;
+            this.rowNumber3Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdu[((int) this.cei)])
+        if (1 == this.byteTable28[((int) this.rowIndex)])
         {
-            this.ccp[((int) this.cei)].BackColor = System.Drawing.Color.Purple;
-            this.ccp[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber3Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Purple;
+            this.rowNumber3Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdv[((int) this.cei)])
+        if (1 == this.byteTable29[((int) this.rowIndex)])
         {
-            this.ccq[((int) this.cei)].BackColor = System.Drawing.Color.DarkGoldenrod;
-            this.ccq[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber4Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.DarkGoldenrod;
+            this.rowNumber4Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdw[((int) this.cei)])
+        if (1 == this.byteTable30[((int) this.rowIndex)])
         {
-            this.ccq[((int) this.cei)].BackColor = System.Drawing.Color.Red;
-            this.ccq[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber4Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Red;
+            this.rowNumber4Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdx[((int) this.cei)])
+        if (1 == this.byteTable31[((int) this.rowIndex)])
         {
-            this.ccq[((int) this.cei)].BackColor = System.Drawing.Color.Maroon;
-            this.ccq[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber4Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Maroon;
+            this.rowNumber4Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdy[((int) this.cei)])
+        if (1 == this.byteTable32[((int) this.rowIndex)])
         {
-            this.ccq[((int) this.cei)].BackColor = System.Drawing.Color.Purple;
-            this.ccq[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber4Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Purple;
+            this.rowNumber4Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cdz[((int) this.cei)])
+        if (1 == this.byteTable33[((int) this.rowIndex)])
         {
-            this.ccr[((int) this.cei)].BackColor = System.Drawing.Color.DarkGoldenrod;
-            this.ccr[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber5Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.DarkGoldenrod;
+            this.rowNumber5Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cea[((int) this.cei)])
+        if (1 == this.byteTable34[((int) this.rowIndex)])
         {
-            this.ccr[((int) this.cei)].BackColor = System.Drawing.Color.Red;
-            this.ccr[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber5Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Red;
+            this.rowNumber5Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.ceb[((int) this.cei)])
+        if (1 == this.buffer1[((int) this.rowIndex)])
         {
-            this.ccr[((int) this.cei)].BackColor = System.Drawing.Color.Maroon;
-            this.ccr[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber5Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Maroon;
+            this.rowNumber5Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cec[((int) this.cei)])
+        if (1 == this.buffer2[((int) this.rowIndex)])
         {
-            this.ccr[((int) this.cei)].BackColor = System.Drawing.Color.Purple;
-            this.ccr[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber5Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Purple;
+            this.rowNumber5Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.ced[((int) this.cei)])
+        if (1 == this.buffer4[((int) this.rowIndex)])
         {
-            this.ccs[((int) this.cei)].BackColor = System.Drawing.Color.DarkGoldenrod;
-            this.ccs[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber6Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.DarkGoldenrod;
+            this.rowNumber6Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cee[((int) this.cei)])
+        if (1 == this.buffer8[((int) this.rowIndex)])
         {
-            this.ccs[((int) this.cei)].BackColor = System.Drawing.Color.Red;
-            this.ccs[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber6Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Red;
+            this.rowNumber6Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.cef[((int) this.cei)])
+        if (1 == this.rowFlags[((int) this.rowIndex)])
         {
-            this.ccs[((int) this.cei)].BackColor = System.Drawing.Color.Maroon;
-            this.ccs[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber6Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Maroon;
+            this.rowNumber6Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
-        if (1 == this.ceg[((int) this.cei)])
+        if (1 == this.rowFlags2[((int) this.rowIndex)])
         {
-            this.ccs[((int) this.cei)].BackColor = System.Drawing.Color.Purple;
-            this.ccs[((int) this.cei)].ForeColor = System.Drawing.Color.White;
+            this.rowNumber6Labels[((int) this.rowIndex)].BackColor = System.Drawing.Color.Purple;
+            this.rowNumber6Labels[((int) this.rowIndex)].ForeColor = System.Drawing.Color.White;
         }
         // This is the same byte step as the first loop. With the loop bound of 17, the modulo
         // never takes effect.
-        this.cei = ((byte) ((this.cei + 1) % 100));
+        this.rowIndex = ((byte) ((this.rowIndex + 1) % 100));
     }
         }
         finally {
@@ -252,148 +253,148 @@ public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.CO
         RunUnitThread pthis = default(RunUnitThread);
         try {
             pthis = Control.ProgramEnter(this);
-                    ushort activeField = ((ushort) (this.cek));
+                    ushort activeField = ((ushort) (this.activeField));
     if (activeField == ((ushort) 0))
     {
-        this.cek = 1;
-        this.ckw.Focus();
-        this.ckw.BackColor = System.Drawing.Color.White;
-        this.ckw.ForeColor = System.Drawing.Color.Black;
+        this.activeField = 1;
+        this.inputTextBox.Focus();
+        this.inputTextBox.BackColor = System.Drawing.Color.White;
+        this.inputTextBox.ForeColor = System.Drawing.Color.Black;
         // Placing the caret at position 0 means typing begins at the start of the field.
-        this.ckw.SelectionStart = 0;
+        this.inputTextBox.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 1))
     {
-        this.ckw.Focus();
-        this.ckw.BackColor = System.Drawing.Color.White;
-        this.ckw.ForeColor = System.Drawing.Color.Black;
-        this.ckw.SelectionStart = 0;
+        this.inputTextBox.Focus();
+        this.inputTextBox.BackColor = System.Drawing.Color.White;
+        this.inputTextBox.ForeColor = System.Drawing.Color.Black;
+        this.inputTextBox.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 5))
     {
-        this.cfi.Focus();
-        this.cfi.BackColor = System.Drawing.Color.White;
-        this.cfi.ForeColor = System.Drawing.Color.Black;
-        this.cfi.SelectionStart = 0;
+        this.nameTextBox01.Focus();
+        this.nameTextBox01.BackColor = System.Drawing.Color.White;
+        this.nameTextBox01.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox01.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 13))
     {
-        this.cfl.Focus();
-        this.cfl.BackColor = System.Drawing.Color.White;
-        this.cfl.ForeColor = System.Drawing.Color.Black;
-        this.cfl.SelectionStart = 0;
+        this.nameTextBox02.Focus();
+        this.nameTextBox02.BackColor = System.Drawing.Color.White;
+        this.nameTextBox02.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox02.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 21))
     {
-        this.cfp.Focus();
-        this.cfp.BackColor = System.Drawing.Color.White;
-        this.cfp.ForeColor = System.Drawing.Color.Black;
-        this.cfp.SelectionStart = 0;
+        this.nameTextBox03.Focus();
+        this.nameTextBox03.BackColor = System.Drawing.Color.White;
+        this.nameTextBox03.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox03.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 29))
     {
-        this.cfn.Focus();
-        this.cfn.BackColor = System.Drawing.Color.White;
-        this.cfn.ForeColor = System.Drawing.Color.Black;
-        this.cfn.SelectionStart = 0;
+        this.nameTextBox04.Focus();
+        this.nameTextBox04.BackColor = System.Drawing.Color.White;
+        this.nameTextBox04.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox04.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 37))
     {
-        this.cfx.Focus();
-        this.cfx.BackColor = System.Drawing.Color.White;
-        this.cfx.ForeColor = System.Drawing.Color.Black;
-        this.cfx.SelectionStart = 0;
+        this.nameTextBox05.Focus();
+        this.nameTextBox05.BackColor = System.Drawing.Color.White;
+        this.nameTextBox05.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox05.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 45))
     {
-        this.cfv.Focus();
-        this.cfv.BackColor = System.Drawing.Color.White;
-        this.cfv.ForeColor = System.Drawing.Color.Black;
-        this.cfv.SelectionStart = 0;
+        this.nameTextBox06.Focus();
+        this.nameTextBox06.BackColor = System.Drawing.Color.White;
+        this.nameTextBox06.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox06.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 53))
     {
-        this.cft.Focus();
-        this.cft.BackColor = System.Drawing.Color.White;
-        this.cft.ForeColor = System.Drawing.Color.Black;
-        this.cft.SelectionStart = 0;
+        this.nameTextBox07.Focus();
+        this.nameTextBox07.BackColor = System.Drawing.Color.White;
+        this.nameTextBox07.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox07.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 61))
     {
-        this.cfr.Focus();
-        this.cfr.BackColor = System.Drawing.Color.White;
-        this.cfr.ForeColor = System.Drawing.Color.Black;
-        this.cfr.SelectionStart = 0;
+        this.nameTextBox08.Focus();
+        this.nameTextBox08.BackColor = System.Drawing.Color.White;
+        this.nameTextBox08.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox08.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 69))
     {
-        this.cgf.Focus();
-        this.cgf.BackColor = System.Drawing.Color.White;
-        this.cgf.ForeColor = System.Drawing.Color.Black;
-        this.cgf.SelectionStart = 0;
+        this.nameTextBox09.Focus();
+        this.nameTextBox09.BackColor = System.Drawing.Color.White;
+        this.nameTextBox09.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox09.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 77))
     {
-        this.cgd.Focus();
-        this.cgd.BackColor = System.Drawing.Color.White;
-        this.cgd.ForeColor = System.Drawing.Color.Black;
-        this.cgd.SelectionStart = 0;
+        this.nameTextBox10.Focus();
+        this.nameTextBox10.BackColor = System.Drawing.Color.White;
+        this.nameTextBox10.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox10.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 85))
     {
-        this.cgb.Focus();
-        this.cgb.BackColor = System.Drawing.Color.White;
-        this.cgb.ForeColor = System.Drawing.Color.Black;
-        this.cgb.SelectionStart = 0;
+        this.nameTextBox11.Focus();
+        this.nameTextBox11.BackColor = System.Drawing.Color.White;
+        this.nameTextBox11.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox11.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 93))
     {
-        this.cfz.Focus();
-        this.cfz.BackColor = System.Drawing.Color.White;
-        this.cfz.ForeColor = System.Drawing.Color.Black;
-        this.cfz.SelectionStart = 0;
+        this.nameTextBox12.Focus();
+        this.nameTextBox12.BackColor = System.Drawing.Color.White;
+        this.nameTextBox12.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox12.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 101))
     {
-        this.cgn.Focus();
-        this.cgn.BackColor = System.Drawing.Color.White;
-        this.cgn.ForeColor = System.Drawing.Color.Black;
-        this.cgn.SelectionStart = 0;
+        this.nameTextBox13.Focus();
+        this.nameTextBox13.BackColor = System.Drawing.Color.White;
+        this.nameTextBox13.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox13.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 109))
     {
-        this.cgl.Focus();
-        this.cgl.BackColor = System.Drawing.Color.White;
-        this.cgl.ForeColor = System.Drawing.Color.Black;
-        this.cgl.SelectionStart = 0;
+        this.nameTextBox14.Focus();
+        this.nameTextBox14.BackColor = System.Drawing.Color.White;
+        this.nameTextBox14.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox14.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 117))
     {
-        this.cgj.Focus();
-        this.cgj.BackColor = System.Drawing.Color.White;
-        this.cgj.ForeColor = System.Drawing.Color.Black;
-        this.cgj.SelectionStart = 0;
+        this.nameTextBox15.Focus();
+        this.nameTextBox15.BackColor = System.Drawing.Color.White;
+        this.nameTextBox15.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox15.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 125))
     {
-        this.cgh.Focus();
-        this.cgh.BackColor = System.Drawing.Color.White;
-        this.cgh.ForeColor = System.Drawing.Color.Black;
-        this.cgh.SelectionStart = 0;
+        this.nameTextBox16.Focus();
+        this.nameTextBox16.BackColor = System.Drawing.Color.White;
+        this.nameTextBox16.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox16.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 133))
     {
-        this.cgr.Focus();
-        this.cgr.BackColor = System.Drawing.Color.White;
-        this.cgr.ForeColor = System.Drawing.Color.Black;
-        this.cgr.SelectionStart = 0;
+        this.nameTextBox17.Focus();
+        this.nameTextBox17.BackColor = System.Drawing.Color.White;
+        this.nameTextBox17.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox17.SelectionStart = 0;
     }
     else if (activeField == ((ushort) 141))
     {
-        this.cgp.Focus();
-        this.cgp.BackColor = System.Drawing.Color.White;
-        this.cgp.ForeColor = System.Drawing.Color.Black;
-        this.cgp.SelectionStart = 0;
+        this.nameTextBox18.Focus();
+        this.nameTextBox18.BackColor = System.Drawing.Color.White;
+        this.nameTextBox18.ForeColor = System.Drawing.Color.Black;
+        this.nameTextBox18.SelectionStart = 0;
     }
         }
         finally {
@@ -405,102 +406,102 @@ public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.CO
         RunUnitThread pthis = default(RunUnitThread);
         try {
             pthis = Control.ProgramEnter(this);
-                    ushort currentField = ((ushort) (this.cek));
+                    ushort currentField = ((ushort) (this.activeField));
     if (currentField == ((ushort) 1))
-        if (1 == this.ceh)
-            this.cek = 141;
+        if (1 == this.subIndex)
+            this.activeField = 141;
         else
-            this.cek = 5;
+            this.activeField = 5;
     else if (currentField == ((ushort) 5))
-        if (1 == this.ceh)
-            this.cek = 141;
+        if (1 == this.subIndex)
+            this.activeField = 141;
         else
-            this.cek = 13;
+            this.activeField = 13;
     else if (currentField == ((ushort) 13))
-        if (1 == this.ceh)
-            this.cek = 5;
+        if (1 == this.subIndex)
+            this.activeField = 5;
         else
-            this.cek = 21;
+            this.activeField = 21;
     else if (currentField == ((ushort) 21))
-        if (1 == this.ceh)
-            this.cek = 13;
+        if (1 == this.subIndex)
+            this.activeField = 13;
         else
-            this.cek = 29;
+            this.activeField = 29;
     else if (currentField == ((ushort) 29))
-        if (1 == this.ceh)
-            this.cek = 21;
+        if (1 == this.subIndex)
+            this.activeField = 21;
         else
-            this.cek = 37;
+            this.activeField = 37;
     else if (currentField == ((ushort) 37))
-        if (1 == this.ceh)
-            this.cek = 29;
+        if (1 == this.subIndex)
+            this.activeField = 29;
         else
-            this.cek = 45;
+            this.activeField = 45;
     else if (currentField == ((ushort) 45))
-        if (1 == this.ceh)
-            this.cek = 37;
+        if (1 == this.subIndex)
+            this.activeField = 37;
         else
-            this.cek = 53;
+            this.activeField = 53;
     else if (currentField == ((ushort) 53))
-        if (1 == this.ceh)
-            this.cek = 45;
+        if (1 == this.subIndex)
+            this.activeField = 45;
         else
-            this.cek = 61;
+            this.activeField = 61;
     else if (currentField == ((ushort) 61))
-        if (1 == this.ceh)
-            this.cek = 53;
+        if (1 == this.subIndex)
+            this.activeField = 53;
         else
-            this.cek = 69;
+            this.activeField = 69;
     else if (currentField == ((ushort) 69))
-        if (1 == this.ceh)
-            this.cek = 61;
+        if (1 == this.subIndex)
+            this.activeField = 61;
         else
-            this.cek = 77;
+            this.activeField = 77;
     else if (currentField == ((ushort) 77))
-        if (1 == this.ceh)
-            this.cek = 69;
+        if (1 == this.subIndex)
+            this.activeField = 69;
         else
-            this.cek = 85;
+            this.activeField = 85;
     else if (currentField == ((ushort) 85))
-        if (1 == this.ceh)
-            this.cek = 77;
+        if (1 == this.subIndex)
+            this.activeField = 77;
         else
-            this.cek = 93;
+            this.activeField = 93;
     else if (currentField == ((ushort) 93))
-        if (1 == this.ceh)
-            this.cek = 85;
+        if (1 == this.subIndex)
+            this.activeField = 85;
         else
-            this.cek = 101;
+            this.activeField = 101;
     else if (currentField == ((ushort) 101))
-        if (1 == this.ceh)
-            this.cek = 93;
+        if (1 == this.subIndex)
+            this.activeField = 93;
         else
-            this.cek = 109;
+            this.activeField = 109;
     else if (currentField == ((ushort) 109))
-        if (1 == this.ceh)
-            this.cek = 101;
+        if (1 == this.subIndex)
+            this.activeField = 101;
         else
-            this.cek = 117;
+            this.activeField = 117;
     else if (currentField == ((ushort) 117))
-        if (1 == this.ceh)
-            this.cek = 109;
+        if (1 == this.subIndex)
+            this.activeField = 109;
         else
-            this.cek = 125;
+            this.activeField = 125;
     else if (currentField == ((ushort) 125))
-        if (1 == this.ceh)
-            this.cek = 117;
+        if (1 == this.subIndex)
+            this.activeField = 117;
         else
-            this.cek = 133;
+            this.activeField = 133;
     else if (currentField == ((ushort) 133))
-        if (1 == this.ceh)
-            this.cek = 125;
+        if (1 == this.subIndex)
+            this.activeField = 125;
         else
-            this.cek = 141;
+            this.activeField = 141;
     else if (currentField == ((ushort) 141))
-        if (1 == this.ceh)
-            this.cek = 133;
+        if (1 == this.subIndex)
+            this.activeField = 133;
         else
-            this.cek = 5;
+            this.activeField = 5;
         }
         finally {
             Control.ProgramExit(pthis);
@@ -511,44 +512,44 @@ public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.CO
         RunUnitThread pthis = default(RunUnitThread);
         try {
             pthis = Control.ProgramEnter(this);
-                    if (this.ckw.ContainsFocus)
-        this.cek = 1;
-    else if (this.cfi.ContainsFocus)
-        this.cek = 5;
-    else if (this.cfl.ContainsFocus)
-        this.cek = 13;
-    else if (this.cfp.ContainsFocus)
-        this.cek = 21;
-    else if (this.cfn.ContainsFocus)
-        this.cek = 29;
-    else if (this.cfx.ContainsFocus)
-        this.cek = 37;
-    else if (this.cfv.ContainsFocus)
-        this.cek = 45;
-    else if (this.cft.ContainsFocus)
-        this.cek = 53;
-    else if (this.cfr.ContainsFocus)
-        this.cek = 61;
-    else if (this.cgf.ContainsFocus)
-        this.cek = 69;
-    else if (this.cgd.ContainsFocus)
-        this.cek = 77;
-    else if (this.cgb.ContainsFocus)
-        this.cek = 85;
-    else if (this.cfz.ContainsFocus)
-        this.cek = 93;
-    else if (this.cgn.ContainsFocus)
-        this.cek = 101;
-    else if (this.cgl.ContainsFocus)
-        this.cek = 109;
-    else if (this.cgj.ContainsFocus)
-        this.cek = 117;
-    else if (this.cgh.ContainsFocus)
-        this.cek = 125;
-    else if (this.cgr.ContainsFocus)
-        this.cek = 133;
-    else if (this.cgp.ContainsFocus)
-        this.cek = 141;
+                    if (this.inputTextBox.ContainsFocus)
+        this.activeField = 1;
+    else if (this.nameTextBox01.ContainsFocus)
+        this.activeField = 5;
+    else if (this.nameTextBox02.ContainsFocus)
+        this.activeField = 13;
+    else if (this.nameTextBox03.ContainsFocus)
+        this.activeField = 21;
+    else if (this.nameTextBox04.ContainsFocus)
+        this.activeField = 29;
+    else if (this.nameTextBox05.ContainsFocus)
+        this.activeField = 37;
+    else if (this.nameTextBox06.ContainsFocus)
+        this.activeField = 45;
+    else if (this.nameTextBox07.ContainsFocus)
+        this.activeField = 53;
+    else if (this.nameTextBox08.ContainsFocus)
+        this.activeField = 61;
+    else if (this.nameTextBox09.ContainsFocus)
+        this.activeField = 69;
+    else if (this.nameTextBox10.ContainsFocus)
+        this.activeField = 77;
+    else if (this.nameTextBox11.ContainsFocus)
+        this.activeField = 85;
+    else if (this.nameTextBox12.ContainsFocus)
+        this.activeField = 93;
+    else if (this.nameTextBox13.ContainsFocus)
+        this.activeField = 101;
+    else if (this.nameTextBox14.ContainsFocus)
+        this.activeField = 109;
+    else if (this.nameTextBox15.ContainsFocus)
+        this.activeField = 117;
+    else if (this.nameTextBox16.ContainsFocus)
+        this.activeField = 125;
+    else if (this.nameTextBox17.ContainsFocus)
+        this.activeField = 133;
+    else if (this.nameTextBox18.ContainsFocus)
+        this.activeField = 141;
     else
     {
     }
@@ -579,12 +580,12 @@ public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.CO
     {
         // The form is hidden rather than closed, so the form and the recorded key name remain
         // available to whoever showed it.
-        this.cel = "Enter Key";
+        this.statusMessage = "Enter Key";
         this.Hide();
     }
     else if (e.KeyCode == System.Windows.Forms.Keys.End)
     {
-        this.cel = "End Key";
+        this.statusMessage = "End Key";
         this.Hide();
     }
     else if (e.KeyCode == System.Windows.Forms.Keys.Down)
@@ -595,13 +596,13 @@ public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.CO
     }
     else if (e.KeyCode == System.Windows.Forms.Keys.Up)
     {
-        // ceh turns the forward step into a backward step. It must be set before Set_Next_Field
+        // subIndex turns the forward step into a backward step. It must be set before Set_Next_Field
         // and cleared afterwards so that Down and later calls move forward again.
-        this.ceh = 1;
+        this.subIndex = 1;
         this.Set_Field_Colors();
         this.Set_Next_Field();
         this.Set_Active_Field();
-        this.ceh = 0;
+        this.subIndex = 0;
     }
     else if (e.KeyCode == System.Windows.Forms.Keys.Tab)
     {
@@ -617,17 +618,17 @@ public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.CO
     }
     else if (e.KeyCode == System.Windows.Forms.Keys.Next)
     {
-        this.cel = "Page Down Key";
+        this.statusMessage = "Page Down Key";
         this.Hide();
     }
     else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
     {
-        this.cel = "Page Up Key";
+        this.statusMessage = "Page Up Key";
         this.Hide();
     }
     else if (e.KeyCode == System.Windows.Forms.Keys.F1)
     {
-        this.cel = "F1 Key";
+        this.statusMessage = "F1 Key";
         this.Hide();
     }
     else
@@ -644,7 +645,7 @@ public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.CO
         try {
             pthis = Control.ProgramEnter(this);
                     if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing)
-        this.cel = "End Key";
+        this.statusMessage = "End Key";
         }
         finally {
             Control.ProgramExit(pthis);
@@ -652,8 +653,8 @@ public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.CO
     }
 
     public virtual uint ram {
-        set { this.ccc = value; }
-        get { return this.ccc; }
+        set { this.headerNumber = value; }
+        get { return this.headerNumber; }
     }
 
     public virtual System.String ran {
@@ -703,11 +704,11 @@ public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.CO
         var newValue = A_1;
         // Unlike the block-backed accessors, this one does no 0 to 17 subscript check. A bad index
         // fails only through the array access itself.
-        this.ccd[_MF_SUB_1] = newValue;
+        this.rowNumbers1[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual ushort get___nf14a7d75348e77afc73072cb(int _MF_SUB_1) { return this.ccd[_MF_SUB_1]; }
+    public virtual ushort get___nf14a7d75348e77afc73072cb(int _MF_SUB_1) { return this.rowNumbers1[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set_BALANCE(int _MF_SUB_1, decimal A_1) {
@@ -715,124 +716,124 @@ public partial class BELLENO0050CForm : System.Windows.Forms.Form, MicroFocus.CO
         // The balance is stored as a whole number of hundredths, so 1234.56 is kept as 123456. The
         // modulo keeps only the low 14 digits. For example, 1234567890123.45 becomes
         // 23456789012345, which reads back as 234567890123.45.
-        this.cce[_MF_SUB_1] = BigDecimal.ConvertDecimalToLong(newValue, -2) % 100000000000000L;
+        this.rowAmounts[_MF_SUB_1] = BigDecimal.ConvertDecimalToLong(newValue, -2) % 100000000000000L;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual decimal get_BALANCE(int _MF_SUB_1) { return BigDecimal.ConvertToDecimal(this.cce[_MF_SUB_1], -2); }
+    public virtual decimal get_BALANCE(int _MF_SUB_1) { return BigDecimal.ConvertToDecimal(this.rowAmounts[_MF_SUB_1], -2); }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set___n69d7d36bb081d22cde088044(int _MF_SUB_1, ushort A_1) {
         var newValue = A_1;
-        this.ccf[_MF_SUB_1] = newValue;
+        this.rowNumbers2[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual ushort get___n69d7d36bb081d22cde088044(int _MF_SUB_1) { return this.ccf[_MF_SUB_1]; }
+    public virtual ushort get___n69d7d36bb081d22cde088044(int _MF_SUB_1) { return this.rowNumbers2[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set___n017a1236fb9773825e8c33ef(int _MF_SUB_1, ushort A_1) {
         var newValue = A_1;
-        this.ccg[_MF_SUB_1] = newValue;
+        this.rowNumbers3[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual ushort get___n017a1236fb9773825e8c33ef(int _MF_SUB_1) { return this.ccg[_MF_SUB_1]; }
+    public virtual ushort get___n017a1236fb9773825e8c33ef(int _MF_SUB_1) { return this.rowNumbers3[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set___n80c54b1e7be36e67f64e6702(int _MF_SUB_1, ushort A_1) {
         var newValue = A_1;
-        this.cch[_MF_SUB_1] = newValue;
+        this.rowNumbers4[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual ushort get___n80c54b1e7be36e67f64e6702(int _MF_SUB_1) { return this.cch[_MF_SUB_1]; }
+    public virtual ushort get___n80c54b1e7be36e67f64e6702(int _MF_SUB_1) { return this.rowNumbers4[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set___n5a4d932db6b9a94d4d0c2b30(int _MF_SUB_1, ushort A_1) {
         var newValue = A_1;
-        this.cci[_MF_SUB_1] = newValue;
+        this.rowNumbers5[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual ushort get___n5a4d932db6b9a94d4d0c2b30(int _MF_SUB_1) { return this.cci[_MF_SUB_1]; }
+    public virtual ushort get___n5a4d932db6b9a94d4d0c2b30(int _MF_SUB_1) { return this.rowNumbers5[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set___n23283f5b60ea75cadeed3bb7(int _MF_SUB_1, ushort A_1) {
         var newValue = A_1;
-        this.ccj[_MF_SUB_1] = newValue;
+        this.rowNumbers6[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual ushort get___n23283f5b60ea75cadeed3bb7(int _MF_SUB_1) { return this.ccj[_MF_SUB_1]; }
+    public virtual ushort get___n23283f5b60ea75cadeed3bb7(int _MF_SUB_1) { return this.rowNumbers6[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set_GOLD(int _MF_SUB_1, byte A_1) {
         var newValue = A_1;
-        this.cct[_MF_SUB_1] = newValue;
+        this.byteTable01[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual byte get_GOLD(int _MF_SUB_1) { return this.cct[_MF_SUB_1]; }
+    public virtual byte get_GOLD(int _MF_SUB_1) { return this.byteTable01[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set_RED(int _MF_SUB_1, byte A_1) {
         var newValue = A_1;
-        this.ccu[_MF_SUB_1] = newValue;
+        this.byteTable02[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual byte get_RED(int _MF_SUB_1) { return this.ccu[_MF_SUB_1]; }
+    public virtual byte get_RED(int _MF_SUB_1) { return this.byteTable02[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set_MAROON(int _MF_SUB_1, byte A_1) {
         var newValue = A_1;
-        this.ccv[_MF_SUB_1] = newValue;
+        this.byteTable03[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual byte get_MAROON(int _MF_SUB_1) { return this.ccv[_MF_SUB_1]; }
+    public virtual byte get_MAROON(int _MF_SUB_1) { return this.byteTable03[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set_PURPLE(int _MF_SUB_1, byte A_1) {
         var newValue = A_1;
-        this.ccw[_MF_SUB_1] = newValue;
+        this.byteTable04[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual byte get_PURPLE(int _MF_SUB_1) { return this.ccw[_MF_SUB_1]; }
+    public virtual byte get_PURPLE(int _MF_SUB_1) { return this.byteTable04[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set___n42f2375cb3389a002c15f365(int _MF_SUB_1, byte A_1) {
         var newValue = A_1;
-        this.ccx[_MF_SUB_1] = newValue;
+        this.byteTable05[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual byte get___n42f2375cb3389a002c15f365(int _MF_SUB_1) { return this.ccx[_MF_SUB_1]; }
+    public virtual byte get___n42f2375cb3389a002c15f365(int _MF_SUB_1) { return this.byteTable05[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set___n1eedbf8425c204bb16cbf01b(int _MF_SUB_1, byte A_1) {
         var newValue = A_1;
-        this.ccy[_MF_SUB_1] = newValue;
+        this.byteTable06[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual byte get___n1eedbf8425c204bb16cbf01b(int _MF_SUB_1) { return this.ccy[_MF_SUB_1]; }
+    public virtual byte get___n1eedbf8425c204bb16cbf01b(int _MF_SUB_1) { return this.byteTable06[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set___nd419320ca881112c8713e70d(int _MF_SUB_1, byte A_1) {
         var newValue = A_1;
-        this.ccz[_MF_SUB_1] = newValue;
+        this.byteTable07[_MF_SUB_1] = newValue;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public virtual byte get___nd419320ca881112c8713e70d(int _MF_SUB_1) { return this.ccz[_MF_SUB_1]; }
+    public virtual byte get___nd419320ca881112c8713e70d(int _MF_SUB_1) { return this.byteTable07[_MF_SUB_1]; }
 
     [System.Runtime.CompilerServices.SpecialName]
     public virtual void set___n59eaf0faee36078885e96c27(int _MF_SUB_1, byte A_1) {
         var newValue = A_1;
-        this.cda[_MF_SUB_1] = newValue;
+        this.byteTable08[_MF_SUB_1] = newValue;
     }
 }
 
