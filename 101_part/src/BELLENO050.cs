@@ -429,12 +429,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 balanceColor10[0]=(byte)(1);
 // The form-level flags are shared by all rows. Once any row sets them, they stay set for the whole
 // form.
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[0]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -467,12 +467,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[1]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[1]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -505,12 +505,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[2]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[2]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -543,12 +543,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[3]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[3]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -581,12 +581,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[4]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[4]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -619,12 +619,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[5]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[5]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -657,12 +657,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[6]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[6]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -695,12 +695,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[7]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[7]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -733,12 +733,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[8]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[8]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -771,12 +771,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[9]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[9]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -809,12 +809,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[10]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[10]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -847,12 +847,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[11]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[11]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -885,12 +885,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[12]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[12]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -923,12 +923,12 @@ if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubs
 if(MicroFocus.COBOL.Program.Display.Load32bitTI(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,9)<balanceLimit)
 {
 balanceColor10[13]=(byte)(1);
-BELLENO0050F_0001F1D8.__n5ee7de8aac89d8add89646b1=(byte)(1);
+BELLENO0050F_0001F1D8.rfm=(byte)(1);
 }
 else
 {
 balanceColor09[13]=(byte)(1);
-BELLENO0050F_0001F1D8.__n631b198f02a154f10eed6653=(byte)(1);
+BELLENO0050F_0001F1D8.rfn=(byte)(1);
 }
 }
 }
@@ -1020,13 +1020,13 @@ byte[] workingStorage=_MF_WSBLOCK;
 MicroFocus.COBOL.Program.BigDecimal literalValue;
 while(true)
 {
-BELLENO0050P_0001F310.__n6071343a66648d1ee1f40e5d=MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(MicroFocus.COBOL.Program.PackedDecimal.Load32bit(workingStorage,6297,9),-2);
-BELLENO0050P_0001F310.__n5a59e727053b9c1b09e04cc7 = 0m;
+BELLENO0050P_0001F310.ws_current_hi_lim_Property=MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(MicroFocus.COBOL.Program.PackedDecimal.Load32bit(workingStorage,6297,9),-2);
+BELLENO0050P_0001F310.ws_new_hi_lim_Property = 0m;
 hiLimitApplied = (byte)(0);
 hiLimitPending = (byte)(0);
-BELLENO0050P_0001F310.__n82057f78ac4b54caefd09a34 = "  Enter New Hi Limit For This Bill or End Key";
+BELLENO0050P_0001F310.ws_menu_line = "  Enter New Hi Limit For This Bill or End Key";
 // Mode 1 asks for a value. Mode 2, set further down, asks for confirmation.
-BELLENO0050P_0001F310.__na609cc9beb12e2b47fc2800d = (byte)(1);
+BELLENO0050P_0001F310.ws_ctr_item_Property = (byte)(1);
 bool restart=false;
 while(true)
 {
@@ -1046,18 +1046,18 @@ BELLENO0050G_0001F240.__n5ba7d4acc2392d32c49e3c2e = MicroFocus.COBOL.Program.Dis
 formGShown=(byte)(1);
 }
 BELLENO0050G_0001F240.__n1e16cd5c3712e8557975b4fe = (byte)(0);
-BELLENO0050P_0001F310.__n1c0a5a18d3f2561b618aac29 = MicroFocus.COBOL.Program.Display.Load32bitU(workingStorage,10968,4);
-BELLENO0050P_0001F310.__n5ba7d4acc2392d32c49e3c2e = MicroFocus.COBOL.Program.Display.Load32bitU(workingStorage,10972,4);
+BELLENO0050P_0001F310.why_Property = MicroFocus.COBOL.Program.Display.Load32bitU(workingStorage,10968,4);
+BELLENO0050P_0001F310.sex_Property = MicroFocus.COBOL.Program.Display.Load32bitU(workingStorage,10972,4);
 ((System.Windows.Forms.Form)BELLENO0050P_0001F310).ShowDialog();
-MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(workingStorage,10976,10,BELLENO0050P_0001F310.__nf913d7d582936e83c497281b,this);
-ushort keyCode=BELLENO0050P_0001F310.__n14fa2d9cc8e2ce585b2a0605;
+MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(workingStorage,10976,10,BELLENO0050P_0001F310.menu_pgm_id_Property,this);
+ushort keyCode=BELLENO0050P_0001F310.ws_return_Property;
 // Key code 1001 is ignored, and the dialog is shown again.
 if(keyCode==Convert.ToUInt16(1001))
 {
 }
 else
 {
-if(BELLENO0050P_0001F310.__nc5b973ee08666b34986d1808 == "Enter Key")
+if(BELLENO0050P_0001F310.ws_end_Property == "Enter Key")
 {
 // Enter only applies the limit when confirmation is pending, meaning mode 2 was reached. Without
 // it, Enter hides G and restarts the whole entry, clearing what was typed.
@@ -1089,7 +1089,7 @@ else
 {
 // End Key hides G and leaves the inner loop. Note that the amount comparison after the loop still
 // runs before the method exits.
-if(BELLENO0050P_0001F310.__nc5b973ee08666b34986d1808 == "End Key")
+if(BELLENO0050P_0001F310.ws_end_Property == "End Key")
 {
 ((System.Windows.Forms.Control)BELLENO0050G_0001F240).Hide();
 formGShown=(byte)(0);
@@ -1104,18 +1104,18 @@ continue;
 }
 // If the loaded amount is greater than the entered one, the message is shown, the entry is cleared
 // and mode stays 1. Otherwise confirmation becomes pending and the dialog switches to mode 2.
-if(BELLENO0050P_0001F310.__n6071343a66648d1ee1f40e5d>BELLENO0050P_0001F310.__n5a59e727053b9c1b09e04cc7)
+if(BELLENO0050P_0001F310.ws_current_hi_lim_Property>BELLENO0050P_0001F310.ws_new_hi_lim_Property)
 {
-BELLENO0050P_0001F310.__n82057f78ac4b54caefd09a34 = "  New Hi Limit S/B Greater Than Old Hi Limit";
-BELLENO0050P_0001F310.__n5a59e727053b9c1b09e04cc7 = 0m;
-BELLENO0050P_0001F310.__na609cc9beb12e2b47fc2800d = (byte)(1);
+BELLENO0050P_0001F310.ws_menu_line = "  New Hi Limit S/B Greater Than Old Hi Limit";
+BELLENO0050P_0001F310.ws_new_hi_lim_Property = 0m;
+BELLENO0050P_0001F310.ws_ctr_item_Property = (byte)(1);
 }
 else
 {
 literalValue=MicroFocus.COBOL.Program.BigDecimal.LoadDisplayU(_MF_LITBLOCK,29,1,0);
 hiLimitPending=MicroFocus.COBOL.Program.BigDecimal.GetTruncUByte(literalValue,1,0);
-BELLENO0050P_0001F310.__na609cc9beb12e2b47fc2800d = (byte)(2);
-BELLENO0050P_0001F310.__n82057f78ac4b54caefd09a34 = "  Enter to Apply New Hi Limit else End Key ";
+BELLENO0050P_0001F310.ws_ctr_item_Property = (byte)(2);
+BELLENO0050P_0001F310.ws_menu_line = "  Enter to Apply New Hi Limit else End Key ";
 }
 }
 if(restart)
