@@ -653,7 +653,7 @@ namespace GALDERIO
         /// </summary>
         public virtual void Mask_Hi_Limit()
         {
-            msk_NEW_HI_LIM.Mask = "000000000";
+            msk_NEW_HI_LIM.Mask = "999999999";
         }
 
         /// <summary>

@@ -499,6 +499,7 @@ namespace GALDERIO
 				this.txt_HI_LIM_TO_RECUR.Size = new System.Drawing.Size(28, 34);
 				this.txt_HI_LIM_TO_RECUR.TabIndex = 1;
 				this.txt_HI_LIM_TO_RECUR.TextChanged += new System.EventHandler(this.Text_Changed);
+				this.txt_HI_LIM_TO_RECUR.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
 				this.BackColor = System.Drawing.Color.Maroon;
 				this.ClientSize = new System.Drawing.Size(598, 310);
 				this.Controls.Add(this.txt_HI_LIM_TO_RECUR);
