@@ -451,6 +451,21 @@ namespace GALDERIO
     private void _MF_INITOBJ0()
     {
     }
+    [global::System.Runtime.CompilerServices.SpecialName]
+    [global::System.Diagnostics.DebuggerHidden]
+    private void _MF_INITOBJ1()
+    {
+      // Line 1 0..59, line 2 64..123, 128, menu line 136..225; all spaces.
+      _MF_OSBLOCK = new byte[226];
+      global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 226);
+    }
+    [global::System.Runtime.CompilerServices.SpecialName]
+    [global::System.Diagnostics.DebuggerHidden]
+    private static void _MF_INITCLS()
+    {
+      // 0: the space a memo line is compared with.
+      _MF_LITBLOCK = new byte[] { 32 };
+    }
     
     [global::MicroFocus.COBOL.Info.DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO2010JForm_1.idy")]
     [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("00000CFB")]

@@ -1167,6 +1167,21 @@ namespace GALDERIO {
             closeDateBoxes = new System.Windows.Forms.TextBox[20];
          }
 
+         [System.Runtime.CompilerServices.SpecialName]
+         [System.Diagnostics.DebuggerHidden]
+         private void _MF_INITOBJ1() {
+            // 0..69, the row slots 72..655, 656, menu line 664..753; all spaces.
+            _MF_OSBLOCK = new byte[754];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 754);
+         }
+
+         [System.Runtime.CompilerServices.SpecialName]
+         [System.Diagnostics.DebuggerHidden]
+         private static void _MF_INITCLS() {
+            // 0: the space an empty row slot is compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
+         }
+
          [MicroFocus.COBOL.Info.DebugNameID("00003146")]
          [MicroFocus.COBOL.Info.DebugIDYFileAttribute("C:\\Mifocus1WF\\quamevo2\\obj\\Debug\\GALDERIO.GALDERIO_BELLENO2010NForm_1.idy")]
          private void InitializeComponent() {

@@ -175,6 +175,21 @@ namespace GALDERIO
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0() { }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Edited amount 0..16, edited date 24..31, 32, menu line 40..129; all spaces.
+            _MF_OSBLOCK = new byte[130];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 130);
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // 0: '0'; 1..5: 99/99/99; 6..8: the signs "$.,"; 9..18: $$,$$$,$$$,$$9.99.
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+        }
         #endregion
         #endregion
 

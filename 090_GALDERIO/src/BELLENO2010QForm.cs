@@ -81,6 +81,22 @@ namespace GALDERIO {
         [DebuggerHidden]
         private void _MF_INITOBJ0() {
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // Edited date 0..7, typed date 16..25, its digits 32..41, 48, menu line 56..145; all
+            // spaces.
+            this._MF_OSBLOCK = new byte[146];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 146);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private static void _MF_INITCLS() {
+            // 0: '0'; 1..5: 99/99/99; 6..8: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+        }
         
         [DebugNameID("00001C37")]
         private void BELLENO2010QForm_Load(
@@ -106,8 +122,8 @@ namespace GALDERIO {
                 // Clearing exitProgram and exitKeyCode on every load lets a reused instance start
                 // without the previous exit reason.
                 this.exitProgram = null;
-                this.msk_DEBIT_FROM_DATE.Text = null;
-                this.msk_DEBIT_TO_DATE.Text = null;
+                this.msk_DEBIT_FROM_DATE.Text = "";
+                this.msk_DEBIT_TO_DATE.Text = "";
                 this.exitKeyCode = 0;
                 {
                     // The status line starts with whatever the caller put in HeaderMessage, which
@@ -314,6 +330,58 @@ namespace GALDERIO {
                         this.index1 = (Byte)((this.index1+(System.Byte)1)%100);
                     }
                 }
+            } finally {Control.ProgramExit(_cobolThread);}
+}
+
+        /// <summary>
+        /// Checks the active field's date: six digits once Remove_Char drops the slashes, month 1
+        /// to 12, day 1 to 31; else invalidData is 1.
+        /// </summary>
+        public virtual void Validate_Date_Field() {
+            RunUnitThread _cobolThread = default(RunUnitThread);
+            try {
+                _cobolThread = Control.ProgramEnter(this);
+                this.invalidData = 0;
+                Helper.MoveStringToAlpha(this._MF_OSBLOCK,16,10,this.activeField == 2 ? this.msk_DEBIT_TO_DATE.Text : this.msk_DEBIT_FROM_DATE.Text,this);
+                Alphanumeric.InitBlock(this._MF_OSBLOCK, 32, 32, 10);
+                this.Remove_Char();
+                if(!Display.IsNumericU(this._MF_OSBLOCK,32,6))
+                {
+                    this.invalidData = 1;
+                    return;
+                }
+                int month = Display.Load32bitU(this._MF_OSBLOCK,32,2);
+                int day = Display.Load32bitU(this._MF_OSBLOCK,34,2);
+                if(month < 1 || month > 12 || day < 1 || day > 31)
+                {
+                    this.invalidData = 1;
+                }
+            } finally {Control.ProgramExit(_cobolThread);}
+}
+
+        /// <summary>
+        /// Takes both dates into DebitFromDate and DebitToDate; a bad one becomes the active field
+        /// with "Invalid Data". cancelCode is set once both are taken.
+        /// </summary>
+        public virtual void Move_Text_Data() {
+            RunUnitThread _cobolThread = default(RunUnitThread);
+            try {
+                _cobolThread = Control.ProgramEnter(this);
+                for(System.Byte field = 1; field <= 2; field++)
+                {
+                    this.activeField = field;
+                    this.Validate_Date_Field();
+                    if(1 == this.invalidData)
+                    {
+                        this.lbl_MENU_LINE.Text = "Invalid Data";
+                        return;
+                    }
+                    if(field == 1)
+                        this.debitFromDate = (uint)Display.Load32bitU(this._MF_OSBLOCK,32,6);
+                    else
+                        this.debitToDate = (uint)Display.Load32bitU(this._MF_OSBLOCK,32,6);
+                }
+                this.cancelCode = 1;
             } finally {Control.ProgramExit(_cobolThread);}
 }
 

@@ -142,11 +142,11 @@ namespace GALDERIO
                 #endregion
                 // MOVE SPACE TO msk-CREDIT-FROM-DATE
                 #region [MOVE SPACE TO msk-CREDIT-FROM-DATE    :(167):]
-                mskCreditFromDate.Text = null; // String
+                mskCreditFromDate.Text = ""; // String
                 #endregion
                 // MOVE SPACE TO msk-CREDIT-TO-DATE
                 #region [MOVE SPACE TO msk-CREDIT-TO-DATE    :(168):]
-                mskCreditToDate.Text = null; // String
+                mskCreditToDate.Text = ""; // String
                 #endregion
                 // MOVE ZERO TO usd-uf-key-status
                 #region [MOVE ZERO TO usd-uf-key-status    :(169):]
@@ -521,6 +521,66 @@ namespace GALDERIO
             }
         }
         
+        /// <summary>
+        /// Checks the active field's date: six digits once Remove_Char drops the slashes, month 1
+        /// to 12, day 1 to 31; else errorFlag is 1.
+        /// </summary>
+        public virtual void Validate_Date_Field()
+        {
+            RunUnitThread _MF_entryid = Control.ProgramEnter(this);
+            try
+            {
+                errorFlag = 0;
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 16, 10, activeField == 2 ? mskCreditToDate.Text : mskCreditFromDate.Text, this);
+                Alphanumeric.InitBlock(_MF_OSBLOCK, 32, 32, 10);
+                Remove_Char();
+                if (!Display.IsNumericU(_MF_OSBLOCK, 32, 6))
+                {
+                    errorFlag = 1;
+                    return;
+                }
+                int month = Display.Load32bitU(_MF_OSBLOCK, 32, 2);
+                int day = Display.Load32bitU(_MF_OSBLOCK, 34, 2);
+                if (month < 1 || month > 12 || day < 1 || day > 31)
+                {
+                    errorFlag = 1;
+                }
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_entryid);
+            }
+        }
+        /// <summary>
+        /// Takes both dates into usb and usc; a bad one becomes the active field with "Invalid
+        /// Data". formCancelFlag is set once both are taken.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread _MF_entryid = Control.ProgramEnter(this);
+            try
+            {
+                for (byte field = 1; field <= 2; field++)
+                {
+                    activeField = field;
+                    Validate_Date_Field();
+                    if (1 == errorFlag)
+                    {
+                        lblMenuLine.Text = "Invalid Data";
+                        return;
+                    }
+                    if (field == 1)
+                        fromDateValue = (uint)Display.Load32bitU(_MF_OSBLOCK, 32, 6);
+                    else
+                        toDateValue = (uint)Display.Load32bitU(_MF_OSBLOCK, 32, 6);
+                }
+                formCancelFlag = 1;
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_entryid);
+            }
+        }
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00007EC0")]
         private void Mouse_Click(object sender, System.Windows.Forms.MouseEventArgs e)
         {
@@ -779,6 +839,22 @@ namespace GALDERIO
         [DebuggerHidden]
         private void _MF_INITOBJ0()
         {
+        }
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Edited date 0..7, typed date 16..25, its digits 32..41, 48, menu line 56..145; all
+            // spaces.
+            _MF_OSBLOCK = new byte[146];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 146);
+        }
+        [SpecialName]
+        [DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // 0: '0'; 1..5: 99/99/99; 6..8: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
         }
         
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00000D19")]

@@ -227,6 +227,100 @@ namespace GALDERIO
             }
         }
         
+        private void BELLENO2010SForm_Load(object sender, EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RUN_UNIT_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_RUN_UNIT_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.statusText = "BELLENO2010S";
+                this.StartPosition = FormStartPosition.Manual;
+                this.Location = new Point(this.lineIndex, this.pageIndex);
+                this.suppressTextChangedFlag = 1;
+                this.keyPressed = null;
+                this.clientLastNameLabel.Text = this.usm;
+                this.clientFirstNameLabel.Text = this.usn;
+                this.clientMiddleInitLabel.Text = this.uso;
+                this.clientAccountNoLabel.Text = this.accountNumber.ToString();
+                this.bankNameLabel.Text = this.usp;
+                // One row a check; a row whose check number is blank stays empty.
+                for (int row = 0; row < 10; row++)
+                {
+                    if (0 == MicroFocus.COBOL.Program.Helper.CompareStringFig(this.get___na23385caaa1d83b49e98e10b(row), " "))
+                    {
+                        this.lineNoLabels[row].Text = null;
+                        this.statusLabels[row].Text = null;
+                        this.checkNoLabels[row].Text = null;
+                        this.payeeLabels[row].Text = null;
+                        this.amountLabels[row].Text = null;
+                        this.dateLabels[row].Text = null;
+                        continue;
+                    }
+                    this.lineNoLabels[row].Text = (row + 1).ToString();
+                    this.statusLabels[row].Text = this.get___na61ee6c972c702b09012ef08(row);
+                    this.checkNoLabels[row].Text = this.get___na23385caaa1d83b49e98e10b(row);
+                    this.payeeLabels[row].Text = this.get_PAYEE(row);
+                    MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(this.checkAmounts[row], this._MF_OSBLOCK, 820, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                    this.amountLabels[row].Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 820, 17, this);
+                    MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(this.checkDates[row], this._MF_OSBLOCK, 840, 8, _MF_LITBLOCK, 13, 5, _MF_LITBLOCK, 10);
+                    this.dateLabels[row].Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 840, 8, this);
+                }
+                this.menuLineLabel.Text = this.utd;
+                this.selectLineTextBox.Text = null;
+                this.selectLineTextBox.SelectionStart = 0;
+                this.selectLineTextBox.Focus();
+                this.suppressTextChangedFlag = 0;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUN_UNIT_THREAD);
+            }
+        }
+        
+        /// <summary>
+        /// Takes the typed line number into usv: it must name a row 1 to 10 that holds a check,
+        /// else invalidDataFlag is set.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RUN_UNIT_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_RUN_UNIT_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.invalidDataFlag = 0;
+                int line;
+                if (!int.TryParse(this.selectLineTextBox.Text.Trim(), out line) || line < 1 || line > 10
+                    || 0 == MicroFocus.COBOL.Program.Helper.CompareStringFig(this.get___na23385caaa1d83b49e98e10b(line - 1), " "))
+                {
+                    this.invalidDataFlag = 1;
+                    return;
+                }
+                this.continueFlag = (byte)line;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUN_UNIT_THREAD);
+            }
+        }
+        
+        private void Text_Changed(object sender, EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RUN_UNIT_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_RUN_UNIT_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing (not the load or the clearing after an error) puts the menu line back.
+                if (0 == this.suppressTextChangedFlag)
+                {
+                    this.menuLineLabel.Text = this.utd;
+                }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUN_UNIT_THREAD);
+            }
+        }
+        
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00004D3D")]
         private void Key_Up(object sender, KeyEventArgs e)
         {
@@ -1729,6 +1823,23 @@ namespace GALDERIO
         }
         
         private static byte[] _MF_LITBLOCK;
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1()
+        {
+            // Properties 0..817, edited amount 820..836, edited date 840..847; all spaces.
+            this._MF_OSBLOCK = new byte[848];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 848);
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
+        private static void _MF_INITCLS()
+        {
+            // 0..9: $$,$$$,$$$,$$9.99; 10..12: the signs "$.,"; 13..17: 99/99/99.
+            _MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44, 0x10, 0x08, 0x10, 0x08, 0x10 };
+        }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private byte[] _MF_OSBLOCK = null;

@@ -332,6 +332,24 @@ namespace GALDERIO
         {
         }
 
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Password 0..9, memo 16..49, edited amount 56..72, edited date 80..87, 88, menu line
+            // 96..185; all spaces.
+            _MF_OSBLOCK = new byte[186];
+            CobolRuntime.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 186);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // 0..9: $$,$$$,$$$,$$9.99; 10..12: the signs "$.,"; 13: space; 14: '0'; 15..19: 99/99/99.
+            _MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44, 32, 48, 0x10, 0x08, 0x10, 0x08, 0x10 };
+        }
+
         private void InitializeComponent()
         {
             CobolRuntime.RunUnitThread runUnit = default(CobolRuntime.RunUnitThread);

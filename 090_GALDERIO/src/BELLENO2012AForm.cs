@@ -186,6 +186,57 @@ namespace GALDERIO {
             }
         }
 
+        private void BELLENO2012AForm_Load(object sender, EventArgs e) {
+            inputText = "BELLENO2012A";
+            this.StartPosition = FormStartPosition.Manual;
+            this.Location = new System.Drawing.Point(lineIndex, lineCount);
+            clearingTextFlag = 1;
+            keyPressed = null;
+            lblClntLastName.Text = ClntLastName;
+            lblClntFirstName.Text = ClntFirstName;
+            lblClntMddlInit.Text = ClntMddlInit;
+            lblClntAcctNo.Text = clntAcctNo.ToString();
+            // One row a line; a row without a line number stays empty.
+            for (int row = 0; row < 10; row++) {
+                if (0 == lineNos[row]) {
+                    lineNoLabels[row].Text = null;
+                    bankDateLabels[row].Text = null;
+                    amountLabels[row].Text = null;
+                    payeeLabels[row].Text = null;
+                    logonLabels[row].Text = null;
+                    processDateLabels[row].Text = null;
+                    continue;
+                }
+                lineNoLabels[row].Text = lineNos[row].ToString();
+                bankDateLabels[row].Text = bankDates[row].ToString("00/00/00");
+                amountLabels[row].Text = get_AMOUNT(row).ToString("$#,##0.00");
+                payeeLabels[row].Text = get_PAYEE(row);
+                logonLabels[row].Text = get_LOGON(row);
+                processDateLabels[row].Text = processDates[row].ToString("00/00/00");
+            }
+            lblMenuLine.Text = MenuMessage;
+            rchSelectLine.Text = null;
+            rchSelectLine.SelectionStart = 0;
+            rchSelectLine.Focus();
+            clearingTextFlag = 0;
+        }
+        /// <summary>
+        /// Takes the typed line number into selectedLine: it must name a row 1 to 10 that holds a
+        /// line, else invalidDataFlag is set.
+        /// </summary>
+        public virtual void Move_Text_Data() {
+            invalidDataFlag = 0;
+            int line;
+            if (!int.TryParse(rchSelectLine.Text.Trim(), out line) || line < 1 || line > 10 || 0 == lineNos[line - 1]) {
+                invalidDataFlag = 1;
+                return;
+            }
+            selectedLine = (ushort)line;
+        }
+        private void Text_Changed(object sender, EventArgs e) {
+            // Typing (not the load or the clearing after an error) puts the menu line back.
+            if (0 == clearingTextFlag) lblMenuLine.Text = MenuMessage;
+        }
         private void Form_Closing(object sender, FormClosingEventArgs e) {
             // Screen data is moved back on close unless End was pressed or skipMoveFlag is
             // nonzero. This runs before the next line, so closing with the window's close button

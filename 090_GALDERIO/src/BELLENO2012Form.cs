@@ -63,8 +63,8 @@ namespace GALDERIO
                 // Clears state from a previous showing, so a reused form does not report an old
                 // exit key or close at once on a stale hot field code.
                 exitKey = null;
-                fromDateBox.Text = null;
-                toDateBox.Text = null;
+                fromDateBox.Text = "";
+                toDateBox.Text = "";
                 hotFieldCode = 0;
                 // The status line shows the 90-byte MenuLine area at offset 112. Later status
                 // messages change only the label, so the MenuLine getter still returns the value
@@ -234,6 +234,57 @@ namespace GALDERIO
                         targetIndex = (byte) ((targetIndex + 1) % 100);
                     }
                 }
+            } finally {
+                CobolControl.ProgramExit(runUnit);
+            }
+        }
+
+        /// <summary>
+        /// Checks the active field's date: six digits once Remove_Char drops the slashes, month 1
+        /// to 12, day 1 to 31; else invalidDateFlag is 1.
+        /// </summary>
+        public virtual void Validate_Date_Field () {
+            RunUnitThread runUnit = default(RunUnitThread);
+            try {
+                runUnit = CobolControl.ProgramEnter(this);
+                invalidDateFlag = 0;
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 72, 10, activeField == 2 ? toDateBox.Text : fromDateBox.Text, this);
+                Alphanumeric.InitBlock(_MF_OSBLOCK, 88, 32, 10);
+                Remove_Char();
+                if (!Display.IsNumericU(_MF_OSBLOCK, 88, 6)) {
+                    invalidDateFlag = 1;
+                    return;
+                }
+                int month = Display.Load32bitU(_MF_OSBLOCK, 88, 2);
+                int day = Display.Load32bitU(_MF_OSBLOCK, 90, 2);
+                if (month < 1 || month > 12 || day < 1 || day > 31)
+                    invalidDateFlag = 1;
+            } finally {
+                CobolControl.ProgramExit(runUnit);
+            }
+        }
+
+        /// <summary>
+        /// Takes both dates into FromDate and ToDate; a bad one becomes the active field with
+        /// "Invalid Data". textMovedFlag is set once both are taken.
+        /// </summary>
+        public virtual void Move_Text_Data () {
+            RunUnitThread runUnit = default(RunUnitThread);
+            try {
+                runUnit = CobolControl.ProgramEnter(this);
+                for (byte field = 1; field <= 2; field++) {
+                    activeField = field;
+                    Validate_Date_Field();
+                    if (1 == invalidDateFlag) {
+                        menuLineLabel.Text = "Invalid Data";
+                        return;
+                    }
+                    if (field == 1)
+                        fromDate = (uint) Display.Load32bitU(_MF_OSBLOCK, 88, 6);
+                    else
+                        toDate = (uint) Display.Load32bitU(_MF_OSBLOCK, 88, 6);
+                }
+                textMovedFlag = 1;
             } finally {
                 CobolControl.ProgramExit(runUnit);
             }
@@ -517,6 +568,22 @@ namespace GALDERIO
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0 () {
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1 () {
+            // Path 0..49, edited date 56..63, typed date 72..81, its digits 88..97, 104, menu line
+            // 112..201; all spaces.
+            _MF_OSBLOCK = new byte[202];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 202);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private static void _MF_INITCLS () {
+            // 0: '0'; 1..5: 99/99/99; 6..8: the signs "$.,"; 9: space.
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 32 };
         }
 
         [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -125,6 +125,43 @@ public partial class BELLENO2012 : IObjectControl
 		return false;
 	}
 
+	private bool _MF_PERFORM_4_13(int _MF_PERFORM_RANGE, ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		// The entry's range is the main paragraph, _MF_PERFORM_4_3, which nothing else starts;
+		// nothing of the ranges it performs in turn survives.
+		if (131074 == _MF_PERFORM_RANGE)
+		{
+			return _MF_PERFORM_4_3(ref _MF_LCDATA);
+		}
+
+		return false;
+	}
+
+	private void _MF_PERFORM_4_10(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		// Clears screen line loopIndex: its line number, bank date, amount and process date.
+		byteTable[loopIndex - 1] = 0;
+		numericTable1[loopIndex - 1] = 0;
+		longTable[loopIndex - 1] = 0;
+		numericTable2[loopIndex - 1] = 0;
+	}
+
+	[DebuggerHidden]
+	private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		if (_MF_FIRST_TIME_1 == 0)
+		{
+			_MF_FIRST_TIME_1 = 1;
+			// The ten screen lines; the file starts closed (open mode 128), so a cancel closes
+			// nothing.
+			byteTable = new byte[10];
+			numericTable1 = new uint[10];
+			longTable = new long[10];
+			numericTable2 = new uint[10];
+			_MF_WSBLOCK[unchecked((int)(34736)) + 7] = 128;
+		}
+	}
+
 	private bool IsCondition1Set()
 	{
 		return 1 == conditionByte1;
