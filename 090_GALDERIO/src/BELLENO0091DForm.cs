@@ -622,6 +622,80 @@ namespace GALDERIO
             }
         }
         
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00001E2D")]
+        private void BELLENO0091DForm_Load(object sender, EventArgs e)
+        {
+            RunUnitThread runUnit = null;
+            try 
+            {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.textValue = "BELLENO0091D";
+                this.StartPosition = FormStartPosition.Manual;
+                this.Location = new System.Drawing.Point(this.intValue1, this.intValue2);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1250;
+                this.Height = 400;
+                this.keyPressed = null;
+                this.closeFlag = 0;
+                this.lblMenuLine.Text = this.sdh;
+                this.lblAcctNum.Text = $"{this.numberValue}";
+                this.lblClntName.Text = this.scn;
+                this.mskStartTimeHH.Text = this.flagA.ToString("00");
+                this.lblStartTimeColon.Text = this.scp;
+                this.mskStartTimeMM.Text = this.flagB.ToString("00");
+                this.lblStartTimeAmPm.Text = this.scr;
+                this.mskStopTimeHH.Text = this.flagC.ToString("00");
+                this.lblStopTimeColon.Text = this.sct;
+                this.mskStopTimeMM.Text = this.flagD.ToString("00");
+                this.lblStopTimeAmPm.Text = this.scv;
+                this.lblElapsedTime.Text = this.scw;
+                this.lblHourlyRate.Text = $"{this.scx:0.00}";
+                this.lblAmountToCharge.Text = $"{this.scy:0.00}";
+                this.Set_Field_Colors();
+                this.Set_Active_Field();
+            }
+            finally 
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
+
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread runUnit = null;
+            try 
+            {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // The four time boxes go back in sco, scq, scs and scu; an empty box gives 0.
+                byte.TryParse(this.mskStartTimeHH.Text.Trim(), out this.flagA);
+                byte.TryParse(this.mskStartTimeMM.Text.Trim(), out this.flagB);
+                byte.TryParse(this.mskStopTimeHH.Text.Trim(), out this.flagC);
+                byte.TryParse(this.mskStopTimeMM.Text.Trim(), out this.flagD);
+                this.closeFlag = 1;
+            }
+            finally 
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Name 0..35, 40, 48..49, 56, 64..65, elapsed 72..76, 144, menu line 152..241.
+            _MF_OSBLOCK = new byte[242];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 242);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+        }
+
         [System.Runtime.CompilerServices.SpecialName]
         [DebuggerHidden]
         private void _MF_INITOBJ0()

@@ -1012,6 +1012,22 @@ namespace GALDERIO {
         
         [global::System.Runtime.CompilerServices.SpecialName()]
         [global::System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            // Name 0..35, edited amount 40..53, edited date 56..63, mode 64, menu line 72..161.
+            this.@_MF_OSBLOCK = new byte[162];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this.@_MF_OSBLOCK, 0, (byte)32, 162);
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        internal static void _MF_INITCLS() {
+            // 0: the digit zero; 1..5: the picture 99/99/99; 6..8: the signs "$.,"; 9: ZERO;
+            // 10..17: the picture ---,---,--9.99.
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 48, 0x25, 0x07, 0x25, 0x07, 0x15, 0x00, 0x06, 0x10 };
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ0() {
             // All row arrays hold exactly 13 entries. The loops stop at index 12, and the Set_
             // methods handle codes only up to 42, so adding a row means changing all of these

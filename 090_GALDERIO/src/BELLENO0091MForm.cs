@@ -465,6 +465,43 @@ namespace GALDERIO
 			}
 		}
 
+		public virtual void Move_Text_Data()
+		{
+			RunUnitThread _MF_r0010033f = default(RunUnitThread);
+			try {
+				_MF_r0010033f = MicroFocus.COBOL.Program.Control.ProgramEnter((IObjectControl)this);
+				// Month into sfr, year into sfs, each through Remove_Char.
+				Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 16, reprintMonthBox.Text, this);
+				Alphanumeric.InitBlock(_MF_OSBLOCK, 24, (byte)32, 16);
+				Remove_Char();
+				byte month;
+				if (byte.TryParse(Helper.MoveAlphaToString(_MF_OSBLOCK, 24, 16, this).Trim(), out month)) statusFlag = month;
+				Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 16, reprintYearBox.Text, this);
+				Alphanumeric.InitBlock(_MF_OSBLOCK, 24, (byte)32, 16);
+				Remove_Char();
+				ushort year;
+				if (ushort.TryParse(Helper.MoveAlphaToString(_MF_OSBLOCK, 24, 16, this).Trim(), out year)) statusNumber = year;
+				closeMode = (byte)(1);
+			} finally {
+				MicroFocus.COBOL.Program.Control.ProgramExit(_MF_r0010033f);
+			}
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// Typed text 0..15, its digits 24..39, 48, menu line 56..145.
+			_MF_OSBLOCK = new byte[146];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 146);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		internal static void _MF_INITCLS()
+		{
+		}
+
 		[System.Runtime.CompilerServices.SpecialName]
 		[System.Diagnostics.DebuggerHidden]
 		private void _MF_INITOBJ0()

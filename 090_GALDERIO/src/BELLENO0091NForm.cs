@@ -486,6 +486,45 @@ namespace GALDERIO
             }
         }
 
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread __threadReference = default(MicroFocus.COBOL.Program.RunUnitThread);
+
+            try
+            {
+                __threadReference = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 8, 16, this.mskActualPayDate.Text, this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 32, (byte)32, 16);
+                this.Remove_Char();
+                bool digits = true;
+                for (int i = 32; i < 38; i++)
+                    if (this._MF_OSBLOCK[i] < 48 || this._MF_OSBLOCK[i] > 57) digits = false;
+                if (digits) this.actualPayDate = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 32, 6);
+                this.textDataMoved = 0x01;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(__threadReference);
+            }
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Edited date 0..7, typed date 8..23, its digits 32..47, 56, menu line 64..153.
+            this._MF_OSBLOCK = new byte[154];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 154);
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            // 0..4: the picture 99/99/99; 5..7: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+        }
+
         [SpecialName]
         [DebuggerHidden]
         private void _MF_INITOBJ0()

@@ -481,6 +481,21 @@ public partial class BELLENO0100AForm : System.Windows.Forms.Form, MicroFocus.CO
     [global::System.Diagnostics.DebuggerHidden()]
     private void _MF_INITOBJ0() {
     }
+
+    [global::System.Runtime.CompilerServices.SpecialName()]
+    [global::System.Diagnostics.DebuggerHidden()]
+    private void _MF_INITOBJ1() {
+        // Inside address 0..49, greeting name 56..91, status flag 96, menu line 104..193.
+        this._MF_OSBLOCK = new byte[194];
+        global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 194);
+    }
+
+    [global::System.Runtime.CompilerServices.SpecialName()]
+    [global::System.Diagnostics.DebuggerHidden()]
+    internal static void _MF_INITCLS() {
+        // 0: a space (ALL SPACES).
+        _MF_LITBLOCK = new byte[] { 32 };
+    }
     #endregion
     
     #region DesignerGenerated

@@ -179,6 +179,14 @@ namespace GALDERIO {
 		private void _MF_INITOBJ0() {
 		}
 
+		[System.Runtime.CompilerServices.SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1() {
+			// Password 0..9, work field 16, message line 24..113.
+			_MF_OSBLOCK = new Byte[114];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 114);
+		}
+
 		[DebugNameID("00000E1F")]
 		[DebugIDYFile("C:\\Mifocus1WF\\quamevo2\\obj\\Debug\\GALDERIO.GALDERIO_BELLENO0100GForm_1.idy")]
 		private void InitializeComponent() {

@@ -310,6 +310,57 @@ namespace GALDERIO
 			}
 		}
 
+		public virtual void Validate_Fields()
+		{
+			RunUnitThread _MF_S = default(RunUnitThread);
+			try
+			{
+				_MF_S = Control.ProgramEnter(this);
+				// The day must be one of the seven listed, 1 = MONDAY to 7 = SUNDAY.
+				errorFlag = 0;
+				byte day;
+				if (!byte.TryParse(mskDiaryWeekly.Text.Trim(), out day) || day < 1 || day > 7)
+				{
+					errorFlag = 1;
+					lblMenuLine.Text = "Invalid Data";
+				}
+			}
+			finally
+			{
+				Control.ProgramExit(_MF_S);
+			}
+		}
+		public virtual void Move_Text_Data()
+		{
+			RunUnitThread _MF_S = default(RunUnitThread);
+			try
+			{
+				_MF_S = Control.ProgramEnter(this);
+				byte day;
+				if (byte.TryParse(mskDiaryWeekly.Text.Trim(), out day))
+				{
+					dayOfWeek = day;
+				}
+				exitFlag = 1;
+			}
+			finally
+			{
+				Control.ProgramExit(_MF_S);
+			}
+		}
+		[SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// 8, menu line 16..105.
+			_MF_OSBLOCK = new byte[106];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 106);
+		}
+		[SpecialName]
+		[DebuggerHidden]
+		internal static void _MF_INITCLS()
+		{
+		}
 		[SpecialName]
 		[DebuggerHidden]
 		private void _MF_INITOBJ0()

@@ -2563,6 +2563,112 @@ public partial class BELLENO0103GForm : System.Windows.Forms.Form, IObjectContro
         }
     }
     
+    [ DebugNameIDAttribute("00002A11")]
+    private void BELLENO0103GForm_Load(object sender, EventArgs e)
+    {
+        RunUnitThread _MF_RESULT = default(RunUnitThread);
+        try
+        {
+            _MF_RESULT = Control.ProgramEnter(this);
+            auxText = "BELLENO0103G";
+            this.StartPosition = FormStartPosition.Manual;
+            this.Location = new System.Drawing.Point(auxValue1, auxValue2);
+            this.Width = 1;
+            this.Height = 1;
+            this.Show();
+            this.Width = 1374;
+            this.Height = 799;
+            exitKey = null;
+            hotField = 0;
+            skipMoveOnClose = 0;
+            lbl_INSTRUCT.Text = INSTRUCT;
+            lbl_MENU_LINE.Text = smb;
+            byte[] types = { mediaType01, mediaType02, mediaType03, mediaType04, mediaType05 };
+            ulong[] faxes = { faxPhone01, faxPhone02, faxPhone03, faxPhone04, faxPhone05 };
+            byte[] formats = { emailFormat01, emailFormat02, emailFormat03, emailFormat04, emailFormat05 };
+            TextBox[] typeBoxes = { txt_TYPE_01, txt_TYPE_02, txt_TYPE_03, txt_TYPE_04, txt_TYPE_05 };
+            Label[] descriptions = { lbl_DESCRIPTION_01, lbl_DESCRIPTION_02, lbl_DESCRIPTION_03, lbl_DESCRIPTION_04, lbl_DESCRIPTION_05 };
+            MaskedTextBox[] faxBoxes = { msk_FAX_PHONE_01, msk_FAX_PHONE_02, msk_FAX_PHONE_03, msk_FAX_PHONE_04, msk_FAX_PHONE_05 };
+            RichTextBox[] addresses = { rch_EMAIL_ADDRESS_01, rch_EMAIL_ADDRESS_02, rch_EMAIL_ADDRESS_03, rch_EMAIL_ADDRESS_04, rch_EMAIL_ADDRESS_05 };
+            TextBox[] formatBoxes = { txt_EMAIL_FORMAT_01, txt_EMAIL_FORMAT_02, txt_EMAIL_FORMAT_03, txt_EMAIL_FORMAT_04, txt_EMAIL_FORMAT_05 };
+            Label[] formatDescriptions = { lbl_EMAIL_DESCRIP_01, lbl_EMAIL_DESCRIP_02, lbl_EMAIL_DESCRIP_03, lbl_EMAIL_DESCRIP_04, lbl_EMAIL_DESCRIP_05 };
+            // Entry n: description at 80 + 120(n-1), e-mail address at 104 + 120(n-1), e-mail
+            // format description at 176 + 120(n-1).
+            for (int n = 0; n < 5; n++)
+            {
+                typeBoxes[n].Text = types[n] == 0 ? "" : types[n].ToString();
+                descriptions[n].Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 80 + 120 * n, 20, this);
+                faxBoxes[n].Text = faxes[n] == 0 ? "" : faxes[n].ToString("0000000000");
+                addresses[n].Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 104 + 120 * n, 68, this).TrimEnd();
+                formatBoxes[n].Text = formats[n] == 0 ? "" : formats[n].ToString();
+                formatDescriptions[n].Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 176 + 120 * n, 20, this);
+            }
+            Set_Field_Colors();
+            Set_Active_Field();
+        }
+        finally
+        {
+            Control.ProgramExit(_MF_RESULT);
+        }
+    }
+
+    private void Text_Changed(object sender, EventArgs e)
+    {
+        lbl_MENU_LINE.Text = smb;
+    }
+
+    [ DebugNameIDAttribute("00005E2C")]
+    public virtual void Move_Text_Data()
+    {
+        RunUnitThread _MF_RESULT = default(RunUnitThread);
+        try
+        {
+            _MF_RESULT = Control.ProgramEnter(this);
+            TextBox[] typeBoxes = { txt_TYPE_01, txt_TYPE_02, txt_TYPE_03, txt_TYPE_04, txt_TYPE_05 };
+            MaskedTextBox[] faxBoxes = { msk_FAX_PHONE_01, msk_FAX_PHONE_02, msk_FAX_PHONE_03, msk_FAX_PHONE_04, msk_FAX_PHONE_05 };
+            RichTextBox[] addresses = { rch_EMAIL_ADDRESS_01, rch_EMAIL_ADDRESS_02, rch_EMAIL_ADDRESS_03, rch_EMAIL_ADDRESS_04, rch_EMAIL_ADDRESS_05 };
+            TextBox[] formatBoxes = { txt_EMAIL_FORMAT_01, txt_EMAIL_FORMAT_02, txt_EMAIL_FORMAT_03, txt_EMAIL_FORMAT_04, txt_EMAIL_FORMAT_05 };
+            byte[] types = new byte[5];
+            ulong[] faxes = new ulong[5];
+            byte[] formats = new byte[5];
+            for (int n = 0; n < 5; n++)
+            {
+                byte.TryParse(typeBoxes[n].Text.Trim(), out types[n]);
+                byte.TryParse(formatBoxes[n].Text.Trim(), out formats[n]);
+                // The fax number's digits are taken out of its mask through Remove_Char.
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 768, 14, faxBoxes[n].Text, this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 784, (byte)32, 14);
+                Remove_Char();
+                ulong.TryParse(MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 784, 14, this).Trim(), out faxes[n]);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 104 + 120 * n, 68, addresses[n].Text, this);
+            }
+            mediaType01 = types[0]; mediaType02 = types[1]; mediaType03 = types[2]; mediaType04 = types[3]; mediaType05 = types[4];
+            faxPhone01 = faxes[0]; faxPhone02 = faxes[1]; faxPhone03 = faxes[2]; faxPhone04 = faxes[3]; faxPhone05 = faxes[4];
+            emailFormat01 = formats[0]; emailFormat02 = formats[1]; emailFormat03 = formats[2]; emailFormat04 = formats[3]; emailFormat05 = formats[4];
+            skipMoveOnClose = 1;
+        }
+        finally
+        {
+            Control.ProgramExit(_MF_RESULT);
+        }
+    }
+
+    [global::System.Runtime.CompilerServices.SpecialNameAttribute]
+    [global::System.Diagnostics.DebuggerHidden]
+    private void _MF_INITOBJ1()
+    {
+        // Instructions 0..79, five entries of 120 bytes from 80, the extra entry 680..747, fax
+        // text 768..781 and its digits 784..797, 808, menu line 816..905.
+        _MF_OSBLOCK = new byte[906];
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 906);
+    }
+
+    [global::System.Runtime.CompilerServices.SpecialNameAttribute]
+    [global::System.Diagnostics.DebuggerHidden]
+    internal static void _MF_INITCLS()
+    {
+    }
+
     static BELLENO0103GForm()
     {
         // The type must be registered with the runtime before the class-level initialiser runs.
