@@ -1205,6 +1205,14 @@ namespace GALDERIO {
             displayFields = new System.Windows.Forms.TextBox[19];
         }
         [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Nineteen lines of 36 bytes 0..683, 688, menu line 696..785.
+            _MF_OSBLOCK = new byte[786];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 786);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
         internal static void _MF_INITCLS()
         {
             for (; ; )

@@ -176,6 +176,28 @@ public partial class BELLENO102
   #endregion
   #region local subs
 
+  [System.Runtime.CompilerServices.SpecialName]
+  [System.Diagnostics.DebuggerHidden]
+  private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
+    if (_MF_FIRST_TIME_1 != 0) return;
+    _MF_FIRST_TIME_1 = 1;
+    // The four files start closed (open mode 128 in each FCD), as _MF_CANCEL reads them.
+    _MF_WSBLOCK[50704 + 7] = 128;
+    _MF_WSBLOCK[50920 + 7] = 128;
+    _MF_WSBLOCK[51136 + 7] = 128;
+    _MF_WSBLOCK[51352 + 7] = 128;
+  }
+
+  [MicroFocus.COBOL.Info.DebugNameIDAttribute("00000004")]
+  [System.Runtime.CompilerServices.SpecialName]
+  private void _MF_PERFORM_4_21(int start_end, ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
+    // Of the main paragraph only SHOW-THE-SALES-TABLE survives (its body is empty); no file
+    // name, open, dialog member or caller is left to follow.
+    _MF_PERFORM_4_20(ref _MF_LCDATA);
+  }
+
   [MicroFocus.COBOL.Info.DebugNameIDAttribute("00000004")]
   [MicroFocus.COBOL.Info.DebugProcedureNameAttribute("SHOW-THE-SALES-TABLE")]
   [System.Runtime.CompilerServices.SpecialName]
