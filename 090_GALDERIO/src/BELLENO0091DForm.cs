@@ -265,8 +265,8 @@ namespace GALDERIO
                     this.Move_Text_Data();
                     // Only the minute boxes are cleared. The hour boxes keep their digits for the
                     // next time the form is shown.
-                    this.mskStartTimeMM.Text = null;
-                    this.mskStopTimeMM.Text = null;
+                    this.mskStartTimeMM.Text = "";
+                    this.mskStopTimeMM.Text = "";
                     // Hide does not close the form, so Form_Closing does not run on this path and
                     // the instance can be shown again.
                     this.Hide();
@@ -275,8 +275,8 @@ namespace GALDERIO
                 {
                     this.keyPressed = "End Key";
                     this.Move_Text_Data();
-                    this.mskStartTimeMM.Text = null;
-                    this.mskStopTimeMM.Text = null;
+                    this.mskStartTimeMM.Text = "";
+                    this.mskStopTimeMM.Text = "";
                     this.Hide();
                 }
                 else if ((e.KeyCode == Keys.Down))
@@ -642,13 +642,14 @@ namespace GALDERIO
                 this.lblMenuLine.Text = this.sdh;
                 this.lblAcctNum.Text = $"{this.numberValue}";
                 this.lblClntName.Text = this.scn;
-                this.mskStartTimeHH.Text = this.flagA.ToString("00");
+                // A time of zero leaves its box empty.
+                this.mskStartTimeHH.Text = this.flagA == 0 ? "" : this.flagA.ToString("00");
                 this.lblStartTimeColon.Text = this.scp;
-                this.mskStartTimeMM.Text = this.flagB.ToString("00");
+                this.mskStartTimeMM.Text = this.flagB == 0 ? "" : this.flagB.ToString("00");
                 this.lblStartTimeAmPm.Text = this.scr;
-                this.mskStopTimeHH.Text = this.flagC.ToString("00");
+                this.mskStopTimeHH.Text = this.flagC == 0 ? "" : this.flagC.ToString("00");
                 this.lblStopTimeColon.Text = this.sct;
-                this.mskStopTimeMM.Text = this.flagD.ToString("00");
+                this.mskStopTimeMM.Text = this.flagD == 0 ? "" : this.flagD.ToString("00");
                 this.lblStopTimeAmPm.Text = this.scv;
                 this.lblElapsedTime.Text = this.scw;
                 this.lblHourlyRate.Text = $"{this.scx:0.00}";

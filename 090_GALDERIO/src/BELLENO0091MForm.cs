@@ -103,8 +103,8 @@ namespace GALDERIO
 				// Clears any result from an earlier showing, because the same instance is hidden
 				// with Hide() rather than closed and can be loaded again.
 				keyPressed = (string)null;
-				this.reprintMonthBox.Text = (string)null;
-				this.reprintYearBox.Text = (string)null;
+				this.reprintMonthBox.Text = "";
+				this.reprintYearBox.Text = "";
 				// closeMode 0 makes Form_Closing copy the field text out before the form closes.
 				closeMode = (byte)(0);
 				reprintMonthBox.SelectionStart = 0;

@@ -99,7 +99,7 @@ namespace GALDERIO
                 // Both date fields are cleared first, so a date of zero leaves its field blank
                 // instead of showing an edited zero.
                 this.lblScheduledPayDate.Text = null;     // Screen-Scheduled-Pay-Date 
-                this.mskActualPayDate.Text = null;     // Actual-Pay-Date 
+                this.mskActualPayDate.Text = "";     // Actual-Pay-Date 
                 this.textDataMoved = 0x00;
                 // The menu line is the 90 bytes at offset 64 of the block. These are the same
                 // bytes that sgj reads and writes, so the caller must set sgj before the form

@@ -112,7 +112,7 @@ namespace GALDERIO
 				keyPressed = null;
 				// The reset happens on every load, so a dialog that is shown again does not keep
 				// the last entry or the flags from a previous run.
-				mskDiaryWeekly.Text = null;
+				mskDiaryWeekly.Text = "";
 				exitFlag = 0;
 				errorFlag = 0;
 				// The status line reads 90 characters from offset 16 of _MF_OSBLOCK, the same area
