@@ -2579,7 +2579,6 @@ public partial class BELLENO0103GForm : System.Windows.Forms.Form, IObjectContro
             this.Width = 1374;
             this.Height = 799;
             exitKey = null;
-            hotField = 0;
             skipMoveOnClose = 0;
             lbl_INSTRUCT.Text = INSTRUCT;
             lbl_MENU_LINE.Text = smb;
