@@ -443,6 +443,57 @@ namespace GALDERIO
             }
         }
         
+        [DebugNameIDAttribute("00004E96")]
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread localrununitthread = default(RunUnitThread);
+            try
+            {
+                localrununitthread = Control.ProgramEnter(this);
+                tte = txtPayCalAnswer.Text;
+                ushort days;
+                ushort.TryParse(mskInputPayDays.Text.Trim(), out days);
+                statusCode = days;
+            }
+            finally
+            {
+                Control.ProgramExit(localrununitthread);
+            }
+        }
+        
+        
+        [DebugNameIDAttribute("00006A2C")]
+        private void PayCal_Answer_Text_Changed(System.Object sender, System.EventArgs e)
+        {
+            RunUnitThread localrununitthread = default(RunUnitThread);
+            try
+            {
+                localrununitthread = Control.ProgramEnter(this);
+                // A "Y" opens the days field and moves to it.
+                if ((txtPayCalAnswer.Text == "Y"))
+                {
+                    activeField = 2;
+                    Make_Days_Visible();
+                }
+            }
+            finally
+            {
+                Control.ProgramExit(localrununitthread);
+            }
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName(), DebuggerHidden()]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[186];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 186);
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName(), DebuggerHidden()]
+        private static void _MF_INITCLS()
+        {
+        }
+        
         [System.Runtime.CompilerServices.SpecialName(), DebuggerHidden()]
         private void _MF_INITOBJ0()
         {

@@ -435,6 +435,38 @@ namespace GALDERIO {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private byte[] _MF_OSBLOCK;
 
+        [DebugNameIDAttribute(@"00005D0A")]
+        public virtual void Move_Text_Data() {
+            RunUnitThread _MF_caller_state = default(RunUnitThread);
+            try {
+                _MF_caller_state = Control.ProgramEnter(this);
+                // Each date loses its slashes in Remove_Decimal and goes back as a number.
+                Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 14);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 14, irm.Text, this);
+                Remove_Decimal();
+                uint.TryParse(Helper.MoveAlphaToString(_MF_OSBLOCK, 24, ire - 1, this), out iqz);
+                Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 14);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 14, irn.Text, this);
+                Remove_Decimal();
+                uint.TryParse(Helper.MoveAlphaToString(_MF_OSBLOCK, 24, ire - 1, this), out ira);
+            }
+            finally {
+                Control.ProgramExit(_MF_caller_state);
+            }
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            _MF_OSBLOCK = new byte[146];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 146);
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        private static void _MF_INITCLS() {
+        }
+
         [SpecialName]
         [DebuggerHidden]
         private void _MF_INITOBJ0() {

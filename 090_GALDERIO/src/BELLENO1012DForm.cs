@@ -497,6 +497,20 @@ namespace GALDERIO {
         
         [global::System.Runtime.CompilerServices.SpecialName()]
         [global::System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            this._MF_OSBLOCK = new byte[770];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 770);
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        private static void _MF_INITCLS() {
+            // The changed-on date's picture 99/99/99 and the specials "$.,".
+            _MF_LITBLOCK = new byte[] { 0x10, 0x08, 0x10, 0x08, 0x10, (byte)'$', (byte)'.', (byte)',' };
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ0() {
             // Every row table is sized 15 to match the fifteen on-screen rows and the 0-14
             // subscript checks.

@@ -1327,7 +1327,7 @@ namespace GALDERIO
 
         private System.Windows.Forms.RichTextBox rch_DOLLAR_AMT_OLD;
 
-        private System.Windows.Forms.IContainer components=null;
+        private System.ComponentModel.IContainer components=null;
 
         [DebugNameID("00002387")]
         [DebugIDYFile(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO1012FForm_1.idy")]

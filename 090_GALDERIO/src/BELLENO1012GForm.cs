@@ -736,6 +736,50 @@ namespace GALDERIO {
             }
         }
         
+        [DebugNameIDAttribute("00001A8E")]
+        private void BELLENO1012GForm_Load(Object sender, EventArgs e) {
+            RunUnitThread th = default(RunUnitThread);
+            try {
+                th = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.textValue = "BELLENO1012G";
+                this.StartPosition = FormStartPosition.Manual;
+                this.Location = new Point(this.intValue1, this.intValue2);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1328;
+                this.Height = 793;
+                this.lblClntAcctNo.Text = this.unsignedValue.ToString();
+                this.lblClntLastName.Text = this.txg;
+                this.lblClntFrstName.Text = this.txh;
+                this.lblClntMddleInit.Text = this.txi;
+                this.txtChartAc.Text = this.txj;
+                this.mskDollarAmt.Text = this.scaledAmount.ToString();
+                this.txtPayeeMemo.Text = this.txl;
+                this.txtChangedBy.Text = this.txm;
+                this.mskChangedOn.Text = this.unsignedNumber.ToString("000000");
+                this.lblAction.Text = this.ACTION;
+                this.lblMenuLine.Text = this.txu;
+                this.txtHideCursor.SelectionStart = 0;
+                this.txtHideCursor.Focus();
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(th);
+            }
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            this._MF_OSBLOCK = new byte[322];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 322);
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
+        private static void _MF_INITCLS() {
+        }
+        
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ0() {

@@ -287,6 +287,22 @@ namespace GALDERIO
 
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]
+        void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[138];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock( _MF_OSBLOCK, 0, (byte)32, 138 );
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        static void _MF_INITCLS()
+        {
+            // A space: the payee name is compared with ALL SPACES.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
         void _MF_INITOBJ0()
         {
         }

@@ -279,6 +279,33 @@ namespace GALDERIO
             }
         }
 
+        /// <summary>
+        /// Changes made by Load itself (newTran = 1) are not taken as an answer.
+        /// </summary>
+        private void Billable_Question_Text_Changed( System.Object sender, System.EventArgs e )
+        {
+            RunUnitThread _MF_MSG_EXIT = default(RunUnitThread);
+            try
+            {
+                _MF_MSG_EXIT = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+  
+                if ( 0 == newTran )
+                    Move_Text_Data() ;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_MSG_EXIT);
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[250];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock( _MF_OSBLOCK, 0, (byte)32, 250 );
+        }
+
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]
         void _MF_INITOBJ0()

@@ -869,6 +869,35 @@ namespace GALDERIO {
             }
         }
         
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00001D4C")]
+        private void BELLENO1012UForm_Load(object sender, System.EventArgs e) {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_th__ = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_th__ = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+
+                this.auxText = "BELLENO1012U";
+                this.StartPosition = FormStartPosition.Manual;
+                this.Location = new Point(this.auxNumber1, this.auxNumber2);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1291;
+                this.Height = 778;
+                this.lblClntAcctNo.Text = this.clientAccountNumber.ToString();
+                this.lblClntLastName.Text = this.tzo;
+                this.lblClntFrstName.Text = this.tzp;
+                this.lblClntMddlInit.Text = this.tzq;
+                for (int row = 0; row < 15; row++) {
+                    this.recurRecordBoxes[row].Text = this[row];
+                }
+                this.lblMenuLine.Text = this.tzz;
+                this.Set_Field_Colors();
+                this.Set_Active_Field();
+            } finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_th__);
+            }
+        }
+        
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00005B07")]
         public virtual void Mask_Chart_Amount() {
             MicroFocus.COBOL.Program.RunUnitThread _MF_th__ = default(MicroFocus.COBOL.Program.RunUnitThread);
@@ -1148,6 +1177,11 @@ namespace GALDERIO {
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static byte[] _MF_LITBLOCK;
+        
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private static void _MF_INITCLS() {
+        }
         
         static BELLENO1012UForm() {
             MicroFocus.COBOL.Program.Control.Init(typeof(BELLENO1012UForm).TypeHandle);

@@ -1426,6 +1426,12 @@ namespace GALDERIO
         }
         
         [System.Diagnostics.DebuggerHidden()]
+        private static void _MF_INITCLS() {
+            // A space: the payee and description slots are compared with ALL SPACES.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+        
+        [System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ1() {
             this._MF_OSBLOCK = new byte[1136];
             global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, ((byte)(32)), 1136);

@@ -183,6 +183,30 @@ namespace GALDERIO
             }
         }
         
+        /// <summary>
+        /// The Mask_ methods show an amount kept in hundredths as money, e.g. 150000 as
+        /// "$1,500.00", in a box whose digit mask is taken off.
+        /// </summary>
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00003A21")]
+        public virtual void Mask_Total_Amount() {
+            this.Mask_Amount(this.mskTotalAmount, this.totalAmount);
+        }
+        
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00003A22")]
+        public virtual void Mask_Amount_Remaining() {
+            this.Mask_Amount(this.mskAmountRemaining, this.amountRemaining);
+        }
+        
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00003A23")]
+        public virtual void Mask_Chart_Amount() {
+            this.Mask_Amount(this.amountBoxes[this.chartIndex], this.minorAmounts[this.chartIndex]);
+        }
+        
+        private void Mask_Amount(System.Windows.Forms.MaskedTextBox box, int hundredths) {
+            box.Mask = null;
+            box.Text = (hundredths / 100m).ToString("$#,##0.00", global::System.Globalization.CultureInfo.InvariantCulture);
+        }
+        
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00002DEB")]
         public virtual void Set_Field_Colors() {
             global::MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD = default(global::MicroFocus.COBOL.Program.RunUnitThread);

@@ -92,6 +92,22 @@ namespace GALDERIO
         {
         }
 
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            this._MF_OSBLOCK = new byte[162];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 162);
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // A space: the account number is compared with ALL SPACES.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+
         [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("000019B8")]
         private void BELLENO1015Form_Load(object sender, System.EventArgs e)
         {
@@ -112,7 +128,7 @@ namespace GALDERIO
                 this.txtAcctNo.Text = null;
                 this.mskDate.Text = null;
                 this.textMoved = ((byte)(0));
-                if ((((MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAllAlpha(this._MF_OSBLOCK, 0, BELLENO1015Form._MF_LITBLOCK, 0, global::System.Convert.ToInt32(10), true) != 0))))
+                if ((((MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAllAlpha(this._MF_OSBLOCK, 0, BELLENO1015Form._MF_LITBLOCK, 0, global::System.Convert.ToInt32(10), 1) != 0))))
                 {
                     this.txtAcctNo.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 0, 10, ((MicroFocus.COBOL.Program.IObjectControl)(this)));
                     this.activeField = ((byte)(2));
@@ -255,6 +271,27 @@ namespace GALDERIO
                     this.sourceIndex = ((byte)(((global::System.Convert.ToInt32(this.sourceIndex) + 1) 
                                 % 100)));
                 }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(__MFRunUnitThread);
+            }
+        }
+        
+        [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("00005796")]
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread __MFRunUnitThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                __MFRunUnitThread = MicroFocus.COBOL.Program.Control.ProgramEnter(((MicroFocus.COBOL.Program.IObjectControl)(this)));
+                this.AccountNumber = this.txtAcctNo.Text;
+                // The date loses its slashes in Remove_Decimal and goes back as a number.
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 16, (byte)32, 14);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 16, 14, this.mskDate.Text, ((MicroFocus.COBOL.Program.IObjectControl)(this)));
+                this.Remove_Decimal();
+                uint.TryParse(MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 40, this.targetIndex - 1, ((MicroFocus.COBOL.Program.IObjectControl)(this))), out this.dateValue);
+                this.textMoved = ((byte)(1));
             }
             finally
             {

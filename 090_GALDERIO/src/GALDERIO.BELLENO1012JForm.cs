@@ -432,6 +432,36 @@ namespace GALDERIO
             }
         }
 
+        /// <summary>
+        /// Shows the amount, kept in hundredths, as money (e.g. 12345 as "$123.45") in place of
+        /// the digit mask.
+        /// </summary>
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00002A10")]
+        public virtual void Mask_Split_Before()
+        {
+            this.splitBeforeMask.Mask = null;
+            this.splitBeforeMask.Text = (this.splitBefore / 100m).ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00002A11")]
+        public virtual void Mask_Split_After()
+        {
+            this.splitAfterMask.Mask = null;
+            this.splitAfterMask.Text = (this.splitAfter / 100m).ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]private void _MF_INITOBJ1()
+        {
+            this._MF_OSBLOCK = new byte[218];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 218);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]private static void _MF_INITCLS()
+        {
+        }
+
         [DebuggerHidden]private void _MF_INITOBJ0()
         {
         }

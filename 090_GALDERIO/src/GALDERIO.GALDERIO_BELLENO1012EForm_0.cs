@@ -439,6 +439,46 @@ namespace GALDERIO
             }
         }
 
+        /// <summary>
+        /// Shows the split amount, kept in hundredths, as money (e.g. 12345 as "$123.45") in place
+        /// of the digit mask.
+        /// </summary>
+        [global::MicroFocus.COBOL.Info.DebugNameID(@"00003A5E")]
+        public virtual void Mask_Payee_Split_AMT()
+        {
+            txt.Mask = null;
+            txt.Text = (payeeSplitAmt / 100m).ToString("$#,##0.00", global::System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        [global::MicroFocus.COBOL.Info.DebugNameID(@"00005B10")]
+        private void Recur_Question_Text_Changed(object sender, global::System.EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_RUNUNIT_THR = default;
+            try
+            {
+                _MF_RUNUNIT_THR = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Changes made while Load fills the form are not taken as an answer.
+                if (loadingForm == 0)
+                    Move_Text_Data();
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUNUNIT_THR);
+            }
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName, global::System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[346];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 346);
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName, global::System.Diagnostics.DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+        }
+
         [global::System.Runtime.CompilerServices.SpecialName, global::System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0()
         {
