@@ -2260,6 +2260,140 @@ namespace GALDERIO
             }
         }
         
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00002D7A")]
+        private void BELLENO1012AForm_Load(object sender, System.EventArgs e) {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_CHN_1060 = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_CHN_1060 = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this._CONVERT_NUMERIC = "BELLENO1012A";
+                this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new System.Drawing.Point(this._CONVERT_PLACES, this._CONVERT_LENGTH);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1276;
+                this.Height = 776;
+                this.lbl_CLNT_ACCT_NO.Text = this._bellenoZC__tCLNT_ACCT_NO.ToString();
+                this.lbl_CLNT_LAST_NAME.Text = this.ttv;
+                this.lbl_CLNT_FIRST_NAME.Text = this.ttw;
+                this.lbl_CLNT_MIDDLE_INIT.Text = this.ttx;
+                this.txt_FROM_WHOM.Text = this.tty;
+                this.txt_CHART_MAJOR_CATEGORY.Text = this.tua;
+                this._SLASH_SET_X = 1;
+                MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(this._bellenoZC__RPT_TOTAL_AMT, _MF_OSBLOCK, 1128, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.rch_TOTAL_AMOUNT.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1128, 17, this);
+                MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(this._bellenoZC__RPT_AMT_REMAINING, _MF_OSBLOCK, 1128, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.rch_AMOUNT_REMAINING.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1128, 17, this);
+                // Each line's stored amount goes in as its digits and is edited by Mask_Field.
+                byte segment = this._NUMBER_IN_SEGMENT_X;
+                for (int line = 0; line < 15; line++) {
+                    this._PAYEE_NAME[line].Text = this[line];
+                    this._CHART_MINOR[line].Text = this.get___nb09c236713913dd4df3b9bd2(line);
+                    this._SLASH_SET_X = 1;
+                    this._FIELD_AMOUNT[line].Text = null;
+                    if (this._TEMP_AMT[line] != 0L) {
+                        this._FIELD_AMOUNT[line].Text = this._TEMP_AMT[line].ToString();
+                        this._SWITCHES = this._TEMP_AMT[line];
+                        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 1168, 20, this._FIELD_AMOUNT[line].Text, this);
+                        this._NUMBER_IN_SEGMENT_X = (byte)(11 + line * 3);
+                        Mask_Field();
+                    }
+                }
+                this._NUMBER_IN_SEGMENT_X = segment;
+                this._SLASH_SET_X = 0;
+                this._MENU_FLAG_X = 0;
+                this.lbl_MENU_LINE.Text = this.tuo;
+                Set_Field_Colors();
+                Set_Active_Field();
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_CHN_1060);
+            }
+        }
+
+        /// <summary>
+        /// Takes the amount on the current line (8 is the remaining amount, 11 to 53 lines 1 to
+        /// 15): "$", ",", "." and spaces are dropped and the digits left are the amount in cents
+        /// ("1,234.56" is 123456). Anything else sets _REGLASS_PERSONAL_X.
+        /// </summary>
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("0000A9E0")]
+        public virtual void Move_Text_String() {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_CHN_1060 = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_CHN_1060 = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this._REGLASS_PERSONAL_X = 0;
+                System.Windows.Forms.RichTextBox box = (8 == this._NUMBER_IN_SEGMENT_X) ? this.rch_AMOUNT_REMAINING : this._FIELD_AMOUNT[(this._NUMBER_IN_SEGMENT_X - 11) / 3];
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 960, 20, box.Text, this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 984, 32, 20);
+                Remove_Char();
+                string digits = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 984, this._SUB_X - 1, this);
+                long amount = 0L;
+                if (digits.Length != 0 && !long.TryParse(digits, System.Globalization.NumberStyles.None, null, out amount)) {
+                    this._REGLASS_PERSONAL_X = 1;
+                    this.lbl_MENU_LINE.Text = "Invalid Data";
+                }
+                else if (8 == this._NUMBER_IN_SEGMENT_X) {
+                    this._bellenoZC__RPT_AMT_REMAINING = amount % 1000000000000L;
+                }
+                else {
+                    this._TEMP_AMT[(this._NUMBER_IN_SEGMENT_X - 11) / 3] = amount % 1000000000000L;
+                }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_CHN_1060);
+            }
+        }
+
+        /// <summary>
+        /// Hands the lines' payees and descriptions, the sender and the category back to storage.
+        /// </summary>
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("0000B0C4")]
+        public virtual void Move_Text_Data() {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_CHN_1060 = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_CHN_1060 = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.tty = this.txt_FROM_WHOM.Text;
+                this.tua = this.txt_CHART_MAJOR_CATEGORY.Text;
+                for (int line = 0; line < 15; line++) {
+                    this[line] = this._PAYEE_NAME[line].Text;
+                    this.set___nb09c236713913dd4df3b9bd2(line, this._CHART_MINOR[line].Text);
+                }
+                this._MENU_FLAG_X = 1;
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_CHN_1060);
+            }
+        }
+
+        /// <summary>
+        /// Typing (not a change made by code) puts the menu line back over a message.
+        /// </summary>
+        private void Text_Change_Amounts(object sender, System.EventArgs e) {
+            if (0 == this._SLASH_SET_X) {
+                this.lbl_MENU_LINE.Text = this.tuo;
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
+        private static void _MF_INITCLS() {
+            // Amount pictures, one for each number of digits typed, and the specials "$.,":
+            // 0 $$,$$$,$$$,$$9.99; 14 $9.99; 18 $$9.99; 22 $$$9.99; 26 $$,$$9.99; 32 $$$,$$9.99;
+            // 38 $$$$,$$9.99; 44 $$,$$$,$$9.99; 52 $$$,$$$,$$9.99; 60 $$$$,$$$,$$9.99.
+            _MF_LITBLOCK = new byte[] {
+                0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, (byte)'$', (byte)'.', (byte)',',
+                0,
+                0x03, 0x00, 0x06, 0x10,
+                0x13, 0x00, 0x06, 0x10,
+                0x23, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+        }
+
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ1() {

@@ -891,6 +891,183 @@ namespace GALDERIO
             }
         }
 
+        [DebugNameID("00002B6E")]
+        private void BELLENO1012FForm_Load(object sender, System.EventArgs e)
+        {
+            RunUnitThread startprog =null;
+            try
+            {
+                startprog=Control.ProgramEnter(this);
+                messageText = "BELLENO1012F";
+                this.StartPosition = FormStartPosition.Manual;
+                this.Location = new Point(numericValue1, numericValue2);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1410;
+                this.Height = 793;
+                lbl_CLNT_ACCT_NO.Text = clientAccountNo.ToString();
+                lbl_CLNT_LAST_NAME.Text = tvl;
+                lbl_CLNT_FRST_NAME.Text = tvm;
+                lbl_CLNT_MDDLE_INIT.Text = tvn;
+                lbl_CHART_OLD_CAP.Text = tvo;
+                txt_CHART_AC_OLD.Text = tvp;
+                lbl_CHART_NEW_CAP.Text = tvq;
+                txt_CHART_AC_NEW.Text = tvr;
+                lbl_AMOUNT_OLD_CAP.Text = tvs;
+                Edited.Store64bitNumericEdited(dollarAmountOld, _MF_OSBLOCK, (int)472, (int)17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                rch_DOLLAR_AMT_OLD.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, (int)472, (int)17, this);
+                lbl_AMOUNT_NEW_CAP.Text = tvu;
+                // A stored new amount goes in as its digits; Set_Active_Field edits it.
+                textUpdating = 1;
+                rch_DOLLAR_AMT_NEW.Text = null;
+                if (dollarAmountNew != ((long)(0 * 100)))
+                {
+                    textUpdating = 1;
+                    rch_DOLLAR_AMT_NEW.Text = dollarAmountNew.ToString();
+                }
+                lbl_MEMO_OLD_CAP.Text = tvw;
+                txt_PAYEE_MEMO_OLD.Text = tvx;
+                lbl_MEMO_NEW_CAP.Text = tvy;
+                txt_PAYEE_MEMO_NEW.Text = tvz;
+                msk_CHANGED_ON.Text = twa;
+                txt_CHANGED_BY.Text = recordNumber.ToString();
+                lbl_MENU_LINE.Text = twm;
+                closeHandled = 0;
+                skipMask = 0;
+                Set_Field_Colors();
+                Set_Active_Field();
+            }
+            finally
+            {
+                Control.ProgramExit(startprog);
+            }
+        }
+
+        /// <summary>
+        /// Takes the field being left. The amount drops "$", ",", "." and spaces and its digits are
+        /// the new amount in cents ("1,234.56" is 123456); anything else sets amountError and keeps
+        /// the amount field, unmasked. The memo goes back to tvz. Each moves on to the other field.
+        /// </summary>
+        [DebugNameID("00009B27")]
+        public virtual void Move_Text_String()
+        {
+            RunUnitThread startprog =null;
+            try
+            {
+                startprog=Control.ProgramEnter(this);
+                if (8 == activeField)
+                {
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, (int)296, (int)20, ((string)(rch_DOLLAR_AMT_NEW.Text)), this);
+                    Alphanumeric.InitBlock(_MF_OSBLOCK, 320, (byte)32, 20);
+                    Remove_Char();
+                    string digits = Helper.MoveAlphaToString(_MF_OSBLOCK, (int)320, (int)(targetIndex - 1), this);
+                    long amount = 0;
+                    amountError = 0;
+                    if (digits.Length != 0 && !long.TryParse(digits, System.Globalization.NumberStyles.None, null, out amount))
+                    {
+                        amountError = 1;
+                    }
+                    else
+                    {
+                        dollarAmountNew = amount;
+                        activeField = 12;
+                    }
+                    skipMask = amountError;
+                }
+                else
+                {
+                    if (12 == activeField)
+                    {
+                        tvz = txt_PAYEE_MEMO_NEW.Text;
+                    }
+                    skipMask = 1;
+                    activeField = 8;
+                }
+            }
+            finally
+            {
+                Control.ProgramExit(startprog);
+            }
+        }
+
+        [DebugNameID("0000A2F0")]
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread startprog =null;
+            try
+            {
+                startprog=Control.ProgramEnter(this);
+                if (8 == activeField)
+                {
+                    Move_Text_String();
+                }
+                tvr = txt_CHART_AC_NEW.Text;
+                tvz = txt_PAYEE_MEMO_NEW.Text;
+                closeHandled = 1;
+            }
+            finally
+            {
+                Control.ProgramExit(startprog);
+            }
+        }
+
+        /// <summary>
+        /// Sets up what Mask_Field reads: workAmount and the amount box's text at offset 512.
+        /// </summary>
+        [DebugNameID("0000A9C1")]
+        public virtual void Set_Tab_Mask()
+        {
+            RunUnitThread startprog =null;
+            try
+            {
+                startprog=Control.ProgramEnter(this);
+                workAmount = 0;
+                workAmount = dollarAmountNew;
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, (int)512, (int)20, ((string)(rch_DOLLAR_AMT_NEW.Text)), this);
+            }
+            finally
+            {
+                Control.ProgramExit(startprog);
+            }
+        }
+
+        /// <summary>
+        /// A change made by code (textUpdating raised) is only acknowledged.
+        /// </summary>
+        [DebugNameID("0000D1C4")]
+        private void Text_Changed(object sender, System.EventArgs e)
+        {
+            textUpdating = 0;
+        }
+
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[666];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 666);
+        }
+
+        [DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // Amount pictures, one for each number of digits typed, and the specials "$.,":
+            // 0 $$,$$$,$$$,$$9.99; 18 $9.99; 22 $$9.99; 26 $$$9.99; 30 $$,$$9.99; 36 $$$,$$9.99;
+            // 42 $$$$,$$9.99; 48 $$,$$$,$$9.99; 56 $$$,$$$,$$9.99; 64 $$$$,$$$,$$9.99.
+            _MF_LITBLOCK = new byte[] {
+                0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, (byte)'$', (byte)'.', (byte)',',
+                0, 0, 0, 0, 0,
+                0x03, 0x00, 0x06, 0x10,
+                0x13, 0x00, 0x06, 0x10,
+                0x23, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+        }
+
         [DebuggerHidden]
         private void _MF_INITOBJ0()
         {

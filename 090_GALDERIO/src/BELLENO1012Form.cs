@@ -939,6 +939,181 @@ namespace GALDERIO {
                 MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 344, 90, valueCpy, this);
             }
         }
+        /// <summary>
+        /// The date being left (field 2 or 3) must be blank or six digits with a month of 1 to 12
+        /// and a day of 1 to 31; it is then kept as MMDDYY. Otherwise invalidDataFlag is set.
+        /// </summary>
+        [MicroFocus.COBOL.Info.DebugNameID(@"00007A3E")]
+        public virtual void Validate_Date_Field() {
+            MicroFocus.COBOL.Program.RunUnitThread procedureThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                procedureThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.invalidDataFlag = 0;
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 40, 20, ((this.currentField == 2) ? this.msk_OPENING_DATE.Text : this.msk_CLOSING_DATE.Text), this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 64, (byte)32, 20);
+                this.Remove_Char();
+                uint date = 0;
+                if ((this.targetIndex != 1)) {
+                    for (int i = 64; (i < 70); i++) {
+                        if (((this._MF_OSBLOCK[i] < 48) || (this._MF_OSBLOCK[i] > 57))) {
+                            this.invalidDataFlag = 1;
+                            return;
+                        }
+                    }
+                    int month = MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 64, 2);
+                    int day = MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 66, 2);
+                    if (((month < 1) || (month > 12) || (day < 1) || (day > 31))) {
+                        this.invalidDataFlag = 1;
+                        return;
+                    }
+                    date = ((uint)(MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 64, 6)));
+                }
+                if ((this.currentField == 2)) {
+                    this.openingDate = date;
+                }
+                else {
+                    this.closingDate = date;
+                }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(procedureThread);
+            }
+        }
+        
+        /// <summary>
+        /// The amount being left (fields 4 to 7) drops "$", ",", "." and spaces; the digits left
+        /// are its value in cents ("1,234.56" is 123456). Anything else sets invalidDataFlag.
+        /// </summary>
+        [MicroFocus.COBOL.Info.DebugNameID(@"00008B14")]
+        public virtual void Validate_Amt_Fields() {
+            MicroFocus.COBOL.Program.RunUnitThread procedureThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                procedureThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.invalidDataFlag = 0;
+                System.Windows.Forms.RichTextBox box = ((this.currentField == 4) ? this.rch_OPENING_BALANCE : ((this.currentField == 5) ? this.rch_CLOSING_BALANCE : ((this.currentField == 6) ? this.rch_OPEN_BALANCE_SHARES : this.rch_CLOSE_BALANCE_SHARES)));
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 40, 20, box.Text, this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 64, (byte)32, 20);
+                this.Remove_Char();
+                string digits = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 64, (this.targetIndex - 1), this);
+                long amount = 0;
+                if (((digits.Length != 0) && (! long.TryParse(digits, System.Globalization.NumberStyles.None, null, out amount)))) {
+                    this.invalidDataFlag = 1;
+                    return;
+                }
+                this.workAmount1 = (amount % 1000000000000L);
+                switch ((this.currentField )) {
+                    case 4:
+                        this.openingBalance = this.workAmount1;
+                        break;
+                    case 5:
+                        this.closingBalance = this.workAmount1;
+                        break;
+                    case 6:
+                        this.openingBalanceShares = this.workAmount1;
+                        break;
+                    case 7:
+                        this.closingBalanceShares = this.workAmount1;
+                        break;
+                }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(procedureThread);
+            }
+        }
+        
+        /// <summary>
+        /// On entering an amount field its edited text becomes the bare digits, e.g.
+        /// "$1,234.56" becomes "123456".
+        /// </summary>
+        [MicroFocus.COBOL.Info.DebugNameID(@"00009C02")]
+        public virtual void Mask_Current_Amt_Field() {
+            MicroFocus.COBOL.Program.RunUnitThread procedureThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                procedureThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                System.Windows.Forms.RichTextBox box = ((this.currentField == 4) ? this.rch_OPENING_BALANCE : ((this.currentField == 5) ? this.rch_CLOSING_BALANCE : ((this.currentField == 6) ? this.rch_OPEN_BALANCE_SHARES : this.rch_CLOSE_BALANCE_SHARES)));
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 40, 20, box.Text, this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 64, (byte)32, 20);
+                this.Remove_Char();
+                box.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 64, (this.targetIndex - 1), this);
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(procedureThread);
+            }
+        }
+        
+        /// <summary>
+        /// On leaving an amount field its value is shown edited again, as Load shows it.
+        /// </summary>
+        [MicroFocus.COBOL.Info.DebugNameID(@"00009F7A")]
+        public virtual void Mask_Leaving_Amt_Field() {
+            MicroFocus.COBOL.Program.RunUnitThread procedureThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                procedureThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                System.Windows.Forms.RichTextBox box = ((this.currentField == 4) ? this.rch_OPENING_BALANCE : ((this.currentField == 5) ? this.rch_CLOSING_BALANCE : ((this.currentField == 6) ? this.rch_OPEN_BALANCE_SHARES : this.rch_CLOSE_BALANCE_SHARES)));
+                MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(this.workAmount1, this._MF_OSBLOCK, 96, 17, BELLENO1012Form._MF_LITBLOCK, 9, 2058, BELLENO1012Form._MF_LITBLOCK, 6);
+                box.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 96, 17, this);
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(procedureThread);
+            }
+        }
+        
+        /// <summary>
+        /// Enter: the account number goes back, then each date and amount is checked in turn; the
+        /// first bad one becomes the current field and sets invalidDataFlag.
+        /// </summary>
+        [MicroFocus.COBOL.Info.DebugNameID(@"0000B6D0")]
+        public virtual void Move_Text_Data() {
+            MicroFocus.COBOL.Program.RunUnitThread procedureThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                procedureThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.twn = this.rch_ACCOUNT_NUMBER.Text;
+                byte field = this.currentField;
+                for (this.currentField = 2; (this.currentField <= 7); this.currentField++) {
+                    if ((this.currentField <= 3)) {
+                        this.Validate_Date_Field();
+                    }
+                    else {
+                        this.Validate_Amt_Fields();
+                    }
+                    if ((1 == this.invalidDataFlag)) {
+                        this.lbl_MENU_LINE.Text = "Invalid Data";
+                        return;
+                    }
+                }
+                this.currentField = field;
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(procedureThread);
+            }
+        }
+        
+        /// <summary>
+        /// Typing (not loading, not moving between fields) puts the menu line back over an
+        /// "Invalid Data" message.
+        /// </summary>
+        private void Text_Changed(object sender, System.EventArgs e) {
+            if (((0 == this.loadingFlag) && (0 == this.keyNavigationFlag))) {
+                this.lbl_MENU_LINE.Text = this.txe;
+            }
+        }
+        
+        [DebuggerHidden()]
+        [System.Runtime.CompilerServices.SpecialName()]
+        private void _MF_INITOBJ1() {
+            this._MF_OSBLOCK = new byte[434];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 434);
+        }
+        
+        [DebuggerHidden()]
+        [System.Runtime.CompilerServices.SpecialName()]
+        private static void _MF_INITCLS() {
+            // 0: a space (the account number is compared with ALL SPACES); 1..5: the date picture
+            // 99/99/99; 6..8: the specials "$.,"; 9..18: the balance picture $$,$$$,$$$,$$9.99.
+            BELLENO1012Form._MF_LITBLOCK = new byte[] { 32, 0x10, 0x08, 0x10, 0x08, 0x10, (byte)'$', (byte)'.', (byte)',',
+                0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+        }
+        
         [DebuggerHidden()]
         [System.Runtime.CompilerServices.SpecialName()]
         private void _MF_INITOBJ0() {

@@ -756,8 +756,8 @@ namespace GALDERIO {
                 this.txtChartAc.Text = this.txj;
                 this.mskDollarAmt.Text = this.scaledAmount.ToString();
                 this.txtPayeeMemo.Text = this.txl;
-                this.txtChangedBy.Text = this.txm;
-                this.mskChangedOn.Text = this.unsignedNumber.ToString("000000");
+                this.txtChangedBy.Text = this.unsignedNumber.ToString();
+                this.mskChangedOn.Text = this.txm;
                 this.lblAction.Text = this.ACTION;
                 this.lblMenuLine.Text = this.txu;
                 this.txtHideCursor.SelectionStart = 0;

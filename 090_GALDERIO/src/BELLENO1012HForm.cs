@@ -920,6 +920,160 @@ namespace GALDERIO
             }
         }
 
+        [DebugNameIDAttribute("00002A7C")]
+        private void BELLENO1012HForm_Load(object sender, EventArgs e)
+        {
+            RunUnitThread _MF_thr = default(RunUnitThread);
+            try
+            {
+                _MF_thr = Control.ProgramEnter(this);
+                returnMessage = "BELLENO1012H";
+                StartPosition = FormStartPosition.Manual;
+                Location = new Point(returnValue1, returnValue2);
+                Width = 1;
+                Height = 1;
+                Show();
+                Width = 1331;
+                Height = 793;
+                lbl_CLNT_ACCT_NO.Text = clientAccountNo.ToString();
+                lbl_CLNT_LAST_NAME.Text = ClientLastName;
+                lbl_CLNT_FRST_NAME.Text = ClientFirstName;
+                lbl_CLNT_MDDLE_INIT.Text = ClientMiddleInit;
+                txt_CHART_AC.Text = ChartOfAccount;
+                txt_PAYEE_MEMO.Text = PayeeMemo;
+                txt_CHANGED_BY.Text = changedBy.ToString();
+                msk_CHANGED_ON.Text = ChangedOn;
+                lbl_MENU_LINE.Text = MenuLineText;
+                errorFlag = 0;
+                moveDataFlag = 0;
+                returnCode = 0;
+                // A stored amount is shown edited as money, e.g. 123456 as "$1,234.56".
+                redisplayFlag = 1;
+                rch_DOLLAR_AMT.Text = null;
+                if ((dollarAmount != 0L))
+                {
+                    maskAmount = dollarAmount;
+                    redisplayFlag = 1;
+                    rch_DOLLAR_AMT.Text = dollarAmount.ToString();
+                    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 368, 20, rch_DOLLAR_AMT.Text, this);
+                    Mask_Field();
+                }
+                Set_Field_Colors();
+                Set_Active_Field();
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_thr);
+            }
+        }
+
+        /// <summary>
+        /// Takes the amount typed: "$", ",", "." and spaces are dropped and the digits left are the
+        /// amount in hundredths ("1,234.56" is 123456). Anything else sets errorFlag.
+        /// </summary>
+        [DebugNameIDAttribute("0000C1A2")]
+        public virtual void Move_Text_String()
+        {
+            RunUnitThread _MF_thr = default(RunUnitThread);
+            try
+            {
+                _MF_thr = Control.ProgramEnter(this);
+                errorFlag = 0;
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 152, 20, rch_DOLLAR_AMT.Text, this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 176, (byte)32, 20);
+                Remove_Char();
+                string digits = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 176, targetIndex - 1, this);
+                long amount = 0L;
+                if (((digits.Length != 0) && (! long.TryParse(digits, System.Globalization.NumberStyles.None, null, out amount))))
+                {
+                    errorFlag = 1;
+                }
+                else
+                {
+                    maskAmount = amount;
+                }
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_thr);
+            }
+        }
+
+        [DebugNameIDAttribute("0000C9B4")]
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread _MF_thr = default(RunUnitThread);
+            try
+            {
+                _MF_thr = Control.ProgramEnter(this);
+                Move_Text_String();
+                if ((0 == errorFlag))
+                {
+                    dollarAmount = maskAmount;
+                }
+                moveDataFlag = 1;
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_thr);
+            }
+        }
+
+        /// <summary>
+        /// Puts the stored amount and the box's text back where Mask_Field reads them.
+        /// </summary>
+        [DebugNameIDAttribute("00007A10")]
+        public virtual void Set_Tab_Mask()
+        {
+            RunUnitThread _MF_thr = default(RunUnitThread);
+            try
+            {
+                _MF_thr = Control.ProgramEnter(this);
+                maskAmount = dollarAmount;
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 368, 20, rch_DOLLAR_AMT.Text, this);
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_thr);
+            }
+        }
+
+        /// <summary>
+        /// A change made by code (redisplayFlag raised) is only acknowledged.
+        /// </summary>
+        [DebugNameIDAttribute("0000D0B1")]
+        private void Text_Changed(object sender, EventArgs e)
+        {
+            redisplayFlag = 0;
+        }
+
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[522];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 522);
+        }
+
+        [DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // Amount pictures, one for each number of digits typed, and the specials "$.,":
+            // 0 $$,$$$,$$$,$$9.99; 19 $9.99; 23 $$9.99; 27 $$$9.99; 31 $$,$$9.99; 37 $$$,$$9.99;
+            // 43 $$$$,$$9.99; 49 $$,$$$,$$9.99; 57 $$$,$$$,$$9.99; 65 $$$$,$$$,$$9.99.
+            _MF_LITBLOCK = new byte[] {
+                0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, (byte)'$', (byte)'.', (byte)',',
+                0, 0, 0, 0, 0, 0,
+                0x03, 0x00, 0x06, 0x10,
+                0x13, 0x00, 0x06, 0x10,
+                0x23, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+        }
+
         [DebuggerHidden]
         private void _MF_INITOBJ0()
         {
