@@ -125,7 +125,7 @@ namespace GALDERIO
                 Width = 738;
                 Height = 382;
                 txtPayCalAnswer.Text = null;
-                mskInputPayDays.Text = null;
+                mskInputPayDays.Text = "";
                 // The days prompt stays empty until Make_Days_Visible supplies its text.
                 lblNumDays.Text = null;
                 flag8 = 1;

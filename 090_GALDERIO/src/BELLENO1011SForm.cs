@@ -106,8 +106,8 @@ namespace GALDERIO {
                 this.Height = 266;
                 // Both date fields start empty each time the window loads, so old dates are not
                 // shown again.
-                irm.Text = null;
-                irn.Text = null;
+                irm.Text = "";
+                irn.Text = "";
                 // Sets the flag to zero so that closing the window still saves the typed text in
                 // Form_Closing.
                 irf = ((byte)(0));

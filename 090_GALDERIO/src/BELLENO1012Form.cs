@@ -221,8 +221,8 @@ namespace GALDERIO {
                 // end, so anything that checks it can tell programmatic text changes from typing.
                 this.loadingFlag = 1;
                 this.rch_ACCOUNT_NUMBER.Text = null;
-                this.msk_OPENING_DATE.Text = null;
-                this.msk_CLOSING_DATE.Text = null;
+                this.msk_OPENING_DATE.Text = "";
+                this.msk_CLOSING_DATE.Text = "";
                 this.rch_OPENING_BALANCE.Text = null;
                 this.rch_CLOSING_BALANCE.Text = null;
                 
@@ -242,14 +242,14 @@ namespace GALDERIO {
                     this.msk_OPENING_DATE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 32, 8, this);
                 }
                 else {
-                    this.msk_CLOSING_DATE.Text = null;
+                    this.msk_CLOSING_DATE.Text = "";
                 }
                 if ((this.closingDate != 0)) {
                     MicroFocus.COBOL.Program.Edited.Store32bitNumericEdited(((int)(this.closingDate)), this._MF_OSBLOCK, 24, 8, BELLENO1012Form._MF_LITBLOCK, 1, 5, BELLENO1012Form._MF_LITBLOCK, 6);
                     this.msk_CLOSING_DATE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 24, 8, this);
                 }
                 else {
-                    this.msk_CLOSING_DATE.Text = null;
+                    this.msk_CLOSING_DATE.Text = "";
                 }
                 // Balances are stored as whole cents, so zero cents means the field was never
                 // given a value and is left blank rather than showing an edited zero.

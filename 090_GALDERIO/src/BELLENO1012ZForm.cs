@@ -66,29 +66,29 @@ namespace GALDERIO
                 this.txtMinorDescrip13.Text = null;
                 this.txtMinorDescrip14.Text = null;
                 this.txtMinorDescrip15.Text = null;
-                this.mskMinorAmount1.Text = null;
-                this.mskMinorAmount2.Text = null;
-                this.mskMinorAmount3.Text = null;
-                this.mskMinorAmount4.Text = null;
-                this.mskMinorAmount5.Text = null;
-                this.mskMinorAmount6.Text = null;
-                this.mskMinorAmount7.Text = null;
-                this.mskMinorAmount8.Text = null;
-                this.mskMinorAmount9.Text = null;
-                this.mskMinorAmount10.Text = null;
-                this.mskMinorAmount11.Text = null;
-                this.mskMinorAmount12.Text = null;
-                this.mskMinorAmount13.Text = null;
-                this.mskMinorAmount14.Text = null;
-                this.mskMinorAmount15.Text = null;
+                this.mskMinorAmount1.Text = "";
+                this.mskMinorAmount2.Text = "";
+                this.mskMinorAmount3.Text = "";
+                this.mskMinorAmount4.Text = "";
+                this.mskMinorAmount5.Text = "";
+                this.mskMinorAmount6.Text = "";
+                this.mskMinorAmount7.Text = "";
+                this.mskMinorAmount8.Text = "";
+                this.mskMinorAmount9.Text = "";
+                this.mskMinorAmount10.Text = "";
+                this.mskMinorAmount11.Text = "";
+                this.mskMinorAmount12.Text = "";
+                this.mskMinorAmount13.Text = "";
+                this.mskMinorAmount14.Text = "";
+                this.mskMinorAmount15.Text = "";
                 this.lblClntAcctNo.Text = null;
                 this.lblClntLastName.Text = null;
                 this.lblClntFirstName.Text = null;
                 this.lblClntMiddleInit.Text = null;
                 this.txtFromWhom.Text = null;
                 this.txtChartMajorCategory.Text = null;
-                this.mskTotalAmount.Text = null;
-                this.mskAmountRemaining.Text = null;
+                this.mskTotalAmount.Text = "";
+                this.mskAmountRemaining.Text = "";
                 this.rowIndex = 0;
                 while (true) {
                     if ((15 == this.rowIndex)) {
@@ -120,7 +120,7 @@ namespace GALDERIO
                     this.Mask_Total_Amount();
                 }
                 else {
-                    this.mskTotalAmount.Text = null;
+                    this.mskTotalAmount.Text = "";
                     this.mskTotalAmount.Mask = null;
                 }
                 this.txtChartMajorCategory.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 88, 36, this);
@@ -130,7 +130,7 @@ namespace GALDERIO
                     this.Mask_Amount_Remaining();
                 }
                 else {
-                    this.mskAmountRemaining.Text = null;
+                    this.mskAmountRemaining.Text = "";
                     this.mskAmountRemaining.Mask = null;
                 }
                 this.rowIndex = 0;

@@ -126,7 +126,7 @@ namespace GALDERIO
                 this.Width = 716;
                 this.Height = 346;
                 this.txtAcctNo.Text = null;
-                this.mskDate.Text = null;
+                this.mskDate.Text = "";
                 this.textMoved = ((byte)(0));
                 if ((((MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAllAlpha(this._MF_OSBLOCK, 0, BELLENO1015Form._MF_LITBLOCK, 0, global::System.Convert.ToInt32(10), 1) != 0))))
                 {

@@ -138,9 +138,9 @@ namespace GALDERIO
                 this.Show();
                 this.Width = unchecked(958);
                 this.Height = unchecked(413);
-                this.splitBeforeMask.Text = null;
+                this.splitBeforeMask.Text = "";
                 this.chartAccountsTextBox.Text = null;
-                this.splitAfterMask.Text = null;
+                this.splitAfterMask.Text = "";
                 this.hideCursorTextBox.Text = null;
                 this.textMoved = 0;
                 // splitBefore holds the amount in hundredths, so 0 * 100 is a zero check on that
@@ -175,7 +175,7 @@ namespace GALDERIO
                 }
                 else
                 {
-                    this.splitAfterMask.Text = null;
+                    this.splitAfterMask.Text = "";
                     this.splitAfterMask.Mask = null;
                 }
 

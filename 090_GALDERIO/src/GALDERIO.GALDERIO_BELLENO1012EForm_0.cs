@@ -141,7 +141,7 @@ namespace GALDERIO
                 OO.Text = null;
                 lblmemo.Text = null;
                 lblac.Text = null;
-                txt.Text = null;
+                txt.Text = "";
                 deci.Text = null;
                 // This stays 1 only while the fields are being filled from the data block below,
                 // and is reset to 0 before focus moves to the answer box.
@@ -163,7 +163,7 @@ namespace GALDERIO
                 }
                 else
                 {
-                    txt.Text = null;
+                    txt.Text = "";
                     txt.Mask = null;
                 }
 
