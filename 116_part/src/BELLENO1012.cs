@@ -275,6 +275,24 @@ using GALDERIO;
     }
 
     #pragma warning restore 109
+    private bool _MF_PERFORM_4_43(int _MF_PERFORM_RANGE, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        // Only the second file's read loop survives, with no open, file name, record or dialog use to follow.
+        return false;
+    }
+
+    [DebuggerHidden]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        if (_MF_FIRST_TIME_1 == 0) {
+            _MF_FIRST_TIME_1 = 1;
+            // Every file starts closed (open mode 128), so a cancel closes none of them.
+            _MF_WSBLOCK[425480 + 7] = 128;
+            _MF_WSBLOCK[425696 + 7] = 128;
+            _MF_WSBLOCK[425912 + 7] = 128;
+            _MF_WSBLOCK[426128 + 7] = 128;
+            _MF_WSBLOCK[426344 + 7] = 128;
+        }
+    }
+
     [SpecialName]
     private bool IsControlFlag1() {
         // Flag tests compare one byte with 49, the character '1'; any other value counts as off.
