@@ -98,6 +98,7 @@ namespace GALDERIO
                     // without an amount show nothing. Only rows with a nonzero amount go through
                     // Mask_Chart_Amount below.
                     this.amountBoxes[((int)(this.rowIndex))].Mask = null;
+                    this.amountBoxes[((int)(this.rowIndex))].Text = "";
                     // rowIndex is a byte and wraps at 100, but every loop here stops at 15, so the
                     // wrap is never reached.
                     this.rowIndex = ((byte)(((this.rowIndex + 1) 
@@ -120,8 +121,8 @@ namespace GALDERIO
                     this.Mask_Total_Amount();
                 }
                 else {
-                    this.mskTotalAmount.Text = "";
                     this.mskTotalAmount.Mask = null;
+                    this.mskTotalAmount.Text = "";
                 }
                 this.txtChartMajorCategory.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 88, 36, this);
                 // This uses the same rule as the total: zero leaves the box blank and unmasked.
@@ -130,8 +131,8 @@ namespace GALDERIO
                     this.Mask_Amount_Remaining();
                 }
                 else {
-                    this.mskAmountRemaining.Text = "";
                     this.mskAmountRemaining.Mask = null;
+                    this.mskAmountRemaining.Text = "";
                 }
                 this.rowIndex = 0;
                 while (true) {

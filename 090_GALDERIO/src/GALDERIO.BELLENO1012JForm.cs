@@ -175,8 +175,8 @@ namespace GALDERIO
                 }
                 else
                 {
-                    this.splitAfterMask.Text = "";
                     this.splitAfterMask.Mask = null;
+                    this.splitAfterMask.Text = "";
                 }
 
                 // The caret goes to the start of the description each time, so typing begins at

@@ -163,8 +163,8 @@ namespace GALDERIO
                 }
                 else
                 {
-                    txt.Text = "";
                     txt.Mask = null;
+                    txt.Text = "";
                 }
 
                 loadingForm = 0;

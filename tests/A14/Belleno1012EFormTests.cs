@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno1012EFormTests
+{
+    [Fact]
+    public void ShowsTheSplitAsMoneyAndHandsTheAnswerBack()
+    {
+        using (BELLENO1012EForm form = new BELLENO1012EForm())
+        {
+            form.PAYEE = "ACME";
+            form.PAYEE_SPLIT_AMT = 1234.5m;
+            form.Show();
+            Assert.Equal("$1,234.50", A14Forms.Text(form, "txt"));
+            Assert.Equal("ACME", A14Forms.Text(form, "lblmemo").TrimEnd());
+            A14Forms.Type(form, "deci", "Y");
+            A14Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.KEY_PRESSED);
+            Assert.Equal("Y", form.myDecimal);
+        }
+    }
+}

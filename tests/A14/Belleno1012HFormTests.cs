@@ -1,0 +1,43 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno1012HFormTests
+{
+    [Fact]
+    public void ShowsTheAmountEditedRejectsLettersAndHandsTheNewAmountBack()
+    {
+        using (BELLENO1012HForm form = new BELLENO1012HForm())
+        {
+            form.DollarAmount = 1234.56m;
+            form.PayeeMemo = "LUNCH";
+            form.Show();
+            Assert.Equal("$1,234.56", A14Forms.Text(form, "rch_DOLLAR_AMT"));
+            Assert.Equal("LUNCH", A14Forms.Text(form, "txt_PAYEE_MEMO").TrimEnd());
+            A14Forms.Type(form, "rch_DOLLAR_AMT", "12X");
+            A14Forms.Key(form, Keys.Return);
+            Assert.True(form.Visible);
+            Assert.Equal(1234.56m, form.DollarAmount);
+            A14Forms.Type(form, "rch_DOLLAR_AMT", "$99.50");
+            A14Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.KeyPressed);
+            Assert.Equal(99.50m, form.DollarAmount);
+        }
+    }
+
+    [Fact]
+    public void TheEditedWidthFollowsTheDigitsTyped()
+    {
+        using (BELLENO1012HForm form = new BELLENO1012HForm())
+        {
+            form.DollarAmount = 5m;
+            form.Show();
+            Assert.Equal("$5.00", A14Forms.Text(form, "rch_DOLLAR_AMT"));
+            form.DollarAmount = 123456789.01m;
+            A14Forms.Type(form, "rch_DOLLAR_AMT", "12345678901");
+            form.Set_Tab_Mask();
+            form.Mask_Field();
+            Assert.Equal("$123,456,789.01", A14Forms.Text(form, "rch_DOLLAR_AMT"));
+        }
+    }
+}

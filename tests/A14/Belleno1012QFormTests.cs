@@ -1,0 +1,24 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno1012QFormTests
+{
+    [Fact]
+    public void ABlankNameKeepsTheOldOneAndATypedNameGoesBack()
+    {
+        using (BELLENO1012QForm form = new BELLENO1012QForm())
+        {
+            form.TPSW000_PAYEE_NAME = "OLD PAYEE";
+            form.Show();
+            Assert.Equal("OLD PAYEE", A14Forms.Text(form, "rch_PAYEE_NAME").TrimEnd());
+            A14Forms.Type(form, "rch_PAYEE_NAME", "");
+            A14Forms.Key(form, Keys.Tab);
+            Assert.Equal("OLD PAYEE", form.TPSW000_PAYEE_NAME.TrimEnd());
+            A14Forms.Type(form, "rch_PAYEE_NAME", "NEW PAYEE");
+            A14Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.TPSW000_RTN_KEY);
+            Assert.Equal("NEW PAYEE", form.TPSW000_PAYEE_NAME.TrimEnd());
+        }
+    }
+}
