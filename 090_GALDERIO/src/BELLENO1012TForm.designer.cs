@@ -59,6 +59,7 @@ namespace GALDERIO
             this.txt_BILLABLE_QUESTION.Size             = new System.Drawing.Size( 36, 34 );
             this.txt_BILLABLE_QUESTION.TabIndex         = 1;
             this.txt_BILLABLE_QUESTION.TextChanged      += new System.EventHandler( this.Billable_Question_Text_Changed );
+            this.txt_BILLABLE_QUESTION.KeyUp            += new System.Windows.Forms.KeyEventHandler( this.Key_Up );
 
             // lbl_BILLABLE_NOTE
             this.lbl_BILLABLE_NOTE.Font                 = new System.Drawing.Font( "Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
