@@ -551,6 +551,7 @@ namespace GALDERIO
                 this.txtPayCalAnswer.TabStop = false;
                 this.txtPayCalAnswer.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
                 this.txtPayCalAnswer.TextChanged += new System.EventHandler(this.PayCal_Answer_Text_Changed);
+                this.txtPayCalAnswer.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
                 // 
                 // lblNumDays
                 // 
