@@ -125,7 +125,7 @@ namespace GALDERIO
                 Width = 738;
                 Height = 382;
                 txtPayCalAnswer.Text = null;
-                mskInputPayDays.Text = null;
+                mskInputPayDays.Text = "";
                 // The days prompt stays empty until Make_Days_Visible supplies its text.
                 lblNumDays.Text = null;
                 flag8 = 1;
@@ -443,6 +443,57 @@ namespace GALDERIO
             }
         }
         
+        [DebugNameIDAttribute("00004E96")]
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread localrununitthread = default(RunUnitThread);
+            try
+            {
+                localrununitthread = Control.ProgramEnter(this);
+                tte = txtPayCalAnswer.Text;
+                ushort days;
+                ushort.TryParse(mskInputPayDays.Text.Trim(), out days);
+                statusCode = days;
+            }
+            finally
+            {
+                Control.ProgramExit(localrununitthread);
+            }
+        }
+        
+        
+        [DebugNameIDAttribute("00006A2C")]
+        private void PayCal_Answer_Text_Changed(System.Object sender, System.EventArgs e)
+        {
+            RunUnitThread localrununitthread = default(RunUnitThread);
+            try
+            {
+                localrununitthread = Control.ProgramEnter(this);
+                // A "Y" opens the days field and moves to it.
+                if ((txtPayCalAnswer.Text == "Y"))
+                {
+                    activeField = 2;
+                    Make_Days_Visible();
+                }
+            }
+            finally
+            {
+                Control.ProgramExit(localrununitthread);
+            }
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName(), DebuggerHidden()]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[186];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 186);
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName(), DebuggerHidden()]
+        private static void _MF_INITCLS()
+        {
+        }
+        
         [System.Runtime.CompilerServices.SpecialName(), DebuggerHidden()]
         private void _MF_INITOBJ0()
         {
@@ -500,6 +551,7 @@ namespace GALDERIO
                 this.txtPayCalAnswer.TabStop = false;
                 this.txtPayCalAnswer.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
                 this.txtPayCalAnswer.TextChanged += new System.EventHandler(this.PayCal_Answer_Text_Changed);
+                this.txtPayCalAnswer.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
                 // 
                 // lblNumDays
                 // 

@@ -280,21 +280,21 @@ namespace GALDERIO {
                 this.lblChangedBy13.Text = null;
                 this.lblChangedBy14.Text = null;
                 this.lblChangedBy15.Text = null;
-                this.mskChangedOn1.Text = null;
-                this.mskChangedOn2.Text = null;
-                this.mskChangedOn3.Text = null;
-                this.mskChangedOn4.Text = null;
-                this.mskChangedOn5.Text = null;
-                this.mskChangedOn6.Text = null;
-                this.mskChangedOn7.Text = null;
-                this.mskChangedOn8.Text = null;
-                this.mskChangedOn9.Text = null;
-                this.mskChangedOn10.Text = null;
-                this.mskChangedOn11.Text = null;
-                this.mskChangedOn12.Text = null;
-                this.mskChangedOn13.Text = null;
-                this.mskChangedOn14.Text = null;
-                this.mskChangedOn15.Text = null;
+                this.mskChangedOn1.Text = "";
+                this.mskChangedOn2.Text = "";
+                this.mskChangedOn3.Text = "";
+                this.mskChangedOn4.Text = "";
+                this.mskChangedOn5.Text = "";
+                this.mskChangedOn6.Text = "";
+                this.mskChangedOn7.Text = "";
+                this.mskChangedOn8.Text = "";
+                this.mskChangedOn9.Text = "";
+                this.mskChangedOn10.Text = "";
+                this.mskChangedOn11.Text = "";
+                this.mskChangedOn12.Text = "";
+                this.mskChangedOn13.Text = "";
+                this.mskChangedOn14.Text = "";
+                this.mskChangedOn15.Text = "";
                 this.lblMenuLine.Text = "F1 TO GO BACK";
                 this.rowIndex = ((byte)(1));
                 // All fifteen rows are always filled, whether or not the caller set them. Rows the
@@ -493,6 +493,20 @@ namespace GALDERIO {
             set {
                 this._MF_control = value;
             }
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            this._MF_OSBLOCK = new byte[770];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 770);
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        private static void _MF_INITCLS() {
+            // The changed-on date's picture 99/99/99 and the specials "$.,".
+            _MF_LITBLOCK = new byte[] { 0x10, 0x08, 0x10, 0x08, 0x10, (byte)'$', (byte)'.', (byte)',' };
         }
         
         [global::System.Runtime.CompilerServices.SpecialName()]

@@ -66,29 +66,29 @@ namespace GALDERIO
                 this.txtMinorDescrip13.Text = null;
                 this.txtMinorDescrip14.Text = null;
                 this.txtMinorDescrip15.Text = null;
-                this.mskMinorAmount1.Text = null;
-                this.mskMinorAmount2.Text = null;
-                this.mskMinorAmount3.Text = null;
-                this.mskMinorAmount4.Text = null;
-                this.mskMinorAmount5.Text = null;
-                this.mskMinorAmount6.Text = null;
-                this.mskMinorAmount7.Text = null;
-                this.mskMinorAmount8.Text = null;
-                this.mskMinorAmount9.Text = null;
-                this.mskMinorAmount10.Text = null;
-                this.mskMinorAmount11.Text = null;
-                this.mskMinorAmount12.Text = null;
-                this.mskMinorAmount13.Text = null;
-                this.mskMinorAmount14.Text = null;
-                this.mskMinorAmount15.Text = null;
+                this.mskMinorAmount1.Text = "";
+                this.mskMinorAmount2.Text = "";
+                this.mskMinorAmount3.Text = "";
+                this.mskMinorAmount4.Text = "";
+                this.mskMinorAmount5.Text = "";
+                this.mskMinorAmount6.Text = "";
+                this.mskMinorAmount7.Text = "";
+                this.mskMinorAmount8.Text = "";
+                this.mskMinorAmount9.Text = "";
+                this.mskMinorAmount10.Text = "";
+                this.mskMinorAmount11.Text = "";
+                this.mskMinorAmount12.Text = "";
+                this.mskMinorAmount13.Text = "";
+                this.mskMinorAmount14.Text = "";
+                this.mskMinorAmount15.Text = "";
                 this.lblClntAcctNo.Text = null;
                 this.lblClntLastName.Text = null;
                 this.lblClntFirstName.Text = null;
                 this.lblClntMiddleInit.Text = null;
                 this.txtFromWhom.Text = null;
                 this.txtChartMajorCategory.Text = null;
-                this.mskTotalAmount.Text = null;
-                this.mskAmountRemaining.Text = null;
+                this.mskTotalAmount.Text = "";
+                this.mskAmountRemaining.Text = "";
                 this.rowIndex = 0;
                 while (true) {
                     if ((15 == this.rowIndex)) {
@@ -98,6 +98,7 @@ namespace GALDERIO
                     // without an amount show nothing. Only rows with a nonzero amount go through
                     // Mask_Chart_Amount below.
                     this.amountBoxes[((int)(this.rowIndex))].Mask = null;
+                    this.amountBoxes[((int)(this.rowIndex))].Text = "";
                     // rowIndex is a byte and wraps at 100, but every loop here stops at 15, so the
                     // wrap is never reached.
                     this.rowIndex = ((byte)(((this.rowIndex + 1) 
@@ -120,8 +121,8 @@ namespace GALDERIO
                     this.Mask_Total_Amount();
                 }
                 else {
-                    this.mskTotalAmount.Text = null;
                     this.mskTotalAmount.Mask = null;
+                    this.mskTotalAmount.Text = "";
                 }
                 this.txtChartMajorCategory.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 88, 36, this);
                 // This uses the same rule as the total: zero leaves the box blank and unmasked.
@@ -130,8 +131,8 @@ namespace GALDERIO
                     this.Mask_Amount_Remaining();
                 }
                 else {
-                    this.mskAmountRemaining.Text = null;
                     this.mskAmountRemaining.Mask = null;
+                    this.mskAmountRemaining.Text = "";
                 }
                 this.rowIndex = 0;
                 while (true) {
@@ -181,6 +182,30 @@ namespace GALDERIO
             finally {
                 global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_THREAD);
             }
+        }
+        
+        /// <summary>
+        /// The Mask_ methods show an amount kept in hundredths as money, e.g. 150000 as
+        /// "$1,500.00", in a box whose digit mask is taken off.
+        /// </summary>
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00003A21")]
+        public virtual void Mask_Total_Amount() {
+            this.Mask_Amount(this.mskTotalAmount, this.totalAmount);
+        }
+        
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00003A22")]
+        public virtual void Mask_Amount_Remaining() {
+            this.Mask_Amount(this.mskAmountRemaining, this.amountRemaining);
+        }
+        
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00003A23")]
+        public virtual void Mask_Chart_Amount() {
+            this.Mask_Amount(this.amountBoxes[this.chartIndex], this.minorAmounts[this.chartIndex]);
+        }
+        
+        private void Mask_Amount(System.Windows.Forms.MaskedTextBox box, int hundredths) {
+            box.Mask = null;
+            box.Text = (hundredths / 100m).ToString("$#,##0.00", global::System.Globalization.CultureInfo.InvariantCulture);
         }
         
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00002DEB")]

@@ -138,9 +138,9 @@ namespace GALDERIO
                 this.Show();
                 this.Width = unchecked(958);
                 this.Height = unchecked(413);
-                this.splitBeforeMask.Text = null;
+                this.splitBeforeMask.Text = "";
                 this.chartAccountsTextBox.Text = null;
-                this.splitAfterMask.Text = null;
+                this.splitAfterMask.Text = "";
                 this.hideCursorTextBox.Text = null;
                 this.textMoved = 0;
                 // splitBefore holds the amount in hundredths, so 0 * 100 is a zero check on that
@@ -175,8 +175,8 @@ namespace GALDERIO
                 }
                 else
                 {
-                    this.splitAfterMask.Text = null;
                     this.splitAfterMask.Mask = null;
+                    this.splitAfterMask.Text = "";
                 }
 
                 // The caret goes to the start of the description each time, so typing begins at
@@ -430,6 +430,36 @@ namespace GALDERIO
                 string text = value;
                 MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 128, 90, text, (MicroFocus.COBOL.Program.IObjectControl)this);
             }
+        }
+
+        /// <summary>
+        /// Shows the amount, kept in hundredths, as money (e.g. 12345 as "$123.45") in place of
+        /// the digit mask.
+        /// </summary>
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00002A10")]
+        public virtual void Mask_Split_Before()
+        {
+            this.splitBeforeMask.Mask = null;
+            this.splitBeforeMask.Text = (this.splitBefore / 100m).ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        [MicroFocus.COBOL.Info.DebugNameIDAttribute("00002A11")]
+        public virtual void Mask_Split_After()
+        {
+            this.splitAfterMask.Mask = null;
+            this.splitAfterMask.Text = (this.splitAfter / 100m).ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]private void _MF_INITOBJ1()
+        {
+            this._MF_OSBLOCK = new byte[218];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 218);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]private static void _MF_INITCLS()
+        {
         }
 
         [DebuggerHidden]private void _MF_INITOBJ0()
