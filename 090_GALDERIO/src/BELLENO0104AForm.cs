@@ -2492,6 +2492,13 @@ namespace GALDERIO
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static byte[] _MF_LITBLOCK;
         
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        private static void _MF_INITCLS()
+        {
+            // 0: the space the rows are compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+        
         static BELLENO0104AForm()
         {
             global::MicroFocus.COBOL.Program.Control.Init(typeof(BELLENO0104AForm).TypeHandle);

@@ -135,7 +135,7 @@ namespace GALDERIO {
                 // Resets the closing key, the typed number and the moved flag so nothing from a
                 // previous showing carries over.
                 keyPressed = null;
-                mskLicenseSelect.Text = null;
+                mskLicenseSelect.Text = "";
                 dataMovedFlag = 0;
                 rowIndex = 0;
                 // Blanks all 15 rows first so rows with no data show nothing when the form is
@@ -230,6 +230,18 @@ namespace GALDERIO {
                 if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing) {
                     keyPressed = "End Key";
                 }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
+
+        private void Move_Text_Data() {
+            RunUnitThread runUnit = default(RunUnitThread);
+            try {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                ushort.TryParse(mskLicenseSelect.Text.Trim(), out licenseSelect);
+                dataMovedFlag = 1;
             }
             finally {
                 MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
@@ -1115,6 +1127,20 @@ namespace GALDERIO {
             this.licSelectNoLabels = new Label[15];
             this.licNameLabels = new Label[15];
             this.licStateLabels = new Label[15];
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // Rows 0..213, action code 224, menu line 232..321; all spaces.
+            _MF_OSBLOCK = new byte[322];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 322);
+        }
+
+        [SpecialName]
+        private static void _MF_INITCLS() {
+            // 0: the space the rows are compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -306,6 +306,93 @@ namespace GALDERIO
             } 
         }
         
+        private void BELLENO0110AForm_Load(System.Object sender, System.EventArgs e)
+        {
+            RunUnitThread _MF_RU = null;
+            try
+            {
+                _MF_RU = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.workText = "BELLENO0110A";
+                this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new System.Drawing.Point(this.workIndex, this.workCount);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1205;
+                this.Height = 792;
+                this.keyPressed = null;
+                this.lblClientAcctNo.Text = null;
+                this.lblClientLastName.Text = null;
+                this.lblClientFirstName.Text = null;
+                this.lblClientMiddleInit.Text = null;
+                this.mskEmploymentSelection.Text = "";
+                this.moveSwitch = 0;
+                this.screenSwitch = 0;
+                while (this.screenSwitch <= 14)
+                {
+                    this.companyNumberLabels[this.screenSwitch].Text = null;
+                    this.companyNameLabels[this.screenSwitch].Text = null;
+                    this.jobTitleLabels[this.screenSwitch].Text = null;
+                    this.screenSwitch = (System.Byte)((this.screenSwitch + 1) % 100);
+                }
+                if (this.clientAccountNumber != 0UL)
+                {
+                    this.lblClientAcctNo.Text = this.clientAccountNumber.ToString();
+                }
+                if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 0, _MF_LITBLOCK, 0, 20, 1) != 0)
+                {
+                    this.lblClientLastName.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 0, 20, this);
+                }
+                if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 24, _MF_LITBLOCK, 0, 15, 1) != 0)
+                {
+                    this.lblClientFirstName.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 24, 15, this);
+                }
+                if (_MF_OSBLOCK[40] != 32)
+                {
+                    this.lblClientMiddleInit.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 40, 1, this);
+                }
+                this.screenSwitch = 0;
+                while (this.screenSwitch <= 14)
+                {
+                    if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 48 + this.screenSwitch * 2, _MF_LITBLOCK, 0, 2, 1) != 0)
+                    {
+                        this.companyNumberLabels[this.screenSwitch].Text = this[this.screenSwitch];
+                    }
+                    if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 80 + this.screenSwitch * 36, _MF_LITBLOCK, 0, 36, 1) != 0)
+                    {
+                        this.companyNameLabels[this.screenSwitch].Text = this.get___n97c40ed2212c76eb8533f654(this.screenSwitch);
+                    }
+                    if (MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 624 + this.screenSwitch * 25, _MF_LITBLOCK, 0, 25, 1) != 0)
+                    {
+                        this.jobTitleLabels[this.screenSwitch].Text = this.get___ncbd28f087caac79561384719(this.screenSwitch);
+                    }
+                    this.screenSwitch = (System.Byte)((this.screenSwitch + 1) % 100);
+                }
+                this.lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1032, 90, this);
+                this.mskEmploymentSelection.SelectionStart = 0;
+                this.mskEmploymentSelection.Focus();
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RU);
+            } 
+        }
+        
+        private void Move_Text_Data()
+        {
+            RunUnitThread _MF_RU = null;
+            try
+            {
+                _MF_RU = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                System.Byte.TryParse(this.mskEmploymentSelection.Text.Trim(), out this.employmentCount);
+                this.moveSwitch = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RU);
+            } 
+        }
+        
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("000043D9")]
         private void Form_Closing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
@@ -1229,6 +1316,13 @@ namespace GALDERIO
             // bytes.
             _MF_OSBLOCK = new System.Byte[1128];
             MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (System.Byte)32, 1128);
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        private static void _MF_INITCLS()
+        {
+            // 0: the space the text fields are compared with.
+            _MF_LITBLOCK = new System.Byte[] { 32 };
         }
         
         static BELLENO0110AForm()

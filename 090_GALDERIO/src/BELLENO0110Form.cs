@@ -595,6 +595,22 @@ namespace GALDERIO
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        private void _MF_INITOBJ1()
+        {
+            // Fields 0..307, Remove_Char 376..406, 408, menu line 416..505; all spaces.
+            this._MF_OSBLOCK = new byte[506];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, ((byte)(32)), 506);
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        private static void _MF_INITCLS()
+        {
+            // No code here reads the pool.
+            _MF_LITBLOCK = new byte[0];
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         private void _MF_INITOBJ0()
         {
         }
@@ -1549,6 +1565,108 @@ namespace GALDERIO
             {
                 global::MicroFocus.COBOL.Program.Control.ProgramExit(local);
             }
+        }
+        
+        private void BELLENO0110Form_Load(object sender, global::System.EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread local = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                local = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.sqkValue = "BELLENO0110";
+                this.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new global::System.Drawing.Point(this.sqlValue, this.sqmValue);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1303;
+                this.Height = 792;
+                this.keyPressed = null;
+                this.skipSaveOnClose = 0;
+                this.lblAcct.Text = (0UL == this.acctValue) ? null : this.acctValue.ToString();
+                this.lblLastName.Text = this.spg;
+                this.lblFirstName.Text = this.sph;
+                this.lblMiddleInit.Text = this.spi;
+                this.rchEmplStatus.Text = this.spj;
+                this.rchEmpJobTitle.Text = this.spk;
+                this.rchEmpName.Text = this.spl;
+                this.rchEmpAddr01.Text = this.spm;
+                this.rchEmpAddr02.Text = this.spn;
+                this.rchEmpCity.Text = this.spo;
+                this.txtEmpState.Text = this.spp;
+                this.mskEmpZip.Text = (0u == this.spqValue) ? "" : this.spqValue.ToString((this.spqValue > 99999u) ? "D9" : "D5");
+                this.rchEmpNumber.Text = this.spr;
+                this.mskEmpPhone1.Text = (0UL == this.spsValue) ? "" : this.spsValue.ToString("D10");
+                this.mskEmpPhone1Ext.Text = (0u == this.sptValue) ? "" : this.sptValue.ToString();
+                this.mskEmpDateHire.Text = (0u == this.spuValue) ? "" : this.spuValue.ToString("D6");
+                this.mskEmpPhone2.Text = (0UL == this.spvValue) ? "" : this.spvValue.ToString("D10");
+                this.mskEmpPhone2Ext.Text = (0u == this.spwValue) ? "" : this.spwValue.ToString();
+                this.mskEmpFaxPhone.Text = (0UL == this.spxValue) ? "" : this.spxValue.ToString("D10");
+                this.mskEmpCellPhone.Text = (0UL == this.spyValue) ? "" : this.spyValue.ToString("D10");
+                this.mskEmpPagePhone.Text = (0UL == this.spzValue) ? "" : this.spzValue.ToString("D10");
+                this.mskEmpDataPhone.Text = (0UL == this.sqaValue) ? "" : this.sqaValue.ToString("D10");
+                this.rchSecName.Text = this.sqb;
+                this.mskSecDateHire.Text = (0u == this.sqcValue) ? "" : this.sqcValue.ToString("D6");
+                this.mskSecBirthday.Text = (0u == this.sqdValue) ? "" : this.sqdValue.ToString("D6");
+                this.mskSecPhone1.Text = (0UL == this.sqeValue) ? "" : this.sqeValue.ToString("D10");
+                this.mskSecPhone1Ext.Text = (0u == this.sqfValue) ? "" : this.sqfValue.ToString();
+                this.lblMenuLine.Text = this.sqn;
+                this.lookupCode = 0;
+                this.Set_Field_Colors();
+                this.Set_Active_Field();
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(local);
+            }
+        }
+        
+        /// <summary>Copies the entries back; a masked number goes through Remove_Char and is 0 when empty or not numeric.</summary>
+        public virtual void Move_Text_Data()
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread local = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                local = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.spj = this.rchEmplStatus.Text;
+                this.spk = this.rchEmpJobTitle.Text;
+                this.spl = this.rchEmpName.Text;
+                this.spm = this.rchEmpAddr01.Text;
+                this.spn = this.rchEmpAddr02.Text;
+                this.spo = this.rchEmpCity.Text;
+                this.spp = this.txtEmpState.Text;
+                this.spqValue = (uint)this.Text_Number(this.mskEmpZip);
+                this.spr = this.rchEmpNumber.Text;
+                this.spsValue = this.Text_Number(this.mskEmpPhone1);
+                this.sptValue = (uint)this.Text_Number(this.mskEmpPhone1Ext);
+                this.spuValue = (uint)this.Text_Number(this.mskEmpDateHire);
+                this.spvValue = this.Text_Number(this.mskEmpPhone2);
+                this.spwValue = (uint)this.Text_Number(this.mskEmpPhone2Ext);
+                this.spxValue = this.Text_Number(this.mskEmpFaxPhone);
+                this.spyValue = this.Text_Number(this.mskEmpCellPhone);
+                this.spzValue = this.Text_Number(this.mskEmpPagePhone);
+                this.sqaValue = this.Text_Number(this.mskEmpDataPhone);
+                this.sqb = this.rchSecName.Text;
+                this.sqcValue = (uint)this.Text_Number(this.mskSecDateHire);
+                this.sqdValue = (uint)this.Text_Number(this.mskSecBirthday);
+                this.sqeValue = this.Text_Number(this.mskSecPhone1);
+                this.sqfValue = (uint)this.Text_Number(this.mskSecPhone1Ext);
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(local);
+            }
+        }
+        
+        private ulong Text_Number(global::System.Windows.Forms.Control field)
+        {
+            global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 376, 15, field.Text, this);
+            this.Remove_Char();
+            if (this.targetIndex > 1 && global::MicroFocus.COBOL.Program.Display.IsNumericU(this._MF_OSBLOCK, 392, this.targetIndex - 1))
+            {
+                return (ulong)global::MicroFocus.COBOL.Program.Display.Load64bitU(this._MF_OSBLOCK, 392, this.targetIndex - 1);
+            }
+            return 0UL;
         }
         
         [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("00009634")]

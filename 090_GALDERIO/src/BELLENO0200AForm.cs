@@ -132,7 +132,7 @@ namespace GALDERIO
                 // Clear the previous result, the typed choice and the moved flag. Without this, a
                 // re-shown form would report the last key pressed or skip the move on closing.
                 this.keyPressed = null;
-                this.mskCreditSelect.Text = null;
+                this.mskCreditSelect.Text = "";
                 this.textMovedFlag = 0;
                 this.lineIndex = 0;
                 // First pass blanks all 15 rows. A row whose slot is left out by the second pass
@@ -426,6 +426,36 @@ namespace GALDERIO
             {
                 MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 352, 90, value, this);
             }
+        }
+
+        private void Move_Text_Data()
+        {
+            RunUnitThread _MF_TH = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            try
+            {
+                ushort.TryParse(this.mskCreditSelect.Text.Trim(), out this.statusValue);
+                this.textMovedFlag = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_TH);
+            }
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Rows 0..331, the byte at 344, menu line 352..441; all spaces.
+            this._MF_OSBLOCK = new byte[442];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 442);
+        }
+
+        [SpecialName]
+        private static void _MF_INITCLS()
+        {
+            // 0: the space the rows are compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
         }
 
         [SpecialName]

@@ -178,6 +178,22 @@ namespace GALDERIO
 
         [SpecialName]
         [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Fields 0..171, rows 176..719, 728, menu line 736..825; all spaces.
+            this._MF_OSBLOCK = new byte[826];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 826);
+        }
+
+        [SpecialName]
+        private static void _MF_INITCLS()
+        {
+            // 0: the space the text fields are compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
         private void _MF_INITOBJ0()
         {
             // Placeholder arrays of the right length. The constructor replaces the control arrays
@@ -1438,7 +1454,7 @@ namespace GALDERIO
                 lblIssuedBy.Text = null;
                 lblCardAcctNumb.Text = null;
                 lblInstitName.Text = null;
-                mskDependentSelect.Text = null;
+                mskDependentSelect.Text = "";
                 textMovedFlag = 0;
                 for (rowIndex = 0; rowIndex <= 7; rowIndex++)
                 {
@@ -1730,6 +1746,29 @@ namespace GALDERIO
                     Set_Tab_Focus();
                     Set_Active_Field();
                 }
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(runUnitThread);
+            }
+        }
+
+        private void Move_Text_Data()
+        {
+            RunUnitThread runUnitThread = null;
+            try
+            {
+                runUnitThread = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                for (rowIndex = 0; rowIndex <= 7; rowIndex++)
+                {
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 176 + rowIndex * 20, 20, additionalLastNameBoxes[rowIndex].Text, this);
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 336 + rowIndex * 15, 15, additionalFirstNameBoxes[rowIndex].Text, this);
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 456 + rowIndex, 1, additionalMiddleInitBoxes[rowIndex].Text, this);
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 464 + rowIndex * 20, 20, additionalAccountBoxes[rowIndex].Text, this);
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 624 + rowIndex * 12, 12, additionalPinBoxes[rowIndex].Text, this);
+                }
+                byte.TryParse(mskDependentSelect.Text.Trim(), out dependentSelect);
+                textMovedFlag = 1;
             }
             finally
             {

@@ -351,7 +351,7 @@ namespace GALDERIO
 				this.lblClntLastName.Text = null;
 				this.lblClntFirstName.Text = null;
 				this.lblClntMiddleInit.Text = null;
-				this.mskLineSelect.Text = null;
+				this.mskLineSelect.Text = "";
 				this.errorFlag = (byte)0;
 				this.lineIndex = (byte)0;
 				// Runs for lineIndex 0 to 12 and stops at 13. The "% 100" wrap is never reached.
@@ -1506,6 +1506,27 @@ namespace GALDERIO
 			{
 				MicroFocus.COBOL.Program.Control.ProgramExit(local);
 			}
+		}
+		
+		private void Move_Text_Data()
+		{
+			MicroFocus.COBOL.Program.RunUnitThread local = default(MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				local = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				byte.TryParse(this.mskLineSelect.Text.Trim(), out this.lineSelect);
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(local);
+			}
+		}
+		
+		[SpecialName]
+		private static void _MF_INITCLS()
+		{
+			// 0: the space the text fields are compared with.
+			_MF_LITBLOCK = new byte[] { 32 };
 		}
 		
 		[SpecialName, DebuggerHidden]

@@ -36,7 +36,9 @@ namespace belleno104a
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private byte[] _MF_WSBLOCK;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static readonly byte[] _MF_LITBLOCK;
+        // Only the lengths of the literals survive (1144..1183, moved into working storage that
+        // nothing here reads); they are kept as spaces.
+        private static readonly byte[] _MF_LITBLOCK = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat((byte)32, 1184));
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int _MF_FIRST_TIME_1;

@@ -236,6 +236,15 @@ public partial class BELLENO108 : MicroFocus.COBOL.Program.IObjectControl
         // stay below that size.
         _MF_WSBLOCK = new byte[3000];
     }
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    bool _MF_PERFORM_4_0(int _MF_PERFORM_FLAGS, ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        // Nothing of the main paragraph survives (no sub-paragraph, file, caller or dialog member used).
+        return true;
+    }
+    // Only the lengths of the literals survive (417..456, moved into working storage that nothing
+    // here reads); they are kept as spaces.
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    static readonly byte[] _MF_LITBLOCK;
+    static readonly byte[] _MF_LITBLOCK = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat((byte)32, 457));
 }

@@ -295,7 +295,9 @@ public class BELLENO114 : MicroFocus.COBOL.Program.IObjectControl
     private byte[] _MF_WSBLOCK;
 
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    // Only the lengths of the literals survive (114..1539, moved into working storage that nothing
+    // here reads); they are kept as spaces.
+    private static readonly byte[] _MF_LITBLOCK = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat((byte)32, 1540));
 
     internal int sharedWork;
 }
