@@ -433,7 +433,7 @@ namespace GALDERIO
             RunUnitThread _MF_TH = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
             try
             {
-                ushort.TryParse(this.mskCreditSelect.Text.Trim(), out this.statusValue);
+                byte.TryParse(this.mskCreditSelect.Text.Trim(), out this.selectedCredit);
                 this.textMovedFlag = 1;
             }
             finally

@@ -1,0 +1,36 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno0110AFormTests
+{
+    [Fact]
+    public void ShowsTheClientAndEmployersAndHandsBackTheSelection()
+    {
+        using (BELLENO0110AForm form = new BELLENO0110AForm())
+        {
+            form.sor = 1234;
+            form.sos = "SMITH";
+            form.sou = "Q";
+            form[0] = "01";
+            form.set___n97c40ed2212c76eb8533f654(0, "ACME SUPPLY");
+            form.set___ncbd28f087caac79561384719(0, "CLERK");
+            form.spf = "SELECT AN EMPLOYER";
+            form.Show();
+            Assert.Equal("1234", A09Forms.Text(form, "lblClientAcctNo"));
+            Assert.Equal("SMITH", A09Forms.Text(form, "lblClientLastName").TrimEnd());
+            // A field left all spaces stays empty.
+            Assert.Equal("", A09Forms.Text(form, "lblClientFirstName"));
+            Assert.Equal("Q", A09Forms.Text(form, "lblClientMiddleInit"));
+            Assert.Equal("01", A09Forms.Text(form, "lblCoNo1"));
+            Assert.Equal("ACME SUPPLY", A09Forms.Text(form, "lblCoName1").TrimEnd());
+            Assert.Equal("CLERK", A09Forms.Text(form, "lblJobTitle1").TrimEnd());
+            Assert.Equal("", A09Forms.Text(form, "lblCoName2"));
+            Assert.Equal("BELLENO0110A", form.spc);
+            A09Forms.Type(form, "mskEmploymentSelection", "1");
+            A09Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.spb);
+            Assert.Equal(1, form.soy);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno0200AFormTests
+{
+    [Fact]
+    public void ShowsTheCreditsAndHandsBackTheSelection()
+    {
+        using (BELLENO0200AForm form = new BELLENO0200AForm())
+        {
+            form[1] = "02";
+            form.set___ncbec8adeb210f32bafc6765f(1, "FIRST NATIONAL");
+            form.tdq = "SELECT A CREDIT";
+            form.Show();
+            Assert.Equal("02", A09Forms.Text(form, "lblCreditNo2"));
+            Assert.Equal("FIRST NATIONAL", A09Forms.Text(form, "lblCreditName2").TrimEnd());
+            // A row left all spaces stays empty.
+            Assert.Equal("", A09Forms.Text(form, "lblCreditName1"));
+            A09Forms.Type(form, "mskCreditSelect", "12");
+            A09Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.tdm);
+            Assert.Equal(12, form.tdj);
+        }
+    }
+}
