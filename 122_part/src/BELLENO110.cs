@@ -31,7 +31,16 @@ public class BELLENO110 : IObjectControl
     [DebuggerBrowsable(DebuggerBrowsableState.Never)] 
     private byte[] _MF_WSBLOCK;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)] 
-    private static readonly byte[] _MF_LITBLOCK;
+    // Only the lengths of the literals survive (232..4813, moved into working storage), kept as
+    // spaces; but 248, the name FILE-ERROR calls, which in this code's other programs is TPSIOERR.
+    private static readonly byte[] _MF_LITBLOCK = BuildLiterals();
+
+    private static byte[] BuildLiterals()
+    {
+        byte[] literals = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat((byte)32, 4814));
+        System.Text.Encoding.ASCII.GetBytes("TPSIOERR", 0, 8, literals, 248);
+        return literals;
+    }
     #endregion
     #region Programs
     [DebugProcedureNameAttribute("FILE-ERROR")]
