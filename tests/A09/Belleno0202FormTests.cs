@@ -45,4 +45,17 @@ public class Belleno0202FormTests
             Assert.Equal("", form.get___n42bc71734c88ae5914f98250(0).TrimEnd());
         }
     }
+
+    [Fact]
+    public void SelectOnlyKeepsTheSelectionBoxActive()
+    {
+        using (BELLENO0202Form form = new BELLENO0202Form())
+        {
+            form.tfr = 1;
+            form.Show();
+            Assert.Equal(57, form.tft);
+            A09Forms.Key(form, Keys.Down);
+            Assert.Equal(57, form.tft);
+        }
+    }
 }
