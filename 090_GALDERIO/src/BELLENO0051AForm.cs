@@ -230,13 +230,41 @@ namespace GALDERIO
                 // Clearing the key action and the date on every load means a reused dialog starts
                 // blank and a stale key is never reported back to the caller.
                 this.keyAction = null;
-                this.fundingDateMask.Text = null;
+                this.fundingDateMask.Text = "";
                 // dataMovedFlag at zero tells Form_Closing that the entered text still has to be
                 // moved to the return area.
                 this.dataMovedFlag = 0;
                 // Puts the caret at the first position of the 99/99/99 mask so typing fills the
                 // date from the left.
                 this.fundingDateMask.SelectionStart = 0;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnitThread);
+            }
+        }
+
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread runUnitThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                runUnitThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 14, this.fundingDateMask.Text, this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 24, ((byte)(48)), 14);
+                this.Remove_Decimal();
+                int month = MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 24, 2);
+                int day = MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 26, 2);
+                if (((month < 1) || (month > 12)) || ((day < 1) || (day > 31)))
+                {
+                    this.dateErrorFlag = 1;
+                }
+                else
+                {
+                    this.dateErrorFlag = 0;
+                    this.rloValue = ((uint)(MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 24, 6)));
+                    this.dataMovedFlag = 1;
+                }
             }
             finally
             {
@@ -507,6 +535,21 @@ namespace GALDERIO
         [SpecialName]
         [DebuggerHiddenAttribute()]
         private void _MF_INITOBJ0()
+        {
+        }
+
+        [SpecialName]
+        [DebuggerHiddenAttribute()]
+        private void _MF_INITOBJ1()
+        {
+            // Typed date 0..13, its digits 24..37, byte 48, menu line 56..145.
+            this._MF_OSBLOCK = new byte[146];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, ((byte)(32)), 146);
+        }
+
+        [SpecialName]
+        [DebuggerHiddenAttribute()]
+        internal static void _MF_INITCLS()
         {
         }
         #endregion

@@ -228,7 +228,7 @@ namespace GALDERIO
 				}
 				else
 				{
-					mskStatusDate.Text=null;
+					mskStatusDate.Text="";
 				}
 				lblClientName.Text=MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK,8,36,this);
 				lblStatusTime.Text=MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK,0,7,this);
@@ -2127,6 +2127,13 @@ namespace GALDERIO
 			// ASCII charset this class declares.
 			this._MF_OSBLOCK=new byte[1152];
 			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK,0,32,1152);
+		}
+		[SpecialName]
+		[DebuggerHidden]
+		internal static void _MF_INITCLS()
+		{
+			// 0: the display zero; 1..5: the date picture 99/99/99; 6..8: the signs "$.,"; 9: space.
+			_MF_LITBLOCK=new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 32 };
 		}
 		static BELLENO0052AForm()
 		{

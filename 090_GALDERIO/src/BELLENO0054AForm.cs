@@ -131,8 +131,8 @@ namespace GALDERIO {
                 this.keyPressed = null;
                 this.currentSignatureBox.Text = null;
                 this.newSignatureBox.Text = null;
-                this.fromDateBox.Text = null;
-                this.toDateBox.Text = null;
+                this.fromDateBox.Text = "";
+                this.toDateBox.Text = "";
                 this.dataMovedFlag = 0;
                 // The menu line shows the 90-byte text at offset 96, the same area that rmu reads
                 // and writes.
@@ -317,6 +317,27 @@ namespace GALDERIO {
                 }
                 else {
                 }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
+        
+        public virtual void Move_Text_Data() {
+            MicroFocus.COBOL.Program.RunUnitThread runUnit = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 10, this.currentSignatureBox.Text, this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 16, 10, this.newSignatureBox.Text, this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 40, 16, this.fromDateBox.Text, this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 64, 48, 16);
+                this.Remove_Char();
+                this.fromDate = ((uint)(MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 64, 6)));
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 40, 16, this.toDateBox.Text, this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 64, 48, 16);
+                this.Remove_Char();
+                this.toDate = ((uint)(MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 64, 6)));
+                this.dataMovedFlag = 1;
             }
             finally {
                 MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
@@ -517,8 +538,8 @@ namespace GALDERIO {
                 return this.activeField;
             }
             set {
-                ushort field = value;
-                this.activeField = field;
+                ushort @field = value;
+                this.activeField = @field;
             }
         }
         
@@ -587,6 +608,22 @@ namespace GALDERIO {
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ0() {
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            // Signatures 0..9 and 16..25, edited date 32..39, typed date 40..55, its digits
+            // 64..79, byte 88, menu line 96..185.
+            this._MF_OSBLOCK = new byte[186];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 186);
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
+        internal static void _MF_INITCLS() {
+            // 0: the zero; 1..5: the date picture 99/99/99; 6..8: the signs "$.,".
+            BELLENO0054AForm._MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
         }
         
         [MicroFocus.COBOL.Info.DebugIDYFileAttribute("C:\\Mifocus1WF\\quamevo2\\obj\\Debug\\GALDERIO.GALDERIO_BELLENO0054AForm_1.idy")]

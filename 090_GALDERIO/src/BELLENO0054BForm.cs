@@ -59,6 +59,20 @@ namespace GALDERIO
         {
         }
 
+        private void _MF_INITOBJ1()
+        {
+            // Signatures 0..9 and 16..25, edited date 32..39, typed text 40..55, its digits
+            // 64..79, byte 88, menu line 96..185.
+            _MF_OSBLOCK = new byte[186];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 186);
+        }
+
+        internal static void _MF_INITCLS()
+        {
+            // 0: the zero; 1..5: the date picture 99/99/99; 6..8: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+        }
+
         public virtual global::MicroFocus.COBOL.Program.ObjectControl
             _MF_CONTROL
         {
@@ -134,17 +148,17 @@ namespace GALDERIO
                 keyPressed =
                     null;
                 msk_CLIENT_NO.Text =
-                    null;
+                    "";
                 msk_ENDING_CLIENT_NO.Text =
-                    null;
+                    "";
                 txt_NEW_SIGNATURE.Text =
                     null;
-                txt_NEW_SIGNATURE.Text =
+                txt_CUR_SIGNATURE.Text =
                     null;
                 msk_FROM_DATE.Text =
-                    null;
-                msk_FROM_DATE.Text =
-                    null;
+                    "";
+                msk_TO_DATE.Text =
+                    "";
                 textMoved =
                     0;
                 // The menu line text comes from the 90 bytes at offset 96, the same storage the
@@ -532,6 +546,47 @@ namespace GALDERIO
                         }
                     }
                 }
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(
+                    _MF_RTNPARA );
+            }
+        }
+
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread
+                _MF_RTNPARA = default(RunUnitThread);
+            try
+            {
+                _MF_RTNPARA =
+                    global::MicroFocus.COBOL.Program.Control.ProgramEnter(
+                        this);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK , 40 , 16 , msk_CLIENT_NO.Text,this);
+                Alphanumeric.InitBlock(_MF_OSBLOCK, 64, 48, 16);
+                Remove_Char();
+                clientNo =
+                    (ulong)Display.Load64bitU(_MF_OSBLOCK , 64 , targetIndex - 1);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK , 40 , 16 , msk_ENDING_CLIENT_NO.Text,this);
+                Alphanumeric.InitBlock(_MF_OSBLOCK, 64, 48, 16);
+                Remove_Char();
+                endingClientNo =
+                    (ulong)Display.Load64bitU(_MF_OSBLOCK , 64 , targetIndex - 1);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK , 0 , 10 , txt_CUR_SIGNATURE.Text,this);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK , 16 , 10 , txt_NEW_SIGNATURE.Text,this);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK , 40 , 16 , msk_FROM_DATE.Text,this);
+                Alphanumeric.InitBlock(_MF_OSBLOCK, 64, 48, 16);
+                Remove_Char();
+                fromDate =
+                    (uint)Display.Load32bitU(_MF_OSBLOCK , 64 , 6);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK , 40 , 16 , msk_TO_DATE.Text,this);
+                Alphanumeric.InitBlock(_MF_OSBLOCK, 64, 48, 16);
+                Remove_Char();
+                toDate =
+                    (uint)Display.Load32bitU(_MF_OSBLOCK , 64 , 6);
+                textMoved =
+                    1;
             }
             finally
             {

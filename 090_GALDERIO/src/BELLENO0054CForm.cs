@@ -292,6 +292,16 @@ namespace GALDERIO {
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         private void _MF_INITOBJ0() {
         }
+        [global::System.Diagnostics.DebuggerHidden()]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        private void _MF_INITOBJ1() {
+            // Typed account 0..15, its digits 24..39, byte 48, menu line 56..145.
+            this._MF_OSBLOCK = new byte[146];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 146);
+        }
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        internal static void _MF_INITCLS() {
+        }
         
         [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("0000196C")]
         private void BELLENO0054CForm_Load(object sender, global::System.EventArgs e) {
@@ -314,7 +324,7 @@ namespace GALDERIO {
                 // These resets run on every Load, so earlier results do not carry over into a new
                 // run of the screen.
                 this.keyPressed = default(string);
-                this.mskSignatureClient.Text = default(string);
+                this.mskSignatureClient.Text = "";
                 // A 0 flag tells Form_Closing that the text still has to be moved.
                 this.textMovedFlag = ((byte)(0));
                 // This reads the same 90-byte field that MenuLineText exposes, so the caller has
@@ -337,6 +347,20 @@ namespace GALDERIO {
             }
         }
         
+        public virtual void Move_Text_Data() {
+            global::MicroFocus.COBOL.Program.RunUnitThread runUnit = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 16, this.mskSignatureClient.Text, this);
+                global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 24, 48, 16);
+                this.Remove_Char();
+                this.clientAccount = ((ulong)(global::MicroFocus.COBOL.Program.Display.Load64bitU(this._MF_OSBLOCK, 24, (this.targetIndex - 1))));
+                this.textMovedFlag = ((byte)(1));
+            }
+            finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+            }
+        }
         [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("000032AD")]
         public virtual void Remove_Char() {
             global::MicroFocus.COBOL.Program.RunUnitThread runUnit = default(global::MicroFocus.COBOL.Program.RunUnitThread);

@@ -90,7 +90,7 @@ namespace GALDERIO {
                 // The exit key is cleared on every load, so the caller reads null until Enter, End
                 // or a user close sets it.
                 this.exitKey = null;
-                this.selectionTextBox.Text = null;
+                this.selectionTextBox.Text = "";
                 this.invalidEntry = 0;
                 // The menu line is read from bytes 8 to 97 of _MF_OSBLOCK, the same area rnx
                 // writes, so a caller must set rnx before the form loads for its text to appear
@@ -121,7 +121,7 @@ namespace GALDERIO {
                 // after an invalid entry.
                 if (this.selectedOption < 1 || this.selectedOption > 5) {
                     this.invalidEntry = 1;
-                    this.selectionTextBox.Text = null;
+                    this.selectionTextBox.Text = "";
                     this.selectedOption = 0;
                 } else {
                     this.invalidEntry = 0;
@@ -287,6 +287,13 @@ namespace GALDERIO {
         [global::System.Runtime.CompilerServices.SpecialNameAttribute]
         [global::System.Diagnostics.DebuggerHiddenAttribute]
         void _MF_INITOBJ0() {
+        }
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute]
+        [global::System.Diagnostics.DebuggerHiddenAttribute]
+        void _MF_INITOBJ1() {
+            // Byte 0, menu line 8..97.
+            this._MF_OSBLOCK = new byte[98];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 98);
         }
         
         [global::System.Runtime.CompilerServices.SpecialNameAttribute]

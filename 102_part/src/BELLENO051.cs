@@ -331,6 +331,13 @@ public partial class BELLENO051 : MicroFocus.COBOL.Program.IObjectControl
         }
         return true;
     }
+    // Nothing of these three checks, the first check and the condition fd survives, and no
+    // entry point or caller performs PROCESS-ONE-CLIENT: they drop no record.
+    private bool _MF_PERFORM_4_9(ref _MF_LCTYPE_1 _MF_LCDATA) => false;
+    private bool _MF_PERFORM_4_10(ref _MF_LCTYPE_1 _MF_LCDATA) => false;
+    private bool _MF_PERFORM_4_11(ref _MF_LCTYPE_1 _MF_LCDATA) => false;
+    private bool _MF_PERFORM_4_12(ref _MF_LCTYPE_1 _MF_LCDATA) => false;
+    private bool fd() => true;
     [System.Runtime.CompilerServices.SpecialName]
     [System.Diagnostics.DebuggerHidden]
     private bool _MF_IEQ() => 0 == _MF_Var34;
