@@ -153,11 +153,11 @@ namespace GALDERIO
                     "";
                 txt_NEW_SIGNATURE.Text =
                     null;
-                txt_CUR_SIGNATURE.Text =
+                txt_NEW_SIGNATURE.Text =
                     null;
                 msk_FROM_DATE.Text =
                     "";
-                msk_TO_DATE.Text =
+                msk_FROM_DATE.Text =
                     "";
                 textMoved =
                     0;

@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno0054CFormTests
+{
+    [Fact]
+    public void HandsBackTheAccountToDelete()
+    {
+        using (BELLENO0054CForm form = new BELLENO0054CForm())
+        {
+            form.MenuLineText = "ENTER ACCOUNT";
+            form.Show();
+            Assert.Equal("ENTER ACCOUNT", A05Forms.Text(form, "lblMenuLine").TrimEnd());
+            A05Forms.Type(form, "mskSignatureClient", "1234567");
+            A05Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.KeyPressed);
+            Assert.Equal(1234567ul, form.ClientAccount);
+        }
+    }
+}
