@@ -324,6 +324,32 @@ namespace GALDERIO
 		}
 
 		[SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// 194 bytes: the answer at 0, the byte at 96 and the status line at 104-193.
+			_MF_OSBLOCK = new byte[194];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 194);
+		}
+
+		private void txt_Chart_Acct_Ques_Text_Changed(object sender, EventArgs e)
+		{
+			RunUnitThread _MF_STAT = null;
+			try
+			{
+				_MF_STAT = Control.ProgramEnter(this);
+				if (0 == loadingFlag)
+				{
+					textChangedFlag = 1;
+				}
+			}
+			finally
+			{
+				Control.ProgramExit(_MF_STAT);
+			}
+		}
+
+		[SpecialName]
 		internal static void _MF_INITCLS()
 		{
 		}
@@ -381,6 +407,7 @@ namespace GALDERIO
 				txtChartAcctQues.Size = new Size(36, 34);
 				txtChartAcctQues.TabIndex = 27;
 				txtChartAcctQues.TextChanged += new EventHandler(txt_Chart_Acct_Ques_Text_Changed);
+				txtChartAcctQues.KeyUp += Key_Up;
 				label2.Font = new Font("Lucida Console", 20.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 				label2.ForeColor = Color.White;
 				label2.Location = new Point(83, 100);

@@ -319,6 +319,32 @@ namespace GALDERIO
 		}
 
 		[SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// 194 bytes: the answer at 0, the byte at 96 and the status line at 104-193.
+			_MF_OSBLOCK = new byte[194];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 194);
+		}
+
+		private void txt_Disposition_Ques_Text_Changed(object sender, EventArgs e)
+		{
+			RunUnitThread _MF_STAT = null;
+			try
+			{
+				_MF_STAT = Control.ProgramEnter(this);
+				if (0 == loadingFlag)
+				{
+					textChangedFlag = 1;
+				}
+			}
+			finally
+			{
+				Control.ProgramExit(_MF_STAT);
+			}
+		}
+
+		[SpecialName]
 		internal static void _MF_INITCLS()
 		{
 		}

@@ -1234,6 +1234,14 @@ namespace GALDERIO
             // indexer.
             dispositionLines = new global::System.Windows.Forms.TextBox[18];
         }
+        [DebuggerNonUserCode]
+        [SpecialName]
+        private void _MF_INITOBJ1()
+        {
+            // 818 bytes: eighteen 40-byte lines, the status byte at 720 and the menu line at 728.
+            _MF_OSBLOCK = new byte[818];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 818);
+        }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private MicroFocus.COBOL.Program.ObjectControl _MF_control;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

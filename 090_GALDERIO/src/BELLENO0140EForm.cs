@@ -414,6 +414,28 @@ namespace GALDERIO
             // This array is replaced in the constructor by one filled with the real text boxes.
             dispositionLines = new System.Windows.Forms.TextBox[18];
         }
+        [DebuggerHidden]
+        [SpecialName]
+        private void _MF_INITOBJ1()
+        {
+            // 914 bytes: eighteen 40-byte lines, the answer at 720, the byte at 816 and the menu
+            // line at 824.
+            _MF_OSBLOCK = new byte[914];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 914);
+        }
+        private void gdn(object sender, System.EventArgs e)
+        {
+            RunUnitThread _runUnitThreadCtl = default(RunUnitThread);
+            try
+            {
+                _runUnitThreadCtl = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                if (0 == loadingFlag) workByte6 = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_runUnitThreadCtl);
+            }
+        }
         [SpecialName]
         internal static void _MF_INITCLS()
         {
@@ -770,6 +792,7 @@ namespace GALDERIO
                 this.txtDispositionQuestion.Size = new System.Drawing.Size(31, 34);
                 this.txtDispositionQuestion.TabIndex = 220;
                 this.txtDispositionQuestion.TextChanged += new System.EventHandler(this.gdn);
+                this.txtDispositionQuestion.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
                 // 
                 // label5
                 // 

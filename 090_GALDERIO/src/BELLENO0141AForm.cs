@@ -143,5 +143,77 @@ namespace GALDERIO
         /// Stays null unless components are added to it, which is why Dispose checks it first.
         /// </summary>
         private System.ComponentModel.IContainer components;
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // 1010 bytes: the last field, svz, is 90 bytes at 920.
+            _MF_OSBLOCK = new byte[1010];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 1010);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS()
+        {
+        }
+
+        private static string Masked(uint value)
+        {
+            return value == 0 ? "" : value.ToString("000000");
+        }
+
+        private void BELLENO0141AForm_Load(object sender, System.EventArgs e)
+        {
+            RunUnitThread this_MF_thread = default(RunUnitThread);
+            try
+            {
+                this_MF_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                glu = "BELLENO0141A";
+                StartPosition = FormStartPosition.Manual;
+                Location = new System.Drawing.Point(glv, glw);
+                Width = 1;
+                Height = 1;
+                Show();
+                Width = 1415;
+                Height = 798;
+                gmy.Text = gle.ToString();
+                gmw.Text = sup;
+                gmx.Text = suq;
+                gmz.Text = sur;
+                gmv.Text = sus;
+                gme.Text = sut;
+                gmu.Text = suu;
+                gmd.Text = Masked(glf);
+                gmt.Text = suw;
+                gmc.Text = glg.ToString();
+                gms.Text = suy;
+                gmb.Text = glh.ToString();
+                gmr.Text = CITY;
+                gmq.Text = STATE;
+                gmp.Text = ZIPCODE == 0 ? "" : ZIPCODE.ToString("000000000");
+                gma.Text = sva;
+                gmo.Text = svb;
+                gmn.Text = svc;
+                gmm.Text = svd;
+                gml.Text = sve;
+                gmk.Text = svf;
+                gmj.Text = svg;
+                gmi.Text = svh;
+                gmh.Text = svi;
+                gmg.Text = svj;
+                gmf.Text = svk;
+                gna.Text = glk == 0 ? "" : glk.ToString("000000000");
+                gnb.Text = Masked(gll);
+                gnc.Text = Masked(glm);
+                gnd.Text = svr;
+                glx.Text = svz;
+                gly.Focus();
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(this_MF_thread);
+            }
+        }
     }
 }

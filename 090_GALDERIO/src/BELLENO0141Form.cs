@@ -1684,6 +1684,70 @@ namespace GALDERIO
         private void _MF_INITOBJ0()
         {
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS()
+        {
+        }
+
+        private static string Masked(uint value)
+        {
+            return value == 0 ? "" : value.ToString("000000");
+        }
+
+        private void BELLENO0141Form_Load(object sender, System.EventArgs e)
+        {
+            RunUnitThread _MF_ruThis = null;
+            try {
+                _MF_ruThis = Control.ProgramEnter(this);
+                this.textField = "BELLENO0141";
+                this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new System.Drawing.Point(this.intField1, this.intField2);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1415;
+                this.Height = 798;
+                this.lblAcctNumber.Text = this.accountNumber.ToString();
+                this.lblLastName.Text = this.swb;
+                this.lblFirstName.Text = this.swc;
+                this.lblMiddleInit.Text = this.swd;
+                this.lblXrefInfo.Text = this.swe;
+                this.lblReceivedBy.Text = this.swf;
+                this.lblName.Text = this.swg;
+                this.mskReceiveDate.Text = Masked(this.numericField1);
+                this.lblAddr01.Text = this.swi;
+                this.lblReceiveNumber.Text = this.numericField2.ToString();
+                this.lblAddr02.Text = this.swk;
+                this.lblImageNumber.Text = this.numericField3.ToString();
+                this.lblCity.Text = this.CITY;
+                this.lblState.Text = this.STATE;
+                this.mskZipcode.Text = this.ZIPCODE == 0 ? "" : this.ZIPCODE.ToString("000000000");
+                this.lblDocumentDisp.Text = this.swm;
+                this.lblMemoField.Text = this.swn;
+                this.lblChartAcct01.Text = this.swo;
+                this.lblCheckNumber.Text = this.swp;
+                this.lblChartAcct02.Text = this.swq;
+                this.mskCheckAmount.Text = this.scaledAmount == 0 ? "" : this.scaledAmount.ToString("000000000");
+                this.lblChartAcct03.Text = this.sws;
+                this.mskCheckDate.Text = Masked(this.numericField4);
+                this.lblChartAcct04.Text = this.swu;
+                this.mskReconcileDate.Text = Masked(this.numericField5);
+                this.lblChartAcct05.Text = this.swx;
+                this.lblCheckMemo.Text = this.swy;
+                this.lblChartAcct06.Text = this.swz;
+                this.lblPayeeAcct.Text = this.sxa;
+                this.lblChartAcct07.Text = this.sxb;
+                this.lblChartAcct08.Text = this.sxc;
+                this.lblMemoInfo.Text = this.sxd;
+                this.lblMenuLine.Text = this.sxu;
+                this.Set_Field_Colors();
+                this.txtHideCursor.Focus();
+            }
+            finally {
+                Control.ProgramExit(_MF_ruThis);
+            }
+        }
         
         static BELLENO0141Form()
         {

@@ -785,6 +785,49 @@ namespace GALDERIO
 		private void _MF_INITOBJ0()
 		{
 		}
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// 218 bytes: the three locations, the phone work areas at 72 and 96, the key status
+			// at 120 and the menu line at 128.
+			_MF_OSBLOCK = new byte[218];
+			Alphanumeric.InitBlock(_MF_OSBLOCK,0,(byte)32,218);
+		}
+		[System.Runtime.CompilerServices.SpecialName]
+		static internal void _MF_INITCLS()
+		{
+			// Byte 0: the space the locations are compared with.
+			_MF_LITBLOCK = new byte[] { 32 };
+		}
+		public virtual void Move_Text_Data()
+		{
+			MicroFocus.COBOL.Program.RunUnitThread _MF_data = default(MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				_MF_data = Control.ProgramEnter(this);
+				this.CLIENT_NUM_SCR_TOP = this.Phone_Digits(this.BELLENO0150B_msk_HOME_PHON1.Text);
+				Helper.MoveStringToAlpha(_MF_OSBLOCK,0,20,this.BELLENO0150B_rch_HOME_PHON1_LOC.Text,this);
+				this.PHON_1_SCR_TOP = this.Phone_Digits(this.BELLENO0150B_msk_HOME_PHON2.Text);
+				Helper.MoveStringToAlpha(_MF_OSBLOCK,24,20,this.BELLENO0150B_rch_HOME_PHON2_LOC.Text,this);
+				this.PHON_2_SCR_TOP = this.Phone_Digits(this.BELLENO0150B_msk_FAX_PHON1.Text);
+				Helper.MoveStringToAlpha(_MF_OSBLOCK,48,20,this.BELLENO0150B_rch_FAX_PHON1_LOC.Text,this);
+				this.PHON_3_SCR_TOP = this.Phone_Digits(this.BELLENO0150B_msk_CELL_PHON1.Text);
+				this.PHON_4_SCR_TOP = this.Phone_Digits(this.BELLENO0150B_msk_CELL_PHON2.Text);
+			}
+			finally
+			{
+				Control.ProgramExit(_MF_data);
+			}
+		}
+		// The masked text goes to the area at 72; Remove_Char leaves its digits at 96.
+		private ulong Phone_Digits(string text)
+		{
+			Alphanumeric.InitBlock(_MF_OSBLOCK,96,(byte)32,16);
+			Helper.MoveStringToAlpha(_MF_OSBLOCK,72,16,text,this);
+			this.Remove_Char();
+			return this.OUT_POS == 1 ? 0UL : (ulong)Display.Load64bitU(_MF_OSBLOCK,96,this.OUT_POS - 1);
+		}
 		[DebugIDYFile(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO0150BForm_1.idy")]
 		[DebugNameID(@"00001194")]
 		private void InitializeComponent()

@@ -924,6 +924,95 @@ public partial class BELLENO0155Form: System.Windows.Forms.Form, MicroFocus.COBO
 	private void _MF_INITOBJ0()
 	{
 	}
+	[System.Runtime.CompilerServices.SpecialName]
+	[System.Diagnostics.DebuggerHidden]
+	private void _MF_INITOBJ1()
+	{
+		// 466 bytes: the last field, the menu line, is 90 bytes at 376.
+		_MF_OSBLOCK = new byte[466];
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 466);
+	}
+	[System.Runtime.CompilerServices.SpecialName]
+	internal static void _MF_INITCLS()
+	{
+	}
+	private void BELLENO0155Form_Load(object sender, System.EventArgs e)
+	{
+		MicroFocus.COBOL.Program.RunUnitThread _MF_RN_Entry = default;
+		try
+		{
+			_MF_RN_Entry = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+		messageText = "BELLENO0155";
+		StartPosition = FormStartPosition.Manual;
+		Location = new System.Drawing.Point(workValue1, workValue2);
+		Width = 1;
+		Height = 1;
+		Show();
+		Width = 1347;
+		Height = 792;
+		keyPressed = null;
+		skipSave = 0;
+		lblMenuLine.Text = MenuLine;
+		lblClientAccountNumber.Text = clientAccountNumber.ToString();
+		lblClientLastName.Text = ClientLastName;
+		lblClientFirstName.Text = ClientFirstName;
+		lblClientMiddleInit.Text = ClientMiddleInit;
+		mskResidenceNumber.Text = residenceNumber == 0 ? "" : residenceNumber.ToString("00");
+		rchResidenceDescript.Text = ResidenceDescript;
+		rchCompanyName.Text = AlarmCompanyName;
+		rchAddressLine01.Text = AddressLine01;
+		rchAddressLine02.Text = AddressLine02;
+		rchCompanyCity.Text = CompanyCity;
+		txtCompanyState.Text = CompanyState;
+		mskCompanyZip.Text = companyZip == 0 ? "" : companyZip.ToString("000000000");
+		mskPhoneCentral.Text = phoneCentral == 0 ? "" : phoneCentral.ToString();
+		rchAccountNumber.Text = AccountNumber;
+		mskPhoneSales.Text = phoneSales == 0 ? "" : phoneSales.ToString();
+		rchType.Text = AlarmType;
+		mskPhoneService.Text = phoneService == 0 ? "" : phoneService.ToString();
+		rchPasswordKey.Text = PasswordKey;
+		rchPasswordVerbal.Text = PasswordVerbal;
+		Set_Field_Colors();
+		Set_Active_Field();
+		}
+		finally
+		{
+			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RN_Entry);
+		}
+	}
+	public virtual void Move_Text_Data()
+	{
+		MicroFocus.COBOL.Program.RunUnitThread _MF_RN_Entry = default;
+		try
+		{
+			_MF_RN_Entry = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+		AlarmCompanyName = rchCompanyName.Text;
+		AddressLine01 = rchAddressLine01.Text;
+		AddressLine02 = rchAddressLine02.Text;
+		CompanyCity = rchCompanyCity.Text;
+		CompanyState = txtCompanyState.Text;
+		companyZip = (uint)Digits(mskCompanyZip.Text);
+		phoneCentral = Digits(mskPhoneCentral.Text);
+		AccountNumber = rchAccountNumber.Text;
+		phoneSales = Digits(mskPhoneSales.Text);
+		AlarmType = rchType.Text;
+		phoneService = Digits(mskPhoneService.Text);
+		PasswordKey = rchPasswordKey.Text;
+		PasswordVerbal = rchPasswordVerbal.Text;
+		}
+		finally
+		{
+			MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RN_Entry);
+		}
+	}
+	// The masked text goes to the area at 320; Remove_Char leaves its digits at 344.
+	private ulong Digits(string text)
+	{
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 344, (byte)32, 16);
+		MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 320, 16, text, this);
+		Remove_Char();
+		return targetIndex == 1 ? 0UL : (ulong)MicroFocus.COBOL.Program.Display.Load64bitU(_MF_OSBLOCK, 344, targetIndex - 1);
+	}
 
 	[MicroFocus.COBOL.Info.DebugNameID("00001BC6")]
 	[MicroFocus.COBOL.Info.DebugIDYFileAttribute("C:\\Mifocus1WF\\quamevo2\\obj\\Debug\\GALDERIO.GALDERIO_BELLENO0155Form_1.idy")]

@@ -1853,6 +1853,24 @@ namespace GALDERIO {
             // to the checks in the Load handler.
             MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, ((int)(0)), ((byte)(32)), 1056);
         }
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal static void _MF_INITCLS() {
+            // Bytes 0 and 1: the spaces the fields are compared with.
+            _MF_LITBLOCK = new byte[] { 32, 32 };
+        }
+        
+        public virtual void Move_Text_Data() {
+            MicroFocus.COBOL.Program.RunUnitThread __thread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                __thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                string selection = this.mskResiSelect.Text.Trim();
+                this.selectionNumber = ((byte)((selection.Length == 0) ? 0 : int.Parse(selection)));
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(__thread);
+            }
+        }
+        
         /// <summary>
         /// The static constructor registers the type with the runtime before any instance is made.
         /// </summary>

@@ -235,5 +235,12 @@ public partial class BELLENO104 : global::MicroFocus.COBOL.Program.IObjectContro
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     private int _MF_FIRST_TIME_1;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    // Only the lengths of the literals survive (eight bytes each at 758..805, moved into working
+    // storage that nothing here reads); they are kept as spaces.
+    private static readonly byte[] _MF_LITBLOCK = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat((byte)32, 806));
+    [global::System.Diagnostics.DebuggerHidden]
+    private bool _MF_PERFORM_4_1(int _MF_PERFORM_FLAGS, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        // Nothing of the main paragraph survives (no sub-paragraph, file, caller or dialog member used).
+        return true;
+    }
 }

@@ -333,11 +333,11 @@ public class BELLENO140 : IObjectControl
 		{
 			// The header fields are reloaded from the caller's record on every pass, so both
 			// panels always show the current record.
-			BELLENO0140L_00001A69.__n271b59b80941c92335ca1d90 = (ulong)Display.Load64bitU(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS, 10);
-			BELLENO0140L_00001A69.__n31b6c4e450d858ccacdf8a54 = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 54, 20, this);
-			BELLENO0140L_00001A69.__na2388b83769031de4275f97c = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 74, 15, this);
-			BELLENO0140L_00001A69.__n9d20684cb39b5e8eaa2f4c93 = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 89, 1, this);
-			BELLENO0140L_00001A69.__n82057f78ac4b54caefd09a34 = 
+			BELLENO0140L_00001A69.sto = (ulong)Display.Load64bitU(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS, 10);
+			BELLENO0140L_00001A69.stp = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 54, 20, this);
+			BELLENO0140L_00001A69.stq = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 74, 15, this);
+			BELLENO0140L_00001A69.str = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 89, 1, this);
+			BELLENO0140L_00001A69.sua = 
 			"F1-TOOGLE FOR ADDITIONA DATE, F2-PREVIOUS PANEL"
 			;
 			// The panel row counter starts at 0 while the memo index starts at 1, so memo line n
@@ -352,14 +352,14 @@ public class BELLENO140 : IObjectControl
 				int memoLine = lineIndex - 1;
 				if (memoLine >= 14 || memoLine < 0)
 					throw new COBOLSubscriptOverflowException();
-				BELLENO0140L_00001A69.set___nf7a67042fb5b47340785458e((int)memoRow, Helper.MoveAlphaToString(workingStorage, 3440 + memoLine * 75, 75, this));
+				BELLENO0140L_00001A69[(int)memoRow] = Helper.MoveAlphaToString(workingStorage, 3440 + memoLine * 75, 75, this);
 				memoRow = (byte)((memoRow + 1) % 100);
 				lineIndex = (short)((lineIndex + 1) % 10000);
 			}
 			// The panel opens at the position saved by whichever window closed last, because every
 			// window in this module shares 6200 and 6204.
-			BELLENO0140L_00001A69.__n1c0a5a18d3f2561b618aac29 = Display.Load32bitU(workingStorage, 6200, 4);
-			BELLENO0140L_00001A69.__n5ba7d4acc2392d32c49e3c2e = Display.Load32bitU(workingStorage, 6204, 4);
+			BELLENO0140L_00001A69.sty = Display.Load32bitU(workingStorage, 6200, 4);
+			BELLENO0140L_00001A69.stz = Display.Load32bitU(workingStorage, 6204, 4);
 			((System.Windows.Forms.Form)BELLENO0140L_00001A69).ShowDialog();
 			// The position is kept to 4 digits by taking it modulo 10000. The stored field gets
 			// the remainder as is, while formLeft and formTop get its absolute value. For example,
@@ -372,21 +372,21 @@ public class BELLENO140 : IObjectControl
 			this.formTop = (ushort)Math.Abs(top % 10000);
 			// The key the user pressed is written into the 10-byte area at 6184 before it is
 			// tested. Other code that reads 6184 sees the last key pressed.
-			Helper.MoveStringToAlpha(workingStorage, 6184, 10, BELLENO0140L_00001A69.__nf913d7d582936e83c497281b, this);
-			if (BELLENO0140L_00001A69.__nc5b973ee08666b34986d1808 == "F2 Key")
+			Helper.MoveStringToAlpha(workingStorage, 6184, 10, BELLENO0140L_00001A69.stx, this);
+			if (BELLENO0140L_00001A69.stw == "F2 Key")
 				return;
 			// Any key other than F1 or F2 goes back to the top and shows the first panel again.
-			if (!(BELLENO0140L_00001A69.__nc5b973ee08666b34986d1808 == "F1 Key"))
+			if (!(BELLENO0140L_00001A69.stw == "F1 Key"))
 				continue;
 			// The second panel repeats until F2. After F2 the outer loop shows the first panel
 			// again rather than leaving.
 			do
 			{
-				BELLENO0140M_00001AD1.__n271b59b80941c92335ca1d90 = (ulong)Display.Load64bitU(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS, 10);
-				BELLENO0140M_00001AD1.__n31b6c4e450d858ccacdf8a54 = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 54, 20, this);
-				BELLENO0140M_00001AD1.__na2388b83769031de4275f97c = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 74, 15, this);
-				BELLENO0140M_00001AD1.__n9d20684cb39b5e8eaa2f4c93 = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 89, 1, this);
-				BELLENO0140M_00001AD1.__n82057f78ac4b54caefd09a34 = 
+				BELLENO0140M_00001AD1.sub = (ulong)Display.Load64bitU(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS, 10);
+				BELLENO0140M_00001AD1.suc = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 54, 20, this);
+				BELLENO0140M_00001AD1.sud = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 74, 15, this);
+				BELLENO0140M_00001AD1.sue = Helper.MoveAlphaToString(_MF_LCDATA._MF_LINK_PS, _MF_LCDATA._MF_LNKO_PS + 89, 1, this);
+				BELLENO0140M_00001AD1.sun = 
 				"F2 - PREVIOUS PANEL"
 				;
 				extraMemoRow = 0;
@@ -398,12 +398,12 @@ public class BELLENO140 : IObjectControl
 						throw new COBOLSubscriptOverflowException();
 					// The second panel shows the next 14 memo lines of 75 bytes, starting at 4496,
 					// right after the first set, which ends at 4489.
-					BELLENO0140M_00001AD1.set___nf7a67042fb5b47340785458e((int)extraMemoRow, Helper.MoveAlphaToString(workingStorage, 4496 + memoLine * 75, 75, this));
+					BELLENO0140M_00001AD1[(int)extraMemoRow] = Helper.MoveAlphaToString(workingStorage, 4496 + memoLine * 75, 75, this);
 					extraMemoRow = (byte)((extraMemoRow + 1) % 100);
 					lineIndex = (short)((lineIndex + 1) % 10000);
 				}
-				BELLENO0140M_00001AD1.__n1c0a5a18d3f2561b618aac29 = Display.Load32bitU(workingStorage, 6200, 4);
-				BELLENO0140M_00001AD1.__n5ba7d4acc2392d32c49e3c2e = Display.Load32bitU(workingStorage, 6204, 4);
+				BELLENO0140M_00001AD1.sul = Display.Load32bitU(workingStorage, 6200, 4);
+				BELLENO0140M_00001AD1.sum = Display.Load32bitU(workingStorage, 6204, 4);
 				((System.Windows.Forms.Form)BELLENO0140M_00001AD1).ShowDialog();
 				int extraLeft = ((System.Windows.Forms.Form)BELLENO0140M_00001AD1).Location.X;
 				Display.Store32bitU(extraLeft % 10000, workingStorage, 6200, 4);
@@ -411,8 +411,8 @@ public class BELLENO140 : IObjectControl
 				int extraTop = ((System.Windows.Forms.Form)BELLENO0140M_00001AD1).Location.Y;
 				Display.Store32bitU(extraTop % 10000, workingStorage, 6204, 4);
 				this.formTop = (ushort)Math.Abs(extraTop % 10000);
-				Helper.MoveStringToAlpha(workingStorage, 6184, 10, BELLENO0140M_00001AD1.__nf913d7d582936e83c497281b, this);
-			} while (!(BELLENO0140M_00001AD1.__nc5b973ee08666b34986d1808 == "F2 Key"));
+				Helper.MoveStringToAlpha(workingStorage, 6184, 10, BELLENO0140M_00001AD1.suk, this);
+			} while (!(BELLENO0140M_00001AD1.suj == "F2 Key"));
 		}
 	}
 	/// <summary>
@@ -426,13 +426,13 @@ public class BELLENO140 : IObjectControl
 	ref _MF_LCTYPE_1 _MF_LCDATA)
 	{
 		byte[] workingStorage = _MF_WSBLOCK;
-		PRTPASSW_00001C08.__n1c0a5a18d3f2561b618aac29 = Display.Load32bitU(workingStorage, 6200, 4);
-		PRTPASSW_00001C08.__n5ba7d4acc2392d32c49e3c2e = Display.Load32bitU(workingStorage, 6204, 4);
+		PRTPASSW_00001C08.qdl = Display.Load32bitU(workingStorage, 6200, 4);
+		PRTPASSW_00001C08.qdm = Display.Load32bitU(workingStorage, 6204, 4);
 		((System.Windows.Forms.Form)PRTPASSW_00001C08).ShowDialog();
-		Helper.MoveStringToAlpha(workingStorage, 6184, 10, PRTPASSW_00001C08.__nf913d7d582936e83c497281b, this);
+		Helper.MoveStringToAlpha(workingStorage, 6184, 10, PRTPASSW_00001C08.PASSWORD, this);
 		// The message is cleared after the dialog closes, so the next time the window opens it
 		// starts with a blank message.
-		PRTPASSW_00001C08.__n82057f78ac4b54caefd09a34 = " ";
+		PRTPASSW_00001C08.qdn = " ";
 	}
 	/// <summary>
 	/// Each of these tests checks one byte of the shared block for the character '1' (49). Any

@@ -291,6 +291,25 @@ internal int _MF_MOVE_CORR_TALLY;
     }
 
     [DebuggerHidden()]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (0 == _MF_FIRST_TIME_1)
+        {
+            _MF_FIRST_TIME_1 = 1;
+            // Both files start closed (open mode 128), as _MF_CANCEL reads it.
+            _MF_WSBLOCK[25312 + 7] = 128;
+            _MF_WSBLOCK[25528 + 7] = 128;
+        }
+    }
+
+    [DebuggerHidden()]
+    private bool _MF_PERFORM_4_2(int _MF_PERFORM_FLAGS, ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        // Nothing of the main paragraph survives (no sub-paragraph, dialog or caller; only the file and condition helpers).
+        return true;
+    }
+
+    [DebuggerHidden()]
     public BELLENO150()
     {
         _MF_FIRST_TIME_1 = 0;

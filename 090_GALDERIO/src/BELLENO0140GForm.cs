@@ -1,0 +1,9 @@
+namespace GALDERIO
+{
+    /// <summary>
+    /// Declared by BELLENO140, whose code uses none of its members; no file held it.
+    /// </summary>
+    public partial class BELLENO0140GForm : System.Windows.Forms.Form
+    {
+    }
+}
