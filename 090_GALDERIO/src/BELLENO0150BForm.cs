@@ -125,14 +125,14 @@ namespace GALDERIO
 				// ENTER_KEY starts as null so Form_Closing treats the screen as not ended until
 				// End or a user close sets it.
 				this.ENTER_KEY = null;
-				this.BELLENO0150B_msk_HOME_PHON1.Text = null;
+				this.BELLENO0150B_msk_HOME_PHON1.Text = "";
 				this.BELLENO0150B_rch_HOME_PHON1_LOC.Text = null;
-				this.BELLENO0150B_msk_HOME_PHON2.Text = null;
+				this.BELLENO0150B_msk_HOME_PHON2.Text = "";
 				this.BELLENO0150B_rch_HOME_PHON2_LOC.Text = null;
-				this.BELLENO0150B_msk_FAX_PHON1.Text = null;
+				this.BELLENO0150B_msk_FAX_PHON1.Text = "";
 				this.BELLENO0150B_rch_FAX_PHON1_LOC.Text = null;
-				this.BELLENO0150B_msk_CELL_PHON1.Text = null;
-				this.BELLENO0150B_msk_CELL_PHON2.Text = null;
+				this.BELLENO0150B_msk_CELL_PHON1.Text = "";
+				this.BELLENO0150B_msk_CELL_PHON2.Text = "";
 				// WS_KEY_STATUS = 0 lets Form_Closing copy the fields back.
 				this.WS_KEY_STATUS = 0;
 				// The menu line is the 90 bytes at offset 128, the same area as WS_MENU_LINE.

@@ -137,7 +137,7 @@ namespace GALDERIO
             // Clears any response left from an earlier showing so only the key that ends this
             // session is reported.
             _response = null;
-            msk_RESIDENCE.Text = null;
+            msk_RESIDENCE.Text = "";
             _textDataProcessed = 0;
             lbl_MENU_LINE.Text = _menuLine;
             msk_RESIDENCE.SelectionStart = 0;
@@ -195,7 +195,7 @@ namespace GALDERIO
                     lbl_MENU_LINE.Text = "Invalid Entry";
                     // Clearing the box makes the next Enter fail the whitespace check until a new
                     // digit is typed.
-                    msk_RESIDENCE.Text = null;
+                    msk_RESIDENCE.Text = "";
                 }
                 else
                 {

@@ -286,7 +286,7 @@ namespace GALDERIO {
                     this.rowIndex = ((byte)(((this.rowIndex + 1) 
                                     % 100)));
                 }
-                this.mskResiSelect.Text = ((string)(null));
+                this.mskResiSelect.Text = "";
                 this.lblMenuLine.Text = (string)MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 960, 90, this);
                 // An account number of zero is treated as not set, and the label is left empty.
                 if ((this.clientAcctNo != 0)) {
