@@ -1,0 +1,16 @@
+using System.Reflection;
+using System.Windows.Forms;
+
+// Reaches a dialog's controls and handlers the way its own code does, without ShowDialog.
+internal static class A10Forms
+{
+    private const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+    public static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
+
+    public static string Text(object form, string control) => Field<System.Windows.Forms.Control>(form, control).Text;
+
+    public static void Type(object form, string control, string text) => Field<System.Windows.Forms.Control>(form, control).Text = text;
+
+    public static void Key(Form form, Keys key) => form.GetType().GetMethod("Key_Up", All).Invoke(form, new object[] { form, new KeyEventArgs(key) });
+}

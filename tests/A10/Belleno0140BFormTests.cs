@@ -1,0 +1,24 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno0140BFormTests
+{
+    [Fact]
+    public void KeepsTheCallersAnswerWhenLeftBlankAndHandsBackTheTypedOne()
+    {
+        using (BELLENO0140BForm form = new BELLENO0140BForm())
+        {
+            form.sra = "N";
+            form.srh = "SEARCH BY CHART";
+            form.Show();
+            Assert.Equal("SEARCH BY CHART", A10Forms.Text(form, "lblMenuLine").TrimEnd());
+            A10Forms.Key(form, Keys.Return);
+            Assert.Equal("N", form.sra);
+            A10Forms.Type(form, "txtChartAcctQues", "Y");
+            A10Forms.Key(form, Keys.Return);
+            Assert.Equal("Y", form.sra);
+            Assert.Equal("Enter Key", form.srd);
+        }
+    }
+}

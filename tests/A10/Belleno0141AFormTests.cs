@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno0141AFormTests
+{
+    [Fact]
+    public void ShowsTheDocumentAndReportsTheFunctionKey()
+    {
+        using (BELLENO0141AForm form = new BELLENO0141AForm())
+        {
+            form.suo = 77;
+            form.suu = "ACME SUPPLY";
+            form.CITY = "SPRINGFIELD";
+            form.suv = 10524;
+            form.svc = "5100 OFFICE SUPPLIES";
+            form.svo = 125.50m;
+            form.Show();
+            Assert.Equal("77", A10Forms.Text(form, "gmy"));
+            Assert.Equal("ACME SUPPLY", A10Forms.Text(form, "gmu").TrimEnd());
+            Assert.Equal("SPRINGFIELD", A10Forms.Text(form, "gmr").TrimEnd());
+            Assert.Equal("01/05/24", A10Forms.Text(form, "gmd"));
+            Assert.Equal("5100 OFFICE SUPPLIES", A10Forms.Text(form, "gmn").TrimEnd());
+            // A date or amount of zero leaves its box empty.
+            Assert.Equal("", A10Forms.Field<MaskedTextBox>(form, "gnb").Text.Trim('/', ' '));
+            A10Forms.Key(form, Keys.F3);
+            Assert.Equal("F3 Key", form.svv);
+            Assert.Equal("BELLENO0141A", form.svw);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno0150CFormTests
+{
+    [Fact]
+    public void RejectsACodeOutsideTheChoicesAndHandsBackAValidOne()
+    {
+        using (BELLENO0150CForm form = new BELLENO0150CForm())
+        {
+            form.Show();
+            A10Forms.Type(form, "msk_RESIDENCE", "7");
+            A10Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Entry", A10Forms.Text(form, "lbl_MENU_LINE"));
+            Assert.True(form.Visible);
+            A10Forms.Type(form, "msk_RESIDENCE", "2");
+            A10Forms.Key(form, Keys.Return);
+            Assert.Equal(2, form.RESIDENCE);
+            Assert.Equal("Enter Key", form.Response);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno0155FormTests
+{
+    [Fact]
+    public void LeavingTheCityHandsBackTheCompanyWithItsExitCode()
+    {
+        using (BELLENO0155Form form = new BELLENO0155Form())
+        {
+            form.AlarmCompanyName = "ACME ALARMS";
+            form.PhoneCentral = 8005550000;
+            form.Show();
+            Assert.Equal("ACME ALARMS", A10Forms.Text(form, "rchCompanyName").TrimEnd());
+            Assert.Equal("(800) 555-0000", A10Forms.Text(form, "mskPhoneCentral"));
+            Assert.Equal(7, form.ActiveField);
+            A10Forms.Type(form, "mskCompanyZip", "123456789");
+            A10Forms.Type(form, "rchCompanyCity", "SPRINGFIELD");
+            form.ActiveField = 10;
+            A10Forms.Key(form, Keys.Down);
+            Assert.Equal(1010, form.ExitCode);
+            Assert.Equal(11, form.ActiveField);
+            Assert.Equal("SPRINGFIELD", form.CompanyCity.TrimEnd());
+            Assert.Equal(123456789U, form.CompanyZip);
+            Assert.Equal(8005550000UL, form.PhoneCentral);
+        }
+    }
+}
