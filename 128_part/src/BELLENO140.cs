@@ -429,7 +429,7 @@ public class BELLENO140 : IObjectControl
 		PRTPASSW_00001C08.qdl = Display.Load32bitU(workingStorage, 6200, 4);
 		PRTPASSW_00001C08.qdm = Display.Load32bitU(workingStorage, 6204, 4);
 		((System.Windows.Forms.Form)PRTPASSW_00001C08).ShowDialog();
-		Helper.MoveStringToAlpha(workingStorage, 6184, 10, PRTPASSW_00001C08.PASSWORD, this);
+		Helper.MoveStringToAlpha(workingStorage, 6184, 10, PRTPASSW_00001C08.qdk, this);
 		// The message is cleared after the dialog closes, so the next time the window opens it
 		// starts with a blank message.
 		PRTPASSW_00001C08.qdn = " ";
