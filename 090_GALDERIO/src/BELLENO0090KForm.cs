@@ -1205,6 +1205,13 @@ namespace GALDERIO {
             displayFields = new System.Windows.Forms.TextBox[19];
         }
         [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[786];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 786);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
         internal static void _MF_INITCLS()
         {
             for (; ; )

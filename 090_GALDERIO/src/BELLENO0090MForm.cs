@@ -116,7 +116,7 @@ namespace GALDERIO
                 this.Width = 1321;
                 this.Height = 389;
                 keyPressed = null;
-                this.shipDateMaskedTextBox.Text = null;
+                this.shipDateMaskedTextBox.Text = "";
                 this.alwaysChargeTextBox.Text = null;
                 this.clientNameLabel.Text = null;
                 this.carrierNameLabel.Text = null;
@@ -385,6 +385,60 @@ namespace GALDERIO
                         }
                         this.tempRichTextBox.Text = null;
                     }
+                }
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_runUnit);
+            }
+        }
+
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread _MF_runUnit = Control.ProgramEnter(this);
+            try
+            {
+                // Field 1 is the ship date (MMDDYY), 2 the always-charge flag and 5 the charge.
+                editErrorFlag = 0;
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 1, this.alwaysChargeTextBox.Text, this);
+                foreach (ushort field in new ushort[] { 1, 5 })
+                {
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 80, 20, field == 1 ? this.shipDateMaskedTextBox.Text : this.shipChargeRichTextBox.Text, this);
+                    Alphanumeric.InitBlock(_MF_OSBLOCK, 104, (byte)32, 20);
+                    Remove_Char();
+                    string digits = Helper.MoveAlphaToString(_MF_OSBLOCK, 104, 20, this).TrimEnd();
+                    long value = 0L;
+                    if (digits.Length != 0 && !long.TryParse(digits, System.Globalization.NumberStyles.None, null, out value))
+                    {
+                        editErrorFlag = 1;
+                        activeField = field;
+                        break;
+                    }
+                    if (field == 1)
+                        shipDate = (uint)(value % 1000000L);
+                    else
+                        shipCharge = value % 1000000000000L;
+                }
+                if (1 != editErrorFlag)
+                    exitFlag = 1;
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_runUnit);
+            }
+        }
+
+        private void Always_Charged_Text_Changed(object sender, System.EventArgs e)
+        {
+            RunUnitThread _MF_runUnit = Control.ProgramEnter(this);
+            try
+            {
+                // The one-letter flag, once typed (not loaded), moves on to the charge.
+                if (0 == loadingFlag && Helper.CompareStringFig(this.alwaysChargeTextBox.Text, " ") != 0)
+                {
+                    activeField = 5;
+                    Set_Field_Colors();
+                    Set_Active_Field();
                 }
             }
             finally
@@ -1104,6 +1158,28 @@ namespace GALDERIO
         [DebuggerHidden]
         private void _MF_INITOBJ0()
         {
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[426];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 426);
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            // 0: ZERO; 1..5: 99/99/99; 6..8: "$.,"; 9: SPACE; 10..19: $$,$$$,$$$,$$9.99;
+            // 20..73: the Mask_Field pictures $9.99 up to $$$$,$$$,$$9.99.
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 32,
+                0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x03, 0x00, 0x06, 0x10, 0x13, 0x00, 0x06, 0x10, 0x23, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
         }
 
         static BELLENO0090MForm()

@@ -1215,6 +1215,20 @@ namespace GALDERIO
 			menuFields = new TextBox[16];
 		}
 
+		[SpecialName, DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			_MF_OSBLOCK = new byte[674];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 674);
+		}
+
+		[SpecialName, DebuggerHidden]
+		internal static void _MF_INITCLS()
+		{
+			// 0: the space an empty line is made of.
+			_MF_LITBLOCK = new byte[] { 32 };
+		}
+
 		static BELLENO0090NForm()
 		{
 			Control.Init(typeof(BELLENO0090NForm).TypeHandle);

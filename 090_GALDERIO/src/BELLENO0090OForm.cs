@@ -171,12 +171,12 @@ namespace GALDERIO
                 // and the sixteen slots fill bytes 0 to 575. A slot is copied only when the
                 // comparison against the literal block is nonzero. Otherwise the box keeps the
                 // null text set by the first loop, so a slot that matches shows as an empty line.
-                if (Alphanumeric.CompareAlphaToAllAlpha(this._MF_OSBLOCK, 0 + ((fieldIndex >= 16 || fieldIndex < 0) ? (throw new COBOLSubscriptOverflowException()) : fieldIndex) * (36), BELLENO0090OForm._MF_LITBLOCK, 0, 36, 1) != 0)
+                if (Alphanumeric.CompareAlphaToAllAlpha(this._MF_OSBLOCK, 0 + ((fieldIndex >= 16 || fieldIndex < 0) ? throw new COBOLSubscriptOverflowException() : fieldIndex) * (36), BELLENO0090OForm._MF_LITBLOCK, 0, 36, 1) != 0)
                 {
                     // The subscript guard throws COBOLSubscriptOverflowException for an index
                     // outside 0 to 15. The loop bound keeps fieldIndex inside that range, so
                     // changing the bound past 15 turns into that exception, not an array error.
-                    levelTwoFields[fieldIndex].Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 0 + ((fieldIndex >= 16 || fieldIndex < 0) ? (throw new COBOLSubscriptOverflowException()) : fieldIndex) * (36), 36, this);
+                    levelTwoFields[fieldIndex].Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 0 + ((fieldIndex >= 16 || fieldIndex < 0) ? throw new COBOLSubscriptOverflowException() : fieldIndex) * (36), 36, this);
                 }
                 fieldIndex = (byte) ((fieldIndex + 1) % 100);
             }
@@ -639,14 +639,14 @@ namespace GALDERIO
     {
         get
         {
-            return Helper.MoveAlphaToString(_MF_OSBLOCK, 0 + ((_MF_SUB_1 >= 16 || _MF_SUB_1 < 0) ? (throw new COBOLSubscriptOverflowException()) : _MF_SUB_1) * (36), 36, this);
+            return Helper.MoveAlphaToString(_MF_OSBLOCK, 0 + ((_MF_SUB_1 >= 16 || _MF_SUB_1 < 0) ? throw new COBOLSubscriptOverflowException() : _MF_SUB_1) * (36), 36, this);
         }
         set
         {
             string __V = value;
             // The write goes straight into the 36-byte slot. Text already showing on the form
             // changes only when the form loads again.
-            Helper.MoveStringToAlpha(_MF_OSBLOCK, 0 + ((_MF_SUB_1 >= 16 || _MF_SUB_1 < 0) ? (throw new COBOLSubscriptOverflowException()) : _MF_SUB_1) * (36), 36, __V, this);
+            Helper.MoveStringToAlpha(_MF_OSBLOCK, 0 + ((_MF_SUB_1 >= 16 || _MF_SUB_1 < 0) ? throw new COBOLSubscriptOverflowException() : _MF_SUB_1) * (36), 36, __V, this);
         }
     }
 
@@ -748,6 +748,22 @@ namespace GALDERIO
         // The 16-element array is replaced in the constructor by one holding the actual boxes in
         // order 1 to 16. Index i there is entry i + 1.
         levelTwoFields = new TextBox[16];
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITOBJ1()
+    {
+        _MF_OSBLOCK = new byte[674];
+        Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 674);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    internal static void _MF_INITCLS()
+    {
+        // 0: the space an empty line is made of.
+        _MF_LITBLOCK = new byte[] { 32 };
     }
 
     #region Windows Form Designer generated code

@@ -820,6 +820,22 @@ namespace GALDERIO
 			levelThreeFields = new TextBox[16];
 		}
 
+		[System.Runtime.CompilerServices.SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			_MF_OSBLOCK = new byte[674];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 674);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[DebuggerHidden]
+		internal static void _MF_INITCLS()
+		{
+			// 0: the space an empty line is made of.
+			_MF_LITBLOCK = new byte[] { 32 };
+		}
+
 		[MicroFocus.COBOL.Info.DebugNameID("000011DF")]
 		[MicroFocus.COBOL.Info.DebugIDYFile("C:\\Mifocus1WF\\quamevo2\\obj\\Debug\\GALDERIO.GALDERIO_BELLENO0090PForm_1.idy")]
 		private void InitializeComponent()

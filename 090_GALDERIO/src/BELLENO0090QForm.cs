@@ -769,6 +769,130 @@ public partial class BELLENO0090QForm:System.Windows.Forms.Form, MicroFocus.COBO
 	MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thr_local);
 	}
 	}
+	[MicroFocus.COBOL.Info.DebugNameIDAttribute("00002A01")]
+	private void BELLENO0090QForm_Load(object sender, System.EventArgs e)
+	{
+	MicroFocus.COBOL.Program.RunUnitThread _MF_thr_local = default(MicroFocus.COBOL.Program.RunUnitThread);
+	try {
+		_MF_thr_local = MicroFocus.COBOL.Program.Control.ProgramEnter((MicroFocus.COBOL.Program.IObjectControl)this);
+		ws_CLIENT = "BELLENO0090Q";
+		this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+		this.Location = new System.Drawing.Point(ws_ADJUSTED_USER_ID, ws_THUNK_CNT);
+		this.Width = 1;
+		this.Height = 1;
+		this.Show();
+		this.Width = 1408;
+		this.Height = 792;
+		ws_MSG_DESC = null;
+		ws_SKIP_SAVE = 0;
+		ws_ERROR_FLAG = 0;
+		this.msk_EXPENSE_DATE.Text = "";
+		this.txt_REPEAT_EXPENSE.Text = null;
+		this.rch_DOLLAR_AMOUNT.Text = null;
+		this.lbl_MENU_LINE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1320, 90, (MicroFocus.COBOL.Program.IObjectControl)this);
+		this.lbl_CLNT_NAME.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 0, 36, (MicroFocus.COBOL.Program.IObjectControl)this);
+		if (ws_GL_EXPENSE_KEY != 0UL)
+		{
+				this.lbl_CLNT_ACCT_NUM.Text = ws_GL_EXPENSE_KEY.ToString();
+		}
+		this.lbl_CHART_ACCOUNTS.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 56, 75, (MicroFocus.COBOL.Program.IObjectControl)this);
+		// A zero date or amount leaves its box empty.
+		if (ws_RETRY_COUNT != 0U)
+		{
+				MicroFocus.COBOL.Program.Edited.MoveDisplayToEdited(_MF_LITBLOCK, 0, 1, _MF_OSBLOCK, 1296, 8, _MF_LITBLOCK, 14, 5, _MF_LITBLOCK, 11, 6);
+				MicroFocus.COBOL.Program.Edited.Store32bitNumericEdited((int)ws_RETRY_COUNT, _MF_OSBLOCK, 1296, 8, _MF_LITBLOCK, 14, 5, _MF_LITBLOCK, 11);
+				this.msk_EXPENSE_DATE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1296, 8, (MicroFocus.COBOL.Program.IObjectControl)this);
+		}
+		if (_MF_OSBLOCK[1312] != (byte)' ')
+		{
+				this.txt_REPEAT_EXPENSE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1312, 1, (MicroFocus.COBOL.Program.IObjectControl)this);
+		}
+		if (ws_DOLLAR_AMOUNT != 0L)
+		{
+				MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(ws_DOLLAR_AMOUNT, _MF_OSBLOCK, 1224, 17, _MF_LITBLOCK, 1, 2058, _MF_LITBLOCK, 11);
+				this.rch_DOLLAR_AMOUNT.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1224, 17, (MicroFocus.COBOL.Program.IObjectControl)this);
+		}
+		for (ws_SUB_1 = 0; ws_SUB_1 <= 11; ws_SUB_1++)
+		{
+				this.rch_DESCRIPTIONS[ws_SUB_1].Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 136 + ws_SUB_1 * 75, 75, (MicroFocus.COBOL.Program.IObjectControl)this).TrimEnd();
+		}
+		Set_Field_Colors();
+		Set_Active_Field();
+	}
+	finally {
+	MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thr_local);
+	}
+	}
+	
+	public virtual void Move_Text_Data()
+	{
+	MicroFocus.COBOL.Program.RunUnitThread _MF_thr_local = default(MicroFocus.COBOL.Program.RunUnitThread);
+	try {
+		_MF_thr_local = MicroFocus.COBOL.Program.Control.ProgramEnter((MicroFocus.COBOL.Program.IObjectControl)this);
+		// Field 3 is the amount, 4 the date (MMDDYY), 5 the repeat flag, 8 to 19 the descriptions.
+		ws_ERROR_FLAG = 0;
+		foreach (ushort field in new ushort[] { 3, 4 })
+		{
+				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 1048, 20, field == 3 ? this.rch_DOLLAR_AMOUNT.Text : this.msk_EXPENSE_DATE.Text, (MicroFocus.COBOL.Program.IObjectControl)this);
+				MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 1072, (byte)32, 20);
+				Remove_Char();
+				string digits = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1072, 20, (MicroFocus.COBOL.Program.IObjectControl)this).TrimEnd();
+				long value = 0L;
+				if (digits.Length != 0 && !long.TryParse(digits, System.Globalization.NumberStyles.None, null, out value))
+				{
+				ws_ERROR_FLAG = 1;
+				ws_CURR_FIELD = field;
+				return;
+				}
+				if (field == 3)
+				ws_DOLLAR_AMOUNT = value % 1000000000000L;
+				else
+				ws_RETRY_COUNT = (uint)(value % 1000000L);
+		}
+		MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 1312, 1, this.txt_REPEAT_EXPENSE.Text, (MicroFocus.COBOL.Program.IObjectControl)this);
+		for (ws_SUB_1 = 0; ws_SUB_1 <= 11; ws_SUB_1++)
+		{
+				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 136 + ws_SUB_1 * 75, 75, this.rch_DESCRIPTIONS[ws_SUB_1].Text, (MicroFocus.COBOL.Program.IObjectControl)this);
+		}
+		ws_SKIP_SAVE = 1;
+	}
+	finally {
+	MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thr_local);
+	}
+	}
+	
+	private void Repeat_Expense_Text_Changed(object sender, System.EventArgs e)
+	{
+	MicroFocus.COBOL.Program.RunUnitThread _MF_thr_local = default(MicroFocus.COBOL.Program.RunUnitThread);
+	try {
+		_MF_thr_local = MicroFocus.COBOL.Program.Control.ProgramEnter((MicroFocus.COBOL.Program.IObjectControl)this);
+		// The one-letter flag, once typed (not loaded), moves on to the first description line.
+		if (this.txt_REPEAT_EXPENSE.ContainsFocus && MicroFocus.COBOL.Program.Helper.CompareStringFig(this.txt_REPEAT_EXPENSE.Text, " ") != 0)
+		{
+				ws_CURR_FIELD = 8;
+				Set_Field_Colors();
+				Set_Active_Field();
+		}
+	}
+	finally {
+	MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thr_local);
+	}
+	}
+	
+	[System.Runtime.CompilerServices.SpecialName]
+	[System.Diagnostics.DebuggerHidden]
+	internal static void _MF_INITCLS()
+	{
+	// 0: ZERO; 1..10: $$,$$$,$$$,$$9.99; 11..13: "$.,"; 14..18: 99/99/99;
+	// 19..72: the Mask_Field pictures $9.99 up to $$$$,$$$,$$9.99.
+	_MF_LITBLOCK = new byte[] { 48, 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44,
+		0x10, 0x08, 0x10, 0x08, 0x10,
+		0x03, 0x00, 0x06, 0x10, 0x13, 0x00, 0x06, 0x10, 0x23, 0x00, 0x06, 0x10,
+		0x13, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+		0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+		0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+	}
+	
 	public virtual ulong GlExpenseKey {get{return ws_GL_EXPENSE_KEY;}set{ws_GL_EXPENSE_KEY = value;}}
 	/// <summary>
 	/// The name occupies bytes 0 to 35 of the block. Text is padded with spaces or cut to 36

@@ -815,6 +815,111 @@ namespace GALDERIO
         {
         }
         
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            this._MF_OSBLOCK = new global::System.Byte[650];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (global::System.Byte)32, 650);
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+        }
+        
+        [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("00002A3C")]
+        private void BELLENO0090VForm_Load(global::System.Object sender, global::System.EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_S = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_S = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1205;
+                this.Height = 792;
+                this.keyPressed = null;
+                this.textMovedFlag = (global::System.Byte)(0U);
+                this.rchName.Text = this.ThirdPartyName.TrimEnd();
+                this.rchAddress1.Text = this.ThirdPartyAddress1.TrimEnd();
+                this.rchAddress2.Text = this.ThirdPartyAddress2.TrimEnd();
+                this.rchCity.Text = this.ThirdPartyCity.TrimEnd();
+                this.txtState.Text = this.ThirdPartyState.TrimEnd();
+                this.rchAttention.Text = this.ThirdPartyAttention.TrimEnd();
+                this.rchNotes1.Text = this.ThirdPartyNotes1.TrimEnd();
+                this.rchNotes2.Text = this.ThirdPartyNotes2.TrimEnd();
+                this.rchNotes3.Text = this.ThirdPartyNotes3.TrimEnd();
+                this.rchWarningMessage.Text = this.WarningMessage.TrimEnd();
+                // A zero ZIP, phone or fax leaves its masked box empty.
+                this.mskZipCode.Text = this.thirdPartyZip == 0U ? "" : this.thirdPartyZip.ToString("000000000");
+                this.mskPhone.Text = this.thirdPartyPhone == 0UL ? "" : this.thirdPartyPhone.ToString("0000000000");
+                this.mskFax.Text = this.thirdPartyFax == 0UL ? "" : this.thirdPartyFax.ToString("0000000000");
+                this.lblMenuLine.Text = "ENTER NAME FOR THIRD PARTY BILLING";
+                this.Set_Field_Colors();
+                this.Set_Active_Field();
+            }
+            finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_S);
+            }
+        }
+        
+        [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("0000E611")]
+        public virtual void Move_Text_Data()
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_S = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_S = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.ThirdPartyName = this.rchName.Text;
+                this.ThirdPartyAddress1 = this.rchAddress1.Text;
+                this.ThirdPartyAddress2 = this.rchAddress2.Text;
+                this.ThirdPartyCity = this.rchCity.Text;
+                this.ThirdPartyState = this.txtState.Text;
+                this.ThirdPartyAttention = this.rchAttention.Text;
+                this.ThirdPartyNotes1 = this.rchNotes1.Text;
+                this.ThirdPartyNotes2 = this.rchNotes2.Text;
+                this.ThirdPartyNotes3 = this.rchNotes3.Text;
+                // ZIP, phone and fax lose their punctuation through Remove_Char (14 bytes at 456
+                // into 480); the ZIP keeps its nine places, left-justified.
+                foreach (global::System.Windows.Forms.MaskedTextBox box in new global::System.Windows.Forms.MaskedTextBox[] { this.mskZipCode, this.mskPhone, this.mskFax })
+                {
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 456, 14, box.Text, this);
+                    global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 480, (global::System.Byte)32, 14);
+                    this.Remove_Char();
+                    global::System.String digits = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 480, 14, this).TrimEnd();
+                    global::System.UInt64 number;
+                    if (box == this.mskZipCode) digits = digits.Length == 0 ? digits : digits.PadRight(9, '0');
+                    global::System.UInt64.TryParse(digits, global::System.Globalization.NumberStyles.None, null, out number);
+                    if (box == this.mskZipCode) this.thirdPartyZip = (global::System.UInt32)(number % 1000000000UL);
+                    else if (box == this.mskPhone) this.thirdPartyPhone = number % 10000000000UL;
+                    else this.thirdPartyFax = number % 10000000000UL;
+                }
+            }
+            finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_S);
+            }
+        }
+        
+        [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("00010F2D")]
+        private void State_Text_Changed(global::System.Object sender, global::System.EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_S = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_S = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // A state typed in full (two letters, not the load) moves on to the ZIP, as Down does.
+                if (this.txtState.ContainsFocus && this.txtState.Text.Length >= 2)
+                {
+                    this.Set_Hot_Field();
+                    this.Set_Field_Colors();
+                    this.Set_Active_Field();
+                }
+            }
+            finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_S);
+            }
+        }
+        
         [global::MicroFocus.COBOL.Info.DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO0090VForm_1.idy")]
         [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("000013B8")]
         private void InitializeComponent()

@@ -1038,5 +1038,15 @@ namespace GALDERIO
         amountLabels = new System.Windows.Forms.Label[13];
         descriptionBoxes = new System.Windows.Forms.TextBox[13];
         }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]private void _MF_INITOBJ1()
+        {_MF_OSBLOCK = new byte[762];
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 762);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]internal static void _MF_INITCLS()
+        {// 0: ZERO; 1..5: 99/99/99; 6..8: "$.,"; 9..15: $$$,$$$,$$$.99; 16: SPACE.
+        _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 0x23, 0x07, 0x23, 0x07, 0x23, 0x06, 0x10, 32 };
+        }
     }
 }

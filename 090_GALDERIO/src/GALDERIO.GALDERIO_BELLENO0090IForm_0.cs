@@ -805,5 +805,17 @@ namespace GALDERIO
 		}
 		[global::System.Runtime.CompilerServices.SpecialName, global::System.Diagnostics.DebuggerHidden]
 		private void _MF_INITOBJ0() { carrierFields = new TextBox[16]; }
+		[global::System.Runtime.CompilerServices.SpecialName, global::System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			this._MF_OSBLOCK = new byte[418];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 418);
+		}
+		[global::System.Runtime.CompilerServices.SpecialName, global::System.Diagnostics.DebuggerHidden]
+		internal static void _MF_INITCLS()
+		{
+			// 0: the space an empty carrier slot is made of.
+			_MF_LITBLOCK = new byte[] { 32 };
+		}
 	}
 }

@@ -165,6 +165,12 @@ namespace GALDERIO {
       private void _MF_INITOBJ0() {
       }
       [System.Runtime.CompilerServices.SpecialName()]
+      [System.Diagnostics.DebuggerHidden()]
+      private void _MF_INITOBJ1() {
+        this._MF_OSBLOCK = new byte[98];
+        global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 98);
+      }
+      [System.Runtime.CompilerServices.SpecialName()]
       internal static void _MF_INITCLS() {
         for (;;) {
           return;}

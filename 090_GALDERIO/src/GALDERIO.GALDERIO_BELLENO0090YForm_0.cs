@@ -499,6 +499,93 @@ namespace GALDERIO
         } 
         #endregion 
 
+        #region BELLENO0090YForm_Load()
+        [DebugNameIDAttribute("00002B41")]
+        private void BELLENO0090YForm_Load(object sender, System.EventArgs e)
+        {
+            RunUnitThread thr = default(RunUnitThread);
+            try
+            {
+                thr = Control.ProgramEnter(this);
+                TRAN_STMT_PROG_NAME = "BELLENO0090Y";
+                base.StartPosition = FormStartPosition.Manual;
+                base.Location = new System.Drawing.Point(TRAN_STMT_TRANSFER_TO_PROG, TRAN_STMT_PROG_OUT);
+                base.Width = 1;
+                base.Height = 1;
+                base.Show();
+                base.Width = 1408;
+                base.Height = 781;
+                CURRENT_PRESSED_KEY = null;
+                NN_COMING_FROM_BELLENO0090 = 0;
+                NUM_SW_3 = 0;
+                msk_CREDIT_DATE.Text = "";
+                txt_DOLLAR_AMOUNT.Text = null;
+                lbl_MENU_LINE.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 1224, 90, this);
+                lbl_CLNT_NAME.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 0, 36, this);
+                if ((ulong)0 != l_nParm)
+                    lbl_CLNT_ACCT_NUM.Text = l_nParm.ToString();
+                // A zero date or amount leaves its box empty.
+                if ((uint)0 != WS_COMM_CREDIT_DATE)
+                {
+                    Edited.MoveDisplayToEdited(@_MF_LITBLOCK, 0, 1, @_MF_OSBLOCK, 1200, (int)8, @_MF_LITBLOCK, 14, (int)5, @_MF_LITBLOCK, 11, 6);
+                    Edited.Store32bitNumericEdited((int)WS_COMM_CREDIT_DATE, @_MF_OSBLOCK, 1200, (int)8, @_MF_LITBLOCK, 14, (int)5, @_MF_LITBLOCK, 11);
+                    msk_CREDIT_DATE.Text = Helper.MoveAlphaToString(@_MF_OSBLOCK, 1200, (int)8, this);
+                }
+                if ((int)0 != WS_COMM_CREDIT_AMOUNT_N)
+                {
+                    Edited.Store64bitNumericEdited((long)WS_COMM_CREDIT_AMOUNT_N, @_MF_OSBLOCK, 1128, (int)17, @_MF_LITBLOCK, 1, (int)2058, @_MF_LITBLOCK, 11);
+                    txt_DOLLAR_AMOUNT.Text = Helper.MoveAlphaToString(@_MF_OSBLOCK, 1128, (int)17, this);
+                }
+                for (SUB01 = 0; SUB01 <= 11; SUB01++)
+                    m_CREDIT_SCREEN_DESCRIPTION_LINE[SUB01].Text = Helper.MoveAlphaToString(@_MF_OSBLOCK, 40 + SUB01 * 75, 75, this).TrimEnd();
+                Set_Field_Colors();
+                Set_Active_Field();
+            }
+            finally
+            {
+                Control.ProgramExit(thr);
+            }
+        }
+        #endregion
+
+        #region Move_Text_Data()
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread thr = default(RunUnitThread);
+            try
+            {
+                thr = Control.ProgramEnter(this);
+                // Field 3 is the amount, 4 the date (MMDDYY), 5 to 16 the descriptions.
+                NUM_SW_3 = 0;
+                foreach (ushort field in new ushort[] { 3, 4 })
+                {
+                    Helper.MoveStringToAlpha(@_MF_OSBLOCK, 952, (int)20, field == 3 ? txt_DOLLAR_AMOUNT.Text : msk_CREDIT_DATE.Text, this);
+                    Alphanumeric.InitBlock(_MF_OSBLOCK, 976, (byte)32, 20);
+                    Remove_Char();
+                    string digits = Helper.MoveAlphaToString(@_MF_OSBLOCK, 976, (int)20, this).TrimEnd();
+                    long value = 0L;
+                    if (digits.Length != 0 && !long.TryParse(digits, System.Globalization.NumberStyles.None, null, out value))
+                    {
+                        NUM_SW_3 = 1;
+                        TRAN_STMT_PROG_IN = field;
+                        return;
+                    }
+                    if (field == 3)
+                        WS_COMM_CREDIT_AMOUNT_N = (int)(value % 1000000000L);
+                    else
+                        WS_COMM_CREDIT_DATE = (uint)(value % 1000000L);
+                }
+                for (SUB01 = 0; SUB01 <= 11; SUB01++)
+                    Helper.MoveStringToAlpha(@_MF_OSBLOCK, 40 + SUB01 * 75, 75, m_CREDIT_SCREEN_DESCRIPTION_LINE[SUB01].Text, this);
+                NN_COMING_FROM_BELLENO0090 = 1;
+            }
+            finally
+            {
+                Control.ProgramExit(thr);
+            }
+        }
+        #endregion
+
         #region Key_Up()
         [DebugNameIDAttribute("0000A200")]
         private void Key_Up(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -1330,6 +1417,20 @@ namespace GALDERIO
             // All 1320 bytes are filled with spaces, 32, so the alphanumeric fields start blank
             // and the strip loops skip the unused tail.
             Alphanumeric.InitBlock(_MF_OSBLOCK, (int)0, (byte)32, (int)1320);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHiddenAttribute]
+        internal static void _MF_INITCLS()
+        {
+            // 0: ZERO; 1..10: $$,$$$,$$$,$$9.99; 11..13: "$.,"; 14..18: 99/99/99;
+            // 19..72: the Mask_Field pictures $9.99 up to $$$$,$$$,$$9.99.
+            _MF_LITBLOCK = new byte[] { 48, 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44,
+                0x10, 0x08, 0x10, 0x08, 0x10,
+                0x03, 0x00, 0x06, 0x10, 0x13, 0x00, 0x06, 0x10, 0x23, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
         }
         #endregion _MF_INITOBJs
 

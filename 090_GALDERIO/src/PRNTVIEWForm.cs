@@ -22,7 +22,7 @@ using System.Runtime.CompilerServices;
     
     
     // START OF DYNAMIC RECORD WORK AREAS WORKING-STORAGE
-    [Settings(BUILD=0,DEVELOPMENT=4,PRODUCTION=0)]
+    [Settings(0, 4, 0)]
 	[DebugIDYFile(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_PRNTVIEWForm_0.idy")]
 	[DebugPartialSegments(1)]
 	[Charset("ASCII")]
@@ -293,6 +293,24 @@ Control.ProgramExit(pzL0);
 			}
 		}
 
+		private void Question_Text_Changed(Object sender, EventArgs e)
+		{
+			RunUnitThread pzL0 = default;
+			try
+			{
+				pzL0 = Control.ProgramEnter(this);
+				// Typing (not the load) puts the message back on the menu line.
+				if (moveFlag == 0)
+				{
+					menuLineLabel.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 72, 90, this);
+				}
+			}
+			finally
+			{
+				Control.ProgramExit(pzL0);
+			}
+		}
+
         #region Fields for form properties in external representation
         
     
@@ -410,6 +428,14 @@ Control.ProgramExit(pzL0);
         [DebuggerHidden]
         private void _MF_INITOBJ0()
         {
+        }
+        
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new byte[162];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)(32), 162);
         }
         
         [SpecialName]

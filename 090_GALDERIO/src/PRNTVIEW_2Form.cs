@@ -328,6 +328,30 @@ namespace GALDERIO
 		[System.Diagnostics.DebuggerHidden]
 		private void _MF_INITOBJ0() {
 		}
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1() {
+			_MF_OSBLOCK = new byte[138];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 138);
+		}
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		internal static void _MF_INITCLS() {
+			// 0: ZERO; 1..5: 99/99/99; 6..8: "$.,".
+			_MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+		}
+		private void Text_Changed(object sender, System.EventArgs e)
+		{
+			RunUnitThread _MF_TMP_0000002A = Control.ProgramEnter(this);
+			try {
+				// Typing (not the load) puts the message back on the menu line.
+				if (0 == loadingSwitch) lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 48, 90, this);
+				return;
+			}
+			finally {
+				Control.ProgramExit(_MF_TMP_0000002A);
+			}
+		}
 		public virtual void Move_Text_Data()
 		{
 			RunUnitThread _MF_TMP_0000002A = Control.ProgramEnter(this);

@@ -10,17 +10,17 @@ namespace MicroFocus.COBOL.Program
     {
         internal static readonly Encoding Charset = Encoding.GetEncoding(28591);
 
-        public static string MoveAlphaToString(byte[] bytes, int offset, long length, IObjectControl caller)
+        public static string MoveAlphaToString(byte[] bytes, long offset, long length, IObjectControl caller)
         {
-            return Charset.GetString(bytes, offset, (int)length);
+            return Charset.GetString(bytes, (int)offset, (int)length);
         }
 
         /// <summary>MOVE of a string to an alphanumeric field: left-justified, space-padded, truncated.</summary>
-        public static void MoveStringToAlpha(byte[] bytes, int offset, long length, string value, IObjectControl caller)
+        public static void MoveStringToAlpha(byte[] bytes, long offset, long length, string value, IObjectControl caller)
         {
             byte[] text = Charset.GetBytes(value ?? "");
             int count = (int)Math.Min(text.Length, length);
-            Buffer.BlockCopy(text, 0, bytes, offset, count);
+            Buffer.BlockCopy(text, 0, bytes, (int)offset, count);
             for (int i = count; i < length; i++)
                 bytes[offset + i] = 32;
         }
