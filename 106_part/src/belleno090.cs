@@ -384,23 +384,23 @@ private void _MF_PERFORM_4_23(ref _MF_LCTYPE_1 _MF_LCDATA) {
 [MicroFocus.COBOL.Info.DebugNameIDAttribute(@"00000004")]
 private void _MF_PERFORM_4_35(ref _MF_LCTYPE_1 _MF_LCDATA) {
     byte[] _MF_BYTEZ = _MF_WSBLOCK;
-    // Only the not-invoiced branch sets __na609cc9beb12e2b47fc2800d to 1. When the charge is
+    // Only the not-invoiced branch sets scz to 1. When the charge is
     // invoiced, that member keeps whatever value it already had.
-    if (IsChargeInvoiced()) BELLENO0091D_00001E84.__n82057f78ac4b54caefd09a34 = "    CHARGE ALREADY INVOICED \"END\" PREVIOUS PANEL  "; else {
-    BELLENO0091D_00001E84.__n82057f78ac4b54caefd09a34 = " NTR STARTING TIME HOUR OF \"END\" IF NOT APPLICABLE"; BELLENO0091D_00001E84.__na609cc9beb12e2b47fc2800d = 1;
-    }BELLENO0091D_00001E84.__n49ed634d6a7a6a687dfb6b0b = timeValue1;
-    BELLENO0091D_00001E84.__n6249f3ddb47c2b92f9efbea5 = timeValue2;
-    BELLENO0091D_00001E84.__na42e5ed7dc9b5f1a43d6defe = timeValue3;
-    BELLENO0091D_00001E84.__n3a865b197cd3ee0eae4d5d96 = timeValue4;
+    if (IsChargeInvoiced()) BELLENO0091D_00001E84.sdh = "    CHARGE ALREADY INVOICED \"END\" PREVIOUS PANEL  "; else {
+    BELLENO0091D_00001E84.sdh = " NTR STARTING TIME HOUR OF \"END\" IF NOT APPLICABLE"; BELLENO0091D_00001E84.scz = 1;
+    }BELLENO0091D_00001E84.sco = timeValue1;
+    BELLENO0091D_00001E84.scq = timeValue2;
+    BELLENO0091D_00001E84.scs = timeValue3;
+    BELLENO0091D_00001E84.scu = timeValue4;
     // This 5-byte field at 5512 is shown in the dialog and written back to the same place after it
     // closes.
-    BELLENO0091D_00001E84.__nd147472a7b276cb20dab94ac = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_BYTEZ, 5512, 5, this);
+    BELLENO0091D_00001E84.scw = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_BYTEZ, 5512, 5, this);
     // timeUtilized holds hundredths, so a scale of -2 shows 12345 as 123.45.
-    BELLENO0091D_00001E84.__nffb63e507c9941b14239e102 = MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(timeUtilized, -2);
+    BELLENO0091D_00001E84.scy = MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(timeUtilized, -2);
     // The position saved last time is handed to the dialog before it is shown. The dialog can then
     // reopen where the user left it.
-    BELLENO0091D_00001E84.__n1c0a5a18d3f2561b618aac29 = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_BYTEZ, 11344, 4);
-    BELLENO0091D_00001E84.__n5ba7d4acc2392d32c49e3c2e = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_BYTEZ, 11348, 4);
+    BELLENO0091D_00001E84.sdf = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_BYTEZ, 11344, 4);
+    BELLENO0091D_00001E84.sdg = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_BYTEZ, 11348, 4);
     BELLENO0091D_00001E84.ShowDialog();
     int left = BELLENO0091D_00001E84.Location.X;
     // Only the last four digits are kept. For example, X = 12345 is stored as 2345. A negative X
@@ -413,17 +413,39 @@ private void _MF_PERFORM_4_35(ref _MF_LCTYPE_1 _MF_LCDATA) {
     MicroFocus.COBOL.Program.Display.Store32bitU(top % 10000, _MF_BYTEZ, 11348, 4);
     int topDigits = top % 10000; if (topDigits <= 0)topDigits = -topDigits; dialogTop = (ushort)topDigits;
     // This 10-byte field at 960 is only read back from the dialog; nothing is sent into it first.
-    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_BYTEZ, 960, 10, BELLENO0091D_00001E84.__nf913d7d582936e83c497281b, this);
+    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_BYTEZ, 960, 10, BELLENO0091D_00001E84.sdd, this);
     // Modulo 100 keeps two digits before the byte cast. For example, 123 becomes 23, so the value
     // always fits in a byte.
-    timeValue1 = (byte)(BELLENO0091D_00001E84.__n49ed634d6a7a6a687dfb6b0b%100);
-    timeValue2 = (byte)(BELLENO0091D_00001E84.__n6249f3ddb47c2b92f9efbea5%100);
-    timeValue3 = (byte)(BELLENO0091D_00001E84.__na42e5ed7dc9b5f1a43d6defe%100);
-    timeValue4 = (byte)(BELLENO0091D_00001E84.__n3a865b197cd3ee0eae4d5d96%100);
-    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_BYTEZ, 5512, 5, BELLENO0091D_00001E84.__nd147472a7b276cb20dab94ac, this);
+    timeValue1 = (byte)(BELLENO0091D_00001E84.sco%100);
+    timeValue2 = (byte)(BELLENO0091D_00001E84.scq%100);
+    timeValue3 = (byte)(BELLENO0091D_00001E84.scs%100);
+    timeValue4 = (byte)(BELLENO0091D_00001E84.scu%100);
+    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_BYTEZ, 5512, 5, BELLENO0091D_00001E84.scw, this);
     // The value comes back in hundredths, and modulo 1000000 keeps the low six digits. For
     // example, 12345.67 gives 1234567, which is stored as 234567 (2345.67).
-    timeUtilized=(MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToInt(BELLENO0091D_00001E84.__nffb63e507c9941b14239e102, -2)%1000000); }
+    timeUtilized=(MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToInt(BELLENO0091D_00001E84.scy, -2)%1000000); }
+[System.Runtime.CompilerServices.SpecialName]
+[System.Diagnostics.DebuggerHidden]
+private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA) {
+    if (_MF_FIRST_TIME_1 != 0) return;
+    _MF_FIRST_TIME_1 = 1;
+    // Working data as spaces; the eight file control blocks zero with byte 7 at 128 (not open),
+    // so a cancel closes none of them.
+    MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, 32, 213224);
+    MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 213224, 0, 8 * 216);
+    for (int block = 213224; block < 214952; block += 216) _MF_WSBLOCK[block + 7] = 128;
+    contractColorTable1 = new byte[15]; contractColorTable2 = new byte[15]; contractColorTable3 = new byte[15]; contractColorTable4 = new byte[15];
+}
+[System.Runtime.CompilerServices.SpecialName]
+[MicroFocus.COBOL.Info.DebugNameIDAttribute(@"00000004")]
+private bool _MF_PERFORM_4_12(int _MF_PERFORM_FLAGS, ref _MF_LCTYPE_1 _MF_LCDATA) {
+    // Of the main paragraph only the paragraphs it performs survive, and no file name, record or
+    // caller: it shows the time-utilized dialog and keeps its answers (SHOW-THE-SALES-TABLE and
+    // SHOW-THE-SALES-REP-TABLE are empty, MAKE-CONTRACT-RED has no contract chosen).
+    if (BELLENO0091D_00001E84 == null) BELLENO0091D_00001E84 = new GALDERIO.BELLENO0091DForm();
+    _MF_PERFORM_4_35(ref _MF_LCDATA);
+    return true;
+}
 [MicroFocus.COBOL.Info.DebugNameIDAttribute(@"00000004")]
 [System.Diagnostics.DebuggerHidden]
 [MicroFocus.COBOL.Info.CallableAttribute()]

@@ -1,0 +1,9 @@
+namespace GALDERIO
+{
+    /// <summary>
+    /// Declared by belleno090, whose code uses none of its members; no file held it.
+    /// </summary>
+    public partial class BELLENO0090JForm : System.Windows.Forms.Form
+    {
+    }
+}
