@@ -1208,7 +1208,6 @@ namespace GALDERIO {
         [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ1()
         {
-            // Nineteen lines of 36 bytes 0..683, 688, menu line 696..785.
             _MF_OSBLOCK = new byte[786];
             MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 786);
         }
