@@ -384,10 +384,10 @@ private void _MF_PERFORM_4_23(ref _MF_LCTYPE_1 _MF_LCDATA) {
 [MicroFocus.COBOL.Info.DebugNameIDAttribute(@"00000004")]
 private void _MF_PERFORM_4_35(ref _MF_LCTYPE_1 _MF_LCDATA) {
     byte[] _MF_BYTEZ = _MF_WSBLOCK;
-    // Only the not-invoiced branch sets scz to 1. When the charge is
+    // Only the not-invoiced branch sets sdc to 1. When the charge is
     // invoiced, that member keeps whatever value it already had.
     if (IsChargeInvoiced()) BELLENO0091D_00001E84.sdh = "    CHARGE ALREADY INVOICED \"END\" PREVIOUS PANEL  "; else {
-    BELLENO0091D_00001E84.sdh = " NTR STARTING TIME HOUR OF \"END\" IF NOT APPLICABLE"; BELLENO0091D_00001E84.scz = 1;
+    BELLENO0091D_00001E84.sdh = " NTR STARTING TIME HOUR OF \"END\" IF NOT APPLICABLE"; BELLENO0091D_00001E84.sdc = 1;
     }BELLENO0091D_00001E84.sco = timeValue1;
     BELLENO0091D_00001E84.scq = timeValue2;
     BELLENO0091D_00001E84.scs = timeValue3;
@@ -413,7 +413,7 @@ private void _MF_PERFORM_4_35(ref _MF_LCTYPE_1 _MF_LCDATA) {
     MicroFocus.COBOL.Program.Display.Store32bitU(top % 10000, _MF_BYTEZ, 11348, 4);
     int topDigits = top % 10000; if (topDigits <= 0)topDigits = -topDigits; dialogTop = (ushort)topDigits;
     // This 10-byte field at 960 is only read back from the dialog; nothing is sent into it first.
-    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_BYTEZ, 960, 10, BELLENO0091D_00001E84.sdd, this);
+    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_BYTEZ, 960, 10, BELLENO0091D_00001E84.sde, this);
     // Modulo 100 keeps two digits before the byte cast. For example, 123 becomes 23, so the value
     // always fits in a byte.
     timeValue1 = (byte)(BELLENO0091D_00001E84.sco%100);
