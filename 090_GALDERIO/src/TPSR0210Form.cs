@@ -219,12 +219,12 @@ namespace GALDERIO
 				this.rchSellCusip.Text =  null;
 				this.rchSellClass.Text =  null;
 				this.rchSellSymbol.Text =  null;
-				this.mskSellTradeDate.Text =  null;
-				this.mskSellSharesPurchase.Text =  null;
-				this.mskSellPricePerShare.Text =  null;
-				this.mskSellCommision.Text =  null;
-				this.mskSellOtherCharge.Text =  null;
-				this.mskTotalThisSale.Text =  null;
+				this.mskSellTradeDate.Text =  "";
+				this.mskSellSharesPurchase.Text =  "";
+				this.mskSellPricePerShare.Text =  "";
+				this.mskSellCommision.Text =  "";
+				this.mskSellOtherCharge.Text =  "";
+				this.mskTotalThisSale.Text =  "";
 				this.rchSellMemo1.Text =  null;
 				this.rchSellMemo2.Text =  null;
 				this.rchSellMemo3.Text =  null;
@@ -257,7 +257,7 @@ namespace GALDERIO
 					MicroFocus.COBOL.Program.Edited.Store32bitNumericEdited((int)this.sellTradeDate, this._MF_OSBLOCK, 472/*0x1D8*/ , 8/*0x8*/, _MF_LITBLOCK, 1/*0x1*/, 5/*0x5*/, _MF_LITBLOCK, 6/*0x6*/);
 					this.mskSellTradeDate.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 472/*0x1D8*/ , 8/*0x8*/, this);
 				}
-				else this.mskSellTradeDate.Text =  null ;
+				else this.mskSellTradeDate.Text =  "" ;
 				// The amount fields hold hundredths as integers. A non-zero value is shown and
 				// then masked. A zero value also drops the mask, so the box is blank instead of
 				// showing a row of mask characters.
@@ -268,8 +268,8 @@ namespace GALDERIO
 				}
 				else
 				{
-					this.mskSellSharesPurchase.Text =  null ;
 					this.mskSellSharesPurchase.Mask = null;
+					this.mskSellSharesPurchase.Text =  "" ;
 				}
 				if (this.sellPricePerShare != 0)
 				{
@@ -278,8 +278,8 @@ namespace GALDERIO
 				}
 				else
 				{
-					this.mskSellPricePerShare.Text =  null ;
 					this.mskSellPricePerShare.Mask = null;
+					this.mskSellPricePerShare.Text =  "" ;
 				}
 				if (this.sellCommision != 0)
 				{
@@ -288,8 +288,8 @@ namespace GALDERIO
 				}
 				else
 				{
-					this.mskSellCommision.Text =  null ;
 					this.mskSellCommision.Mask = null;
+					this.mskSellCommision.Text =  "" ;
 				}
 				if (this.sellOtherCharge != 0)
 				{
@@ -298,8 +298,8 @@ namespace GALDERIO
 				}
 				else
 				{
-					this.mskSellOtherCharge.Text =  null ;
 					this.mskSellOtherCharge.Mask = null;
+					this.mskSellOtherCharge.Text =  "" ;
 				}
 				if (this.totalThisSale != 0)
 				{
@@ -308,8 +308,8 @@ namespace GALDERIO
 				}
 				else
 				{
-					this.mskTotalThisSale.Text =  null ;
 					this.mskTotalThisSale.Mask = null;
+					this.mskTotalThisSale.Text =  "" ;
 				}
 				// charIndex is a shared byte field, also used by Remove_Decimal. It runs 0-7 here,
 				// one pass per memo line.
@@ -1338,6 +1338,211 @@ namespace GALDERIO
 			{
 				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 560/*0x230*/ , 90/*0x5A*/ , value, this);
 			}
+		}
+		
+		public virtual void Mask_Sell_Shares_Purchase()
+		{
+			MicroFocus.COBOL.Program.RunUnitThread info = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			try
+			{
+				// The text, typed digits or already edited, is brought back to its digits (in cents)
+				// and shown through the amount's edited picture.
+				this.Remove_Edit(this.mskSellSharesPurchase.Text);
+				this.sellSharesPurchase = MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 504/*0x1F8*/ , this.outIndex - 1) % 1000000000;
+				MicroFocus.COBOL.Program.Edited.Store32bitNumericEdited(this.sellSharesPurchase, this._MF_OSBLOCK, 480/*0x1E0*/ , 14/*0xE*/, _MF_LITBLOCK, 9, 8/*0x8*/, _MF_LITBLOCK, 6/*0x6*/);
+				this.mskSellSharesPurchase.Mask = null;
+				this.mskSellSharesPurchase.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 480/*0x1E0*/ , 14/*0xE*/, this);
+				this.sharesMasked =  1 ;
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(info);
+			}
+		}
+		
+		public virtual void Mask_Sell_Price_Per_Share()
+		{
+			MicroFocus.COBOL.Program.RunUnitThread info = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			try
+			{
+				this.Remove_Edit(this.mskSellPricePerShare.Text);
+				this.sellPricePerShare = MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 504/*0x1F8*/ , this.outIndex - 1) % 1000000000;
+				MicroFocus.COBOL.Program.Edited.Store32bitNumericEdited(this.sellPricePerShare, this._MF_OSBLOCK, 480/*0x1E0*/ , 14/*0xE*/, _MF_LITBLOCK, 17, 8/*0x8*/, _MF_LITBLOCK, 6/*0x6*/);
+				this.mskSellPricePerShare.Mask = null;
+				this.mskSellPricePerShare.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 480/*0x1E0*/ , 14/*0xE*/, this);
+				this.priceMasked =  1 ;
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(info);
+			}
+		}
+		
+		public virtual void Mask_Sell_Commision()
+		{
+			MicroFocus.COBOL.Program.RunUnitThread info = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			try
+			{
+				this.Remove_Edit(this.mskSellCommision.Text);
+				this.sellCommision = MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 504/*0x1F8*/ , this.outIndex - 1) % 1000000000;
+				MicroFocus.COBOL.Program.Edited.Store32bitNumericEdited(this.sellCommision, this._MF_OSBLOCK, 480/*0x1E0*/ , 14/*0xE*/, _MF_LITBLOCK, 17, 8/*0x8*/, _MF_LITBLOCK, 6/*0x6*/);
+				this.mskSellCommision.Mask = null;
+				this.mskSellCommision.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 480/*0x1E0*/ , 14/*0xE*/, this);
+				this.commisionMasked =  1 ;
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(info);
+			}
+		}
+		
+		public virtual void Mask_Sell_Other_Charge()
+		{
+			MicroFocus.COBOL.Program.RunUnitThread info = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			try
+			{
+				this.Remove_Edit(this.mskSellOtherCharge.Text);
+				this.sellOtherCharge = MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 504/*0x1F8*/ , this.outIndex - 1) % 1000000000;
+				MicroFocus.COBOL.Program.Edited.Store32bitNumericEdited(this.sellOtherCharge, this._MF_OSBLOCK, 480/*0x1E0*/ , 14/*0xE*/, _MF_LITBLOCK, 17, 8/*0x8*/, _MF_LITBLOCK, 6/*0x6*/);
+				this.mskSellOtherCharge.Mask = null;
+				this.mskSellOtherCharge.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 480/*0x1E0*/ , 14/*0xE*/, this);
+				this.otherChargeMasked =  1 ;
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(info);
+			}
+		}
+		
+		public virtual void Mask_Total_This_Sale()
+		{
+			MicroFocus.COBOL.Program.RunUnitThread info = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			try
+			{
+				this.Remove_Edit(this.mskTotalThisSale.Text);
+				this.totalThisSale = MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 504/*0x1F8*/ , this.outIndex - 1) % 1000000000;
+				MicroFocus.COBOL.Program.Edited.Store32bitNumericEdited(this.totalThisSale, this._MF_OSBLOCK, 480/*0x1E0*/ , 14/*0xE*/, _MF_LITBLOCK, 17, 8/*0x8*/, _MF_LITBLOCK, 6/*0x6*/);
+				this.mskTotalThisSale.Mask = null;
+				this.mskTotalThisSale.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 480/*0x1E0*/ , 14/*0xE*/, this);
+				this.totalMasked =  1 ;
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(info);
+			}
+		}
+		
+		public virtual void Reset_Mask()
+		{
+			MicroFocus.COBOL.Program.RunUnitThread info = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			try
+			{
+				// The amount field just entered goes back to its plain digits under the "999999999"
+				// mask, to be edited again when it is left.
+				switch (this.activeField)
+				{
+					case 6 :
+					{
+						this.Remove_Edit(this.mskSellSharesPurchase.Text);
+						this.mskSellSharesPurchase.Mask =  "999999999";
+						this.mskSellSharesPurchase.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 504/*0x1F8*/ , this.outIndex - 1, this);
+						this.sharesMasked =  0 ;
+						break;
+					}
+					
+					case 7 :
+					{
+						this.Remove_Edit(this.mskSellPricePerShare.Text);
+						this.mskSellPricePerShare.Mask =  "999999999";
+						this.mskSellPricePerShare.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 504/*0x1F8*/ , this.outIndex - 1, this);
+						this.priceMasked =  0 ;
+						break;
+					}
+					
+					case 8 :
+					{
+						this.Remove_Edit(this.mskSellCommision.Text);
+						this.mskSellCommision.Mask =  "999999999";
+						this.mskSellCommision.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 504/*0x1F8*/ , this.outIndex - 1, this);
+						this.commisionMasked =  0 ;
+						break;
+					}
+					
+					case 9 :
+					{
+						this.Remove_Edit(this.mskSellOtherCharge.Text);
+						this.mskSellOtherCharge.Mask =  "999999999";
+						this.mskSellOtherCharge.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 504/*0x1F8*/ , this.outIndex - 1, this);
+						this.otherChargeMasked =  0 ;
+						break;
+					}
+					
+					case 10 :
+					{
+						this.Remove_Edit(this.mskTotalThisSale.Text);
+						this.mskTotalThisSale.Mask =  "999999999";
+						this.mskTotalThisSale.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 504/*0x1F8*/ , this.outIndex - 1, this);
+						this.totalMasked =  0 ;
+						break;
+					}
+					
+				}
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(info);
+			}
+		}
+		
+		public virtual void Move_Text_Data()
+		{
+			MicroFocus.COBOL.Program.RunUnitThread info = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			try
+			{
+				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0/*0x0*/ , 36/*0x24*/ , this.rchSellCompany.Text, this);
+				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 40/*0x28*/ , 6/*0x6*/, this.rchSellCusip.Text, this);
+				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 48/*0x30*/ , 3/*0x3*/, this.rchSellClass.Text, this);
+				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 56/*0x38*/ , 10/*0xA*/, this.rchSellSymbol.Text, this);
+				this.charIndex = 0 ;
+				while (this.charIndex <= 7)
+				{
+					MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 72/*0x48*/ + this.charIndex * 50/*0x32*/, 50/*0x32*/, this.memoBoxes[this.charIndex].Text, this);
+					this.charIndex = unchecked((byte)((this.charIndex + 1) % 100));
+				}
+				// The date's six digits (month, day, year) become the trade date; an empty date is 0.
+				this.Remove_Edit(this.mskSellTradeDate.Text);
+				this.sellTradeDate = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 504/*0x1F8*/ , this.outIndex - 1);
+				this.textDataMoved =  1 ;
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(info);
+			}
+		}
+		
+		// Moves a field's text to the 14 places at offset 480 and clears offset 504 for
+		// Remove_Decimal, which packs the text's digits there.
+		private void Remove_Edit(string text)
+		{
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 480/*0x1E0*/ , 14/*0xE*/, text, this);
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 504/*0x1F8*/ , 32, 14);
+			this.Remove_Decimal();
+		}
+		
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			this._MF_OSBLOCK = new byte[650];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 650);
+		}
+		
+		[System.Runtime.CompilerServices.SpecialName]
+		internal static void _MF_INITCLS()
+		{
+			// 0: a space; 1..5: the picture 99/99/99; 6..8: the signs "$.,"; 9..16: ZZZ,ZZZ,ZZ9.99;
+			// 17..24: $$$,$$$,$$9.99.
+			_MF_LITBLOCK = new byte[] { 32, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 0x21, 0x07, 0x21, 0x07, 0x11, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
 		}
 		
 		[System.Runtime.CompilerServices.SpecialName]

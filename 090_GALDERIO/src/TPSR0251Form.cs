@@ -627,6 +627,18 @@ namespace GALDERIO
 				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 128, (int)(90), text, this);
 			}
 		}
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITOBJ1()
+    {
+      this._MF_OSBLOCK = new byte[218];
+      MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 218);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static void _MF_INITCLS()
+    {
+      _MF_LITBLOCK = new byte[] { 32 };
+    }
     #region Designer generated code
     [System.Runtime.CompilerServices.SpecialName]
     [System.Diagnostics.DebuggerHidden]

@@ -646,6 +646,19 @@ namespace GALDERIO
         }
 
         [SpecialName]
+        private void _MF_INITOBJ1()
+        {
+            this._MF_OSBLOCK = new byte[218];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 218);
+        }
+
+        [SpecialName]
+        internal static void _MF_INITCLS()
+        {
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+
+        [SpecialName]
         private void _MF_INITOBJ0()
         {
             this.sellBoxes = new System.Windows.Forms.TextBox[6];

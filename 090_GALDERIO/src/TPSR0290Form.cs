@@ -145,15 +145,15 @@ namespace GALDERIO
 				//000051            FILL rch_COMPANY_NAME WITH ' '.
 				rch_COMPANY_NAME.Text = null;
 				//000052            FILL msk_OPEN_DATE WITH ' '.
-				msk_OPEN_DATE.Text = null;
+				msk_OPEN_DATE.Text = "";
 				//000053            FILL msk_OPEN_BALANCE WITH ' '.
-				msk_OPEN_BALANCE.Text = null;
+				msk_OPEN_BALANCE.Text = "";
 				//000054            FILL msk_CLOSE_DATE WITH ' '.
-				msk_CLOSE_DATE.Text = null;
+				msk_CLOSE_DATE.Text = "";
 				//000055            FILL msk_CLOSE_BALANCE WITH ' '.
-				msk_CLOSE_BALANCE.Text = null;
+				msk_CLOSE_BALANCE.Text = "";
 				//000056            FILL msk_BALANCE_DIFF WITH ' '.
-				msk_BALANCE_DIFF.Text = null;
+				msk_BALANCE_DIFF.Text = "";
 				//000057            FILL rch_STATEMENT_MEMO_1 WITH ' '.
 				rch_STATEMENT_MEMO_1.Text = null;
 				//000058            FILL rch_STATEMENT_MEMO_8 WITH ' '.
@@ -196,7 +196,7 @@ namespace GALDERIO
 				//000075            ELSE
 				else
 				//000076               MOVE ' '    TO msk_OPEN_DATE
-					msk_OPEN_DATE.Text = null;
+					msk_OPEN_DATE.Text = "";
 				//000080            END-IF.
 				//000081            IF STMT-OPEN-BALANCE IN FDSTMTAC NOT = 0 * Make This 100 To Add ,.$ symbols
 				if (stmtOpenBalance != unchecked(0 * 100))
@@ -215,10 +215,10 @@ namespace GALDERIO
 				else
 				{
 					//000086               MOVE ' ' TO msk_OPEN_BALANCE
-					msk_OPEN_BALANCE.Text = null;
+					msk_OPEN_BALANCE.Mask = null;
 					// A zero balance clears both the text and the mask, so the field shows blank
 					// rather than mask placeholders.
-					msk_OPEN_BALANCE.Mask = null;
+					msk_OPEN_BALANCE.Text = "";
 				}
 				//000092            END-IF.
 				//000093            IF STMT-CLOSE-DATE IN FDSTMTAC NOT = 0
@@ -235,7 +235,7 @@ namespace GALDERIO
 				//000097            ELSE
 				else
 				//000098               MOVE ' ' TO msk_CLOSE_DATE
-					msk_CLOSE_DATE.Text = null;
+					msk_CLOSE_DATE.Text = "";
 				//000104            END-IF.
 				//000105            IF STMT-CLOSE-BALANCE IN FDSTMTAC NOT = 0 * Make This 100 To Add ,.$ symbols
 				if (stmtCloseBalance != unchecked(0 * 100))
@@ -252,10 +252,10 @@ namespace GALDERIO
 				else
 				{
 					//000110               MOVE ' ' TO msk_CLOSE_BALANCE
-					msk_CLOSE_BALANCE.Text = null;
+					msk_CLOSE_BALANCE.Mask = null;
 					// A zero close balance is cleared the same way as the open balance, with no
 					// mask left behind.
-					msk_CLOSE_BALANCE.Mask = null;
+					msk_CLOSE_BALANCE.Text = "";
 				}
 				//000116            END-IF.
 				//000118            IF BALANCE-DIFF NOT = 0 * Change To 100 For Formatting
@@ -273,8 +273,8 @@ namespace GALDERIO
 				else
 				{
 					// A zero difference leaves the field unmasked and empty.
-					msk_BALANCE_DIFF.Text = null;
 					msk_BALANCE_DIFF.Mask = null;
+					msk_BALANCE_DIFF.Text = "";
 				}
 				//000127            END-IF.
 				//000128            PERFORM VARYING SUB-1 FROM 1 BY 1 UNTIL SUB-1 > 8
@@ -1509,6 +1509,157 @@ namespace GALDERIO
 				string _MF_PROP_VALUE = value;
 				global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 608, 90, _MF_PROP_VALUE, this);
 			}
+		}
+
+		public virtual void Mask_Open_Balance()
+		{
+			RunUnitThread _MF_ENTER_MARKER = default(RunUnitThread);
+			try
+			{
+				_MF_ENTER_MARKER = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				// The text, typed digits or already edited, is brought back to its digits (in cents)
+				// and shown through the amount's edited picture.
+				Remove_Edit(msk_OPEN_BALANCE.Text);
+				stmtOpenBalance = Display.Load32bitU(_MF_OSBLOCK, 496, sub2 - 1) % 1000000000;
+				Edit_Amount(stmtOpenBalance, msk_OPEN_BALANCE);
+				isMaskedOpenBalance = 1;
+			}
+			finally
+			{
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_ENTER_MARKER);
+			}
+		}
+		public virtual void Mask_Close_Balance()
+		{
+			RunUnitThread _MF_ENTER_MARKER = default(RunUnitThread);
+			try
+			{
+				_MF_ENTER_MARKER = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				Remove_Edit(msk_CLOSE_BALANCE.Text);
+				stmtCloseBalance = Display.Load32bitU(_MF_OSBLOCK, 496, sub2 - 1) % 1000000000;
+				Edit_Amount(stmtCloseBalance, msk_CLOSE_BALANCE);
+				isMaskedCloseBalance = 1;
+			}
+			finally
+			{
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_ENTER_MARKER);
+			}
+		}
+		public virtual void Mask_Balance_Diff()
+		{
+			RunUnitThread _MF_ENTER_MARKER = default(RunUnitThread);
+			try
+			{
+				_MF_ENTER_MARKER = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				Remove_Edit(msk_BALANCE_DIFF.Text);
+				balanceDiff = Display.Load32bitU(_MF_OSBLOCK, 496, sub2 - 1) % 1000000000;
+				Edit_Amount(balanceDiff, msk_BALANCE_DIFF);
+				isMaskedBalanceDiff = 1;
+			}
+			finally
+			{
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_ENTER_MARKER);
+			}
+		}
+		public virtual void Reset_Mask()
+		{
+			RunUnitThread _MF_ENTER_MARKER = default(RunUnitThread);
+			try
+			{
+				_MF_ENTER_MARKER = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				// The balance just entered goes back to its plain digits under the "999999999" mask,
+				// to be edited again when it is left.
+				if (activeField == 3)
+				{
+					Remove_Edit(msk_OPEN_BALANCE.Text);
+					msk_OPEN_BALANCE.Mask = "999999999";
+					msk_OPEN_BALANCE.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 496, sub2 - 1, this);
+					isMaskedOpenBalance = 0;
+				}
+				else
+				if (activeField == 5)
+				{
+					Remove_Edit(msk_CLOSE_BALANCE.Text);
+					msk_CLOSE_BALANCE.Mask = "999999999";
+					msk_CLOSE_BALANCE.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 496, sub2 - 1, this);
+					isMaskedCloseBalance = 0;
+				}
+			}
+			finally
+			{
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_ENTER_MARKER);
+			}
+		}
+		public virtual void Calculate_Difference()
+		{
+			RunUnitThread _MF_ENTER_MARKER = default(RunUnitThread);
+			try
+			{
+				_MF_ENTER_MARKER = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				// The difference field is not typed: it is the close balance less the open balance,
+				// shown edited.
+				balanceDiff = (stmtCloseBalance - stmtOpenBalance) % 1000000000;
+				Edit_Amount(balanceDiff, msk_BALANCE_DIFF);
+				isMaskedBalanceDiff = 1;
+			}
+			finally
+			{
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_ENTER_MARKER);
+			}
+		}
+		public virtual void Move_Text_Data()
+		{
+			RunUnitThread _MF_ENTER_MARKER = default(RunUnitThread);
+			try
+			{
+				_MF_ENTER_MARKER = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 36, rch_COMPANY_NAME.Text, this);
+				Remove_Edit(msk_OPEN_DATE.Text);
+				stmtOpenDate = (uint)Display.Load32bitU(_MF_OSBLOCK, 496, sub2 - 1);
+				Remove_Edit(msk_CLOSE_DATE.Text);
+				stmtCloseDate = (uint)Display.Load32bitU(_MF_OSBLOCK, 496, sub2 - 1);
+				workByte1 = 0;
+				while (workByte1 <= 7)
+				{
+					global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 40 + workByte1 * 50, 50, memoBoxes[workByte1].Text, this);
+					workByte1 = (byte)((workByte1 + 1) % 100);
+				}
+				isValidData = 1;
+			}
+			finally
+			{
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_ENTER_MARKER);
+			}
+		}
+		// Moves a field's text to the 14 places at offset 472 and clears offset 496 for
+		// Remove_Decimal, which packs the text's digits there.
+		private void Remove_Edit(string text)
+		{
+			global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 472, 14, text, this);
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 496, 32, 14);
+			Remove_Decimal();
+		}
+		// Shows an amount in cents through the "$$$,$$$,$$9.99" picture, without the box's mask.
+		private void Edit_Amount(int amount, System.Windows.Forms.MaskedTextBox box)
+		{
+			Edited.Store32bitNumericEdited(amount, _MF_OSBLOCK, 472, 14, _MF_LITBLOCK, 9, 8, _MF_LITBLOCK, 6);
+			box.Mask = null;
+			box.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 472, 14, this);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			_MF_OSBLOCK = new byte[698];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 698);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		internal static void _MF_INITCLS()
+		{
+			// 0: a space; 1..5: the picture 99/99/99; 6..8: the signs "$.,"; 9..16: $$$,$$$,$$9.99.
+			_MF_LITBLOCK = new byte[] { 32, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
 		}
 
 		[System.Runtime.CompilerServices.SpecialName]

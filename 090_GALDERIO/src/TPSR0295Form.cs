@@ -161,7 +161,7 @@ namespace GALDERIO
                 this.Width = 1179;
                 this.Height = 789;
                 this.companyNameBox.Text = null;
-                this.stockBondValueBox.Text = null;
+                this.stockBondValueBox.Text = "";
                 this.stockBondDescrBox.Text = null;
                 this.memo1Box.Text = null;
                 this.memo2Box.Text = null;
@@ -192,10 +192,10 @@ namespace GALDERIO
                 }
                 else
                 {
-                    stockBondValueBox.Text = null;
                     // Clearing the mask lets the box show as blank rather than as a row of mask
                     // prompt characters.
                     stockBondValueBox.Mask = null;
+                    stockBondValueBox.Text = "";
                 }
                 // The notice occupies bytes 40-75 and is loaded under the same rule as the company
                 // name.
@@ -1013,6 +1013,87 @@ namespace GALDERIO
             }
         }
         
+        virtual public void Mask_Stock_Bond_Value()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_PERF_UT = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_PERF_UT = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // The text, typed digits or already edited, is brought back to its digits (in cents)
+                // and shown through the amount's edited picture.
+                Remove_Edit(stockBondValueBox.Text);
+                stockBondValue = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 504, outIndex-1) % 1000000000;
+                MicroFocus.COBOL.Program.Edited.Store32bitNumericEdited(stockBondValue, _MF_OSBLOCK, 480, 14, _MF_LITBLOCK, 9, 8, _MF_LITBLOCK, 6);
+                stockBondValueBox.Mask = null;
+                stockBondValueBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 480, 14, this);
+                maskedFlag = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_PERF_UT);
+            }
+        }
+        virtual public void Reset_Mask()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_PERF_UT = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_PERF_UT = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // The value box just entered goes back to its plain digits under the "999999999" mask,
+                // to be edited again when it is left.
+                if (((((Int32)(activeField)) == ((Int32)(2)))))
+                {
+                    Remove_Edit(stockBondValueBox.Text);
+                    stockBondValueBox.Mask = "999999999";
+                    stockBondValueBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 504, outIndex-1, this);
+                    maskedFlag = 0;
+                }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_PERF_UT);
+            }
+        }
+        virtual public void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_PERF_UT = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_PERF_UT = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 36, companyNameBox.Text, this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 40, 36, stockBondDescrBox.Text, this);
+                for (index = 0; ((index <= 7)); index = ((Byte)(((index + 1)) % 100)))
+                {
+                    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 80+(((Int32)(index)))*50, 50, memoFields[((Int32)(index))].Text, this);
+                }
+                skipMoveFlag = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_PERF_UT);
+            }
+        }
+        // Moves a field's text to the 14 places at offset 480 and clears offset 504 for
+        // Remove_Decimal, which packs the text's digits there.
+        private void Remove_Edit(String text)
+        {
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 480, 14, text, this);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 504, ((Byte)(32)), 14);
+            Remove_Decimal();
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            _MF_OSBLOCK = new Byte[650];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, ((Byte)(32)), 650);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        internal static void _MF_INITCLS()
+        {
+            // 0: a space; 6..8: the signs "$.,"; 9..16: $$$,$$$,$$9.99.
+            _MF_LITBLOCK = new Byte[] { 32, 32, 32, 32, 32, 32, 36, 46, 44, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+        }
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0()

@@ -144,10 +144,10 @@ public partial class TPSR0300Form: System.Windows.Forms.Form, IObjectControl {
             // Every field is cleared first, so a field whose buffer area or number is empty stays
             // blank and keeps nothing from an earlier showing.
             rchCompanyName.Text = null;
-            mskPeriodEnd.Text = null;
+            mskPeriodEnd.Text = "";
             rchProfitsUpDown.Text = null;
-            mskProfitPercent.Text = null;
-            mskRevenue.Text = null;
+            mskProfitPercent.Text = "";
+            mskRevenue.Text = "";
             rchMemo1.Text = null;
             rchMemo2.Text = null;
             rchMemo3.Text = null;
@@ -171,7 +171,7 @@ public partial class TPSR0300Form: System.Windows.Forms.Form, IObjectControl {
                 mskPeriodEnd.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 448, 8, this);
             } else
             {
-                mskPeriodEnd.Text = null;
+                mskPeriodEnd.Text = "";
             }
             if (Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 40, _MF_LITBLOCK, 0, 4, 1) != 0)
             {
@@ -185,8 +185,8 @@ public partial class TPSR0300Form: System.Windows.Forms.Form, IObjectControl {
                 Mask_Ann_Profit_Percent();
             } else
             {
-                mskProfitPercent.Text = null;
                 mskProfitPercent.Mask = null;
+                mskProfitPercent.Text = "";
             }
             if (annRevenue != 0L)
             {
@@ -194,8 +194,8 @@ public partial class TPSR0300Form: System.Windows.Forms.Form, IObjectControl {
                 Mask_Ann_Revenue();
             } else
             {
-                mskRevenue.Text = null;
                 mskRevenue.Mask = null;
+                mskRevenue.Text = "";
             }
             loopIndex = 0;
             // Eight passes, for memo slots 0 to 7. The % 100 wrap on the byte counter is never
@@ -846,6 +846,99 @@ public partial class TPSR0300Form: System.Windows.Forms.Form, IObjectControl {
             System.String _MF_ARG_1 = value;
             Helper.MoveStringToAlpha(_MF_OSBLOCK, 536, 90, _MF_ARG_1, this);
         }
+    }
+    public virtual void Mask_Ann_Profit_Percent() {
+        MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
+        try {
+            _MF_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            // The text, typed digits or already edited, is brought back to its digits (in
+            // hundredths) and shown through the field's edited picture.
+            Remove_Edit(mskProfitPercent.Text);
+            annProfitPercent = Display.Load32bitU(_MF_OSBLOCK, 480, digitIndex - 1) % 1000000000;
+            Edited.Store32bitNumericEdited(annProfitPercent, _MF_OSBLOCK, 456, 14, _MF_LITBLOCK, 9, 8, _MF_LITBLOCK, 6);
+            mskProfitPercent.Mask = null;
+            mskProfitPercent.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 456, 14, this);
+            profitMaskedFlag = 1;
+        } finally {
+            MicroFocus.COBOL.Program.Control.ProgramExit(_MF_THREAD);
+        }
+    }
+    public virtual void Mask_Ann_Revenue() {
+        MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
+        try {
+            _MF_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            Remove_Edit(mskRevenue.Text);
+            annRevenue = Display.Load64bitU(_MF_OSBLOCK, 480, digitIndex - 1) % 10000000000000000L;
+            Edited.Store64bitNumericEdited(annRevenue, _MF_OSBLOCK, 456, 14, _MF_LITBLOCK, 17, 8, _MF_LITBLOCK, 6);
+            mskRevenue.Mask = null;
+            mskRevenue.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 456, 14, this);
+            revenueMaskedFlag = 1;
+        } finally {
+            MicroFocus.COBOL.Program.Control.ProgramExit(_MF_THREAD);
+        }
+    }
+    public virtual void Reset_Mask() {
+        MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
+        try {
+            _MF_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            // The field just entered goes back to its plain digits under the "999999999" mask, to
+            // be edited again when it is left.
+            switch(activeField)
+            {
+                case 4:
+                    Remove_Edit(mskProfitPercent.Text);
+                    mskProfitPercent.Mask = "999999999";
+                    mskProfitPercent.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 480, digitIndex - 1, this);
+                    profitMaskedFlag = 0;
+                    break;
+                case 5:
+                    Remove_Edit(mskRevenue.Text);
+                    mskRevenue.Mask = "999999999";
+                    mskRevenue.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 480, digitIndex - 1, this);
+                    revenueMaskedFlag = 0;
+                    break;
+            }
+        } finally {
+            MicroFocus.COBOL.Program.Control.ProgramExit(_MF_THREAD);
+        }
+    }
+    public virtual void Move_Text_Data() {
+        MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
+        try {
+            _MF_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 36, rchCompanyName.Text, this);
+            Remove_Edit(mskPeriodEnd.Text);
+            annPeriodEnd = (uint)Display.Load32bitU(_MF_OSBLOCK, 480, digitIndex - 1);
+            Helper.MoveStringToAlpha(_MF_OSBLOCK, 40, 4, rchProfitsUpDown.Text, this);
+            loopIndex = 0;
+            while (loopIndex <= 7)
+            {
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 48 + loopIndex * 50, 50, memoBoxes[loopIndex].Text, this);
+                loopIndex = (byte)((loopIndex + 1) % 100);
+            }
+            closeHandledFlag = 1;
+        } finally {
+            MicroFocus.COBOL.Program.Control.ProgramExit(_MF_THREAD);
+        }
+    }
+    // Moves a field's text to the 14 places at offset 456 and clears offset 480 for
+    // Remove_Decimal, which packs the text's digits there.
+    private void Remove_Edit(string text) {
+        Helper.MoveStringToAlpha(_MF_OSBLOCK, 456, 14, text, this);
+        Alphanumeric.InitBlock(_MF_OSBLOCK, 480, 32, 14);
+        Remove_Decimal();
+    }
+    [SpecialName]
+    [DebuggerHidden]
+    private void _MF_INITOBJ1() {
+        _MF_OSBLOCK = new Byte[626];
+        Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 626);
+    }
+    [SpecialName]
+    internal static void _MF_INITCLS() {
+        // 0: a space; 1..5: the picture 99/99/99; 6..8: the signs "$.,"; 9..16: ZZZ,ZZZ,ZZ9.99;
+        // 17..24: $$$,$$$,$$9.99.
+        _MF_LITBLOCK = new Byte[] { 32, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 0x21, 0x07, 0x21, 0x07, 0x11, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
     }
     [SpecialName]
     [DebuggerHidden]

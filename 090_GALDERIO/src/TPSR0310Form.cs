@@ -60,10 +60,10 @@ namespace GALDERIO
             // an earlier showing of this form instance does not remain when the source field is
             // blank.
             rch_QTR_COMPANY_NAME.Text = null;
-            msk_QTR_PERIOD_END.Text = null;
+            msk_QTR_PERIOD_END.Text = "";
             rch_QTR_PROFITS_UPDOWN.Text = null;
-            msk_QTR_PROFIT_PERCENT.Text = null;
-            msk_QTR_REVENUE.Text = null;
+            msk_QTR_PROFIT_PERCENT.Text = "";
+            msk_QTR_REVENUE.Text = "";
             rch_QTR_MEMO_1.Text = null;
             rch_QTR_MEMO_2.Text = null;
             rch_QTR_MEMO_3.Text = null;
@@ -85,7 +85,7 @@ namespace GALDERIO
                 msk_QTR_PERIOD_END.Text = string.Format("{0,6}", wsg).Replace(' ', '0');
             }
             else
-                msk_QTR_PERIOD_END.Text = null;
+                msk_QTR_PERIOD_END.Text = "";
             if (!IsAllSpaces(wsh))
                 rch_QTR_PROFITS_UPDOWN.Text = wsh;
             if (wsi != 0)
@@ -98,7 +98,7 @@ namespace GALDERIO
             }
             else
             {
-                msk_QTR_PROFIT_PERCENT.Text = null;
+                msk_QTR_PROFIT_PERCENT.Text = "";
                 msk_QTR_PROFIT_PERCENT.Mask = null;
             }
             if (wsj != 0)
@@ -108,7 +108,7 @@ namespace GALDERIO
             }
             else
             {
-                msk_QTR_REVENUE.Text = null;
+                msk_QTR_REVENUE.Text = "";
                 msk_QTR_REVENUE.Mask = null;
             }
             subI = 0;
@@ -641,6 +641,81 @@ namespace GALDERIO
         {
             get { return ReadAlpha(536, 90); }
             set { WriteAlpha(536, 90, value); }
+        }
+        
+        public virtual void Mask_QTR_Profit_Percent()
+        {
+            // The text, typed digits or already edited, is brought back to its digits (in
+            // hundredths) and shown edited as ZZZ,ZZZ,ZZ9.99.
+            Remove_Edit(msk_QTR_PROFIT_PERCENT.Text);
+            qtrProfitPercent = (int)(Edited_Digits() % 1000000000);
+            msk_QTR_PROFIT_PERCENT.Mask = null;
+            msk_QTR_PROFIT_PERCENT.Text = (qtrProfitPercent / 100m).ToString("#,##0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(14);
+            profitPercentMaskFlag = 1;
+        }
+        
+        public virtual void Mask_QTR_Revenue()
+        {
+            // Revenue is shown edited as $$$,$$$,$$9.99.
+            Remove_Edit(msk_QTR_REVENUE.Text);
+            qtrRevenue = Edited_Digits() % 10000000000000000L;
+            msk_QTR_REVENUE.Mask = null;
+            msk_QTR_REVENUE.Text = ("$" + (qtrRevenue / 100m).ToString("#,##0.00", System.Globalization.CultureInfo.InvariantCulture)).PadLeft(14);
+            revenueMaskFlag = 1;
+        }
+        
+        public virtual void Reset_Mask()
+        {
+            // The field just entered goes back to its plain digits under the "999999999" mask, to
+            // be edited again when it is left.
+            switch (wsm)
+            {
+                case 4:
+                    Remove_Edit(msk_QTR_PROFIT_PERCENT.Text);
+                    msk_QTR_PROFIT_PERCENT.Mask = "999999999";
+                    msk_QTR_PROFIT_PERCENT.Text = ReadAlpha(480, subJ - 1);
+                    profitPercentMaskFlag = 0;
+                    break;
+                case 5:
+                    Remove_Edit(msk_QTR_REVENUE.Text);
+                    msk_QTR_REVENUE.Mask = "999999999";
+                    msk_QTR_REVENUE.Text = ReadAlpha(480, subJ - 1);
+                    revenueMaskFlag = 0;
+                    break;
+            }
+        }
+        
+        public virtual void Move_Text_Data()
+        {
+            wsf = rch_QTR_COMPANY_NAME.Text;
+            Remove_Edit(msk_QTR_PERIOD_END.Text);
+            wsg = (uint)Edited_Digits();
+            wsh = rch_QTR_PROFITS_UPDOWN.Text;
+            subI = 0;
+            while (subI <= 7)
+            {
+                this[subI] = rch[subI].Text;
+                subI = (byte)((subI + 1) % 100);
+            }
+            textMovedFlag = 1;
+        }
+        
+        // Moves a field's text to the 14 places at 456 and clears 480 for Remove_Decimal, which
+        // packs the text's digits there.
+        private void Remove_Edit(string text)
+        {
+            WriteAlpha(456, 14, text);
+            WriteAlpha(480, 14, null);
+            Remove_Decimal();
+        }
+        
+        // The digits Remove_Decimal packed at 480, as a number (0 when there are none).
+        private long Edited_Digits()
+        {
+            long value = 0;
+            for (int k = 0; k < subJ - 1; k++)
+                value = value * 10 + (workingStorage[480 + k] & 0x0F) % 10;
+            return value;
         }
         
         private static byte[] CreateWorkingStorage()

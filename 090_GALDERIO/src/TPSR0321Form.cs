@@ -731,6 +731,20 @@ namespace GALDERIO
 
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1()
+        {
+            this._MF_OSBLOCK = new System.Byte[498];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, ((System.Byte)(32)), 498);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal static void _MF_INITCLS()
+        {
+            _MF_LITBLOCK = new System.Byte[] { 32 };
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ0()
         {
             // These nulls are placeholders. The constructor replaces them with the real boxes once

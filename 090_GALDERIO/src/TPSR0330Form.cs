@@ -1044,6 +1044,106 @@ namespace GALDERIO {
             }
         }
         
+        public virtual void Move_Text_Data() {
+            MicroFocus.COBOL.Program.RunUnitThread entry = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                entry = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 36, this.companyNameRichTextBox.Text, this);
+                this.meetingDate = ((uint)(this.Remove_Edit(this.meetDateMaskedTextBox.Text)));
+                this.meetingHour = ((byte)(this.Remove_Edit(this.meetTimeHourMaskedTextBox.Text)));
+                this.meetingMinute = ((byte)(this.Remove_Edit(this.meetTimeMinuteMaskedTextBox.Text)));
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 40, 1, this.meetTimeAmPmTextBox.Text, this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 48, 8, this.meetTimeZoneRichTextBox.Text, this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 56, 36, this.meetLocationRichTextBox.Text, this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 96, 1, this.typeMeetingTextBox.Text, this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 104, 1, this.passToMeetingTextBox.Text, this);
+                this.managementDirectorCount = ((byte)(this.Remove_Edit(this.managementDirectorsMaskedTextBox.Text)));
+                this.holderDirectorCount = ((byte)(this.Remove_Edit(this.holderDirectorsMaskedTextBox.Text)));
+                this.managementProposalCount = ((byte)(this.Remove_Edit(this.managementProposalsMaskedTextBox.Text)));
+                this.shareholderProposalCount = ((byte)(this.Remove_Edit(this.shareholderProposalsMaskedTextBox.Text)));
+                this.textDataMovedFlag = ((byte)(1));
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(entry);
+            }
+        }
+        
+        // A field's text goes to the 14 places at offset 120; Remove_Decimal packs its digits at
+        // offset 144, which are read back as the number (0 when there are none).
+        private int Remove_Edit(string text) {
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 120, 14, text, this);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 144, ((byte)(32)), 14);
+            this.Remove_Decimal();
+            return MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 144, (this.targetIndex - 1));
+        }
+        
+        private void AMPM_Text_Changed(object sender, System.EventArgs e) {
+            MicroFocus.COBOL.Program.RunUnitThread entry = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                entry = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing into the box (not Load's fill) makes it the active field.
+                if (((0 == this.loadingFlag) 
+                            && (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.meetTimeAmPmTextBox.Text, " ") != 0))) {
+                    this.activeField = ((byte)(5));
+                    this.Set_Field_Colors();
+                    this.Set_Active_Field();
+                }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(entry);
+            }
+        }
+        
+        private void Type_Meeting_Text_Changed(object sender, System.EventArgs e) {
+            MicroFocus.COBOL.Program.RunUnitThread entry = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                entry = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing into the box (not Load's fill) makes it the active field.
+                if (((0 == this.loadingFlag) 
+                            && (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.typeMeetingTextBox.Text, " ") != 0))) {
+                    this.activeField = ((byte)(8));
+                    this.Set_Field_Colors();
+                    this.Set_Active_Field();
+                }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(entry);
+            }
+        }
+        
+        private void Passto_Meeting_Text_Changed(object sender, System.EventArgs e) {
+            MicroFocus.COBOL.Program.RunUnitThread entry = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                entry = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing into the box (not Load's fill) makes it the active field.
+                if (((0 == this.loadingFlag) 
+                            && (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.passToMeetingTextBox.Text, " ") != 0))) {
+                    this.activeField = ((byte)(9));
+                    this.Set_Field_Colors();
+                    this.Set_Active_Field();
+                }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(entry);
+            }
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            this._MF_OSBLOCK = new byte[274];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, ((byte)(32)), 274);
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal static void _MF_INITCLS() {
+            // A space; the "99/99/99" picture; the currency sign, decimal point and comma.
+            _MF_LITBLOCK = new byte[] {
+                    32,
+                    0x10, 0x08, 0x10, 0x08, 0x10,
+                    36, 46, 44};
+        }
+        
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ0() {

@@ -1020,6 +1020,64 @@ namespace GALDERIO
             }
         }
 
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread _MF_globalState = default;
+            
+            try
+            {
+            _MF_globalState = Control.ProgramEnter(this);
+            Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 36, this.rchCompanyName.Text, this);
+            
+            this.dirPropMgmt = (byte)this.Remove_Edit(this.mskDirPropMgmt.Text);
+            this.dirElectMgmt = (byte)this.Remove_Edit(this.mskDirElectMgmt.Text);
+            this.dirPropHoldr = (byte)this.Remove_Edit(this.mskDirPropHoldr.Text);
+            this.dirElectHoldr = (byte)this.Remove_Edit(this.mskDirElectHoldr.Text);
+            this.corpPropSlate = (byte)this.Remove_Edit(this.mskCorpPropSlate.Text);
+            this.corpPropApprv = (byte)this.Remove_Edit(this.mskCorpPropApprv.Text);
+            this.hldrPropSlate = (byte)this.Remove_Edit(this.mskHldrPropSlate.Text);
+            this.hldrPropElect = (byte)this.Remove_Edit(this.mskHldrPropElect.Text);
+            
+            this.index = 0;
+            while(this.index <= 7)
+            {
+                Helper.MoveStringToAlpha(this._MF_OSBLOCK, 40 + this.index * 50, 50, this.memoBoxes[this.index].Text, this);
+                this.index = (byte)((this.index + 1) % (int)100);
+            }
+            
+            this.skipMoveFlag = 1;
+            }
+            
+            finally
+            {
+                Control.ProgramExit(_MF_globalState);
+            }
+        }
+        
+        // A count's text goes to the 14 places at offset 440; Remove_Decimal packs its digits at
+        // offset 464, which are read back as the number (0 when there are none).
+        private int Remove_Edit(string text)
+        {
+            Helper.MoveStringToAlpha(this._MF_OSBLOCK, 440, 14, text, this);
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 464, (byte)32, 14);
+            this.Remove_Decimal();
+            return Display.Load32bitU(this._MF_OSBLOCK, 464, this.outIndex - 1);
+        }
+        
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            this._MF_OSBLOCK = new byte[586];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 586);
+        }
+        
+        [SpecialName]
+        internal static void _MF_INITCLS()
+        {
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+        
         [DebuggerHidden]
         private void _MF_INITOBJ0()
         {

@@ -103,15 +103,15 @@ namespace GALDERIO
 				// than keeping text from an earlier showing.
 				rchActiveNoticeCoNm.Text = null;
 
-				mskActiveNoShares.Text = null;
+				mskActiveNoShares.Text = "";
 
-				mskActivePriceShar.Text = null;
+				mskActivePriceShar.Text = "";
 
-				mskActiveTotPrice.Text = null;
+				mskActiveTotPrice.Text = "";
 
-				mskActiveDatBought.Text = null;
+				mskActiveDatBought.Text = "";
 
-				mskActiveDatSold.Text = null;
+				mskActiveDatSold.Text = "";
 
 				rchActiveMemo1.Text = null;
 
@@ -159,9 +159,9 @@ namespace GALDERIO
 				}
 				else
 				{
-					mskActiveNoShares.Text = null ;
-
 					mskActiveNoShares.Mask = null ;
+
+					mskActiveNoShares.Text = "" ;
 
 				}
 
@@ -174,9 +174,9 @@ namespace GALDERIO
 				}
 				else
 				{
-					mskActivePriceShar.Text = null ;
-
 					mskActivePriceShar.Mask = null ;
+
+					mskActivePriceShar.Text = "" ;
 
 				}
 
@@ -189,9 +189,9 @@ namespace GALDERIO
 				}
 				else
 				{
-					mskActiveTotPrice.Text = null ;
-
 					mskActiveTotPrice.Mask = null ;
+
+					mskActiveTotPrice.Text = "" ;
 
 				}
 
@@ -209,7 +209,7 @@ namespace GALDERIO
 				}
 				else
 				{
-					mskActiveDatBought.Text = null;
+					mskActiveDatBought.Text = "";
 
 				}
 
@@ -224,7 +224,7 @@ namespace GALDERIO
 				}
 				else
 				{
-					mskActiveDatSold.Text = null;
+					mskActiveDatSold.Text = "";
 
 				}
 
@@ -1409,6 +1409,146 @@ namespace GALDERIO
 
 			}
 
+		}
+
+		public virtual void Mask_Active_No_Shares ( ) 
+		{
+			RunUnitThread _MF_thread = default( RunUnitThread );
+			try {
+				_MF_thread = Control.ProgramEnter( this ) ;
+				// The text, typed digits or already edited, is brought back to its digits (in cents)
+				// and shown through the amount's edited picture.
+				Remove_Edit( mskActiveNoShares.Text );
+				activeNoShares = Display.Load32bitU( _MF_OSBLOCK, 520, digitIndex - 1 ) % 1000000000;
+				Edited.Store32bitNumericEdited( activeNoShares, _MF_OSBLOCK, 496, 14, _MF_LITBLOCK, 9, 8, _MF_LITBLOCK, 6);
+				mskActiveNoShares.Mask = null ;
+				mskActiveNoShares.Text = Helper.MoveAlphaToString( _MF_OSBLOCK, 496, 14, this);
+				noSharesMasked = 1;
+			}
+			finally
+			{
+				Control.ProgramExit( _MF_thread ) ;
+			}
+		}
+
+		public virtual void Mask_Active_Price_Shares ( ) 
+		{
+			RunUnitThread _MF_thread = default( RunUnitThread );
+			try {
+				_MF_thread = Control.ProgramEnter( this ) ;
+				Remove_Edit( mskActivePriceShar.Text );
+				activePriceShares = Display.Load32bitU( _MF_OSBLOCK, 520, digitIndex - 1 ) % 1000000000;
+				Edited.Store32bitNumericEdited( activePriceShares, _MF_OSBLOCK, 496, 14, _MF_LITBLOCK, 17, 8, _MF_LITBLOCK, 6);
+				mskActivePriceShar.Mask = null ;
+				mskActivePriceShar.Text = Helper.MoveAlphaToString( _MF_OSBLOCK, 496, 14, this);
+				priceSharesMasked = 1;
+			}
+			finally
+			{
+				Control.ProgramExit( _MF_thread ) ;
+			}
+		}
+
+		public virtual void Mask_Active_Tot_Price ( ) 
+		{
+			RunUnitThread _MF_thread = default( RunUnitThread );
+			try {
+				_MF_thread = Control.ProgramEnter( this ) ;
+				Remove_Edit( mskActiveTotPrice.Text );
+				activeTotPrice = Display.Load32bitU( _MF_OSBLOCK, 520, digitIndex - 1 ) % 1000000000;
+				Edited.Store32bitNumericEdited( activeTotPrice, _MF_OSBLOCK, 496, 14, _MF_LITBLOCK, 17, 8, _MF_LITBLOCK, 6);
+				mskActiveTotPrice.Mask = null ;
+				mskActiveTotPrice.Text = Helper.MoveAlphaToString( _MF_OSBLOCK, 496, 14, this);
+				totPriceMasked = 1;
+			}
+			finally
+			{
+				Control.ProgramExit( _MF_thread ) ;
+			}
+		}
+
+		public virtual void Reset_Mask ( ) 
+		{
+			RunUnitThread _MF_thread = default( RunUnitThread );
+			try {
+				_MF_thread = Control.ProgramEnter( this ) ;
+				// The amount just entered goes back to its plain digits under the "999999999" mask,
+				// to be edited again when it is left.
+				switch (activeField)
+				{ 
+				case 2:
+					Remove_Edit( mskActiveNoShares.Text );
+					mskActiveNoShares.Mask = "999999999" ;
+					mskActiveNoShares.Text = Helper.MoveAlphaToString( _MF_OSBLOCK, 520, digitIndex - 1, this);
+					noSharesMasked = 0;
+					break ;
+				case 3:
+					Remove_Edit( mskActivePriceShar.Text );
+					mskActivePriceShar.Mask = "999999999" ;
+					mskActivePriceShar.Text = Helper.MoveAlphaToString( _MF_OSBLOCK, 520, digitIndex - 1, this);
+					priceSharesMasked = 0;
+					break ;
+				case 4:
+					Remove_Edit( mskActiveTotPrice.Text );
+					mskActiveTotPrice.Mask = "999999999" ;
+					mskActiveTotPrice.Text = Helper.MoveAlphaToString( _MF_OSBLOCK, 520, digitIndex - 1, this);
+					totPriceMasked = 0;
+					break ;
+				}
+			}
+			finally
+			{
+				Control.ProgramExit( _MF_thread ) ;
+			}
+		}
+
+		public virtual void Move_Text_Data ( ) 
+		{
+			RunUnitThread _MF_thread = default( RunUnitThread );
+			try {
+				_MF_thread = Control.ProgramEnter( this ) ;
+				Helper.MoveStringToAlpha( _MF_OSBLOCK, 0, 36, rchActiveNoticeCoNm.Text, this);
+				Remove_Edit( mskActiveDatBought.Text );
+				activeDatBought = (uint)Display.Load32bitU( _MF_OSBLOCK, 520, digitIndex - 1 );
+				Remove_Edit( mskActiveDatSold.Text );
+				activeDatSold = (uint)Display.Load32bitU( _MF_OSBLOCK, 520, digitIndex - 1 );
+				workIndex = 0;
+				for ( int pass = 0; pass <= 7; pass++ )
+				{
+					Helper.MoveStringToAlpha( _MF_OSBLOCK, 40 + ( workIndex * 50 ), 50, memoBoxes[ workIndex ].Text, this);
+					workIndex = (byte)(workIndex + 1);
+				}
+				dataMoved = 1;
+			}
+			finally
+			{
+				Control.ProgramExit( _MF_thread ) ;
+			}
+		}
+
+		// Moves a field's text to the 14 places at offset 496 and clears offset 520 for
+		// Remove_Decimal, which packs the text's digits there.
+		private void Remove_Edit ( string text ) 
+		{
+			Helper.MoveStringToAlpha( _MF_OSBLOCK, 496, 14, text, this);
+			Alphanumeric.InitBlock( _MF_OSBLOCK, 520, (byte)32, 14 );
+			Remove_Decimal( );
+		}
+
+		[  System.Runtime.CompilerServices.SpecialName  ]
+		[  DebuggerHidden   ]
+		private void _MF_INITOBJ1 (  ) 
+		{
+			_MF_OSBLOCK = new byte[682];
+			Alphanumeric.InitBlock( _MF_OSBLOCK, 0, (byte)32, 682 );
+		}
+
+		[  System.Runtime.CompilerServices.SpecialName  ]
+		internal static void _MF_INITCLS (  ) 
+		{
+			// 0: a space; 1..5: the picture 99/99/99; 6..8: the signs "$.,"; 9..16: ZZZ,ZZZ,ZZ9.99;
+			// 17..24: $$$,$$$,$$9.99.
+			_MF_LITBLOCK = new byte[] { 32, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 0x21, 0x07, 0x21, 0x07, 0x11, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
 		}
 
 		/// <summary>

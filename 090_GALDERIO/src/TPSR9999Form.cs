@@ -790,6 +790,70 @@ namespace GALDERIO
                 Helper.MoveStringToAlpha(this._MF_OSBLOCK, 568, 90, _MF_PROPVAL, this);
             }
         }
+        // Typing into an answer (not Load's fill) makes it the active field.
+        private void txt_TAX_ANSWER_Text_Changed(object sender, EventArgs e)
+        {
+            RunUnitThread _MF_prog;
+            _MF_prog = Control.ProgramEnter(this);
+            try
+            {
+                if (0 == this.loadingFlag && Helper.CompareStringFig(this.txtTaxAnswer.Text, " ") != 0)
+                {
+                    this.activeField = 11;
+                    this.Set_Field_Colors();
+                    this.Set_Active_Field();
+                }
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_prog);
+            }
+        }
+        // Typing into an answer (not Load's fill) makes it the active field.
+        private void txt_CHART_ANSWER_Text_Changed(object sender, EventArgs e)
+        {
+            RunUnitThread _MF_prog;
+            _MF_prog = Control.ProgramEnter(this);
+            try
+            {
+                if (0 == this.loadingFlag && Helper.CompareStringFig(this.txtChartAnswer.Text, " ") != 0)
+                {
+                    this.activeField = 13;
+                    this.Set_Field_Colors();
+                    this.Set_Active_Field();
+                }
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_prog);
+            }
+        }
+        // Typing into an answer (not Load's fill) makes it the active field.
+        private void txt_WIRE_ANSWER_Text_Changed(object sender, EventArgs e)
+        {
+            RunUnitThread _MF_prog;
+            _MF_prog = Control.ProgramEnter(this);
+            try
+            {
+                if (0 == this.loadingFlag && Helper.CompareStringFig(this.txtWireAnswer.Text, " ") != 0)
+                {
+                    this.activeField = 15;
+                    this.Set_Field_Colors();
+                    this.Set_Active_Field();
+                }
+            }
+            finally
+            {
+                Control.ProgramExit(_MF_prog);
+            }
+        }
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            this._MF_OSBLOCK = new byte[658];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 658);
+        }
         [SpecialName]
         [DebuggerHidden]
         private void _MF_INITOBJ0()

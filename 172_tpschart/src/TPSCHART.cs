@@ -194,7 +194,8 @@ namespace tpschart
 			public RunUnitThread _MF_THREAD_ID;
 		}
 
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]private static readonly byte[] _MF_LITBLOCK;
+		// REMOVE-PAREN reads "0" at 0 and "1" at 3.
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]private static readonly byte[] _MF_LITBLOCK = new byte[] { 48, 32, 32, 49 };
 
 		/// <summary>
 		/// Zero means no file-handler work is outstanding, so _MF_CANCEL does nothing until

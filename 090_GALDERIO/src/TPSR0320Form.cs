@@ -1,0 +1,7 @@
+namespace GALDERIO
+{
+    // Declared by TPSCHART, which uses none of its members; no file holds it.
+    public partial class TPSR0320Form : System.Windows.Forms.Form
+    {
+    }
+}
