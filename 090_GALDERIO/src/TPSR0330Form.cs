@@ -195,18 +195,18 @@ namespace GALDERIO {
                 this.Width = 1186;
                 this.Height = 792;
                 this.companyNameRichTextBox.Text = null;
-                this.meetDateMaskedTextBox.Text = null;
-                this.meetTimeHourMaskedTextBox.Text = null;
-                this.meetTimeMinuteMaskedTextBox.Text = null;
+                this.meetDateMaskedTextBox.Text = "";
+                this.meetTimeHourMaskedTextBox.Text = "";
+                this.meetTimeMinuteMaskedTextBox.Text = "";
                 this.meetTimeAmPmTextBox.Text = null;
                 this.meetTimeZoneRichTextBox.Text = null;
                 this.meetLocationRichTextBox.Text = null;
                 this.typeMeetingTextBox.Text = null;
                 this.passToMeetingTextBox.Text = null;
-                this.managementDirectorsMaskedTextBox.Text = null;
-                this.holderDirectorsMaskedTextBox.Text = null;
-                this.managementProposalsMaskedTextBox.Text = null;
-                this.shareholderProposalsMaskedTextBox.Text = null;
+                this.managementDirectorsMaskedTextBox.Text = "";
+                this.holderDirectorsMaskedTextBox.Text = "";
+                this.managementProposalsMaskedTextBox.Text = "";
+                this.shareholderProposalsMaskedTextBox.Text = "";
                 // Both flags are reset on every load. Form_Closing reads textDataMovedFlag, so a
                 // form shown again starts with the data not yet moved.
                 this.textDataMovedFlag = ((byte)(0));
@@ -232,7 +232,7 @@ namespace GALDERIO {
                     this.meetDateMaskedTextBox.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 112, 8, this);
                 }
                 else {
-                    this.meetDateMaskedTextBox.Text = null;
+                    this.meetDateMaskedTextBox.Text = "";
                 }
                 // An hour or minute of 0 is not shown. A stored minute of 00 therefore appears as
                 // a blank minute field.

@@ -1,0 +1,24 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Tpsr0252FormTests
+{
+    [Fact]
+    public void ShowsTheChoicesAndHandsBackTheOneMovedTo()
+    {
+        using (TPSR0252Form form = new TPSR0252Form())
+        {
+            form[0] = "SELL STOCK";
+            form[1] = "SELL BOND";
+            form.MenuLine = "CHOOSE ONE";
+            form.Show();
+            Assert.Equal("SELL BOND", A23Forms.Text(form, "txtSell2").TrimEnd());
+            Assert.Equal("", A23Forms.Text(form, "txtSell4"));
+            A23Forms.Key(form, Keys.Down);
+            A23Forms.Key(form, Keys.End);
+            Assert.Equal("End Key", form.KeyPressed);
+            Assert.Equal(2, form.ActiveField);
+        }
+    }
+}

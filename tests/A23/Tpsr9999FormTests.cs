@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Tpsr9999FormTests
+{
+    [Fact]
+    public void TypedAnswersComeBackAndABlankAnswerKeepsTheOldOne()
+    {
+        using (TPSR9999Form form = new TPSR9999Form())
+        {
+            form.STATEMENT = "MONTHLY STATEMENT";
+            form.TAX_QUESTION = "TAX REPORT?";
+            form.TAX_ANSWER = "Y";
+            form.CHART_QUESTION = "CHART?";
+            form.Show();
+            Assert.Equal("MONTHLY STATEMENT", A23Forms.Text(form, "lblStatement").TrimEnd());
+            Assert.Equal("Y", A23Forms.Text(form, "txtTaxAnswer"));
+            Assert.Equal(11, form.ACTIVE_FIELD);
+            A23Forms.Type(form, "txtChartAnswer", "N");
+            Assert.Equal(13, form.ACTIVE_FIELD);
+            A23Forms.Type(form, "txtTaxAnswer", "");
+            A23Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.KEY_PRESSED);
+            Assert.Equal("Y", form.TAX_ANSWER);
+            Assert.Equal("N", form.CHART_ANSWER);
+        }
+    }
+}
