@@ -1597,7 +1597,11 @@ namespace GALDERIO
 			{
 				_MF_ENTER_MARKER = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
 				// The difference field is not typed: it is the close balance less the open balance,
-				// shown edited.
+				// as the two boxes hold them (typed digits or edited), shown edited.
+				Remove_Edit(msk_OPEN_BALANCE.Text);
+				stmtOpenBalance = Display.Load32bitU(_MF_OSBLOCK, 496, sub2 - 1) % 1000000000;
+				Remove_Edit(msk_CLOSE_BALANCE.Text);
+				stmtCloseBalance = Display.Load32bitU(_MF_OSBLOCK, 496, sub2 - 1) % 1000000000;
 				balanceDiff = (stmtCloseBalance - stmtOpenBalance) % 1000000000;
 				Edit_Amount(balanceDiff, msk_BALANCE_DIFF);
 				isMaskedBalanceDiff = 1;

@@ -1098,7 +1098,6 @@ namespace GALDERIO {
             MicroFocus.COBOL.Program.RunUnitThread entry = default(MicroFocus.COBOL.Program.RunUnitThread);
             try {
                 entry = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
-                // Typing into the box (not Load's fill) makes it the active field.
                 if (((0 == this.loadingFlag) 
                             && (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.typeMeetingTextBox.Text, " ") != 0))) {
                     this.activeField = ((byte)(8));
@@ -1115,7 +1114,6 @@ namespace GALDERIO {
             MicroFocus.COBOL.Program.RunUnitThread entry = default(MicroFocus.COBOL.Program.RunUnitThread);
             try {
                 entry = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
-                // Typing into the box (not Load's fill) makes it the active field.
                 if (((0 == this.loadingFlag) 
                             && (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.passToMeetingTextBox.Text, " ") != 0))) {
                     this.activeField = ((byte)(9));

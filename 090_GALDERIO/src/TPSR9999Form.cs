@@ -809,7 +809,6 @@ namespace GALDERIO
                 Control.ProgramExit(_MF_prog);
             }
         }
-        // Typing into an answer (not Load's fill) makes it the active field.
         private void txt_CHART_ANSWER_Text_Changed(object sender, EventArgs e)
         {
             RunUnitThread _MF_prog;
@@ -828,7 +827,6 @@ namespace GALDERIO
                 Control.ProgramExit(_MF_prog);
             }
         }
-        // Typing into an answer (not Load's fill) makes it the active field.
         private void txt_WIRE_ANSWER_Text_Changed(object sender, EventArgs e)
         {
             RunUnitThread _MF_prog;
