@@ -51,6 +51,19 @@ namespace GALDERIO
         private void _MF_INITOBJ0()
         {
         }
+
+        [System.Runtime.CompilerServices.SpecialName, System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Typed date 0..19, its digits 24..43, byte 56, menu line 64..153; all spaces.
+            _MF_OSBLOCK = new byte[154];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 154);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName, System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+        }
         #endregion
 
 
@@ -185,6 +198,43 @@ namespace GALDERIO
         }
 
 
+
+        /// <summary>
+        /// Hands the typed date back through vyl as an MMDDYY number; a date that is not six digits
+        /// with month 01-12 and day 01-31 sets invalidDateFlag instead.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread context = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                context = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                invalidDateFlag = 0;
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 20, mskDisplayDate.Text, this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 24, (byte)32, 20);
+                this.Remove_Char();
+                for (int i = 24; i < 30; i++)
+                    if (_MF_OSBLOCK[i] < 48 || _MF_OSBLOCK[i] > 57)
+                        invalidDateFlag = 1;
+                if (invalidDateFlag == 0 && _MF_OSBLOCK[30] != 32)
+                    invalidDateFlag = 1;
+                if (invalidDateFlag == 0)
+                {
+                    int month = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 24, 2);
+                    int day = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 26, 2);
+                    if (month < 1 || month > 12 || day < 1 || day > 31)
+                        invalidDateFlag = 1;
+                }
+                if (invalidDateFlag == 1)
+                    return;
+                linkValue = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 24, 6);
+                closeFlag = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(context);
+            }
+        }
 
         [DebugNameIDAttribute("00004CB0")]
         private void Key_Up(Object sender, KeyEventArgs e)

@@ -491,6 +491,83 @@ namespace GALDERIO
                 MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
             }
         }
+        /// <summary>
+        /// Shows the client and the EventCount rows the caller filled (dates as 99/99/99), and the
+        /// menu line; the line-number box starts empty.
+        /// </summary>
+        private void
+        BELLENO4001Form_Load(object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_thread = null;
+            try
+            {
+                _MF_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                keyPressed = null;
+                dataMovedFlag = 0;
+                lblClntAccount.Text = clientAccount.ToString();
+                lblClntLastName.Text = ClientLastName;
+                lblClntFirstName.Text = ClientFirstName;
+                lblClntMiddleInit.Text = ClientMiddleInit;
+                for (int i = 0; i < 15; i++)
+                {
+                    bool shown = i < eventCount;
+                    lblLineNos[i].Text = shown ? lineNumbers[i].ToString() : "";
+                    lblDates[i].Text = shown && eventDates[i] != 0 ? eventDates[i].ToString("00/00/00") : "";
+                    lblAttendYNs[i].Text = shown ? get_AttendYN(i) : "";
+                    lblEvents[i].Text = shown ? get_EventText(i) : "";
+                    lblReceiveDates[i].Text = shown && receiveDates[i] != 0 ? receiveDates[i].ToString("00/00/00") : "";
+                }
+                lblMenuLine.Text = MenuLineText;
+                rchDisplayLineNo.Text = "";
+                rchDisplayLineNo.Focus();
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
+            }
+        }
+        /// <summary>
+        /// Takes the typed line number into DisplayLineNo; one that is not among the rows shown
+        /// sets invalidDataFlag.
+        /// </summary>
+        public virtual void
+        Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_thread = null;
+            try
+            {
+                _MF_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                invalidDataFlag = 1;
+                ushort lineNo;
+                if (ushort.TryParse(rchDisplayLineNo.Text.Trim(), out lineNo))
+                    for (int i = 0; i < eventCount && i < 15; i++)
+                        if (lineNumbers[i] == lineNo)
+                            invalidDataFlag = 0;
+                if (1 == invalidDataFlag)
+                    return;
+                displayLineNo = lineNo;
+                dataMovedFlag = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
+            }
+        }
+        private void
+        Text_Changed(object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_thread = null;
+            try
+            {
+                _MF_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing takes back an "Invalid Data" shown on the menu line.
+                lblMenuLine.Text = MenuLineText;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_thread);
+            }
+        }
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00004ABD")]
         private void
         Key_Up(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -581,6 +658,22 @@ namespace GALDERIO
             lblAttendYNs = new System.Windows.Forms.Label[15];
             lblEvents = new System.Windows.Forms.Label[15];
             lblReceiveDates = new System.Windows.Forms.Label[15];
+        }
+        [System.Diagnostics.DebuggerHidden()]
+        [System.Runtime.CompilerServices.SpecialName()]
+        private void
+        _MF_INITOBJ1()
+        {
+            // Last name 0..19, first name 24..38, middle initial 40, attend flags 48..62, event
+            // texts 64..813, status 880, menu line 888..977; all spaces.
+            _MF_OSBLOCK = new byte[978];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 978);
+        }
+        [System.Diagnostics.DebuggerHidden()]
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal static void
+        _MF_INITCLS()
+        {
         }
         [MicroFocus.COBOL.Info.DebugIDYFileAttribute("C:\\Mifocus1WF\\quamevo2\\obj\\Debug\\GALDERIO.GALDERIO_BELLENO4001Form_1.idy")]
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00003229")]

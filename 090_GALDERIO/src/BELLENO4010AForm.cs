@@ -508,6 +508,21 @@ namespace GALDERIO {
         private void _MF_INITOBJ0() {
         }
 
+        [System.Runtime.CompilerServices.SpecialName()]
+        [DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            // Memo lines 0..59, 64..123, 128..187, byte 192, menu line 200..289; all spaces.
+            this._MF_OSBLOCK = new Byte[290];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (Byte)32, 290);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        [DebuggerHidden()]
+        internal static void _MF_INITCLS() {
+            // 0: the space a blank memo line is made of.
+            BELLENO4010AForm._MF_LITBLOCK = new Byte[] { 32 };
+        }
+
         static BELLENO4010AForm() {
             Control.Init(typeof(BELLENO4010AForm).TypeHandle);
             // The loop body runs once and returns at once, so class setup happens exactly once per

@@ -367,6 +367,33 @@ namespace GALDERIO {
         }
         
         [global::System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // Attend answer 0, print answer 8, byte 56, menu line 64..153; all spaces.
+            _MF_OSBLOCK = new byte[154];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 154);
+        }
+        
+        /// <summary>
+        /// Typing by the operator (not Load's fill) keeps both answers where ATTEND and wah read
+        /// them and takes back a message shown on the menu line.
+        /// </summary>
+        private void Text_Changed(object sender, System.EventArgs e) {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_Thrd_Local = default;
+            try {
+                _MF_Thrd_Local = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                if (0 == loadingFlag) {
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 1, txtAttend.Text, this);
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 8, 1, txtPrint.Text, this);
+                    lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 64, 90, this);
+                }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_Thrd_Local);
+            }
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName]
         internal static void _MF_INITCLS() {
         }
         

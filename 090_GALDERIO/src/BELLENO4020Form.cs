@@ -1563,6 +1563,80 @@ namespace GALDERIO
         #endregion
 
         
+        #region paragraph MOVE-TEXT-DATA
+        /// <summary>
+        /// Takes the year (four digits, handed back through wcb) and the 16 rows back into storage:
+        /// a date box that is not empty must hold a month-day MMDD (month 1-12, day 1-31). A failed
+        /// entry sets dataInvalid and becomes the active one.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_entry = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            try {
+                dataInvalid = 0;
+                ushort year;
+                if (mskWhichYear.Text.Trim().Length != 4 || !ushort.TryParse(mskWhichYear.Text.Trim(), out year))
+                {
+                    dataInvalid = 1;
+                    activeField = 1;
+                    return;
+                }
+                for (index = 1; index <= 16; index = (byte)((index+1) % 100))
+                {
+                    ushort date = 0;
+                    string text = txtMmdd[index - 1].Text.Trim();
+                    if (text.Length != 0 && (!ushort.TryParse(text, out date) || date / 100 < 1 || date / 100 > 12 || date % 100 < 1 || date % 100 > 31))
+                    {
+                        dataInvalid = 1;
+                        activeField = (byte)(index * 4 - 2);
+                        return;
+                    }
+                    mmdd[index - 1] = date;
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 0 + ((index- 1)) * 3, 3, txtYy[index - 1].Text, this);
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 48 + ((index- 1)) * 9, 9, txtDayWeek[index - 1].Text, this);
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 192 + ((index- 1)) * 30, 30, txtDescription[index - 1].Text, this);
+                }
+                popupFilename = year;
+                wsCustomize = 1;
+            }
+            finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_entry);
+            }
+        }
+        #endregion
+        #region paragraph TEXT-CHANGED
+        private void Text_Changed(object sender, EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_entry = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            try {
+                // Typing by the operator (not Load's fill or the error redraw) takes back an
+                // "Invalid Data" shown on the menu line.
+                if (0 == doNotExecuteEnter && 0 == dataDisplayMessage)
+                    lblMenuLine.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 736, 90, this);
+            }
+            finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_entry);
+            }
+        }
+        #endregion
+        #region COBOL SECTION _MF_INITOBJ1
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // YY 0..47, DAY-WEEK 48..191, DESCRIPTION 192..671, byte 672, menu line 736..825; all
+            // spaces.
+            _MF_OSBLOCK = new byte[826];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 826);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            // 0: the space an empty row field is made of.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+        #endregion
         #region COBOL SECTION _MF_INITOBJ0
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]

@@ -239,6 +239,45 @@ namespace GALDERIO {
             }
         }
 
+        /// <summary>
+        /// Hands the date back through HolidayDate as an MMDDYY number and the name through
+        /// HolidayName; a date that is not six digits with month 01-12 and day 01-31 sets
+        /// errorFlag, shows "Invalid Date" and makes the date the active field.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread _MF_t = null;
+
+            try {
+                _MF_t = Control.ProgramEnter(this);
+                errorFlag = 0;
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 56, 10, mskDate.Text, this);
+                Alphanumeric.InitBlock(_MF_OSBLOCK, 72, (byte)32, 10);
+                Remove_Char();
+                for (int i = 72; i < 78; i++)
+                    if (_MF_OSBLOCK[i] < 48 || _MF_OSBLOCK[i] > 57)
+                        errorFlag = 1;
+                if (0 == errorFlag && _MF_OSBLOCK[78] != 32)
+                    errorFlag = 1;
+                if (0 == errorFlag) {
+                    int month = Display.Load32bitU(_MF_OSBLOCK, 72, 2);
+                    int day = Display.Load32bitU(_MF_OSBLOCK, 74, 2);
+                    if (month < 1 || month > 12 || day < 1 || day > 31)
+                        errorFlag = 1;
+                }
+                if (1 == errorFlag) {
+                    activeField = 1;
+                    lblMenuLine.Text = "Invalid Date";
+                    return;
+                }
+                holidayDate = (uint)Display.Load32bitU(_MF_OSBLOCK, 72, 6);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 16, 30, rchNameOfHoliday.Text, this);
+                skipMoveOnClose = 1;
+            } finally {
+                Control.ProgramExit(_MF_t);
+            }
+        }
+
         [DebugNameID("00007276")]
         private void Mouse_Click(object sender, MouseEventArgs e)
         {
@@ -428,6 +467,24 @@ namespace GALDERIO {
         [DebuggerHidden]
         private void _MF_INITOBJ0()
         { }
+
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Day name 0..8, holiday name 16..45, edited date 48..55, typed date 56..65, its
+            // digits 72..81, status 96, menu line 104..193; all spaces.
+            _MF_OSBLOCK = new byte[194];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 194);
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            // 0: '0'; 1..5: 99/99/99; 6..8: the signs "$.,"; 9: space.
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 32 };
+        }
 
         // Initialization code
         [DebugNameID("00000DC8")]

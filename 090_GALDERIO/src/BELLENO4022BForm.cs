@@ -267,6 +267,24 @@ namespace GALDERIO
         private void _MF_INITOBJ0()
         {
         }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Day 0..8, holiday name 16..45, edited date 48..55, byte 56, menu line 64..153; all
+            // spaces.
+            _MF_OSBLOCK = new byte[154];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 154);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            // 0: '0'; 1..5: 99/99/99; 6..8: the signs "$.,"; 9: space.
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 32 };
+        }
         #endregion
 
         #region 77 Constructor and form code

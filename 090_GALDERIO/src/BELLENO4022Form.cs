@@ -1477,6 +1477,25 @@ namespace GALDERIO
 			this.deleteBoxes = new TextBox[16];
 		}
 
+		[System.Runtime.CompilerServices.SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// MMDDYY 0..127 (zeros: no date), DAY-WEEK 128..271, DESCRIPTION 272..751, DELETE
+			// 752..911, the menu line 912..1001; the rest spaces.
+			this._MF_OSBLOCK = new byte[1002];
+			Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 1002);
+			Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)48, 128);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[DebuggerHidden]
+		internal static void _MF_INITCLS()
+		{
+			// 0: the zero an empty date is made of; 1: the space an empty text field is made of.
+			BELLENO4022Form._MF_LITBLOCK = new byte[] { 48, 32 };
+		}
+
 		static BELLENO4022Form()
 		{
 			MicroFocus.COBOL.Program.Control.Init(typeof(BELLENO4022Form).TypeHandle);

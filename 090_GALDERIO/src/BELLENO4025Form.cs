@@ -271,6 +271,60 @@ namespace GALDERIO
         {
         }
 
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Byte 56, menu line 64..153; all spaces.
+            _MF_OSBLOCK = new byte[154];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 154);
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+        }
+
+        /// <summary>
+        /// Hands the year back through wec; a year that is not four digits sets invalidDateFlag.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread _MF_174 = default;
+
+            try
+            {
+                _MF_174 = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                ushort year;
+                invalidDateFlag = 0;
+                if (yearToPrintBox.Text.Trim().Length != 4 || !ushort.TryParse(yearToPrintBox.Text.Trim(), out year))
+                {
+                    invalidDateFlag = 1;
+                    return;
+                }
+                yearToPrint = year;
+                noMoveOnClose = 1;
+            } finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_174);
+            }
+        }
+
+        private void Text_Changed(object sender, EventArgs e)
+        {
+            RunUnitThread _MF_176 = default;
+
+            try
+            {
+                _MF_176 = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing by the operator (not the reset after an error) takes back "Invalid Date".
+                if (0 == resettingEntry)
+                    menuLineLabel.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 64, 90, this);
+            } finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_176);
+            }
+        }
+
         [DebugNameID("00000BBD")]
         [DebugIDYFile(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO4025Form_1.idy")]
         private void InitializeComponent()

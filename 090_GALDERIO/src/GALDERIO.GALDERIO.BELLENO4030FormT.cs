@@ -103,6 +103,75 @@ namespace GALDERIO {
         {
         }
 
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Output choice 0, byte 64, menu line 72..161; all spaces.
+            this._MF_OSBLOCK = new byte[162];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 162);
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+        }
+
+        /// <summary>
+        /// Hands the year back through YEAR and the output choice through wek: the year must have
+        /// four digits and the choice must not be blank. A failed entry sets invalidData and
+        /// becomes the active field.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_STATE = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_STATE = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                ushort yearValue;
+                this.invalidData = 0;
+                if (this.mskYear.Text.Trim().Length != 4 || !ushort.TryParse(this.mskYear.Text.Trim(), out yearValue))
+                {
+                    this.invalidData = 1;
+                    this.activeField = 1;
+                    return;
+                }
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.txtOutput.Text, " ") == 0)
+                {
+                    this.invalidData = 1;
+                    this.activeField = 2;
+                    return;
+                }
+                this.year = yearValue;
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 1, this.txtOutput.Text, this);
+                this.skipTextMove = 1;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_STATE);
+            }
+        }
+
+        private void Text_Changed(System.Object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_STATE = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_STATE = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing by the operator (not Load's fill or the error redraw) takes back an
+                // "Invalid Data" shown on the menu line.
+                if (0 == this.loading && 0 == this.refreshing)
+                {
+                    this.lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 72, 90, this);
+                }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_STATE);
+            }
+        }
+
         [DebugNameID("00001D51")]
         private void BELLENO4030Form_Load(System.Object sender, System.EventArgs e)
         {

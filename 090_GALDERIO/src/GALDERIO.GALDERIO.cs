@@ -74,6 +74,20 @@ public partial class BELLENO4022AForm : System.Windows.Forms.Form,MicroFocus.COB
     [System.Diagnostics.DebuggerHidden]
     private void _MF_INITOBJ0() {
     }
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITOBJ1() {
+        // Day 0..8, holiday name 16..45, edited date 48..55, typed date 56..65, its digits
+        // 72..81, option 96, menu line 104..193; all spaces.
+        _MF_OSBLOCK = new byte[194];
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 194);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    internal static void _MF_INITCLS() {
+        // 0: '0'; 1..5: 99/99/99; 6..8: the signs "$.,"; 9: space.
+        _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 32 };
+    }
     [MicroFocus.COBOL.Info.DebugNameIDAttribute("00001C25")]
     private void BELLENO4022AForm_Load(object sender, System.EventArgs e) {
         MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
@@ -139,6 +153,38 @@ public partial class BELLENO4022AForm : System.Windows.Forms.Form,MicroFocus.COB
                 }
                 sourceIndex = (byte)((sourceIndex + (byte)(1)) % 100);
             }
+        }
+        finally {
+            MicroFocus.COBOL.Program.Control.ProgramExit(_MF_THREAD);
+        }
+    }
+    /// <summary>
+    /// Hands the typed date back through DateNumber as an MMDDYY number; a date that is not six
+    /// digits with month 01-12 and day 01-31 sets invalidDateFlag instead.
+    /// </summary>
+    public virtual void Move_Text_Data() {
+        MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
+        try {
+            _MF_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            invalidDateFlag = 0;
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 56, 10, mskDate.Text, this);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 72, (byte)32, 10);
+            Remove_Char();
+            for (int i = 72; i < 78; i++)
+                if (_MF_OSBLOCK[i] < (byte)('0') || _MF_OSBLOCK[i] > (byte)('9'))
+                    invalidDateFlag = 1;
+            if ((byte)(0) == invalidDateFlag && _MF_OSBLOCK[78] != (byte)(' '))
+                invalidDateFlag = 1;
+            if ((byte)(0) == invalidDateFlag) {
+                int month = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 72, 2);
+                int day = MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 74, 2);
+                if (month < 1 || month > 12 || day < 1 || day > 31)
+                    invalidDateFlag = 1;
+            }
+            if ((byte)(1) == invalidDateFlag)
+                return;
+            dateNumber = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 72, 6);
+            closingFlag = 1;
         }
         finally {
             MicroFocus.COBOL.Program.Control.ProgramExit(_MF_THREAD);

@@ -309,6 +309,32 @@ namespace GALDERIO
 		private void _MF_INITOBJ0()
 		{
 		}
+		[global::System.Diagnostics.DebuggerHiddenAttribute]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		private void _MF_INITOBJ1()
+		{
+			// QUESTION 0, OptionFlag 48, MenuLine 56..145; all spaces.
+			this._MF_OSBLOCK=new byte[146];
+			global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK,0,(byte)32,146);
+		}
+		private void Text_Changed(object sender, global::System.EventArgs e)
+		{
+			global::MicroFocus.COBOL.Program.RunUnitThread retval__ = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				retval__=global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				// Typing by the operator (not Load's fill or the error reset) takes back an
+				// "Invalid Data" shown on the menu line.
+				if(0==this.loading && 0==this.showingError)
+				{
+					this.lblMenuLine.Text=global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK,56,90,this);
+				}
+			}
+			finally
+			{
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(retval__);
+			}
+		}
 		[global::System.Runtime.CompilerServices.SpecialName]
 		internal static void _MF_INITCLS()
 		{
