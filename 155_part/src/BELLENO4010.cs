@@ -420,6 +420,12 @@ _MF_LCDATA._MF_THREAD_ID = Control.ProgramEnter(this);
     internal int internalWork1;
     internal int internalWork2;
 
+    // The main paragraph: none of its lines survive (only the two UPDATE paragraphs below, which
+    // nothing left performs), so there is nothing to follow.
+    bool _MF_PERFORM_4_0(int _MF_PERFORM_EXIT, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        return false;
+    }
+
     [MicroFocus.COBOL.Info.DebugProcedureName("UPDATE-DAY-OF-MONTH")]
     [MicroFocus.COBOL.Info.DebugNameID("00000004")]
     void _MF_PERFORM_4_19(ref _MF_LCTYPE_1 _MF_LCDATA) {

@@ -187,6 +187,25 @@ public partial class BELLENO4020 : IObjectControl
         return _MF_LCDATA._MF_RETTEMP;
     }
 
+    [DebuggerHidden]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (_MF_FIRST_TIME_1 == 0)
+        {
+            _MF_FIRST_TIME_1 = 1;
+            Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 16392);
+            // The file's control block starts closed, so a cancel before any OPEN sends nothing.
+            Alphanumeric.InitBlock(_MF_WSBLOCK, 16176, (byte)0, 216);
+            _MF_WSBLOCK[16176 + 7] = 128;
+        }
+    }
+
+    // The main paragraph: none of its lines survive (only the two UPDATE paragraphs and the
+    // conditions, which nothing left performs), so there is nothing to follow.
+    private void _MF_PERFORM_4_0(int _MF_PERFORM_EXIT, ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+    }
+
     [SpecialName, DebuggerHidden]
     private bool _MF_IF_4_0_6(int _MF_SUB_1)
     {

@@ -305,6 +305,26 @@ public partial class BELLENO4100 : MicroFocus.COBOL.Program.IObjectControl
     return ReturnCode;
   }
 
+  [System.Diagnostics.DebuggerHidden()]
+  private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
+    if (_MF_FIRST_TIME_1 == 0)
+    {
+      _MF_FIRST_TIME_1 = 1;
+      MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 113656);
+      // The three files' control blocks start closed, so a cancel before any OPEN sends nothing.
+      MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 113008, (byte)0, 648);
+      _MF_WSBLOCK[113008 + 7] = 128;
+      _MF_WSBLOCK[113224 + 7] = 128;
+      _MF_WSBLOCK[113440 + 7] = 128;
+    }
+  }
+  // The main paragraph: none of its lines survive (only file, FILE-ERROR and condition helpers),
+  // so there is nothing to follow.
+  private bool _MF_PERFORM_4_3(int _MF_PERFORM_EXIT, ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
+    return false;
+  }
   [System.Runtime.CompilerServices.SpecialName]
   [System.Diagnostics.DebuggerHidden()]
   private bool Field2206IsNine()

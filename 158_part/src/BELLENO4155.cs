@@ -348,6 +348,57 @@ public partial class BELLENO4155 : MicroFocus.COBOL.Program.IObjectControl
         return false;
     }
 
+    // Performed by PRINT-A-QTR type 1; none of its lines survive and no caller or comment says more.
+    [SpecialName]
+    private void _MF_PERFORM_4_10(ref BELLENO4155._MF_LCTYPE_1 _MF_LCDATA)
+    {
+    }
+
+    // Performed by PRINT-A-QTR, after every type; none of its lines survive and no caller or comment says more.
+    [SpecialName]
+    private void _MF_PERFORM_4_11(ref BELLENO4155._MF_LCTYPE_1 _MF_LCDATA)
+    {
+    }
+
+    // Performed by PRINT-A-QTR when byte 10600 is '1'; none of its lines survive and no caller or comment says more.
+    [SpecialName]
+    private void _MF_PERFORM_4_12(ref BELLENO4155._MF_LCTYPE_1 _MF_LCDATA)
+    {
+    }
+
+    // Performed by PRINT-A-QTR type 2; none of its lines survive and no caller or comment says more.
+    [SpecialName]
+    private bool _MF_PERFORM_4_13(ref BELLENO4155._MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
+    // Performed by PRINT-A-QTR type 3; none of its lines survive and no caller or comment says more.
+    [SpecialName]
+    private void _MF_PERFORM_4_14(ref BELLENO4155._MF_LCTYPE_1 _MF_LCDATA)
+    {
+    }
+
+    // Performed by PRINT-A-QTR type 4; none of its lines survive and no caller or comment says more.
+    [SpecialName]
+    private bool _MF_PERFORM_4_15(ref BELLENO4155._MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
+    // Performed by PRINT-A-QTR, the key at 13170; none of its lines survive and no caller or comment says more.
+    [SpecialName]
+    private void _MF_PERFORM_4_16(ref BELLENO4155._MF_LCTYPE_1 _MF_LCDATA)
+    {
+    }
+
+    // Performed by PRINT-A-QTR, an entry matching neither key; none of its lines survive and no caller or comment says more.
+    [SpecialName]
+    private bool _MF_PERFORM_4_17(ref BELLENO4155._MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
     [SpecialName]
     [DebuggerHidden]
     private bool IsOption6014One()

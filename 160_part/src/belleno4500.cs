@@ -420,7 +420,15 @@ public partial class BELLENO4500: IObjectControl
   private Byte[] _MF_WSBLOCK;
 
   [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-  private static readonly Byte[] _MF_LITBLOCK;
+  private static readonly Byte[] _MF_LITBLOCK = _MF_INITCLS();
+
+  // 509: the space REMOVE-BLANKS-AFTER-PCL looks for; no other byte of the pool is read.
+  private static Byte[] _MF_INITCLS()
+  {
+    Byte[] pool = new Byte[510];
+    pool[509] = 32;
+    return pool;
+  }
 
   private void _MF_CALLFH_TPSDATA_00000190(Int32 _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA)
   {
@@ -799,6 +807,33 @@ public partial class BELLENO4500: IObjectControl
     // After this step blankScanIndex points one past the matching position. Callers rely on that
     // offset to start from the next character.
     blankScanIndex++;
+  }
+
+  [DebuggerHidden()]
+  private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
+    if (_MF_FIRST_TIME_1 == 0)
+    {
+      _MF_FIRST_TIME_1 = 1;
+      Alphanumeric.InitBlock(_MF_WSBLOCK, 0, 32, 489328);
+      // The files' control blocks (488032..489327) start closed, so a cancel before any OPEN
+      // sends nothing.
+      Alphanumeric.InitBlock(_MF_WSBLOCK, 488032, 0, 1296);
+      for (Int32 fcd = 488032; fcd < 489328; fcd += 216)
+        _MF_WSBLOCK[fcd + 7] = 128;
+    }
+  }
+
+  // The main paragraph: none of its lines survive, nor what order the month and print
+  // paragraphs ran in, so there is nothing to follow.
+  private void _MF_PERFORM_4_0(Int32 _MF_PERFORM_EXIT, ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
+  }
+
+  // PRINT: performed by PRINT-REFRIG-STATIC-BACK after it sets printPositionX and printPositionY;
+  // none of its lines survive.
+  private void _MF_PERFORM_4_80(ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
   }
 
   [DebugNameID("00000004")]
