@@ -145,7 +145,7 @@ namespace GALDERIO
                 // Clearing keyPressed lets the caller tell a key-driven exit from another one
                 // after the form is hidden.
                 keyPressed = null;
-                mskDisplayDate.Text =  null;
+                mskDisplayDate.Text =  "";
                 // The message line starts with the 90 bytes at offset 64, the same area that vys
                 // reads and writes.
                 lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK,  64,  90, this);

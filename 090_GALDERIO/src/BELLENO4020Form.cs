@@ -484,7 +484,7 @@ namespace GALDERIO
                     // Clearing the go flag here means a stale "Enter Key" from an earlier showing
                     // cannot be read as this showing's result.
                     popupGoFlag = null;
-                    mskWhichYear.Text = null;
+                    mskWhichYear.Text = "";
                     // index is a byte and steps (index+1) % 100. Starting at 1, it runs 1..16 and
                     // stops at 17, so the modulo never wraps inside this loop. The same pattern is
                     // used for every row loop in this class.

@@ -94,7 +94,7 @@ namespace GALDERIO {
                 keyPressed = null;
                 // The form is hidden rather than closed between uses, so Load may run again on the
                 // same instance. The fields are cleared so no text carries over.
-                mskDate.Text = null;
+                mskDate.Text = "";
                 lblDayOfWeek.Text = null;
                 rchNameOfHoliday.Text = null;
         

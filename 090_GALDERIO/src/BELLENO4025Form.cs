@@ -109,7 +109,7 @@ namespace GALDERIO
                 this.Width = 657;
                 this.Height = 393;
                 keyPressed = null;
-                yearToPrintBox.Text = null;
+                yearToPrintBox.Text = "";
                 // The status line starts with the text held at offset 64, length 90, of
                 // _MF_OSBLOCK. This is the same field that the wej property reads and writes.
                 menuLineLabel.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 64, 90, this);
@@ -145,7 +145,7 @@ namespace GALDERIO
                         // the Text_Changed handler can tell this reset apart from operator typing.
                         resettingEntry = 1;
                         menuLineLabel.Text = "Invalid Date";
-                        yearToPrintBox.Text = null;
+                        yearToPrintBox.Text = "";
                         yearToPrintBox.Focus();
                         yearToPrintBox.SelectionStart = 0;
                         resettingEntry = 0;

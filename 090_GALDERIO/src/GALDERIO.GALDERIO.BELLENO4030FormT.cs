@@ -196,7 +196,7 @@ namespace GALDERIO {
                 // field is set.
                 this.loading = 1;
                 this.exitKey = null;
-                this.mskYear.Text = null;
+                this.mskYear.Text = "";
                 this.txtOutput.Text = null;
                 this.mskYear.SelectionStart = 0;
                 this.txtOutput.SelectionStart = 0;

@@ -104,7 +104,7 @@ public partial class BELLENO4022AForm : System.Windows.Forms.Form,MicroFocus.COB
             Width = 744;
             Height = 393;
             keyPressed = null;
-            mskDate.Text = (string)(null);
+            mskDate.Text = "";
             lblDayOfWeek.Text = (string)(null);
             lblNameOfHoliday.Text = (string)(null);
             lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK,(int)(104),(int)(90),this);
@@ -204,7 +204,7 @@ public partial class BELLENO4022AForm : System.Windows.Forms.Form,MicroFocus.COB
                     // On a bad date the form stays open and the field is cleared, so the user can
                     // type it again.
                     lblMenuLine.Text = @"Invalid Date";
-                    mskDate.Text = (string)(null);
+                    mskDate.Text = "";
                     mskDate.Focus();
                     mskDate.SelectionStart = 0;
                 }

@@ -1,0 +1,45 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno4020FormTests
+{
+    [Fact]
+    public void ShowsTheHolidaysAndHandsBackYearAndRows()
+    {
+        using (BELLENO4020Form form = new BELLENO4020Form())
+        {
+            form[0] = 1225;
+            form.set_DESCRIPTION(0, "CHRISTMAS");
+            form.Show();
+            Assert.Equal("1225", A21Forms.Text(form, "txtMmdd1"));
+            Assert.Equal("CHRISTMAS", A21Forms.Text(form, "txtDescription1").TrimEnd());
+            A21Forms.Type(form, "mskWhichYear", "2024");
+            A21Forms.Type(form, "txtMmdd2", "1332");
+            A21Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A21Forms.Text(form, "lblMenuLine"));
+            Assert.Equal(6, form.wcg);
+            A21Forms.Type(form, "txtMmdd2", "0704");
+            A21Forms.Type(form, "txtDescription2", "INDEPENDENCE DAY");
+            A21Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.wch);
+            Assert.Equal(2024, form.wcb);
+            Assert.Equal(704, form[1]);
+            Assert.Equal("INDEPENDENCE DAY", form.get_DESCRIPTION(1).TrimEnd());
+        }
+    }
+
+    [Fact]
+    public void AYearOfFewerThanFourDigitsIsInvalid()
+    {
+        using (BELLENO4020Form form = new BELLENO4020Form())
+        {
+            form.Show();
+            A21Forms.Type(form, "mskWhichYear", "24");
+            A21Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A21Forms.Text(form, "lblMenuLine"));
+            Assert.Equal(1, form.wcg);
+            Assert.Null(form.wch);
+        }
+    }
+}

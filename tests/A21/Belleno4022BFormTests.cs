@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno4022BFormTests
+{
+    [Fact]
+    public void ShowsTheHolidayAndReportsEnd()
+    {
+        using (BELLENO4022BForm form = new BELLENO4022BForm())
+        {
+            form.wdi = 122524;
+            form.wdj = "WEDNESDAY";
+            form.wdk = "CHRISTMAS";
+            form.Show();
+            Assert.Equal("12/25/24", A21Forms.Text(form, "dateLabel"));
+            Assert.Equal("WEDNESDAY", A21Forms.Text(form, "dayOfWeekLabel"));
+            Assert.Equal("CHRISTMAS", A21Forms.Text(form, "holidayNameLabel").TrimEnd());
+            A21Forms.Key(form, Keys.End);
+            Assert.Equal("End Key", form.wdn);
+        }
+    }
+}
