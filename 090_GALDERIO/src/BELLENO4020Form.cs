@@ -1597,7 +1597,6 @@ namespace GALDERIO
                     global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 192 + ((index- 1)) * 30, 30, txtDescription[index - 1].Text, this);
                 }
                 popupFilename = year;
-                wsCustomize = 1;
             }
             finally {
                 global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_entry);
