@@ -109,7 +109,7 @@ namespace GALDERIO
                 this.Width = 657;
                 this.Height = 393;
                 keyPressed = null;
-                yearToPrintBox.Text = null;
+                yearToPrintBox.Text = "";
                 // The status line starts with the text held at offset 64, length 90, of
                 // _MF_OSBLOCK. This is the same field that the wej property reads and writes.
                 menuLineLabel.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 64, 90, this);
@@ -145,7 +145,7 @@ namespace GALDERIO
                         // the Text_Changed handler can tell this reset apart from operator typing.
                         resettingEntry = 1;
                         menuLineLabel.Text = "Invalid Date";
-                        yearToPrintBox.Text = null;
+                        yearToPrintBox.Text = "";
                         yearToPrintBox.Focus();
                         yearToPrintBox.SelectionStart = 0;
                         resettingEntry = 0;
@@ -269,6 +269,60 @@ namespace GALDERIO
         [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0()
         {
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Byte 56, menu line 64..153; all spaces.
+            _MF_OSBLOCK = new byte[154];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 154);
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+        }
+
+        /// <summary>
+        /// Hands the year back through wec; a year that is not four digits sets invalidDateFlag.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread _MF_174 = default;
+
+            try
+            {
+                _MF_174 = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                ushort year;
+                invalidDateFlag = 0;
+                if (yearToPrintBox.Text.Trim().Length != 4 || !ushort.TryParse(yearToPrintBox.Text.Trim(), out year))
+                {
+                    invalidDateFlag = 1;
+                    return;
+                }
+                yearToPrint = year;
+                noMoveOnClose = 1;
+            } finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_174);
+            }
+        }
+
+        private void Text_Changed(object sender, EventArgs e)
+        {
+            RunUnitThread _MF_176 = default;
+
+            try
+            {
+                _MF_176 = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // Typing by the operator (not the reset after an error) takes back "Invalid Date".
+                if (0 == resettingEntry)
+                    menuLineLabel.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 64, 90, this);
+            } finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_176);
+            }
         }
 
         [DebugNameID("00000BBD")]
