@@ -246,6 +246,19 @@ namespace GALDERIO
             popupLines = new global::System.Windows.Forms.RichTextBox [12];
         }
 
+        [global::System.Runtime.CompilerServices.SpecialName][DebuggerHidden]private void _MF_INITOBJ1()
+        {
+            // Lines 0..239, 240, menu line 248..337; all spaces.
+            _MF_OSBLOCK = new byte[338];
+            Mopen.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 338);
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName][DebuggerHidden]private static void _MF_INITCLS()
+        {
+            // 0: the space a popup line is compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+
         [DebugNameIDAttribute("000018E0")]private void BELLENO3000CForm_Load(object sender, System.EventArgs e)
         {
             {

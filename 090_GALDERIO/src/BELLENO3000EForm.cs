@@ -161,6 +161,37 @@
 				private void _MF_INITOBJ0()
 				{
 				}
+				[System.Runtime.CompilerServices.SpecialName()]
+				[DebuggerHidden]
+				private void _MF_INITOBJ1()
+				{
+						// Answer 0, date work area 8..15, 40, menu line 48..137; all spaces.
+						_MF_OSBLOCK=new byte[138];
+						Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 138);
+				}
+				[System.Runtime.CompilerServices.SpecialName()]
+				[DebuggerHidden]
+				private static void _MF_INITCLS()
+				{
+						// 0: the digit zero; 1..5: the picture 99/99/99; 6..8: the signs "$.,".
+						_MF_LITBLOCK=new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+				}
+				private void Text_Changed(System.Object sender, System.EventArgs e)
+				{
+						RunUnitThread _MF_thread=null;
+						try
+						{
+								_MF_thread=Control.ProgramEnter(this);
+								if (0 == this.loading)
+								{
+										this.lblMenuLine.Text=Helper.MoveAlphaToString(_MF_OSBLOCK, 48, 90, this);
+								}
+						}
+						finally
+						{
+								Control.ProgramExit(_MF_thread);
+						}
+				}
 				[DebugNameIDAttribute("00002A21")]
 				public virtual void Move_Text_Data()
 				{

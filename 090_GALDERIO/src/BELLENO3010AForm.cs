@@ -487,6 +487,21 @@ namespace GALDERIO
         private void _MF_INITOBJ0()
         {
         }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1()
+        {
+            // Six lines of 46 at 0..285, amount work area 288..304, 312, menu line 320..409; all spaces.
+            _MF_OSBLOCK = new byte[410];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 410);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden()]
+        private static void _MF_INITCLS()
+        {
+            // 0..9: $$,$$$,$$$,$$9.99; 10..12: the signs "$.,"; 13: the space a line is compared with.
+            _MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44, 32 };
+        }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private byte[] _MF_OSBLOCK;
         #endregion Region_BELLENO3010A_INIT

@@ -83,6 +83,13 @@ namespace GALDERIO
       MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 1168);
     }
 
+    [System.Runtime.CompilerServices.SpecialName]
+    private static void _MF_INITCLS()
+    {
+      // 0: the space a line is compared with; 1..8: $$$,$$$,$$9.99; 9..11: the signs "$.,".
+      _MF_LITBLOCK=new byte[] { 32, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
+    }
+
     public virtual byte uyq { get => noDisplayFlag; set => noDisplayFlag = value; }
 
     public virtual string uyr { get => MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 1064, 1, this); set { string _MF_SRC=value;MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 1064, 1, _MF_SRC, this); } }

@@ -580,6 +580,36 @@ namespace GALDERIO {
 		private void _MF_INITOBJ0() {
 		}
 
+		[SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1() {
+			// Amount 0..14, type 16..33, added by 40..49, answer 56, message 64..106, date work
+			// area 112..119, amount work area 120..136, 168, menu line 176..265; all spaces.
+			_MF_OSBLOCK = new byte[266];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 266);
+		}
+
+		[SpecialName]
+		[DebuggerHidden]
+		private static void _MF_INITCLS() {
+			// 0..4: 99/99/99; 5..7: the signs "$.,"; 8: SPACE; 9..16: $$$$,$$$,$$9.99;
+			// 17..26: $$,$$$,$$$,$$9.99; 27: SPACE.
+			_MF_LITBLOCK = new byte[] { 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 32,
+				0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+				0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 32 };
+		}
+
+		private void Text_Changed(object sender, EventArgs e) {
+			RunUnitThread _MFthreadData = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			try {
+				if (0 == llu) {
+					lmj.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 176, 90, this);
+				}
+			} finally {
+				MicroFocus.COBOL.Program.Control.ProgramExit(_MFthreadData);
+			}
+		}
+
 		static BELLENO3010FForm() {
 			MicroFocus.COBOL.Program.Control.Init(typeof(BELLENO3010FForm).TypeHandle);
 			_MF_INITCLS();

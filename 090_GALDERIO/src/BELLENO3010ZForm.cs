@@ -550,6 +550,19 @@ namespace GALDERIO
 
         private void _MF_INITOBJ0() { }
 
+        private void _MF_INITOBJ1()
+        {
+            // Sign-on 0..9, password 16..25, 32, menu line 40..129; all spaces.
+            _MF_OSBLOCK = new byte[130];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 130);
+        }
+
+        private static void _MF_INITCLS()
+        {
+            // 0: the space an empty entry is compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+
         [DebugNameIDAttribute("00000D04")]
         [DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO3010ZForm_1.idy")]
         private void InitializeComponent()

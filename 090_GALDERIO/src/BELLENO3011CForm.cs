@@ -525,5 +525,20 @@ namespace GALDERIO {
         [System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ0() {
         }
+        
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            // Logon name 0..19, five memo lines 24..223, 224, menu line 232..321; all spaces.
+            this._MF_OSBLOCK = new byte[322];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 322);
+        }
+        
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Diagnostics.DebuggerHidden()]
+        private static void _MF_INITCLS() {
+            // 0: the space a line is compared with.
+            BELLENO3011CForm._MF_LITBLOCK = new byte[] { 32 };
+        }
     }
 }

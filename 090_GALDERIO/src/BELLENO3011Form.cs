@@ -632,6 +632,83 @@ namespace GALDERIO {
             }
         }
         
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // Names 0..40, codes 48..59, check numbers 64..123, payees 128..559, 560, 568, 576,
+            // 640..644, 656, menu line 664..753; all spaces.
+            _MF_OSBLOCK = new byte[754];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 754);
+        }
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private static void _MF_INITCLS() {
+        }
+        private void BELLENO3011Form_Load(object sender, EventArgs e) {
+            RunUnitThread _MF_THREAD = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_THREAD = Control.ProgramEnter(this);
+                this.StartPosition = FormStartPosition.Manual;
+                this.Location = new Point(workInt1, workInt2);
+                workFlag1 = 1;
+                exitKey = null;
+                textDataMoved = 0;
+                lblClntLastName.Text = vdp;
+                lblClntFirstName.Text = vdq;
+                lblClntMddlInit.Text = vdr;
+                lblClntAcctNo.Text = clientNumber.ToString();
+                for (rowIndex = 0; rowIndex < 12; rowIndex++) {
+                    checkNumberLabels[rowIndex].Text = get___n15ab6faf5e59df9fc874ae8b(rowIndex);
+                    payeeNameLabels[rowIndex].Text = get___n9cd853980a80459b6610789d(rowIndex);
+                    checkAmountLabels[rowIndex].Text = 0 == checkAmounts[rowIndex] ? null : get___n9859bc76e1d78dc8cc51fd75(rowIndex).ToString("#,##0.00");
+                    checkDateLabels[rowIndex].Text = 0 == checkDates[rowIndex] ? null : checkDates[rowIndex].ToString("00/00/00");
+                    reconcileCodeBoxes[rowIndex].Text = this[rowIndex].Trim();
+                }
+                lblMenuLine.Text = veh;
+                Set_Field_Colors();
+                Set_Active_Field();
+                workFlag1 = 0;
+            }
+            finally {
+                Control.ProgramExit(_MF_THREAD);
+            }
+        }
+        private void Reconcile_Code_Text_Changed(object sender, EventArgs e) {
+            RunUnitThread _MF_THREAD = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_THREAD = Control.ProgramEnter(this);
+                if (0 == workFlag1) {
+                    lblMenuLine.Text = veh;
+                }
+            }
+            finally {
+                Control.ProgramExit(_MF_THREAD);
+            }
+        }
+        /// <summary>
+        /// A reconcile code is blank or R; the first row holding another is cleared and becomes
+        /// the active field.
+        /// </summary>
+        public virtual void Validate_Field() {
+            RunUnitThread _MF_THREAD = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_THREAD = Control.ProgramEnter(this);
+                fieldError = 0;
+                for (rowCounter = 0; rowCounter < 12; rowCounter++) {
+                    string code = reconcileCodeBoxes[rowCounter].Text.Trim();
+                    if (code.Length != 0 && code != "R") {
+                        fieldError = 1;
+                        activeField = (ushort)(5 * (rowCounter + 1));
+                        Reset_Reconcile_Code();
+                        lblMenuLine.Text = "Invalid Reconcile Code";
+                        return;
+                    }
+                }
+            }
+            finally {
+                Control.ProgramExit(_MF_THREAD);
+            }
+        }
         [global::MicroFocus.COBOL.Info.DebugNameIDAttribute(@"00003459")]
         public virtual void Set_Field_Colors() {
             RunUnitThread _MF_THREAD = default(global::MicroFocus.COBOL.Program.RunUnitThread);

@@ -337,6 +337,171 @@ namespace GALDERIO
 		[System.Diagnostics.DebuggerHidden]
 		private void _MF_INITOBJ0() {
 		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1() {
+			// Names 0..40, entry text 64..83 and digits 88..107, edited amount 232..248, 312, menu
+			// line 320..409; all spaces.
+			_MF_OSBLOCK = new byte[410];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 410);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private static void _MF_INITCLS() {
+			// 1..10: $$,$$$,$$$,$$9.99; 11..13: the signs "$.," (byte 0, which no code reads, zero).
+			_MF_LITBLOCK = new byte[] { 0, 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
+		}
+
+		private void BELLENO3015Form_Load(object sender, System.EventArgs e) {
+			MicroFocus.COBOL.Program.RunUnitThread @_MF_thr =              MicroFocus.COBOL.Program.Control.ProgramEnter(this)
+			;
+			try
+			{
+				this.StartPosition = FormStartPosition.Manual;
+				this.Location = new Point(auxNumber1, auxNumber2);
+				keyNavigationFlag = 1;
+				exitKey = null;
+				actionCode = 0;
+				enterKeyFlag = 0;
+				lblClientLastName.Text = vez;
+				lblClientFirstName.Text = vfa;
+				lblClientMiddleInit.Text = vfb;
+				lblClientAccount.Text = accountNumber.ToString();
+				MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(currentBalance, _MF_OSBLOCK, 232, 17, _MF_LITBLOCK, 1, 2058, _MF_LITBLOCK, 11);
+				lblOldBalance.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 232, 17, this);
+				lblOldLastCheck.Text = lastCheckNumber.ToString();
+				lblOldLastTrans.Text = lastTransaction.ToString();
+				rchNewCheckNo.Text = startingCheckNumber == 0 ? null : startingCheckNumber.ToString();
+				lblMenuLine.Text = vfq;
+				Set_Field_Colors();
+				Set_Active_Field();
+				keyNavigationFlag = 0;
+			}
+			finally {
+				MicroFocus.COBOL.Program.Control.ProgramExit(@_MF_thr);
+			}
+		}
+
+		private void Text_Changed(object sender, System.EventArgs e) {
+			MicroFocus.COBOL.Program.RunUnitThread @_MF_thr =              MicroFocus.COBOL.Program.Control.ProgramEnter(this)
+			;
+			try
+			{
+				if(0 == keyNavigationFlag)
+					lblMenuLine.Text = vfq;
+			}
+			finally {
+				MicroFocus.COBOL.Program.Control.ProgramExit(@_MF_thr);
+			}
+		}
+
+		/// <summary>
+		/// Shows workAmount edited ($$,$$$,$$$,$$9.99) in the balance box.
+		/// </summary>
+		public virtual void Mask_Current_Amt_Field() {
+			MicroFocus.COBOL.Program.RunUnitThread @_MF_thr =              MicroFocus.COBOL.Program.Control.ProgramEnter(this)
+			;
+			try
+			{
+				MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(workAmount, _MF_OSBLOCK, 232, 17, _MF_LITBLOCK, 1, 2058, _MF_LITBLOCK, 11);
+				rchNewBalance.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 232, 17, this).Trim();
+			}
+			finally {
+				MicroFocus.COBOL.Program.Control.ProgramExit(@_MF_thr);
+			}
+		}
+
+		/// <summary>
+		/// Shows the balance just taken by Validate_Amt_Fields edited in the box being left.
+		/// </summary>
+		public virtual void Mask_Leaving_Amt_Field() {
+			MicroFocus.COBOL.Program.RunUnitThread @_MF_thr =              MicroFocus.COBOL.Program.Control.ProgramEnter(this)
+			;
+			try
+			{
+				workAmount = startingBalance;
+				Mask_Current_Amt_Field();
+			}
+			finally {
+				MicroFocus.COBOL.Program.Control.ProgramExit(@_MF_thr);
+			}
+		}
+
+		/// <summary>
+		/// Takes the balance box's digits as cents ("$1,234.56" is 1234.56) into startingBalance;
+		/// anything but digits, or more than twelve, is an error and changes nothing.
+		/// </summary>
+		public virtual void Validate_Amt_Fields() {
+			MicroFocus.COBOL.Program.RunUnitThread @_MF_thr =              MicroFocus.COBOL.Program.Control.ProgramEnter(this)
+			;
+			try
+			{
+				errorFlag = 0;
+				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 64, 20, rchNewBalance.Text, this);
+				Remove_Char();
+				if(outIndex - 1 > 12 || !MicroFocus.COBOL.Program.Display.IsNumericU(_MF_OSBLOCK, 88, outIndex - 1))
+				{
+					errorFlag = 1;
+					return;
+				}
+				startingBalance = 1 == outIndex ? 0L : MicroFocus.COBOL.Program.Display.Load64bitU(_MF_OSBLOCK, 88, outIndex - 1);
+			}
+			finally {
+				MicroFocus.COBOL.Program.Control.ProgramExit(@_MF_thr);
+			}
+		}
+
+		/// <summary>
+		/// The starting check number must be one to eight digits; it goes to startingCheckNumber.
+		/// </summary>
+		public virtual void Validate_Check_No() {
+			MicroFocus.COBOL.Program.RunUnitThread @_MF_thr =              MicroFocus.COBOL.Program.Control.ProgramEnter(this)
+			;
+			try
+			{
+				errorFlag = 0;
+				MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 64, 20, rchNewCheckNo.Text, this);
+				Remove_Char();
+				if(1 == outIndex || outIndex - 1 > 8 || !MicroFocus.COBOL.Program.Display.IsNumericU(_MF_OSBLOCK, 88, outIndex - 1))
+				{
+					errorFlag = 1;
+					return;
+				}
+				startingCheckNumber = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 88, outIndex - 1);
+			}
+			finally {
+				MicroFocus.COBOL.Program.Control.ProgramExit(@_MF_thr);
+			}
+		}
+
+		/// <summary>
+		/// Takes both entries back; the one in error becomes the current field.
+		/// </summary>
+		public virtual void Move_Text_Data() {
+			MicroFocus.COBOL.Program.RunUnitThread @_MF_thr =              MicroFocus.COBOL.Program.Control.ProgramEnter(this)
+			;
+			try
+			{
+				Validate_Amt_Fields();
+				if(1 == errorFlag)
+				{
+					currentField = 1;
+					lblMenuLine.Text = "Invalid Amount";
+					return;
+				}
+				Validate_Check_No();
+				if(1 == errorFlag)
+				{
+					currentField = 2;
+					lblMenuLine.Text = "Invalid Check Number";
+				}
+			}
+			finally {
+				MicroFocus.COBOL.Program.Control.ProgramExit(@_MF_thr);
+			}
+		}
 		[global::MicroFocus.COBOL.Info.DebugNameIDAttribute("0000BD84")]
 		private void Mouse_Click(object sender, System.Windows.Forms.MouseEventArgs e) {
 			MicroFocus.COBOL.Program.RunUnitThread @_MF_thr =              MicroFocus.COBOL.Program.Control.ProgramEnter(this)

@@ -32,6 +32,40 @@ namespace GALDERIO
 		{
 		}
 
+		[System.Runtime.CompilerServices.SpecialName]
+		[DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// Answers 0 and 8, edited balance 16..32, 64, menu line 72..161; all spaces.
+			_MF_OSBLOCK = new byte[162];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 162);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[DebuggerHidden]
+		private static void _MF_INITCLS()
+		{
+			// 0..9: $$,$$$,$$$,$$9.99; 10..12: the signs "$.,".
+			_MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
+		}
+
+		private void Text_Changed(object sender, System.EventArgs e)
+		{
+			RunUnitThread _MF_thread = null;
+			try
+			{
+				_MF_thread = Control.ProgramEnter(this);
+				if (0 == wsLoading)
+				{
+					lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 72, 90, this);
+				}
+			}
+			finally
+			{
+				Control.ProgramExit(_MF_thread);
+			}
+		}
+
 		[DebugNameID("00001D6D")]
 		private void BELLENO3020AForm_Load(
 			object sender,

@@ -373,6 +373,23 @@ namespace GALDERIO
         {
         }
 
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Memo 0..29, edited balance 32..48, 56, menu line 64..153; all spaces.
+            this._MF_OSBLOCK = new byte[154];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 154);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // 0..9: $$,$$$,$$$,$$9.99; 10..12: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
+        }
+
         [DebugNameIDAttribute("00000E37")]
         [DebugIDYFileAttribute("C:\\Mifocus1WF\\quamevo2\\obj\\Debug\\GALDERIO.GALDERIO_BELLENO3020BForm_1.idy")]
         private void InitializeComponent()

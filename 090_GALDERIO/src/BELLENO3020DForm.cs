@@ -324,6 +324,32 @@ namespace GALDERIO
 		}
 
 		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// Answer 0, 32, menu line 40..129; all spaces.
+			_MF_OSBLOCK = new byte[130];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 130);
+		}
+
+		private void Text_Changed(object sender, System.EventArgs e)
+		{
+			RunUnitThread _MF_rununit = null;
+			try
+			{
+				_MF_rununit = Control.ProgramEnter(this);
+				if (0 == mad)
+				{
+					maq.Text = vhh;
+				}
+			}
+			finally
+			{
+				Control.ProgramExit(_MF_rununit);
+			}
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
 		internal static void _MF_INITCLS()
 		{
 		}

@@ -546,6 +546,164 @@ namespace GALDERIO
 		{
 		}
 
+		[global::System.Runtime.CompilerServices.SpecialName]
+		[global::System.Diagnostics.DebuggerHidden()]
+		private void @_MF_INITOBJ1()
+		{
+			// Names 0..40, sign 48, account number 56..61 (zeros), date text 80..99 and digits
+			// 104..123, edited amounts 128..264, amount text 272..291 and digits 296..315, status
+			// 336, menu line 344..433.
+			_MF_OSBLOCK = new byte[434];
+			global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 434);
+			global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 56, 48, 6);
+		}
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		[global::System.Diagnostics.DebuggerHidden()]
+		private static void @_MF_INITCLS()
+		{
+			// 1..10: $$,$$$,$$$,$$9.99; 11..13: the signs "$.,"; then the Set_Mask pictures: 20 $9.99,
+			// 24 $$9.99, 28 $$$9.99, 32 $$,$$9.99, 38 $$$,$$9.99, 44 $$$$,$$9.99, 50 $$,$$$,$$9.99,
+			// 58 $$$,$$$,$$9.99, 66 $$$$,$$$,$$9.99 (bytes no code reads stay zero).
+			_MF_LITBLOCK = new byte[] { 0, 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44,
+				0, 0, 0, 0, 0, 0,
+				0x03, 0x00, 0x06, 0x10, 0x13, 0x00, 0x06, 0x10, 0x23, 0x00, 0x06, 0x10,
+				0x13, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+				0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+				0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+		}
+
+		private void @BELLENO3020Form_Load(object sender, global::System.EventArgs e)
+		{
+			global::MicroFocus.COBOL.Program.RunUnitThread saveRun = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				saveRun = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
+				Location = new global::System.Drawing.Point(parameter1, parameter2);
+				busyFlag = (byte)1;
+				keyPressed = default(string);
+				dataAccepted = (byte)0;
+				lblClntLastName.Text = ClientLastName;
+				lblClntFrstName.Text = ClientFirstName;
+				lblClntMddlInit.Text = ClientMiddleInitial;
+				lblClntAcctNo.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 56, 6, this);
+				global::MicroFocus.COBOL.Program.Edited.Store64bitNumericEdited(currentBalance, _MF_OSBLOCK, 248, 17, _MF_LITBLOCK, 1, 2058, _MF_LITBLOCK, 11);
+				lblCurrentBalance.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 248, 17, this);
+				rchAmountAdjusted.Text = default(string);
+				rchPlusOrMinus.Text = PlusOrMinus.Trim();
+				mskTransDate.Text = "";
+				lblMenuLine.Text = MenuLineText;
+				Set_Field_Colors();
+				Set_Active_Field();
+				busyFlag = (byte)0;
+			}
+			 finally
+			{
+				 global::MicroFocus.COBOL.Program.Control.ProgramExit(saveRun);
+			}
+		}
+
+		private void @Text_Changed(object sender, global::System.EventArgs e)
+		{
+			global::MicroFocus.COBOL.Program.RunUnitThread saveRun = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				saveRun = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				if (busyFlag == 0) lblMenuLine.Text = MenuLineText;
+			}
+			 finally
+			{
+				 global::MicroFocus.COBOL.Program.Control.ProgramExit(saveRun);
+			}
+		}
+
+		/// <summary>
+		/// Takes the amount box's digits as cents ("$1,234.56" is 1234.56) into amountAdjusted and
+		/// shows it edited; no digits, anything but digits or more than twelve is an error.
+		/// </summary>
+		public virtual void Validate_AMT()
+		{
+			global::MicroFocus.COBOL.Program.RunUnitThread saveRun = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				saveRun = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				errorFlag = (byte)0;
+				global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 272, 20, rchAmountAdjusted.Text, this);
+				global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 296, 32, 20);
+				digitCount = (byte)0;
+				for (sourceIndex = (byte)1; sourceIndex <= 20; sourceIndex++)
+				{
+					byte current = _MF_OSBLOCK[272 + (sourceIndex - 1)];
+					if (current != 32 && current != 46 && current != 44 && current != 36)
+					{
+						if (current < 48 || current > 57) errorFlag = (byte)1;
+						_MF_OSBLOCK[296 + digitCount] = current;
+						digitCount++;
+					}
+				}
+				if (digitCount == 0 || digitCount > 12) errorFlag = (byte)1;
+				if (errorFlag == 1) return;
+				amountAdjusted = global::MicroFocus.COBOL.Program.Display.Load64bitU(_MF_OSBLOCK, 296, digitCount);
+				editAmount = amountAdjusted;
+				Set_Mask();
+			}
+			 finally
+			{
+				 global::MicroFocus.COBOL.Program.Control.ProgramExit(saveRun);
+			}
+		}
+
+		/// <summary>
+		/// The sign box must hold "+" or "-", which goes to PlusOrMinus.
+		/// </summary>
+		public virtual void Validate_Plus_Minus()
+		{
+			global::MicroFocus.COBOL.Program.RunUnitThread saveRun = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				saveRun = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				errorFlag = (byte)0;
+				string sign = (rchPlusOrMinus.Text ?? "").Trim();
+				if (sign == "+" || sign == "-") PlusOrMinus = sign;
+				else errorFlag = (byte)1;
+			}
+			 finally
+			{
+				 global::MicroFocus.COBOL.Program.Control.ProgramExit(saveRun);
+			}
+		}
+
+		/// <summary>
+		/// The date box (00/00/00) must hold six digits, MMDDYY with a month 01-12 and a day 01-31.
+		/// </summary>
+		public virtual void Validate_Date_Field()
+		{
+			global::MicroFocus.COBOL.Program.RunUnitThread saveRun = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				saveRun = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				errorFlag = (byte)0;
+				global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 80, 20, mskTransDate.Text, this);
+				global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 104, 32, 20);
+				Remove_Char();
+				if (targetIndex != 7)
+				{
+					errorFlag = (byte)1;
+					return;
+				}
+				for (sourceIndex = (byte)1; sourceIndex < targetIndex; sourceIndex++)
+					if (_MF_OSBLOCK[104 + (sourceIndex - 1)] < 48 || _MF_OSBLOCK[104 + (sourceIndex - 1)] > 57) errorFlag = (byte)1;
+				if (errorFlag == 1) return;
+				uint date = (uint)global::MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 104, 6);
+				if (date / 10000 < 1 || date / 10000 > 12 || date / 100 % 100 < 1 || date / 100 % 100 > 31) errorFlag = (byte)1;
+			}
+			 finally
+			{
+				 global::MicroFocus.COBOL.Program.Control.ProgramExit(saveRun);
+			}
+		}
+
 		[global::MicroFocus.COBOL.Info.DebugNameIDAttribute("0000113E")]
 		[global::MicroFocus.COBOL.Info.DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO3020Form_1.idy")]
 		private void InitializeComponent() 

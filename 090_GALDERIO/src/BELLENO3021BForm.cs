@@ -261,10 +261,9 @@ namespace GALDERIO
             {
                 textMoved = 0;
                 // The memo is copied only when it differs from all spaces, so a blank memo leaves
-                // the stored byte unchanged; note the copy targets offset 32, the one-byte YesOrNo
-                // field, not the 30-byte MEMO field at offset 0.
+                // the stored MEMO unchanged.
                 if (Helper.CompareStringFig(memoRichTextBox.Text, " ") != 0)
-                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 32, 1, memoRichTextBox.Text, (IObjectControl)(this));
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 30, memoRichTextBox.Text, (IObjectControl)(this));
                 // Set even when nothing was copied, so Form_Closing does not copy the memo a
                 // second time.
                 textMoved = 1;
@@ -493,6 +492,23 @@ namespace GALDERIO
         [System.Runtime.CompilerServices.SpecialName]
         private void _MF_INITOBJ0()
         {
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Memo 0..29, 32, 40, edited balance 48..64, 72, menu line 80..169; all spaces.
+            _MF_OSBLOCK = new byte[170];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 170);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private static void _MF_INITCLS()
+        {
+            // 0..9: $$,$$$,$$$,$$9.99; 10..12: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
         }
         /// <summary>
         /// Supplies object control information.

@@ -579,6 +579,115 @@ private void _MF_INITOBJ0()
 }
 
 
+[DebuggerHidden]
+private void _MF_INITOBJ1()
+{
+	// Names 0..40, date 48..53 (zeros), date text 72..91 and digits 96..115, edited amounts
+	// 120..256, amount text 264..283 and digits 288..307, 328, menu line 336..425.
+	_MF_OSBLOCK = new byte[426];
+	Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 426);
+	Alphanumeric.InitBlock(_MF_OSBLOCK, 48, 48, 6);
+}
+
+
+[DebuggerHidden]
+private static void _MF_INITCLS()
+{
+	// 1..10: $$,$$$,$$$,$$9.99; 11..13: the signs "$.,"; then the Set_Mask pictures: 20 $9.99,
+	// 24 $$9.99, 28 $$$9.99, 32 $$,$$9.99, 38 $$$,$$9.99, 44 $$$$,$$9.99, 50 $$,$$$,$$9.99,
+	// 58 $$$,$$$,$$9.99, 66 $$$$,$$$,$$9.99 (bytes no code reads stay zero).
+	_MF_LITBLOCK = new byte[] { 0, 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44,
+		0, 0, 0, 0, 0, 0,
+		0x03, 0x00, 0x06, 0x10, 0x13, 0x00, 0x06, 0x10, 0x23, 0x00, 0x06, 0x10,
+		0x13, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+		0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+		0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+}
+
+
+private void BELLENO3021Form_Load(object sender, EventArgs e)
+{
+RunUnitThread _MF_TTH= default(RunUnitThread);
+try
+{
+	_MF_TTH = Control.ProgramEnter(this);
+	StartPosition = FormStartPosition.Manual;
+	Location = new Point(intParm1, intParm2);
+	keyPressed = null;
+	closeFlag = 0;
+	lblClntLastName.Text = LastName;
+	lblClntFrstName.Text = FirstName;
+	lblClntMddlInit.Text = MiddleInitial;
+	lblClntAcctNo.Text = accountNumber.ToString();
+	Edited.Store64bitNumericEdited(currentBalance, _MF_OSBLOCK, 240, 17, _MF_LITBLOCK, 1, 2058, _MF_LITBLOCK, 11);
+	lblCurrentBalance.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 240, 17, this);
+	rchAmountDeposited.Text = null;
+	mskTransDate.Text = "";
+	if (TransDate != 0) mskTransDate.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 48, 6, this);
+	lblMenuLine.Text = MenuLine;
+	Set_Field_Colors();
+	Set_Active_Field();
+}
+finally
+{
+	Control.ProgramExit(_MF_TTH);
+}
+} // End of BELLENO3021Form::BELLENO3021Form_Load().
+
+
+public virtual void Move_Text_Data()
+{
+RunUnitThread _MF_TTH= default(RunUnitThread);
+try
+{
+	_MF_TTH = Control.ProgramEnter(this);
+	// The amount's digits are taken as cents ("$1,234.56" is 1234.56); over twelve digits is an
+	// error that keeps the form open.
+	Helper.MoveStringToAlpha(_MF_OSBLOCK, 264, 20, rchAmountDeposited.Text, this);
+	Alphanumeric.InitBlock(_MF_OSBLOCK, 288, 32, 20);
+	outIndex = (byte)(1);
+	charIndex = (byte)(1);
+	while (charIndex <= 20)
+	{
+		if (_MF_OSBLOCK[264 + ( charIndex - 1 )] != 32 && _MF_OSBLOCK[264 + ( charIndex - 1 )] != 46 && _MF_OSBLOCK[264 + ( charIndex - 1 )] != 44 && _MF_OSBLOCK[264 + ( charIndex - 1 )] != 36)
+		{
+			_MF_OSBLOCK[288 + ( outIndex - 1 )] = _MF_OSBLOCK[264 + ( charIndex - 1 )];
+			outIndex = (byte)((byte)((outIndex + 1)) % 100);
+		}
+		charIndex = (byte)((byte)((charIndex + 1)) % 100);
+	}
+	Validate_Amt_Length();
+	if (1 == amountError) return;
+	amountDeposited = outIndex == 0 ? 0 : Display.Load64bitU(_MF_OSBLOCK, 288, outIndex) % 1000000000000L;
+	// The date box (00/00/00) is kept as its six digits.
+	Helper.MoveStringToAlpha(_MF_OSBLOCK, 72, 20, mskTransDate.Text, this);
+	Alphanumeric.InitBlock(_MF_OSBLOCK, 96, 48, 6);
+	Remove_Char();
+	Alphanumeric.CopyBlock(_MF_OSBLOCK, 48, _MF_OSBLOCK, 96, 6);
+	closeFlag = 1;
+}
+finally
+{
+	Control.ProgramExit(_MF_TTH);
+}
+} // End of BELLENO3021Form::Move_Text_Data().
+
+
+private void Text_Changed(object sender, EventArgs e)
+{
+RunUnitThread _MF_TTH= default(RunUnitThread);
+try
+{
+	_MF_TTH = Control.ProgramEnter(this);
+	lblMenuLine.Text = MenuLine;
+}
+finally
+{
+	Control.ProgramExit(_MF_TTH);
+}
+} // End of BELLENO3021Form::Text_Changed().
+
+
 [DebugIDYFileAttribute("C:\\Mifocus1WF\\quamevo2\\obj\\Debug\\GALDERIO.GALDERIO_BELLENO3021Form_1.idy")]
 [DebugNameIDAttribute("00001068")]
 private void InitializeComponent()

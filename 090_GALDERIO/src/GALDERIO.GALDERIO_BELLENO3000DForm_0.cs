@@ -437,6 +437,40 @@ namespace GALDERIO
 		private void _MF_INITOBJ0()
 		{
 		}
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		[global::System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// Answer 0, date work area 8..15, 40, menu line 48..137; all spaces.
+			_MF_OSBLOCK = new byte[138];
+			global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 138);
+		}
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		[global::System.Diagnostics.DebuggerHidden]
+		private static void _MF_INITCLS()
+		{
+			// 0: the digit zero; 1..5: the picture 99/99/99; 6..8: the signs "$.,".
+			_MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+		}
+
+		private void Text_Changed(object sender, global::System.EventArgs e)
+		{
+			global::MicroFocus.COBOL.Program.RunUnitThread _MF_TASK = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				_MF_TASK = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				if (0 == flag2)
+				{
+					lblMenuLine.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 48, 90, this);
+				}
+			}
+			finally
+			{
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_TASK);
+			}
+		}
 		
      private System.Windows.Forms.Label label4;
      private System.Windows.Forms.Label label3;

@@ -968,6 +968,141 @@ namespace GALDERIO
 		private void _MF_INITOBJ0()
 		{
 		}
+
+		[System.Runtime.CompilerServices.SpecialName()]
+		[System.Diagnostics.DebuggerHidden()]
+		private void _MF_INITOBJ1()
+		{
+			// Names 0..40, bank name 48..101, date text 120..139 and digits 144..163, edited
+			// amounts 176..312, amount text 328..347 and digits 352..371, 384, menu line 392..481.
+			_MF_OSBLOCK = new System.Byte[482];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 482);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName()]
+		[System.Diagnostics.DebuggerHidden()]
+		private static void _MF_INITCLS()
+		{
+			// 1..10: $$,$$$,$$$,$$9.99; 11..13: the signs "$.,"; then the Set_Mask pictures: 14
+			// $$,$$$,$$9.99, 22 $9.99, 26 $$9.99, 30 $$$9.99, 34 $$,$$9.99, 40 $$$,$$9.99, 46
+			// $$$$,$$9.99, 52 $$$,$$$,$$9.99, 60 $$$$,$$$,$$9.99 (byte 0, which no code reads, zero).
+			_MF_LITBLOCK = new System.Byte[] { 0, 0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44,
+				0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+				0x03, 0x00, 0x06, 0x10, 0x13, 0x00, 0x06, 0x10, 0x23, 0x00, 0x06, 0x10,
+				0x13, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x33, 0x07, 0x13, 0x00, 0x06, 0x10,
+				0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+		}
+
+		private void BELLENO3010Form_Load(System.Object sender, System.EventArgs e)
+		{
+			MicroFocus.COBOL.Program.RunUnitThread runUnitENTRY = default(MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				runUnitENTRY = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+				this.Location = new System.Drawing.Point(workValue1, workValue2);
+				keyPressed = null;
+				closeFlag = 0;
+				lblClntLastName.Text = uzo;
+				lblClntFrstName.Text = uzp;
+				lblClntMddlInit.Text = uzq;
+				lblClntAcctNo.Text = accountNumber.ToString();
+				lblBankName.Text = uzr;
+				lblMenuLine.Text = val;
+				if (openingDate != 0) mskOpeningDate.Text = openingDate.ToString("000000");
+				if (closingDate != 0) mskClosingDate.Text = closingDate.ToString("000000");
+				if (depositNumber != 0) mskDepositNumber.Text = depositNumber.ToString("000");
+				if (creditNumber != 0) mskCreditNumber.Text = creditNumber.ToString("000");
+				if (checkNumber != 0) mskCheckNumber.Text = checkNumber.ToString("000");
+				if (debitNumber != 0) mskDebitNumber.Text = debitNumber.ToString("000");
+				if (openingBalance != 0) rchOpeningBalance.Text = uzt.ToString("0.00");
+				if (closingBalance != 0) rchClosingBalance.Text = uzv.ToString("0.00");
+				if (depositAmount != 0) rchDepositAmount.Text = uzx.ToString("0.00");
+				if (creditAmount != 0) rchCreditAmount.Text = uzz.ToString("0.00");
+				if (checkAmount != 0) rchCheckAmount.Text = vab.ToString("0.00");
+				if (debitAmount != 0) rchDebitAmount.Text = vad.ToString("0.00");
+				Set_Field_Colors();
+				Set_Active_Field();
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(runUnitENTRY);
+			}
+		}
+
+		/// <summary>
+		/// Takes every box back into its field: dates as MMDDYY (empty is no date), numbers as their
+		/// digits, amounts' digits as cents. A bad entry sets continueFlag, points activeField at it
+		/// and shows "Invalid Data", so Key_Up keeps the form open on it.
+		/// </summary>
+		public virtual void Move_Text_Data()
+		{
+			MicroFocus.COBOL.Program.RunUnitThread runUnitENTRY = default(MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				runUnitENTRY = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				continueFlag = 0;
+				if (!Take_Date(mskOpeningDate.Text, ref openingDate)) activeField = 6;
+				else if (!Take_Amount(rchOpeningBalance.Text, ref openingBalance)) activeField = 7;
+				else if (!Take_Date(mskClosingDate.Text, ref closingDate)) activeField = 8;
+				else if (!Take_Amount(rchClosingBalance.Text, ref closingBalance)) activeField = 9;
+				else if (!Take_Amount(rchDepositAmount.Text, ref depositAmount)) activeField = 11;
+				else if (!Take_Amount(rchCreditAmount.Text, ref creditAmount)) activeField = 13;
+				else if (!Take_Amount(rchCheckAmount.Text, ref checkAmount)) activeField = 15;
+				else if (!Take_Amount(rchDebitAmount.Text, ref debitAmount)) activeField = 17;
+				else
+				{
+					System.UInt16.TryParse(mskDepositNumber.Text.Trim(), out depositNumber);
+					System.UInt16.TryParse(mskCreditNumber.Text.Trim(), out creditNumber);
+					System.UInt16.TryParse(mskCheckNumber.Text.Trim(), out checkNumber);
+					System.UInt16.TryParse(mskDebitNumber.Text.Trim(), out debitNumber);
+					closeFlag = 1;
+					return;
+				}
+				continueFlag = 1;
+				lblMenuLine.Text = "Invalid Data";
+			}
+			finally
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(runUnitENTRY);
+			}
+		}
+
+		private bool Take_Date(System.String text, ref System.UInt32 date)
+		{
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 120, 20, text, this);
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 144, 32, 20);
+			Remove_Char();
+			if (1 == targetIndex)
+			{
+				date = 0;
+				return true;
+			}
+			for (sourceIndex = 1; sourceIndex < targetIndex; sourceIndex++)
+				if (_MF_OSBLOCK[144 + (sourceIndex - 1)] < 0x30 || _MF_OSBLOCK[144 + (sourceIndex - 1)] > 0x39) return false;
+			if (7 != targetIndex) return false;
+			System.UInt32 value = (System.UInt32)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 144, 6);
+			if (value / 10000 < 1 || value / 10000 > 12 || value / 100 % 100 < 1 || value / 100 % 100 > 31) return false;
+			date = value;
+			return true;
+		}
+
+		private bool Take_Amount(System.String text, ref System.Int64 amount)
+		{
+			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 328, 20, text, this);
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 352, 32, 20);
+			digitCount = 0;
+			for (sourceIndex = 1; sourceIndex <= 20; sourceIndex++)
+			{
+				System.Byte current = _MF_OSBLOCK[328 + (sourceIndex - 1)];
+				if (current == 0x20 || current == 0x2E || current == 0x2C || current == 0x24) continue;
+				if (current < 0x30 || current > 0x39 || digitCount == 12) return false;
+				_MF_OSBLOCK[352 + digitCount] = current;
+				digitCount++;
+			}
+			amount = 0 == digitCount ? 0 : MicroFocus.COBOL.Program.Display.Load64bitU(_MF_OSBLOCK, 352, digitCount);
+			return true;
+		}
 		
 		[MicroFocus.COBOL.Info.DebugNameIDAttribute("000018CF")]
 		[MicroFocus.COBOL.Info.DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO3010Form_1.idy")]

@@ -537,6 +537,56 @@ namespace GALDERIO
 		private void _MF_INITOBJ0()
 		{
 		}
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		[global::System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// Names 0..39, bank name 48..101, 136, menu line 144..233; all spaces.
+			_MF_OSBLOCK = new global::System.Byte[234];
+			global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 234);
+		}
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		[global::System.Diagnostics.DebuggerHidden]
+		private static void _MF_INITCLS()
+		{
+		}
+
+		private void BELLENO3010WForm_Load(global::System.Object sender, global::System.EventArgs e)
+		{
+			global::MicroFocus.COBOL.Program.RunUnitThread _MF_baseEntry = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+			try
+			{
+				_MF_baseEntry = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				this.loy = "BELLENO3010W";
+				this.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
+				this.Location = new global::System.Drawing.Point(this.loz, this.lpa);
+				this.lox = null;
+				this.lpd.Text = this.van;
+				this.lpe.Text = this.vao;
+				this.lpg.Text = this.vap;
+				this.lpf.Text = this.loj.ToString();
+				this.lpb.Text = this.vaq;
+				this.lpc.Text = this.vbk;
+				this.lpp.Text = this.vas.ToString("$#,##0.00");
+				this.lpq.Text = this.vat.ToString("$#,##0.00");
+				this.lph.Text = this.lom.ToString();
+				this.lpr.Text = this.vav.ToString("$#,##0.00");
+				this.lpn.Text = this.loo.ToString();
+				this.lpm.Text = this.vax.ToString("$#,##0.00");
+				this.lpl.Text = this.loq.ToString();
+				this.lpk.Text = this.vaz.ToString("$#,##0.00");
+				this.lpj.Text = this.los.ToString();
+				this.lpi.Text = this.vbb.ToString("$#,##0.00");
+				this.lpo.Text = this.vbc.ToString("$#,##0.00");
+				this.lps.Text = this.vbd.ToString("$#,##0.00");
+			}
+			finally
+			{
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_baseEntry);
+			}
+		}
 		
 		/// <summary>
 		/// Lays out a fixed 1238x761 dialog with no maximize box. The black labels with "lbl-"

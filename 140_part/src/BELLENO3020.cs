@@ -235,6 +235,24 @@ public partial class BELLENO3020 : IObjectControl
         }
         return _MF_LOCAL._MF_RETTEMP;
     }
+    private bool _MF_PERFORM_4_2(int _MF_PERFORM_RANGE, ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        // The entry's range is the main paragraph; nothing of its body survives (no file, no use
+        // of the dialogs, nothing that starts MAKE-IT-RED), so it does nothing.
+        return false;
+    }
+
+    [DebuggerHidden]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (_MF_FIRST_TIME_1 == 0)
+        {
+            _MF_FIRST_TIME_1 = 1;
+            // MAKE-IT-RED's fifteen column flags.
+            redFlags = new byte[15];
+        }
+    }
+
     [SpecialName]
     [DebuggerHidden]
     private bool IsOption1On()
