@@ -115,6 +115,23 @@ public partial class Sumatra : IObjectControl {
         return true;
     }
 
+    // Nothing of END-, CLOSE- and SHOW-IMAGE survives (no data, comment or caller): each ends at once.
+    private void _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA) {
+    }
+
+    private void _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA) {
+    }
+
+    private void _MF_PERFORM_4_3(ref _MF_LCTYPE_1 _MF_LCDATA) {
+    }
+
+    [SpecialName]
+    [DebuggerHidden]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        if (this._MF_FIRST_TIME_1 == 0)
+            this._MF_FIRST_TIME_1 = 1;
+    }
+
     /// <summary>
     /// Resetting the first-time flag to zero puts the program back into its first-call state for
     /// its next entry.

@@ -3025,6 +3025,12 @@ namespace GALDERIO {
 			// reads back as spaces rather than zero bytes.
 			global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, _MF_OSBLOCK.Length);
 		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		private static void _MF_INITCLS() {
+			// 0: the space the slots and the info line are compared with.
+			_MF_LITBLOCK = new byte[] { 32 };
+		}
         
         /// <summary>
         /// The runtime is initialised for this type before any instance is built. The loop body

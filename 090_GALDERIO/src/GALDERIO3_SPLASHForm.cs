@@ -241,6 +241,22 @@ public partial class GALDERIO3_SPLASHForm : System.Windows.Forms.Form, IObjectCo
         dateTextBoxes = new System.Windows.Forms.TextBox[7];
     }
 
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITOBJ1()
+    {
+        // Edited date 0..7, status flag 8, menu line 16..105; all spaces.
+        _MF_OSBLOCK = new byte[106];
+        Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 106);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    private static void _MF_INITCLS()
+    {
+        // 0: the date picture 99/99/99; 5: the specials.
+        _MF_LITBLOCK = new byte[] { 0x10, 0x08, 0x10, 0x08, 0x10, (byte)'$', (byte)'.', (byte)',' };
+    }
+
     [DebugNameIDAttribute("000017D2")]
     [DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_GALDERIO3_SPLASHForm_1.idy")]
     private void InitializeComponent()

@@ -162,6 +162,50 @@ namespace GALDERIO
             }
         }
 
+        private void GALDERIO8BForm_Load(object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread DebugLocalRUT = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            try 
+            {
+                this.qscValue = "GALDERIO8B";
+                this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new System.Drawing.Point(this.qsdValue, this.qseValue);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1205;
+                this.Height = 793;
+                this.keyPressed = null;
+                this.lbl__WS01_WS_ACCT.Text = this.qrmValue.ToString();
+                this.lbl__WS01_WS_ADMINNAME.Text = this.qrn;
+                this.lbl__WS01_WS_ACCTNAME.Text = this.qrp;
+                this.lbl__WS01_WS_IN_STARTER.Text = this.qrqValue.ToString();
+                this.lbl__WS01_WS_IN_IMPORT.Text = this.qrrValue.ToString();
+                this.lbl__WS01_WS_IN_TOTAL.Text = this.qrsValue.ToString();
+                this.lbl__WS01_WS_DONE_STARTER.Text = this.qrtValue.ToString();
+                this.lbl__WS01_WS_DONE_IMPORT.Text = this.qruValue.ToString();
+                this.lbl__WS01_WS_DONE_TOTAL.Text = this.qrvValue.ToString();
+                this.lbl__WS01_WS_PEND_STARTER.Text = this.qrwValue.ToString();
+                this.lbl__WS01_WS_PEND_IMPORT.Text = this.qrxValue.ToString();
+                this.lbl__WS01_WS_PEND_TOTAL.Text = this.qryValue.ToString();
+                for (int i = 0; i < 20; i++) {
+                    this.histDateLabels[i].Text = null;
+                    this.histScanInLabels[i].Text = null;
+                    this.histScanOutLabels[i].Text = null;
+                    if (this.indexes[i] != 0) {
+                        this.histDateLabels[i].Text = this.indexes[i].ToString();
+                        this.histScanInLabels[i].Text = this.firstShortTable[i].ToString();
+                        this.histScanOutLabels[i].Text = this.secondShortTable[i].ToString();
+                    }
+                }
+                this.lbl__CGMENU_03_MENU_LINE.Text = this.qsf;
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(DebugLocalRUT);
+            }
+        }
+
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00002D52")]
         private void Key_Up(object sender, System.Windows.Forms.KeyEventArgs e)
         {
@@ -462,6 +506,19 @@ namespace GALDERIO
             this.histDateLabels = new System.Windows.Forms.Label[20];
             this.histScanInLabels = new System.Windows.Forms.Label[20];
             this.histScanOutLabels = new System.Windows.Forms.Label[20];
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // qrn 0..6, qro 8, qrp 16..55, qrz 80, qsf 88..177; all spaces.
+            this._MF_OSBLOCK = new byte[178];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 178);
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        private static void _MF_INITCLS() {
+            _MF_LITBLOCK = new byte[0];
         }
 
         /// <summary>

@@ -107,7 +107,7 @@ namespace GALDERIO {
                 this.loading = 1;
                 this.keyPressed = null;
                 this.txtSelection.Text = null;
-                this.mskOptionDate.Text = null;
+                this.mskOptionDate.Text = "";
                 this.txtOptionPa.Text = null;
                 // The status line shows MENU_LINE, which is bytes 80 to 169 of the storage block,
                 // so the caller's message appears on first display.
@@ -438,9 +438,65 @@ namespace GALDERIO {
             }
         }
         
+        public virtual void Move_Text_Data() {
+            global::MicroFocus.COBOL.Program.RunUnitThread thread_ = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            try {
+                this.invalidData = 0;
+                if (this.activeField == 2) {
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 16, 10, this.mskOptionDate.Text, this);
+                    global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 32, (byte)32, 10);
+                    this.Remove_Char();
+                    for (int i = 32; i < 38; i++)
+                        if (this._MF_OSBLOCK[i] < 48 || this._MF_OSBLOCK[i] > 57) {
+                            this.invalidData = 1;
+                            return;
+                        }
+                    int month = global::MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 32, 2);
+                    int day = global::MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 34, 2);
+                    if (month < 1 || month > 12 || day < 1 || day > 31) {
+                        this.invalidData = 1;
+                        return;
+                    }
+                    this.optionDate = (uint)global::MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 32, 6);
+                }
+                else if (this.activeField == 3) {
+                    this.OPTION_PA = this.txtOptionPa.Text;
+                }
+                else {
+                    byte chosen;
+                    if (!byte.TryParse(this.txtSelection.Text.Trim(), out chosen) || chosen < 1 || chosen > 2) {
+                        this.invalidData = 1;
+                        return;
+                    }
+                    this.selection = chosen;
+                }
+            }
+            finally {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(thread_);
+            }
+        }
+        
+        private void Text_Changed(object sender, global::System.EventArgs e) {
+            if (this.loading == 0 && this.errorShown == 0)
+                this.lblMenuLine.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 80, 90, this);
+        }
+        
         [global::System.Runtime.CompilerServices.SpecialName()]
         [global::System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ0() {
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            // OPTION_PA 0..6, typed date 16..25, its digits 32..41, status 72, menu line 80..169.
+            this._MF_OSBLOCK = new byte[170];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 170);
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        private static void _MF_INITCLS() {
+            _MF_LITBLOCK = new byte[0];
         }
         
         [global::MicroFocus.COBOL.Info.DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_GALDERIO8DForm_1.idy")]

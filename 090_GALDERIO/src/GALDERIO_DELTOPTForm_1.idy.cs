@@ -715,6 +715,28 @@ namespace GALDERIO
         private void _MF_INITOBJ0()
         {
         }
+        
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Answer 0, edited date 8..15, byte 40, menu line 48..137; all spaces.
+            _MF_OSBLOCK = new byte[138];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 138);
+        }
+        
+        [global::System.Runtime.CompilerServices.SpecialName]
+        private static void _MF_INITCLS()
+        {
+            // 0: the digit zero; 1..5: the picture 99/99/99; 6..8: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44 };
+        }
+        
+        private void Text_Changed(object sender, global::System.EventArgs e)
+        {
+            if (0 == loadingFlag)
+                lbl_MENU_LINE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 48, 90, this);
+        }
         #endregion
         
     }

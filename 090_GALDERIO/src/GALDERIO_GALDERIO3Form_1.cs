@@ -1023,6 +1023,16 @@ namespace GALDERIO
 		[System.Diagnostics.DebuggerHidden]
 		private void _MF_INITOBJ1()
 		{ 
+			// Edited date 0..7, status flag 8, menu line 16..105; all spaces.
+			_MF_OSBLOCK = new byte[106];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 106);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		private static void _MF_INITCLS()
+		{
+			// 0: the date picture 99/99/99; 5: the specials.
+			_MF_LITBLOCK = new byte[] { 0x10, 0x08, 0x10, 0x08, 0x10, (byte)'$', (byte)'.', (byte)',' };
 		}
 		
 		[MicroFocus.COBOL.Info.DebugNameID("000024D9")]

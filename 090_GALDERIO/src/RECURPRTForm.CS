@@ -264,6 +264,18 @@ public partial class RECURPRTForm : System.Windows.Forms.Form, MicroFocus.COBOL.
 	private void _MF_INITOBJ0()
 	{
 	}
+	[System.Runtime.CompilerServices.SpecialName, System.Diagnostics.DebuggerHidden]
+	private void _MF_INITOBJ1()
+	{
+		// Answer 0, status 48, menu line 56..145; all spaces.
+		this._MF_OSBLOCK = new byte[146];
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 146);
+	}
+	private void Text_Changed(object sender, System.EventArgs e)
+	{
+		if (this.loading == 0 && this.showingError == 0)
+			this.menuLineLabel.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 56, 90, this);
+	}
 	[System.Runtime.CompilerServices.SpecialName]
 	internal static void _MF_INITCLS()
 	{

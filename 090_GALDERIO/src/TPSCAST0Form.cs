@@ -279,6 +279,19 @@ namespace GALDERIO
         }
         
         [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // Answer 0, byte 96, menu line 104..193; all spaces.
+            this._MF_OSBLOCK = new byte[194];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 194);
+        }
+        
+        private void txt_Away_From_Office_Text_Changed(object sender, System.EventArgs e) {
+            if (this.formLoading == 0x00)
+                this.textEdited = 0x01;
+        }
+        
+        [System.Runtime.CompilerServices.SpecialName]
         internal static void _MF_INITCLS() {
         }
         

@@ -288,7 +288,7 @@ FormClosing+=new System.Windows.Forms.FormClosingEventHandler(Form_Closing);
                 Height=381;
                 // Clears the box and resets textMoved, so a second Load does not carry over the
                 // previous entry.
-                mskImageNumber.Text=null;
+                mskImageNumber.Text="";
                 textMoved=0;
                 // The menu line is bytes 16 to 105 of _MF_OSBLOCK (90 bytes), the same field wfp
                 // reads and writes. The caller must set wfp before Load so the line shows.
@@ -563,6 +563,15 @@ return Helper.MoveAlphaToString(_MF_OSBLOCK,16,90,this);
         [DebuggerHidden]
         private void _MF_INITOBJ0()
         {
+        }
+        
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Image number 0..7, status 8, menu line 16..105; all spaces.
+            _MF_OSBLOCK=new byte[106];
+            Alphanumeric.InitBlock(_MF_OSBLOCK,0,(byte)32,106);
         }
         
         [SpecialName]

@@ -132,9 +132,9 @@ namespace GALDERIO
 //           MOVE SPACE       TO HOLD-END-KEY.
              holdEndKey = null;
 //           MOVE SPACE       TO AWAY-FROM-DATE.
-             awayFromDate.Text = (string)(null);
+             awayFromDate.Text = "";
 //           MOVE SPACE       TO AWAY-TO-DATE.
-             awayToDate.Text = (string)(null);
+             awayToDate.Text = "";
 //           MOVE SPACE       TO AWAY-ADMIN-NAME.
              awayAdminName.Text = (string)(null);
 //           MOVE 0           TO HOLD-END-FLAG.
@@ -153,7 +153,7 @@ namespace GALDERIO
 //           ELSE
              } else {
 //             MOVE SPACE            TO EMPLOYEE-FMT.
-               awayFromDate.Text = (string)(null);
+               awayFromDate.Text = "";
 //           IF OP-IN = 1
              }
              // Same pattern as the block above: a zero number leaves the field empty; anything
@@ -168,7 +168,7 @@ namespace GALDERIO
 //           ELSE
              } else {
 //             MOVE SPACE           TO OPER-FMT.
-               awayToDate.Text = (string)(null);
+               awayToDate.Text = "";
 
 //           IF IP-ADMIN-NAME NOT = SPACE
              }
@@ -634,8 +634,42 @@ byte currentField = fieldInFocus;
 			set { MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 104, 90, value, this); }
 		}
 		
+		public virtual void Move_Text_Data()
+		{
+		    MicroFocus.COBOL.Program.RunUnitThread runUnit = default(MicroFocus.COBOL.Program.RunUnitThread);
+		    try {
+		        runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+             MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 48, 14, awayFromDate.Text, this);
+             MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 72, (byte)48, 14);
+             Remove_Decimal();
+             keyinEmpNumber = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 72, 6);
+             MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 48, 14, awayToDate.Text, this);
+             MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 72, (byte)48, 14);
+             Remove_Decimal();
+             keyoutEmpNumber = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 72, 6);
+             MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 36, awayAdminName.Text, this);
+             holdEndFlag = 1;
+			} finally {
+			    MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+			}
+		}
+		
 		[System.Runtime.CompilerServices.SpecialName, System.Diagnostics.DebuggerHidden()]
 		private void _MF_INITOBJ0() {
+		}
+		
+		[System.Runtime.CompilerServices.SpecialName, System.Diagnostics.DebuggerHidden()]
+		private void _MF_INITOBJ1() {
+			// Admin name 0..35, edited date 40..47, typed date 48..61, its digits 72..85, flag 96,
+			// menu line 104..193; all spaces.
+			_MF_OSBLOCK = new byte[194];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 194);
+		}
+		
+		[System.Runtime.CompilerServices.SpecialName]
+		private static void _MF_INITCLS() {
+			// 0: the picture 99/99/99; 5: the signs "$.,"; 8: the space the name is compared with.
+			_MF_LITBLOCK = new byte[] { 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44, 32 };
 		}
 		
 		[MicroFocus.COBOL.Info.DebugNameIDAttribute("00000DD6")]

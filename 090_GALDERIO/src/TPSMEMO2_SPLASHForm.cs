@@ -969,6 +969,41 @@ namespace GALDERIO {
             }
         } 
         
+        private void TPSMEMO2_SPLASHForm_Load(object sender, System.EventArgs e) {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_entry = null;
+            try {
+                _MF_entry = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.messageText = "TPSMEMO2";
+                this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new System.Drawing.Point(this.returnCode, this.itemIndex);
+                this.Width = 1;
+                this.Height = 1;
+                this.Show();
+                this.Width = 1263;
+                this.Height = 793;
+                this.exitKey = null;
+                this.txtAcctNumber.Text = this.accountNumber.ToString();
+                this.txtLastName.Text = this.LastName;
+                this.txtFirstName.Text = this.FirstName;
+                this.txtMiddleInit.Text = this.MiddleInitial;
+                this.txtLine1.Text = this.MemoLine1;
+                this.txtLine2.Text = this.MemoLine2;
+                this.txtLine3.Text = this.MemoLine3;
+                this.txtLine4.Text = this.MemoLine4;
+                this.txtLine5.Text = this.MemoLine5;
+                this.txtLine6.Text = this.MemoLine6;
+                this.txtLine7.Text = this.MemoLine7;
+                this.txtLine8.Text = this.MemoLine8;
+                this.txtLine9.Text = this.MemoLine9;
+                this.txtLine10.Text = this.MemoLine10;
+                this.lblMenuLine.Text = this.MenuLine;
+                this.txtHideCursor2.Focus();
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_entry);
+            }
+        }
+        
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ1() {

@@ -427,6 +427,18 @@ public partial class BELLENO520 : MicroFocus.COBOL.Program.IObjectControl
             return false;
         }
         
+        // The listed clients' routine and the print routine 0040-PROCESS-RECORD performs; nothing of
+        // theirs survives, and neither ends the run.
+        private bool _MF_PERFORM_4_21(ref _MF_LCTYPE_1 _MF_LCDATA)
+        {
+            return false;
+        }
+        
+        private bool _MF_PERFORM_4_18(ref _MF_LCTYPE_1 _MF_LCDATA)
+        {
+            return false;
+        }
+        
         [System.Runtime.CompilerServices.SpecialName()]
         [MicroFocus.COBOL.Info.DebugNameID("00000004")]
         [MicroFocus.COBOL.Info.DebugProcedureName("600-NEXT-FILE")]

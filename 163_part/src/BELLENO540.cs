@@ -140,6 +140,19 @@ public partial class BELLENO540 : IObjectControl
 		return;
 	}
 
+	// The SQL support paragraphs MFSQLECM-INIT and -DISCONNECT-CONTEXT perform; nothing of theirs survives.
+	void _MF_PERFORM_4_6(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+	}
+
+	void _MF_PERFORM_4_7(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+	}
+
+	void _MF_PERFORM_4_11(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+	}
+
 	public void _MF_CANCEL()
 	{
 		if(_MF_FIRST_TIME_1 != 0)

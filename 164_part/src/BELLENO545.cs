@@ -57,7 +57,15 @@ public partial class BELLENO545 : MicroFocus.COBOL.Program.IObjectControl {
 	byte[] _MF_WSBLOCK;
 	
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	static readonly byte[] _MF_LITBLOCK;
+	// Only the lengths of the literals survive (1123..5444, moved into working storage), kept as
+	// spaces; but 1139, the name FILE-ERROR calls, which in this code's other programs is TPSIOERR.
+	static readonly byte[] _MF_LITBLOCK = BuildLiterals();
+
+	static byte[] BuildLiterals() {
+		byte[] literals = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat((byte)32, 5445));
+		System.Text.Encoding.ASCII.GetBytes("TPSIOERR", 0, 8, literals, 1139);
+		return literals;
+	}
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	public virtual ObjectControl _MF_CONTROL { [DebuggerHidden] get { return _MF_control; } [DebuggerHidden] set { _MF_control = value; } }
 	[SpecialName]
@@ -194,6 +202,16 @@ public partial class BELLENO545 : MicroFocus.COBOL.Program.IObjectControl {
 	}
 	
 	
+	// The SQL support paragraphs MFSQLECM-INIT and -DISCONNECT-CONTEXT perform; nothing of theirs survives.
+	void _MF_PERFORM_4_5(ref _MF_LCTYPE_1 _MF_LCDATA) {
+	}
+
+	void _MF_PERFORM_4_6(ref _MF_LCTYPE_1 _MF_LCDATA) {
+	}
+
+	void _MF_PERFORM_4_10(ref _MF_LCTYPE_1 _MF_LCDATA) {
+	}
+
 	public void _MF_CANCEL() {
 #line 186
 		if (_MF_FIRST_TIME_1 != 0) _MF_FIRST_TIME_1 = 0;

@@ -126,6 +126,39 @@ new Reference(_MF_MOVEWSBLOCK, 720, 44, -1744830464), new Reference(_MF_MOVEWSBL
         return returnCode;
     }
 
+    [SpecialName]
+    [DebuggerHidden]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (0 != _MF_FIRST_TIME_1)
+            return;
+        _MF_FIRST_TIME_1 = 1;
+        // The three files start closed, so _MF_CANCEL closes only what was opened.
+        _MF_WSBLOCK[49720 + 7] = 128;
+        _MF_WSBLOCK[49936 + 7] = 128;
+        _MF_WSBLOCK[50152 + 7] = 128;
+    }
+
+    // Nothing of the main paragraphs survives (no record, file name, comment or caller): each ends
+    // at once and none ends the run early.
+    private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
+    private void _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+    }
+
+    private bool _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
+    private void _MF_PERFORM_4_3(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+    }
+
     [DebuggerHidden]
     [SpecialName]
     private bool IsSwitchTwo()

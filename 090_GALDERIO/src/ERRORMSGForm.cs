@@ -1,0 +1,9 @@
+namespace GALDERIO
+{
+    /// <summary>
+    /// Declared by BELLENO520, whose code uses none of its members; no file held it.
+    /// </summary>
+    public partial class ERRORMSGForm : System.Windows.Forms.Form
+    {
+    }
+}

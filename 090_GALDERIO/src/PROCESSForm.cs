@@ -1,0 +1,10 @@
+namespace GALDERIO
+{
+    /// <summary>
+    /// Declared by TPSBCAST (and Belleno0054, belleno2003v), whose code uses none of its members;
+    /// no file held it.
+    /// </summary>
+    public partial class PROCESSForm : System.Windows.Forms.Form
+    {
+    }
+}

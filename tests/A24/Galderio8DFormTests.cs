@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Galderio8DFormTests
+{
+    [Fact]
+    public void RefusesAnUnknownSelectionAndHandsBackTheChosenOne()
+    {
+        using (GALDERIO8DForm form = new GALDERIO8DForm())
+        {
+            form.MENU_LINE = "Enter = Continue";
+            form.Show();
+            A24Forms.Type(form, "txtSelection", "3");
+            A24Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A24Forms.Text(form, "lblMenuLine"));
+            Assert.Null(form.KEY_PRESSED);
+            A24Forms.Type(form, "txtSelection", "2");
+            Assert.Equal("Enter = Continue", A24Forms.Text(form, "lblMenuLine").TrimEnd());
+            A24Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.KEY_PRESSED);
+            Assert.Equal(2, form.SELECTION);
+        }
+    }
+
+    [Fact]
+    public void TheDateFieldTakesAValidDateAndRefusesMonth13()
+    {
+        using (GALDERIO8DForm form = new GALDERIO8DForm())
+        {
+            form.ACTIVE_FIELD = 2;
+            form.Show();
+            A24Forms.Type(form, "mskOptionDate", "133199");
+            A24Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A24Forms.Text(form, "lblMenuLine"));
+            A24Forms.Type(form, "mskOptionDate", "123199");
+            A24Forms.Key(form, Keys.Return);
+            Assert.Equal(123199u, form.OPTION_DATE);
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Tpscast4FormTests
+{
+    [Fact]
+    public void ShowsTheAwayDatesAndHandsBackTheTypedOnes()
+    {
+        using (TPSCAST4Form form = new TPSCAST4Form())
+        {
+            form.WS_KEYIN_EMP_NUMBER_ = 121525;
+            form.WS_KEYOUT_ADMIN_NAME_ = "MARY JONES";
+            form.WS_KEYOUT_MENU_LINE_ = "Enter = Save";
+            form.Show();
+            Assert.Equal("12/15/25", A24Forms.Text(form, "awayFromDate"));
+            Assert.Equal("MARY JONES", A24Forms.Text(form, "awayAdminName").TrimEnd());
+            Assert.Equal("Enter = Save", A24Forms.Text(form, "menuLine").TrimEnd());
+            A24Forms.Type(form, "awayToDate", "010226");
+            A24Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.HOLD_END_KEY_);
+            Assert.Equal(121525u, form.WS_KEYIN_EMP_NUMBER_);
+            Assert.Equal(10226u, form.WS_KEYOUT_EMP_NUMBER_);
+        }
+    }
+
+    [Fact]
+    public void AnEmptyDateHandsBackZero()
+    {
+        using (TPSCAST4Form form = new TPSCAST4Form())
+        {
+            form.WS_KEYOUT_EMP_NUMBER_ = 10226;
+            form.Show();
+            A24Forms.Type(form, "awayToDate", "");
+            A24Forms.Key(form, Keys.End);
+            Assert.Equal("End Key", form.HOLD_END_KEY_);
+            Assert.Equal(0u, form.WS_KEYOUT_EMP_NUMBER_);
+        }
+    }
+}
