@@ -219,6 +219,14 @@ using MicroFocus.COBOL.FileHandler;
 	#region DEFAULT INITIALIZATION
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private readonly static byte[] _MF_LITBLOCK;
+	// Only 29 (the 1 the hi limit flags take), 100 (the space an unused deposit entry holds) and
+	// 3156-3160 (the deposit search value, five digits whose value is lost: zeros) are read.
+	static BELLENO050()
+	{
+		_MF_LITBLOCK=System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat((byte)32,3161));
+		_MF_LITBLOCK[29]=49;
+		for(int i=3156;i<3161;i++) _MF_LITBLOCK[i]=48;
+	}
 	#endregion
 
 	#region CONTROL
@@ -350,6 +358,112 @@ using MicroFocus.COBOL.FileHandler;
 	#endregion
 
 	#region _MF_PARAS
+	[DebuggerHidden]
+	private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		if (_MF_FIRST_TIME_1 != 0) return;
+		_MF_FIRST_TIME_1 = 1;
+		byte[] workingStorage=_MF_WSBLOCK;
+		// Working data as spaces, the hi limit (packed at 6297) zero. The file: line sequential, a
+		// 128-byte record (a balance row) at 175848, its name at 175784 (the name is lost; this
+		// program's own stands in).
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(workingStorage,0,32,175976);
+		MicroFocus.COBOL.Program.PackedDecimal.Store32bitS(0,workingStorage,6297,9);
+		System.Text.Encoding.ASCII.GetBytes(@"C:\TPS\BELLENO050.DAT",0,21,workingStorage,175784);
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(workingStorage,175976,0,216);
+		workingStorage[175976+7]=128;
+		MicroFocus.COBOL.Program.CompX.Store32bitU(175848,workingStorage,175976+12,4);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(175784,workingStorage,175976+16,4);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(64,workingStorage,175976+20,2);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(128,workingStorage,175976+26,2);
+		MicroFocus.COBOL.Program.CompX.Store32bitU(128,workingStorage,175976+28,2);
+		BELLENO0050_0001EF69=new BELLENO0050Form();
+		BELLENO0050F_0001F1D8=new BELLENO0050FForm();
+		BELLENO0050G_0001F240=new BELLENO0050GForm();
+		BELLENO0050P_0001F310=new BELLENO0050PForm();
+		columnTotal1=new ushort[18]; columnTotal2=new ushort[18]; columnTotal3=new ushort[18]; columnTotal4=new ushort[18]; columnTotal5=new ushort[18];
+		colorFlags01=new byte[18]; colorFlags02=new byte[18]; colorFlags03=new byte[18]; colorFlags04=new byte[18]; colorFlags05=new byte[18];
+		colorFlags06=new byte[18]; colorFlags07=new byte[18]; colorFlags08=new byte[18]; colorFlags09=new byte[18]; colorFlags10=new byte[18];
+		colorFlags11=new byte[18]; colorFlags12=new byte[18]; colorFlags13=new byte[18]; colorFlags14=new byte[18]; colorFlags15=new byte[18];
+		colorFlags16=new byte[18]; colorFlags17=new byte[18]; colorFlags18=new byte[18]; colorFlags19=new byte[18]; colorFlags20=new byte[18];
+		colorFlags21=new byte[18]; colorFlags22=new byte[18]; colorFlags23=new byte[18]; colorFlags24=new byte[18]; colorFlags25=new byte[18];
+		colorFlags26=new byte[18]; colorFlags27=new byte[18]; colorFlags28=new byte[18]; colorFlags29=new byte[18]; colorFlags30=new byte[18];
+		colorFlags31=new byte[18]; colorFlags32=new byte[18]; colorFlags33=new byte[18]; colorFlags34=new byte[18]; colorFlags35=new byte[18];
+		colorFlags36=new byte[18]; colorFlags37=new byte[18]; colorFlags38=new byte[18]; colorFlags39=new byte[18]; colorFlags40=new byte[18];
+		balanceColor01=new byte[14]; balanceColor02=new byte[14]; balanceColor03=new byte[14]; balanceColor04=new byte[14]; balanceColor05=new byte[14];
+		balanceColor06=new byte[14]; balanceColor07=new byte[14]; balanceColor08=new byte[14]; balanceColor09=new byte[14]; balanceColor10=new byte[14];
+		balanceColor11=new byte[14]; balanceColor12=new byte[14]; balanceColor13=new byte[14]; balanceColor14=new byte[14];
+		formGFlags=new byte[38];
+	}
+	[MicroFocus.COBOL.Info.DebugNameID("00000004")]
+	private bool _MF_PERFORM_4_0(int _MF_PERFORM_FLAGS,ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		switch(_MF_PERFORM_FLAGS>>16)
+		{
+			case 1: return _MF_PERFORM_4_1(ref _MF_LCDATA);
+			case 3: return _MF_PERFORM_4_3(ref _MF_LCDATA);
+			case 28: _MF_PERFORM_4_28(ref _MF_LCDATA); return false;
+			// Nothing of paragraphs 30, 31 and 32 survives but their place in SEARCH-EXPIRES-DEPOSITS.
+			default: return false;
+		}
+	}
+	/// <summary>
+	/// The main paragraph. Only what it performs survives: the menu is shown; no option chosen (End)
+	/// leaves, an option reads the file's rows into the balance table, colours the C and F forms'
+	/// rows, searches the deposits and changes the hi limit (no surviving code tells the options
+	/// apart).
+	/// </summary>
+	[MicroFocus.COBOL.Info.DebugNameID("00000004")]
+	private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		
+byte[] workingStorage=_MF_WSBLOCK;
+((System.Windows.Forms.Form)BELLENO0050_0001EF69).ShowDialog();
+if(0==BELLENO0050_0001EF69.BellenoMaintMenuGeneral)
+{
+return true;
+}
+CallFileHandler(0,ref _MF_LCDATA);
+balanceRow=(short)(1);
+while(balanceRow<=1000)
+{
+CallFileHandler(245,ref _MF_LCDATA);
+if(workingStorage[139200]!=48)
+{
+break;
+}
+MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(workingStorage,11040+CheckedSubscript(balanceRow,1000)*128,workingStorage,175848,128);
+balanceRow=(short)(balanceRow+1);
+}
+CallFileHandler(128,ref _MF_LCDATA);
+_MF_PERFORM_4_18(ref _MF_LCDATA);
+for(rowIndex=(short)(1);rowIndex<=18;rowIndex=(short)(rowIndex+1))
+{
+_MF_PERFORM_4_19(ref _MF_LCDATA);
+}
+for(rowIndex=(short)(1);rowIndex<=14;rowIndex=(short)(rowIndex+1))
+{
+balanceRow=rowIndex;
+_MF_PERFORM_4_28(ref _MF_LCDATA);
+}
+if(_MF_PERFORM_4_8(ref _MF_LCDATA))
+{
+return true;
+}
+_MF_PERFORM_4_38(ref _MF_LCDATA);
+_MF_PERFORM_4_29(ref _MF_LCDATA);
+return _MF_PERFORM_4_33(ref _MF_LCDATA);
+	}
+	/// <summary>
+	/// Applies the hi limit change-hi-limit had confirmed to the packed field it shows.
+	/// </summary>
+	[MicroFocus.COBOL.Info.DebugNameID("00000004")]
+	private bool _MF_PERFORM_4_3(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		
+MicroFocus.COBOL.Program.PackedDecimal.Store32bitS(MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToInt(BELLENO0050P_0001F310.ws_new_hi_lim_Property,-2),_MF_WSBLOCK,6297,9);
+return false;
+	}
 	/// <summary>
 	/// Walks the deposit table from entry 1. Entries are 101 bytes apart starting at 139842, and
 	/// the table holds up to 300 entries. The walk stops at the first entry whose 100 bytes all
