@@ -232,6 +232,20 @@ namespace GALDERIO {
             }
         }
 
+        private void Text_Changed(
+             object sender
+            ,System.EventArgs e) {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_ret_value = default;
+            try {
+                _MF_ret_value = MicroFocus.COBOL.Program.Control.ProgramEnter (this);
+                if (mky == 0) {
+                    mlj.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 56, 90, this);
+                }
+            } finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit (_MF_ret_value);
+            }
+        }
+
         #region Class-Control definitions
         /// <summary>
         /// The selected letter, a single character taken from offset 0 of _MF_OSBLOCK.
@@ -357,6 +371,9 @@ namespace GALDERIO {
         #region Constructor-extension
         [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ1() {
+            // letter 0, byte 48, menu line 56..145; all start as spaces.
+            this._MF_OSBLOCK = new byte[146];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 146);
         }
         #endregion
     }

@@ -196,6 +196,54 @@ namespace GALDERIO {
                 MicroFocus.COBOL.Program.Control.ProgramExit(rut);
             }
         }
+        private void BELLENO3030Form_Load(object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread rut = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                rut = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                keyPressed = null;
+                lblClntLastName.Text = ClientLastName;
+                lblClntFirstName.Text = ClientFirstName;
+                lblClntMddlInit.Text = ClientMiddleInitial;
+                lblClntAcctNo.Text = accountNumber.ToString();
+                lblTranType.Text = TransactionType;
+                // One row a line; rows past LineCount stay empty.
+                for (int row = 0; row < 12; row++) {
+                    bool shown = row < lineCount;
+                    lineNoLabels[row].Text = shown ? lineNumbers[row].ToString() : null;
+                    checkNoLabels[row].Text = shown ? checkNumbers[row].ToString() : null;
+                    payeeLabels[row].Text = shown ? get_PAYEE(row) : null;
+                    amountLabels[row].Text = shown ? get_AMOUNT(row).ToString("$#,##0.00") : null;
+                    dateLabels[row].Text = shown ? checkDates[row].ToString("00/00/00") : null;
+                }
+                lblMenuLine.Text = MenuLine;
+                rchSelectLine.SelectionStart = 0;
+                rchSelectLine.Focus();
+            } finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(rut);
+            }
+        }
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread rut = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                rut = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // The typed line must name one of the lines shown.
+                invalidData = 0;
+                int line;
+                if (!int.TryParse(rchSelectLine.Text.Trim(), out line) || line < 1 || line > lineCount) {
+                    invalidData = 1;
+                    return;
+                }
+                selectedLine = (byte)line;
+            } finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(rut);
+            }
+        }
+        private void Text_Changed(object sender, System.EventArgs e)
+        {
+            lblMenuLine.Text = MenuLine;
+        }
         [DebugNameID(@"00004BD1")]
         private void Key_Up(object sender, System.Windows.Forms.KeyEventArgs e)
         {
@@ -359,6 +407,20 @@ namespace GALDERIO {
             payeeLabels = new System.Windows.Forms.Label[12];
             amountLabels = new System.Windows.Forms.Label[12];
             dateLabels = new System.Windows.Forms.Label[12];
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // last name 0, first name 24, initial 40, payees 48..479, tran type 480, status 568,
+            // menu line 576..665; all start as spaces.
+            _MF_OSBLOCK = new byte[666];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 666);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
         }
         static BELLENO3030Form()
         {

@@ -114,6 +114,21 @@ namespace GALDERIO
 		private void _MF_INITOBJ0() {
 		}
 
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden()]
+		private void _MF_INITOBJ1() {
+			// transaction type 0..3, memo 8..31, byte 32, menu line 40..129; all start as spaces.
+			this._MF_OSBLOCK = new byte[130];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)(' '), 130);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden()]
+		internal static void _MF_INITCLS() {
+			// Byte 0: the LOW-VALUE the transaction type is compared with.
+			_MF_LITBLOCK = new byte[] { 0 };
+		}
+
 		[MicroFocus.COBOL.Info.DebugNameID("00000CBF")]
 		public BELLENO3031AForm()
 		{

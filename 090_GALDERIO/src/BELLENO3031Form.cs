@@ -119,6 +119,48 @@ namespace GALDERIO
             }
         }
 
+        private void BELLENO3031Form_Load(Object sender, EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _mf_current_thread = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            try
+            {
+                this.keyPressed = null;
+                this.lblClntLastName.Text = this.vmk;
+                this.lblClntFirstName.Text = this.vml;
+                this.lblClntMddlInit.Text = this.vmm;
+                this.lblClntAcctNo.Text = this.clientAccountNumber.ToString();
+                this.lblCheckNumber.Text = this.checkNumber.ToString();
+                this.lblCheckDate.Text = this.checkDate.ToString("00/00/00");
+                this.lblCheckAmount.Text = this.vmo.ToString("$#,##0.00");
+                this.lblMemoField.Text = this.vmq;
+                this.lblPayeeName.Text = this.vmr;
+                this.lblPayeeAddr01.Text = this.vms;
+                this.lblPayeeAddr02.Text = this.vmt;
+                this.lblPayeeCity.Text = this.vmu;
+                this.lblPayeeState.Text = this.vmv;
+                this.lblPayeeZipCode.Text = this.vmw.ToString("00000-0000");
+                this.lblPayorName.Text = this.vmx;
+                this.lblPayorAddr01.Text = this.vmy;
+                this.lblPayorAddr02.Text = this.vmz;
+                this.lblPayorCity.Text = this.vna;
+                this.lblPayorState.Text = this.vnb;
+                this.lblPayorZipCode.Text = this.vnc.ToString("00000-0000");
+                this.lblTypeTran.Text = this.vnd;
+                this.lblMenuLine.Text = this.vnl;
+                this.txtQuestion.SelectionStart = 0;
+                this.txtQuestion.Focus();
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_mf_current_thread);
+            }
+        }
+
+        private void Text_Changed(Object sender, EventArgs e)
+        {
+            this.lblMenuLine.Text = this.vnl;
+        }
+
         [global::MicroFocus.COBOL.Info.DebugNameIDAttribute("00003347")]
         public virtual void Move_Text_Data()
         {
@@ -285,6 +327,22 @@ namespace GALDERIO
         [global::System.Runtime.CompilerServices.SpecialName]
         [DebuggerHidden]
         private void _MF_INITOBJ0()
+        {
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // client name 0..40, memo, payee and payor 48..423, tran type 424, answer 440, byte 544,
+            // menu line 552..641; all start as spaces.
+            this._MF_OSBLOCK = new byte[642];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 642);
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
         {
         }
 

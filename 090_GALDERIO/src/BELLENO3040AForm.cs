@@ -314,6 +314,127 @@ namespace GALDERIO
             }
         }
 
+        public virtual void ValidationChk1()
+        {
+            RunUnitThread RuntimeThread = default(RunUnitThread);
+            try
+            {
+                RuntimeThread = Control.ProgramEnter(this);
+                // A check number (digits only) or 'Y' for a check inquiry must be given.
+                errorFlag = 0;
+                string checkNo = rchCheckNo.Text.Trim();
+                string option = txtInquiryOpt.Text.Trim();
+                if (checkNo.Length > 0 && !System.Text.RegularExpressions.Regex.IsMatch(checkNo, "^[0-9]+$"))
+                {
+                    errorFlag = 1;
+                    activeField = 1;
+                }
+                else if (option.Length > 0 && option != "Y")
+                {
+                    errorFlag = 1;
+                    activeField = 2;
+                }
+                else if (checkNo.Length == 0 && option != "Y")
+                {
+                    errorFlag = 1;
+                    activeField = 1;
+                }
+                if (1 == errorFlag)
+                {
+                    lblMenuLine.Text = "Invalid Data";
+                }
+            }
+            finally
+            {
+                Control.ProgramExit(RuntimeThread);
+            }
+        }
+
+        public virtual void Set_Next_Field()
+        {
+            RunUnitThread RuntimeThread = default(RunUnitThread);
+            try
+            {
+                RuntimeThread = Control.ProgramEnter(this);
+                // The field left must hold what it may hold: digits, blank or 'Y', an amount.
+                errorFlag = 0;
+                switch (activeField)
+                {
+                case 1:
+                    if (!System.Text.RegularExpressions.Regex.IsMatch(rchCheckNo.Text.Trim(), "^[0-9]*$"))
+                        errorFlag = 1;
+                    break;
+                case 2:
+                    if (txtInquiryOpt.Text.Trim().Length > 0 && txtInquiryOpt.Text.Trim() != "Y")
+                        errorFlag = 1;
+                    break;
+                case 3:
+                    Move_Text_Data();
+                    if (0 == errorFlag && checkAmount != 0)
+                    {
+                        maskAmount = checkAmount;
+                        Helper.MoveStringToAlpha(_MF_OSBLOCK, 80, 20, rchCheckAmount.Text, this);
+                        Set_Mask();
+                    }
+                    break;
+                }
+                if (1 == errorFlag)
+                {
+                    lblMenuLine.Text = "Invalid Data";
+                }
+                else if (1 == upKeyFlag)
+                {
+                    activeField = (byte)(activeField == 1 ? 3 : activeField - 1);
+                }
+                else
+                {
+                    activeField = (byte)(activeField == 3 ? 1 : activeField + 1);
+                }
+            }
+            finally
+            {
+                Control.ProgramExit(RuntimeThread);
+            }
+        }
+
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread RuntimeThread = default(RunUnitThread);
+            try
+            {
+                RuntimeThread = Control.ProgramEnter(this);
+                // The amount's digits, its '$', ',' and '.' dropped by Remove_Char, are cents.
+                errorFlag = 0;
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 8, 20, rchCheckAmount.Text, this);
+                Alphanumeric.InitBlock(_MF_OSBLOCK, 32, (byte)32, 20);
+                Remove_Char();
+                string digits = Helper.MoveAlphaToString(_MF_OSBLOCK, 32, 20, this).Trim();
+                if (digits.Length > 12 || !System.Text.RegularExpressions.Regex.IsMatch(digits, "^[0-9]*$"))
+                {
+                    errorFlag = 1;
+                    activeField = 3;
+                    lblMenuLine.Text = "Invalid Data";
+                    return;
+                }
+                checkAmount = digits.Length == 0 ? 0 : long.Parse(digits);
+                string checkNo = rchCheckNo.Text.Trim();
+                checkNumber = checkNo.Length == 0 ? 0 : uint.Parse(checkNo);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 1, txtInquiryOpt.Text, this);
+            }
+            finally
+            {
+                Control.ProgramExit(RuntimeThread);
+            }
+        }
+
+        private void Text_Changed(object sender, EventArgs e)
+        {
+            if (0 == loadingFlag && 0 == fieldChangeFlag)
+            {
+                lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 280, 90, this);
+            }
+        }
+
         [DebugNameIDAttribute(@"0000A00B")]
         private void Mouse_Click(object sender, MouseEventArgs e)
         {
@@ -590,6 +711,31 @@ namespace GALDERIO
         [DebuggerHidden]
         private void _MF_INITOBJ0()
         {
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // option 0, amount text 8..27 and its digits 32..51, amount text 80..99 and its digits
+            // 104..123, edited amounts 128..264, status 272, menu line 280..369; all spaces.
+            _MF_OSBLOCK = new byte[370];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 370);
+        }
+
+        [SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+            // 1..10: $$,$$$,$$$,$$9.99; 11..13: "$.,"; 14..67: the shorter amount pictures
+            // $9.99, $$9.99, $$$9.99, $$,$$9.99, $$$,$$9.99, $$$$,$$9.99, $$,$$$,$$9.99,
+            // $$$,$$$,$$9.99, $$$$,$$$,$$9.99.
+            _MF_LITBLOCK = new byte[] { 32,
+                0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44,
+                0x03, 0x00, 0x06, 0x10, 0x13, 0x00, 0x06, 0x10, 0x23, 0x00, 0x06, 0x10,
+                0x13, 0x07, 0x13, 0x00, 0x06, 0x10, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x33, 0x07, 0x13, 0x00, 0x06, 0x10, 0x13, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10,
+                0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 0x33, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
         }
 
         static BELLENO3040AForm()

@@ -382,6 +382,66 @@ namespace GALDERIO
                 Control.ProgramExit(runUnitThread);
             }
         }
+        private void BELLENO3040Form_Load(System.Object sender,System.EventArgs e)
+        {
+            RunUnitThread runUnitThread = null;
+            try
+            {
+                runUnitThread = Control.ProgramEnter(this);
+                voyValue = "BELLENO3040";
+                StartPosition = FormStartPosition.Manual;
+                Location = new Point(vozValue, vpaValue);
+                endKey = null;
+                lbl_CLNT_LAST_NAME.Text = vol;
+                lbl_CLNT_FIRST_NAME.Text = vom;
+                lbl_CLNT_MDDL_INIT.Text = von;
+                lbl_CLNT_ACCT_NO.Text = vokValue.ToString();
+                // One row a line (vot lines); rows past them stay empty.
+                for (int row = 0; row < 12; row++)
+                {
+                    bool shown = row < votValue;
+                    lbl_LINE_NO[row].Text = shown ? vooValues[row].ToString() : null;
+                    lbl_STATUS[row].Text = shown ? get___na61ee6c972c702b09012ef08(row) : null;
+                    lbl_CHECK_NO[row].Text = shown ? get___na23385caaa1d83b49e98e10b(row) : null;
+                    lbl_PAYEE[row].Text = shown ? get_PAYEE(row) : null;
+                    lbl_AMOUNT[row].Text = shown ? get_AMOUNT(row).ToString("$#,##0.00") : null;
+                    lbl_DATE[row].Text = shown ? dateValues[row].ToString("00/00/00") : null;
+                }
+                lbl_MENU_LINE.Text = vpb;
+                rch_SELECT_LINE.Text = null;
+                rch_SELECT_LINE.SelectionStart = 0;
+                rch_SELECT_LINE.Focus();
+            }
+            finally
+            {
+                Control.ProgramExit(runUnitThread);
+            }
+        }
+        /// <summary>The typed line must name one of the lines shown.</summary><br/>
+        public virtual void Move_Text_Data()
+        {
+            RunUnitThread runUnitThread = null;
+            try
+            {
+                runUnitThread = Control.ProgramEnter(this);
+                errorFlag = 0;
+                int line;
+                if (!int.TryParse(rch_SELECT_LINE.Text.Trim(), out line) || line < 1 || line > votValue)
+                {
+                    errorFlag = 1;
+                    return;
+                }
+                vouValue = (byte)line;
+            }
+            finally
+            {
+                Control.ProgramExit(runUnitThread);
+            }
+        }
+        private void Text_Changed(System.Object sender,System.EventArgs e)
+        {
+            lbl_MENU_LINE.Text = vpb;
+        }
         /// <summary>Form Close Processing</summary><br/>
         [DebugNameIDAttribute("000059D0")]
         private void Form_Closing(System.Object sender,FormClosingEventArgs e)
@@ -421,6 +481,20 @@ namespace GALDERIO
             this.lbl_PAYEE = new Label[12];
             this.lbl_AMOUNT = new Label[12];
             this.lbl_DATE = new Label[12];
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // client name 0..40, statuses 48, check numbers 64, payees 128..559, tran type 560,
+            // byte 640, menu line 648..737; all start as spaces.
+            _MF_OSBLOCK = new byte[738];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 738);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
         }
         #endregion
         #region Instance State

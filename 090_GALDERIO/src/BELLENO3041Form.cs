@@ -625,6 +625,67 @@ namespace GALDERIO
         {
         }
 
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // client name 0..40, check fields 48..171, payee 176..336, payor 344..504, byte 576,
+            // menu line 584..673; all start as spaces.
+            _MF_OSBLOCK = new byte[674];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 674);
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        [global::System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+        }
+
+        private void BELLENO3041Form_Load(object sender, System.EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread _MF_currentRunUnitThread = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_currentRunUnitThread = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.vqf = "BELLENO3041";
+                this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new System.Drawing.Point(this.vqg, this.vqh);
+                this.vqe = null;
+                this.lblClntAcctNo.Text = this.vpc.ToString();
+                this.lblClntLastName.Text = this.vpd;
+                this.lblClntFirstName.Text = this.vpe;
+                this.lblClntMddlInit.Text = this.vpf;
+                this.lblReceiveNumber.Text = this.vpg;
+                this.lblIssuePassword.Text = this.vph;
+                this.lblCheckNumber.Text = this.vpi.ToString();
+                this.lblCheckAmount.Text = this.vpj.ToString("$#,##0.00");
+                this.lblCheckDate.Text = this.vpk.ToString("00/00/00");
+                this.lblReceiveDate.Text = this.vpl.ToString("00/00/00");
+                this.lblMemoField.Text = this.vpm;
+                this.lblCheckStatus.Text = this.vpn;
+                this.lblStatusDate.Text = this.vpo.ToString("00/00/00");
+                this.lblPassword.Text = this.PASSWORD;
+                this.lblStatusMemo.Text = this.vpp;
+                this.lblPayeeName.Text = this.vpq;
+                this.lblPayeeAddr01.Text = this.vpr;
+                this.lblPayeeAddr02.Text = this.vps;
+                this.lblPayeeCity.Text = this.vpt;
+                this.lblPayeeState.Text = this.vpu;
+                this.lblPayeeZipCode.Text = this.vpv.ToString("00000-0000");
+                this.lblPayorName.Text = this.vpw;
+                this.lblPayorAddr01.Text = this.vpx;
+                this.lblPayorAddr02.Text = this.vpy;
+                this.lblPayorCity.Text = this.vpz;
+                this.lblPayorState.Text = this.vqa;
+                this.lblPayorZipCode.Text = this.vqb.ToString("00000-0000");
+                this.lblMenuLine.Text = this.vqi;
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_currentRunUnitThread);
+            }
+        }
+
          static BELLENO3041Form()
         {
             // The runtime must register the type handle before _MF_INITCLS runs, which in turn

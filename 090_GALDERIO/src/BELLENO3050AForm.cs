@@ -348,6 +348,53 @@ namespace GALDERIO
 		{
 		}
 
+		[System.Runtime.CompilerServices.SpecialName, DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// answer 40, menu line 48..137; all start as spaces.
+			_MF_OSBLOCK = new byte[138];
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 138);
+		}
+
+		[System.Runtime.CompilerServices.SpecialName, DebuggerHidden]
+		internal static void _MF_INITCLS()
+		{
+		}
+
+		/// <summary>
+		/// Takes the answer, 1 or 2 as the form's lines offer, into vqk; anything else sets
+		/// invalidDataFlag. closeFlag marks that the move has run.
+		/// </summary>
+		public virtual void Move_Text_Data()
+		{
+			MicroFocus.COBOL.Program.RunUnitThread entryThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+			try 
+			{
+				invalidDataFlag = ((byte)(0));
+				if (answerBox.Text.Trim() == "1" || answerBox.Text.Trim() == "2")
+				{
+					MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 40, 1, answerBox.Text.Trim(), this);
+				}
+				else
+				{
+					invalidDataFlag = ((byte)(1));
+				}
+				closeFlag = ((byte)(1));
+			}
+			finally 
+			{
+				MicroFocus.COBOL.Program.Control.ProgramExit(entryThread);
+			}
+		}
+
+		private void Text_Changed(System.Object sender, System.EventArgs e)
+		{
+			if (((byte)(0)) == loadingFlag)
+			{
+				menuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 48, 90, this);
+			}
+		}
+
 
 		#endregion
 

@@ -100,6 +100,57 @@ public partial  class BELLENO3050DForm: System.Windows.Forms.Form, MicroFocus.CO
     {
     }
 
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITOBJ1()
+    {
+        // answer 40, menu line 48..137; all start as spaces.
+        this._MF_OSBLOCK = new byte[138];
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 138);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    [System.Diagnostics.DebuggerHidden]
+    internal static void _MF_INITCLS()
+    {
+    }
+
+    /// <summary>
+    /// Takes the answer, 1, 2 or 3 as the form's lines offer, into offset 40; anything else sets
+    /// invalidFlag. closeFlag marks that the move has run.
+    /// </summary>
+    public virtual void Move_Text_Data()
+    {
+        MicroFocus.COBOL.Program.RunUnitThread _MF_THREAD = default(MicroFocus.COBOL.Program.RunUnitThread);
+        try
+        {
+            _MF_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            this.invalidFlag = ((byte)(0));
+            string answer = this.rchMajorQues.Text.Trim();
+            if (answer == "1" || answer == "2" || answer == "3")
+            {
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 40, 1, answer, this);
+            }
+            else
+            {
+                this.invalidFlag = ((byte)(1));
+            }
+            this.closeFlag = ((byte)(1));
+        }
+        finally
+        {
+            MicroFocus.COBOL.Program.Control.ProgramExit(_MF_THREAD);
+        }
+    }
+
+    private void Text_Changed(object sender, System.EventArgs e)
+    {
+        if (0 == this.loadingFlag)
+        {
+            this.lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 48, 90, this);
+        }
+    }
+
     [MicroFocus.COBOL.Info.DebugNameIDAttribute(@"00001BDA")]
     private void BELLENO3050DForm_Load(object sender, System.EventArgs e)
     {

@@ -217,6 +217,18 @@ namespace GALDERIO {
         [System.Diagnostics.DebuggerHidden()]
         private void _MF_INITOBJ0() {
         }
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
+        private void _MF_INITOBJ1() {
+            // last name 0, first name 24, initial 40, date text 72..86 and its digits 88..102,
+            // byte 112, menu line 120..209; all start as spaces.
+            _MF_OSBLOCK = new byte[210];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 210);
+        }
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Diagnostics.DebuggerHidden()]
+        internal static void _MF_INITCLS() {
+        }
 
         [DebugNameIDAttribute("0000156F")]
         public BELLENO3050Form() {

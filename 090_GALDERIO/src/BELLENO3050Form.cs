@@ -316,6 +316,125 @@ namespace GALDERIO {
             }
         }
         
+        private void BELLENO3050Form_Load(object sender, System.EventArgs e) {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RUTH = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_RUTH = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.nbu = "BELLENO3050";
+                this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new System.Drawing.Point(this.nbv, this.nbw);
+                this.nbt = null;
+                this.nbx.Text = this.vrq;
+                this.nca.Text = this.vrr;
+                this.ncb.Text = this.vrs;
+                this.nbz.Text = this.nba.ToString();
+                // A zero date or choice leaves its box empty.
+                this.ncc.Text = this.nbb != 0 ? this.nbb.ToString("000000") : "";
+                this.ncd.Text = this.nbc != 0 ? this.nbc.ToString("000000") : "";
+                this.ncf.Text = this.nbd != 0 ? this.nbd.ToString() : null;
+                this.nce.Text = this.nbe != 0 ? this.nbe.ToString() : null;
+                this.nby.Text = this.vsf;
+                this.Set_Field_Colors();
+                this.Set_Active_Field();
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUTH);
+            }
+        }
+        /// <summary>
+        /// Checks the field the cursor is on (a date MMDDYY, a sequence 1 to 4, a choice 1 to 3):
+        /// nbi 1 when it is wrong; a right value is kept in its field.
+        /// </summary>
+        public virtual void Validate_Field() {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RUTH = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_RUTH = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.nbi = 0;
+                int value;
+                switch (this.nbs) {
+                    case 5:
+                    case 6:
+                        // The date's digits, its slashes and spaces dropped by Remove_Char.
+                        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 72, 15, (this.nbs == 5 ? this.ncc : this.ncd).Text, this);
+                        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 88, (byte)32, 15);
+                        this.Remove_Char();
+                        string digits = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 88, 15, this).Trim();
+                        if (digits.Length != 6 || !int.TryParse(digits, out value) || value / 10000 < 1 || value / 10000 > 12 || value / 100 % 100 < 1 || value / 100 % 100 > 31) {
+                            this.nbi = 1;
+                        }
+                        else if (this.nbs == 5) {
+                            this.nbb = (uint)value;
+                        }
+                        else {
+                            this.nbc = (uint)value;
+                        }
+                        break;
+                    case 7:
+                        if (!int.TryParse(this.ncf.Text.Trim(), out value) || value < 1 || value > 4) {
+                            this.nbi = 1;
+                        }
+                        else {
+                            this.nbd = (byte)value;
+                        }
+                        break;
+                    case 8:
+                        if (!int.TryParse(this.nce.Text.Trim(), out value) || value < 1 || value > 3) {
+                            this.nbi = 1;
+                        }
+                        else {
+                            this.nbe = (byte)value;
+                        }
+                        break;
+                }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUTH);
+            }
+        }
+        public virtual void Set_Next_Field() {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RUTH = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_RUTH = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                // A field is left only when it is right; Up (nbg) goes back.
+                this.Validate_Field();
+                if (1 == this.nbi) {
+                    this.nby.Text = "Invalid Data";
+                }
+                else if (1 == this.nbg) {
+                    this.nbs = (byte)(this.nbs == 5 ? 8 : this.nbs - 1);
+                }
+                else {
+                    this.nbs = (byte)(this.nbs == 8 ? 5 : this.nbs + 1);
+                }
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUTH);
+            }
+        }
+        /// <summary>
+        /// Checks and keeps the four fields in order and stops at the first wrong one, the cursor
+        /// left on it.
+        /// </summary>
+        public virtual void Move_Text_Data() {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RUTH = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try {
+                _MF_RUTH = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                byte active = this.nbs;
+                for (this.nbs = 5; this.nbs <= 8; this.nbs++) {
+                    this.Validate_Field();
+                    if (1 == this.nbi) {
+                        return;
+                    }
+                }
+                this.nbs = active;
+            }
+            finally {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RUTH);
+            }
+        }
+        private void Text_Changed(object sender, System.EventArgs e) {
+            this.nby.Text = this.vsf;
+        }
         [MicroFocus.COBOL.Info.DebugNameIDAttribute("00007868")]
         private void Mouse_Click(object sender, System.Windows.Forms.MouseEventArgs e) {
             MicroFocus.COBOL.Program.RunUnitThread _MF_RUTH = default(MicroFocus.COBOL.Program.RunUnitThread);

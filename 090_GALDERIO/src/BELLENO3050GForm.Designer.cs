@@ -229,6 +229,52 @@ public partial class BELLENO3050GForm : System.Windows.Forms.Form, MicroFocus.CO
     {
     }
 
+    [System.Runtime.CompilerServices.SpecialName]
+    void _MF_INITOBJ1()
+    {
+        // answer 40, menu line 48..137; all start as spaces.
+        _MF_OSBLOCK = new byte[138];
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 138);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    static void _MF_INITCLS()
+    {
+    }
+
+    // Takes the answer, 1 or 2 as the form's lines offer, into vsh; anything else sets
+    // invalidDataFlag. suppressMoveFlag marks that the move has run.
+    public virtual void Move_Text_Data()
+    {
+        MicroFocus.COBOL.Program.RunUnitThread __caller = null;
+        try
+        {
+            __caller = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            invalidDataFlag = 0;
+            if (reportSequenceBox.Text.Trim() == "1" || reportSequenceBox.Text.Trim() == "2")
+            {
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 40, 1, reportSequenceBox.Text.Trim(), this);
+            }
+            else
+            {
+                invalidDataFlag = 1;
+            }
+            suppressMoveFlag = 1;
+        }
+        finally
+        {
+            MicroFocus.COBOL.Program.Control.ProgramExit(__caller);
+        }
+    }
+
+    void Text_Changed(object sender, System.EventArgs e)
+    {
+        if (0 == loadingFlag)
+        {
+            menuLineLabel.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 48, 90, this);
+        }
+    }
+
     [MicroFocus.COBOL.Info.DebugNameIDAttribute("00000C8E")]
     [MicroFocus.COBOL.Info.DebugIDYFileAttribute("C:\\Mifocus1WF\\quamevo2\\obj\\Debug\\GALDERIO.GALDERIO_BELLENO3050GForm_1.idy")]
     void InitializeComponent()

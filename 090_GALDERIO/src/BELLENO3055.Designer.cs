@@ -343,6 +343,137 @@ namespace GALDERIO
         {
         }
 
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // state code 0, date text 32..41 and its digits 48..57, indicator 72, menu line
+            // 80..169; all start as spaces.
+            this._MF_OSBLOCK = new byte[170];
+            global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 170);
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS()
+        {
+        }
+
+        private void BELLENO3055_Load(object sender, global::System.EventArgs e)
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread thisRun = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                thisRun = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.parmText = "BELLENO3055";
+                this.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
+                this.Location = new global::System.Drawing.Point(this.parmInt1, this.parmInt2);
+                this.navigating = ((byte)(1));
+                this.exitKey = null;
+                // A zero date or number leaves its box empty.
+                this.mskFromDate.Text = this.parmNumber1 != 0 ? this.parmNumber1.ToString("000000") : "";
+                this.mskToDate.Text = this.parmNumber2 != 0 ? this.parmNumber2.ToString("000000") : "";
+                this.txtStateCode.Text = this.ParmCode.Trim();
+                this.txtOfficeNumber.Text = this.parmFlag1 != 0 ? this.parmFlag1.ToString() : null;
+                this.txtGroupNumber.Text = this.parmFlag2 != 0 ? this.parmFlag2.ToString() : null;
+                this.lblMenuLine.Text = this.ParmData;
+                this.Set_Field_Colors();
+                this.Set_Active_Field();
+                this.navigating = ((byte)(0));
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(thisRun);
+            }
+        }
+
+        /// <summary>
+        /// Checks the date of the active field (1 FROM, 2 TO): its digits, the slashes and spaces
+        /// dropped by Remove_Char, must be a month and day MMDDYY; else errorFlag is 1.
+        /// </summary>
+        public virtual void Validate_Date_Field()
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread thisRun = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                thisRun = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                this.errorFlag = ((byte)(0));
+                global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 32, 10, this.activeField == 2 ? this.mskToDate.Text : this.mskFromDate.Text, this);
+                global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 48, (byte)32, 10);
+                this.Remove_Char();
+                if (!global::MicroFocus.COBOL.Program.Display.IsNumericU(this._MF_OSBLOCK, 48, 6))
+                {
+                    this.errorFlag = ((byte)(1));
+                    return;
+                }
+                int month = global::MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 48, 2);
+                int day = global::MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 50, 2);
+                if (month < 1 || month > 12 || day < 1 || day > 31)
+                {
+                    this.errorFlag = ((byte)(1));
+                }
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(thisRun);
+            }
+        }
+
+        /// <summary>
+        /// Takes both dates, the state code and the office and group numbers; a bad date or
+        /// number becomes the active field with "Invalid Data". closeFlag is set once all are taken.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            global::MicroFocus.COBOL.Program.RunUnitThread thisRun = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                thisRun = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                ushort active = this.activeField;
+                for (this.activeField = 1; this.activeField <= 2; this.activeField++)
+                {
+                    this.Validate_Date_Field();
+                    if (((int)(1)) == ((int)(this.errorFlag)))
+                    {
+                        this.lblMenuLine.Text = "Invalid Data";
+                        return;
+                    }
+                    if (this.activeField == 1)
+                        this.parmNumber1 = (uint)global::MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 48, 6);
+                    else
+                        this.parmNumber2 = (uint)global::MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 48, 6);
+                }
+                byte office = 0, group = 0;
+                if (this.txtOfficeNumber.Text.Trim().Length > 0 && !byte.TryParse(this.txtOfficeNumber.Text.Trim(), out office))
+                    this.activeField = 4;
+                else if (this.txtGroupNumber.Text.Trim().Length > 0 && !byte.TryParse(this.txtGroupNumber.Text.Trim(), out group))
+                    this.activeField = 5;
+                if (this.activeField > 3)
+                {
+                    this.errorFlag = ((byte)(1));
+                    this.lblMenuLine.Text = "Invalid Data";
+                    return;
+                }
+                this.activeField = active;
+                this.ParmCode = this.txtStateCode.Text;
+                this.parmFlag1 = office;
+                this.parmFlag2 = group;
+                this.closeFlag = ((byte)(1));
+            }
+            finally
+            {
+                global::MicroFocus.COBOL.Program.Control.ProgramExit(thisRun);
+            }
+        }
+
+        private void Text_Changed(object sender, global::System.EventArgs e)
+        {
+            if (((int)(0)) == ((int)(this.navigating)))
+            {
+                this.lblMenuLine.Text = this.ParmData;
+            }
+        }
+
         static BELLENO3055()
         {
             global::MicroFocus.COBOL.Program.Control.Init(typeof(BELLENO3055).TypeHandle);

@@ -258,6 +258,15 @@ namespace GALDERIO
         }
 
         [SpecialName]
+        [DebuggerHidden]
+        void _MF_INITOBJ1()
+        {
+            // byte 0, message line 8..97; all start as spaces.
+            _MF_OSBLOCK = new byte[98];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 98);
+        }
+
+        [SpecialName]
         internal static void _MF_INITCLS()
         {
             return;

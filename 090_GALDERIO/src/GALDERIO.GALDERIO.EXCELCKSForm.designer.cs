@@ -220,6 +220,20 @@ namespace GALDERIO {
         [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0() {
         }
+        private void _MF_INITOBJ1() {
+            // answer 0, destination 8..42, byte 88, menu line 96..185; all start as spaces.
+            _MF_OSBLOCK = new byte[186];
+            Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 186);
+        }
+        internal static void _MF_INITCLS() {
+            // Byte 0: the space the destination is compared with.
+            _MF_LITBLOCK = new byte[] { 32 };
+        }
+        private void Text_Changed(object sender, System.EventArgs e) {
+            if (0 == bh) {
+                bs.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 0x60, 0x5a, this);
+            }
+        }
 
         [DebugIDYFile(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_EXCELCKSForm_1.idy")]
         [DebugNameID("00000C91")]

@@ -95,8 +95,8 @@ namespace GALDERIO {
                  // Clearing the key is what lets Form_Closing tell a fresh session from one that
                  // ended with End.
                  this.keyPressed = null;
-                this.mskFROM_DATE_PARM.Text = null;
-                this.mskTO_DATE_PARM.Text = null;
+                this.mskFROM_DATE_PARM.Text = "";
+                this.mskTO_DATE_PARM.Text = "";
                 this.lblCHECK_NO.Text = null;
                 this.lblINQUIRY_OPT.Text = null;
                 this.lblCHECK_AMOUNT.Text = null;
@@ -539,6 +539,49 @@ namespace GALDERIO {
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]
         private void _MF_INITOBJ0() {
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITOBJ1() {
+            // dates 0 and 8, option 16, date text 24..33 and its digits 40..49, edited amount
+            // 56..72, edited date 80..87, byte 88, menu line 96..185; all start as spaces.
+            this._MF_OSBLOCK = new byte[186];
+            Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 186);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Diagnostics.DebuggerHidden]
+        internal static void _MF_INITCLS() {
+            // 0: the display zero; 1..5: the date picture 99/99/99; 6..8: the signs "$.,";
+            // 9..18: the amount picture $$,$$$,$$$,$$9.99.
+            _MF_LITBLOCK = new byte[] { 48, 0x10, 0x08, 0x10, 0x08, 0x10, 36, 46, 44,
+                0x13, 0x07, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10 };
+        }
+        /// <summary>
+        /// Checks the date of the active field (1 from, 2 to): its digits, the slashes dropped by
+        /// Remove_Char, must be a month and day MMDDYY, kept at 0 or 8; else invalidData is 1.
+        /// </summary>
+        public virtual void Validate_Field() {
+            RunUnitThread thread = default(RunUnitThread);
+			try {
+				thread = Control.ProgramEnter(this);
+                this.invalidData = 0;
+                Helper.MoveStringToAlpha(this._MF_OSBLOCK, 24, 10, this.activeField == 2 ? this.mskTO_DATE_PARM.Text : this.mskFROM_DATE_PARM.Text, this);
+                Alphanumeric.InitBlock(this._MF_OSBLOCK, 40, (byte)32, 10);
+                this.Remove_Char();
+                if (!Display.IsNumericU(this._MF_OSBLOCK, 40, 6)) {
+                    this.invalidData = 1;
+                    return ;
+                }
+                int month = Display.Load32bitU(this._MF_OSBLOCK, 40, 2);
+                int day = Display.Load32bitU(this._MF_OSBLOCK, 42, 2);
+                if (month < 1 || month > 12 || day < 1 || day > 31) {
+                    this.invalidData = 1;
+                    return ;
+                }
+                Display.Store32bitUU((uint)Display.Load32bitU(this._MF_OSBLOCK, 40, 6), this._MF_OSBLOCK, this.activeField == 2 ? 8 : 0, 6);
+			} finally {
+				Control.ProgramExit(thread);
+			}
         }
         [DebugNameID(@"00001124")]
         [DebugIDYFileAttribute(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO3040BForm_1.idy")]

@@ -198,7 +198,7 @@ public class BELLENO3053 : MicroFocus.COBOL.Program.IObjectControl
             {
                 // This value is set on the form before Close, so the form's own close handling
                 // sees it while it shuts down.
-                BELLENO3056_000006C3.__nc5b973ee08666b34986d1808 = "End Key";
+                BELLENO3056_000006C3.vtd = "End Key";
                 BELLENO3056_000006C3.Close();
                 formClosed = (byte)1;
             } // if

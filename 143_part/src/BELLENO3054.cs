@@ -493,6 +493,13 @@ public partial class BELLENO3054 : MicroFocus.COBOL.Program.IObjectControl
 		return MAIN_PROCESS();
 	}
 	
+	// The main paragraph: none of its lines survive (only file, FILE-ERROR helpers and no caller),
+	// so there is nothing to follow; it returns RETURN-CODE 0.
+	int MAIN_PROCESS()
+	{
+		return 0;
+	}
+	
 	/// <summary>
 	/// Cleanup run when the module is cancelled: it closes any file that is still open.
 	/// </summary>
