@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno3030DFormTests
+{
+    [Fact]
+    public void ABlankLetterIsRefusedAndATypedOneHandedBack()
+    {
+        using (BELLENO3030DForm form = new BELLENO3030DForm())
+        {
+            form.vlk = "C = CHANGE  E = END";
+            form.Show();
+            Assert.Equal("C = CHANGE  E = END", A19Forms.Text(form, "mlj").TrimEnd());
+            A19Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A19Forms.Text(form, "mlj"));
+            Assert.Null(form.vlg);
+            // Typing puts the menu line back.
+            A19Forms.Type(form, "mlk", "C");
+            Assert.Equal("C = CHANGE  E = END", A19Forms.Text(form, "mlj").TrimEnd());
+            A19Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.vlg);
+            Assert.Equal("C", form.vld);
+        }
+    }
+}

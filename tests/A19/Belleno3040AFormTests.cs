@@ -1,0 +1,54 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno3040AFormTests
+{
+    [Fact]
+    public void ACheckNumberWithALetterIsRefusedAndGoodEntriesHandedBack()
+    {
+        using (BELLENO3040AForm form = new BELLENO3040AForm())
+        {
+            form.Show();
+            A19Forms.Type(form, "rchCheckNo", "12A");
+            A19Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A19Forms.Text(form, "lblMenuLine"));
+            Assert.Null(form.ExitKey);
+            A19Forms.Type(form, "rchCheckNo", "1234");
+            A19Forms.Type(form, "txtInquiryOpt", "Y");
+            A19Forms.Type(form, "rchCheckAmount", "12550");
+            A19Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.ExitKey);
+            Assert.Equal(1234u, form.CheckNumber);
+            Assert.Equal("Y", form.InquiryOption);
+            Assert.Equal(125.50m, form.CheckAmount);
+        }
+    }
+
+    [Fact]
+    public void LeavingTheAmountShowsItEditedAndMovesToTheFirstField()
+    {
+        using (BELLENO3040AForm form = new BELLENO3040AForm())
+        {
+            form.Show();
+            form.ActiveField = 3;
+            A19Forms.Type(form, "rchCheckAmount", "1,234567");
+            A19Forms.Key(form, Keys.Tab);
+            Assert.Equal("$12,345.67", A19Forms.Text(form, "rchCheckAmount"));
+            Assert.Equal(1, form.ActiveField);
+        }
+    }
+
+    [Fact]
+    public void NeitherACheckNumberNorAnInquiryIsRefused()
+    {
+        using (BELLENO3040AForm form = new BELLENO3040AForm())
+        {
+            form.Show();
+            A19Forms.Type(form, "txtInquiryOpt", "N");
+            A19Forms.Key(form, Keys.Return);
+            Assert.Null(form.ExitKey);
+            Assert.Equal(2, form.ActiveField);
+        }
+    }
+}

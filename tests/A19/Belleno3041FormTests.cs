@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno3041FormTests
+{
+    [Fact]
+    public void ShowsTheCheckStatusAndLeavesOnEnd()
+    {
+        using (BELLENO3041Form form = new BELLENO3041Form())
+        {
+            form.vqg = 30;
+            form.vqh = 40;
+            form.vpi = 2002;
+            form.vpj = 10.5m;
+            form.vpn = "STOPPED";
+            form.vqi = "END = RETURN";
+            form.Show();
+            Assert.Equal(new System.Drawing.Point(30, 40), form.Location);
+            Assert.Equal("2002", A19Forms.Text(form, "lblCheckNumber"));
+            Assert.Equal("$10.50", A19Forms.Text(form, "lblCheckAmount"));
+            Assert.Equal("STOPPED", A19Forms.Text(form, "lblCheckStatus").TrimEnd());
+            Assert.Equal("END = RETURN", A19Forms.Text(form, "lblMenuLine").TrimEnd());
+            // Enter does nothing here.
+            A19Forms.Key(form, Keys.Return);
+            Assert.Null(form.vqe);
+            A19Forms.Key(form, Keys.End);
+            Assert.Equal("End Key", form.vqe);
+        }
+    }
+}

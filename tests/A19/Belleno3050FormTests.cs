@@ -1,0 +1,44 @@
+using System.Windows.Forms;
+using GALDERIO;
+using Xunit;
+
+public class Belleno3050FormTests
+{
+    [Fact]
+    public void ABadFromDateKeepsTheCursorAndGoodEntriesAreHandedBack()
+    {
+        using (BELLENO3050Form form = new BELLENO3050Form())
+        {
+            form.vrq = "GREEN";
+            form.Show();
+            Assert.Equal("GREEN", A19Forms.Text(form, "nbx").TrimEnd());
+            Assert.Equal(5, form.vsa);
+            A19Forms.Type(form, "ncc", "133125");
+            A19Forms.Key(form, Keys.Tab);
+            Assert.Equal("Invalid Data", A19Forms.Text(form, "nby"));
+            Assert.Equal(5, form.vsa);
+            A19Forms.Type(form, "ncc", "010126");
+            A19Forms.Type(form, "ncd", "123126");
+            A19Forms.Type(form, "ncf", "4");
+            A19Forms.Type(form, "nce", "2");
+            A19Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.vsb);
+            Assert.Equal(10126u, form.vrt);
+            Assert.Equal(123126u, form.vru);
+            Assert.Equal(4, form.vrv);
+            Assert.Equal(2, form.vrw);
+        }
+    }
+
+    [Fact]
+    public void UpFromTheFirstFieldGoesToTheLast()
+    {
+        using (BELLENO3050Form form = new BELLENO3050Form())
+        {
+            form.Show();
+            A19Forms.Type(form, "ncc", "010126");
+            A19Forms.Key(form, Keys.Up);
+            Assert.Equal(8, form.vsa);
+        }
+    }
+}
