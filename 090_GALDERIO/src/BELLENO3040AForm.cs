@@ -417,8 +417,7 @@ namespace GALDERIO
                     return;
                 }
                 checkAmount = digits.Length == 0 ? 0 : long.Parse(digits);
-                string checkNo = rchCheckNo.Text.Trim();
-                checkNumber = checkNo.Length == 0 ? 0 : uint.Parse(checkNo);
+                uint.TryParse(rchCheckNo.Text.Trim(), out checkNumber);
                 Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 1, txtInquiryOpt.Text, this);
             }
             finally

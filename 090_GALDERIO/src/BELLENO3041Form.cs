@@ -655,14 +655,14 @@ namespace GALDERIO
                 this.lblClntLastName.Text = this.vpd;
                 this.lblClntFirstName.Text = this.vpe;
                 this.lblClntMddlInit.Text = this.vpf;
-                this.lblReceiveNumber.Text = this.vpg;
+                this.lblCheckStatus.Text = this.vpg;
                 this.lblIssuePassword.Text = this.vph;
                 this.lblCheckNumber.Text = this.vpi.ToString();
                 this.lblCheckAmount.Text = this.vpj.ToString("$#,##0.00");
                 this.lblCheckDate.Text = this.vpk.ToString("00/00/00");
                 this.lblReceiveDate.Text = this.vpl.ToString("00/00/00");
                 this.lblMemoField.Text = this.vpm;
-                this.lblCheckStatus.Text = this.vpn;
+                this.lblReceiveNumber.Text = this.vpn;
                 this.lblStatusDate.Text = this.vpo.ToString("00/00/00");
                 this.lblPassword.Text = this.PASSWORD;
                 this.lblStatusMemo.Text = this.vpp;

@@ -13,13 +13,13 @@ public class Belleno3041FormTests
             form.vqh = 40;
             form.vpi = 2002;
             form.vpj = 10.5m;
-            form.vpn = "STOPPED";
+            form.vpg = "STOP";
             form.vqi = "END = RETURN";
             form.Show();
             Assert.Equal(new System.Drawing.Point(30, 40), form.Location);
             Assert.Equal("2002", A19Forms.Text(form, "lblCheckNumber"));
             Assert.Equal("$10.50", A19Forms.Text(form, "lblCheckAmount"));
-            Assert.Equal("STOPPED", A19Forms.Text(form, "lblCheckStatus").TrimEnd());
+            Assert.Equal("STOP", A19Forms.Text(form, "lblCheckStatus").TrimEnd());
             Assert.Equal("END = RETURN", A19Forms.Text(form, "lblMenuLine").TrimEnd());
             // Enter does nothing here.
             A19Forms.Key(form, Keys.Return);
