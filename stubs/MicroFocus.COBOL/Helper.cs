@@ -15,11 +15,6 @@ namespace MicroFocus.COBOL.Program
             return Charset.GetString(bytes, (int)offset, (int)length);
         }
 
-        public static string MoveAlphaToString(byte[] bytes, long offset, long length, IObjectControl caller)
-        {
-            return MoveAlphaToString(bytes, (int)offset, length, caller);
-        }
-
         /// <summary>MOVE of a string to an alphanumeric field: left-justified, space-padded, truncated.</summary>
         public static void MoveStringToAlpha(byte[] bytes, long offset, long length, string value, IObjectControl caller)
         {
