@@ -95,8 +95,8 @@ namespace GALDERIO {
 					this.Mask_Deposit_Amt();
 				}
 				else {
-					mskDepositAmount.Text = null;
 					mskDepositAmount.Mask = null;
+					mskDepositAmount.Text = "";
 				}
 				// The invoice text is copied only when the 20-byte area at offset 0 differs from
 				// the literal it is compared against. Otherwise the box keeps its designer value,
@@ -490,9 +490,80 @@ namespace GALDERIO {
 			}
 		}
 
+		/// <summary>
+		/// Takes the amount's digits (cents) from the box and shows them through the edited picture.
+		/// </summary>
+		public virtual void Mask_Deposit_Amt() {
+			global::MicroFocus.COBOL.Program.RunUnitThread runUnit = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+			try {
+				runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				this.Remove_Edit(mskDepositAmount.Text);
+				this.depositAmount = (int)(global::MicroFocus.COBOL.Program.Display.Load32bitU((global::System.Byte[])_MF_OSBLOCK, 48, targetIndex - 1) % 1000000000);
+				global::MicroFocus.COBOL.Program.Edited.Store32bitNumericEdited(depositAmount, (global::System.Byte[])_MF_OSBLOCK, 24, 14, (global::System.Byte[])_MF_LITBLOCK, 1, 8, (global::System.Byte[])_MF_LITBLOCK, 9);
+				mskDepositAmount.Mask = null;
+				mskDepositAmount.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString((global::System.Byte[])_MF_OSBLOCK, 24, 14, this);
+			}
+			finally {
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+			}
+		}
+
+		/// <summary>
+		/// The amount box goes back to its plain digits under the nine-digit mask while it is edited.
+		/// </summary>
+		public virtual void Reset_Mask() {
+			global::MicroFocus.COBOL.Program.RunUnitThread runUnit = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+			try {
+				runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				this.Remove_Edit(mskDepositAmount.Text);
+				mskDepositAmount.Mask = "999999999";
+				mskDepositAmount.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString((global::System.Byte[])_MF_OSBLOCK, 48, targetIndex - 1, this);
+			}
+			finally {
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+			}
+		}
+
+		public virtual void Move_Text_Data() {
+			global::MicroFocus.COBOL.Program.RunUnitThread runUnit = default(global::MicroFocus.COBOL.Program.RunUnitThread);
+			try {
+				runUnit = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+				global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha((global::System.Byte[])_MF_OSBLOCK, 0, 20, rchInvoiceNo.Text, this);
+				this.Mask_Deposit_Amt();
+				this.textDataMoved = (byte)1;
+			}
+			finally {
+				global::MicroFocus.COBOL.Program.Control.ProgramExit(runUnit);
+			}
+		}
+
+		// Moves the amount's text to the 14 places at offset 24 and clears offset 48 for
+		// Remove_Decimal, which packs the text's digits there.
+		private void Remove_Edit(string text) {
+			global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha((global::System.Byte[])_MF_OSBLOCK, 24, 14, text, this);
+			global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock((global::System.Byte[])_MF_OSBLOCK, 48, 32, 14);
+			this.Remove_Decimal();
+		}
+
+		[global::System.Diagnostics.DebuggerHidden]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		private void _MF_INITOBJ1() {
+			// Invoice number 0..19, edited amount 24..37, its digits 48..61, 96, menu line
+			// 104..193; all spaces.
+			_MF_OSBLOCK = new byte[194];
+			global::MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 194);
+		}
+
 		[global::System.Diagnostics.DebuggerHidden]
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private void _MF_INITOBJ0() {
+		}
+
+		[global::System.Runtime.CompilerServices.SpecialName]
+		private static void _MF_INITCLS() {
+			// 0: a space (the invoice number is compared with ALL SPACES); 1..8: $$$,$$$,$$9.99;
+			// 9..11: the signs "$.,".
+			_MF_LITBLOCK = new byte[] { 32, 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
 		}
 
 		[global::MicroFocus.COBOL.Info.DebugNameIDAttribute("00000D6A")]

@@ -279,6 +279,14 @@ namespace GALDERIO
 
 		[System.Runtime.CompilerServices.SpecialName]
 		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// Screen choice 0, menu line 8..97; all spaces.
+			_MF_OSBLOCK = new byte[98];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 98);
+		}
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
 		private void _MF_INITOBJ0()
 		{
 		}

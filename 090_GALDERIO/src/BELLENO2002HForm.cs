@@ -335,6 +335,33 @@ namespace GALDERIO
 		}
 
 
+		private void txt_Acct_Verify_Text_Changed(System.Object sender, System.EventArgs e)
+		{
+			RunUnitThread _rut = null;
+
+			try
+			{
+				_rut = Control.ProgramEnter(this);
+
+				// Typing (not the load's clearing) puts the menu line back over "Invalid option".
+				if (0 == SWCH_SCREEN_DISPLAY) {
+					lbl_MENU_LINE.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 104, 90, this);
+				}
+			}
+			finally
+			{
+				Control.ProgramExit(_rut);
+			}
+		}
+
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Diagnostics.DebuggerHidden]
+		private void _MF_INITOBJ1()
+		{
+			// Answer 0, error 96, menu line 104..193; all spaces.
+			_MF_OSBLOCK = new byte[194];
+			Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 194);
+		}
 		[System.Runtime.CompilerServices.SpecialName]
 		[System.Diagnostics.DebuggerHidden]
 		private void _MF_INITOBJ0()

@@ -373,6 +373,31 @@ namespace GALDERIO
 
     }
 
+    private void txt_Checking_Ques_Changed_Text(Object sender, EventArgs e)
+    {
+      RunUnitThread _MF_tCallLocal = default(RunUnitThread);
+      try
+      {
+        _MF_tCallLocal = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+        // Typing (not the load's clearing) puts the menu line back over "Invalid option".
+        if (0 == this.loadingFlag) this.lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 112, 90, this);
+      }
+
+      finally
+      {
+        MicroFocus.COBOL.Program.Control.ProgramExit(_MF_tCallLocal);
+      }
+
+    }
+
+    [DebuggerHidden]
+    private void _MF_INITOBJ1()
+    {
+      // Link code 0..1, answer 8, link flag 104, menu line 112..201; all spaces.
+      this._MF_OSBLOCK = new byte[202];
+      MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 202);
+    }
+
     [DebuggerHidden]
     private void _MF_INITOBJ0()
     {

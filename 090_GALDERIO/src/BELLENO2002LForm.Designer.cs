@@ -120,7 +120,7 @@ namespace GALDERIO
         this.Height = 393;
         this.loadingFlag = 1;
         this.keyPressed = null;
-        this.mskModifyAddQues.Text = null;
+        this.mskModifyAddQues.Text = "";
         this.dataMoved = 0;
         this.pendingFlag = 0;
         this.lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 48, 90, this);
@@ -150,7 +150,7 @@ namespace GALDERIO
           if (1 == this.invalidOption)
           {
             this.dataMoved = 0;
-            this.mskModifyAddQues.Text = null;
+            this.mskModifyAddQues.Text = "";
             this.lblMenuLine.Text = "Invalid option";
           }
 
@@ -328,8 +328,38 @@ namespace GALDERIO
 
     }
 
+    public virtual void Move_Text_Data()
+    {
+      RunUnitThread _MF_tCallLocal = default(RunUnitThread);
+      try
+      {
+        _MF_tCallLocal = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+        if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.mskModifyAddQues.Text, " ") != 0) MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 40, 1, this.mskModifyAddQues.Text, this);
+        if (this._MF_OSBLOCK[40] < '1' || this._MF_OSBLOCK[40] > '3') this.invalidOption = 1; else this.invalidOption = 0;
+        this.dataMoved = 1;
+      }
+
+      finally
+      {
+        MicroFocus.COBOL.Program.Control.ProgramExit(_MF_tCallLocal);
+      }
+
+    }
+
+    [DebuggerHidden]
+    private void _MF_INITOBJ1()
+    {
+      // Option 40, menu line 48..137; all spaces.
+      this._MF_OSBLOCK = new byte[138];
+      MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, 32, 138);
+    }
+
     [DebuggerHidden]
     private void _MF_INITOBJ0()
+    {
+    }
+
+    internal static void _MF_INITCLS()
     {
     }
 

@@ -1259,6 +1259,187 @@ namespace GALDERIO
             }
         }
 
+        /// <summary>
+        /// Fills the boxes from the properties the caller set; a zero number leaves its box empty.
+        /// switch3 stays 1 while the boxes are filled, so their Text_Changed handlers leave the
+        /// active field alone.
+        /// </summary>
+        private void BELLENO2002NForm_Load(object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RunUnitThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_RunUnitThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                switch3 = 1;
+                keyPressed = null;
+                lbl_WHICH_ACCOUNT.Text = whichAccount.ToString();
+                rch_BANK_NAME.Text = uec.TrimEnd();
+                msk_ROUTING_NUMBER.Text = 0 == routingNumber ? "" : routingNumber.ToString("D9");
+                rch_FRACTIONAL_NUMBER.Text = uee.TrimEnd();
+                rch_ACCOUNT_NAME.Text = uef.TrimEnd();
+                rch_ACCOUNT_NUMB.Text = ueg.TrimEnd();
+                txt_BILL_PAYING.Text = ueh.TrimEnd();
+                rch_BROKERAGE_ACCT_NUMBER.Text = uei.TrimEnd();
+                txt_RECON_CHARGE.Text = uej.TrimEnd();
+                msk_STARTING_CHECK.Text = 0 == startingCheck ? "" : startingCheck.ToString("D5");
+                rch_CHANGED_BY.Text = uel.TrimEnd();
+                msk_OPENING_BALANCE.Text = 0 == openingBalance ? "" : openingBalance.ToString();
+                if (12 != activeField)
+                {
+                    Mask_Field();
+                }
+                msk_CHANGED_ON.Text = 0 == changedOn ? "" : changedOn.ToString("D6");
+                msk_SOCIAL_SECURITY.Text = 0 == socialSecurity ? "" : socialSecurity.ToString("D9");
+                rch_MOTHER_MAIDEN_NAME.Text = uep.TrimEnd();
+                msk_DATE_OF_BIRTH.Text = 0 == dateOfBirth ? "" : dateOfBirth.ToString("D6");
+                lbl_MENU_LINE.Text = uez;
+                switch3 = 0;
+                Set_Field_Colors();
+                Set_Active_Field();
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RunUnitThread);
+            }
+        }
+
+        /// <summary>
+        /// Shows the opening balance (cents) through its edited picture, without the mask.
+        /// </summary>
+        public virtual void Mask_Field()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RunUnitThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_RunUnitThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                openingBalance = (int)(Remove_Edit(msk_OPENING_BALANCE.Text) % 1000000000);
+                MicroFocus.COBOL.Program.Edited.Store32bitNumericEdited(openingBalance, _MF_OSBLOCK, 224, 14, _MF_LITBLOCK, 0, 8, _MF_LITBLOCK, 8);
+                msk_OPENING_BALANCE.Mask = null;
+                msk_OPENING_BALANCE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 224, 14, this);
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RunUnitThread);
+            }
+        }
+
+        /// <summary>
+        /// Puts the opening balance back to its plain digits under the nine-digit mask.
+        /// </summary>
+        public virtual void Reset_Mask()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RunUnitThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_RunUnitThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                Remove_Edit(msk_OPENING_BALANCE.Text);
+                msk_OPENING_BALANCE.Mask = "999999999";
+                msk_OPENING_BALANCE.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 328, targetIndex - 1, this);
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RunUnitThread);
+            }
+        }
+
+        /// <summary>
+        /// Copies every box back to the properties; numbers are taken from their digits.
+        /// </summary>
+        public virtual void Move_Text_Data()
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RunUnitThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_RunUnitThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                uec = rch_BANK_NAME.Text;
+                routingNumber = (uint)Remove_Edit(msk_ROUTING_NUMBER.Text);
+                uee = rch_FRACTIONAL_NUMBER.Text;
+                uef = rch_ACCOUNT_NAME.Text;
+                ueg = rch_ACCOUNT_NUMB.Text;
+                ueh = txt_BILL_PAYING.Text;
+                uei = rch_BROKERAGE_ACCT_NUMBER.Text;
+                uej = txt_RECON_CHARGE.Text;
+                startingCheck = (uint)Remove_Edit(msk_STARTING_CHECK.Text);
+                uel = rch_CHANGED_BY.Text;
+                openingBalance = (int)(Remove_Edit(msk_OPENING_BALANCE.Text) % 1000000000);
+                changedOn = (uint)Remove_Edit(msk_CHANGED_ON.Text);
+                socialSecurity = (uint)Remove_Edit(msk_SOCIAL_SECURITY.Text);
+                uep = rch_MOTHER_MAIDEN_NAME.Text;
+                dateOfBirth = (uint)Remove_Edit(msk_DATE_OF_BIRTH.Text);
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RunUnitThread);
+            }
+        }
+
+        // Moves a box's text to the 20 places at offset 224, packs its digits at 328 through
+        // Remove_Char and returns them as a number in workNumber (0 when there are none).
+        private long Remove_Edit(string text)
+        {
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 224, 20, text, this);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 328, 32, 20);
+            Remove_Char();
+            workNumber = MicroFocus.COBOL.Program.Display.Load64bitU(_MF_OSBLOCK, 328, targetIndex - 1);
+            return workNumber;
+        }
+
+        // Typing a letter in a one-letter box makes it the active field (a click does not).
+        private void txt_Bill_Paying_Text_Changed(object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RunUnitThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_RunUnitThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                if (0 == switch3 && 0 != MicroFocus.COBOL.Program.Helper.CompareStringFig(txt_BILL_PAYING.Text, " "))
+                {
+                    activeField = 7;
+                    Set_Field_Colors();
+                    Set_Active_Field();
+                }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RunUnitThread);
+            }
+        }
+
+        private void txt_Recon_Charge_Text_Changed(object sender, System.EventArgs e)
+        {
+            MicroFocus.COBOL.Program.RunUnitThread _MF_RunUnitThread = default(MicroFocus.COBOL.Program.RunUnitThread);
+            try
+            {
+                _MF_RunUnitThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+                if (0 == switch3 && 0 != MicroFocus.COBOL.Program.Helper.CompareStringFig(txt_RECON_CHARGE.Text, " "))
+                {
+                    activeField = 9;
+                    Set_Field_Colors();
+                    Set_Active_Field();
+                }
+            }
+            finally
+            {
+                MicroFocus.COBOL.Program.Control.ProgramExit(_MF_RunUnitThread);
+            }
+        }
+
+        [DebuggerHidden]
+        private void _MF_INITOBJ1()
+        {
+            // Bank name 0..49, fractional number 56..70, account name 72..121, account number
+            // 128..147, bill paying 152, brokerage number 160..174, reconciliation 176, changed by
+            // 184..191, maiden name 192..221, edited text 224..243, its digits 328..347, 392, menu
+            // line 400..489; all spaces.
+            _MF_OSBLOCK = new byte[490];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 490);
+        }
+
+        private static void _MF_INITCLS()
+        {
+            // 0..7: $$$,$$$,$$9.99; 8..10: the signs "$.,".
+            _MF_LITBLOCK = new byte[] { 0x23, 0x07, 0x23, 0x07, 0x13, 0x00, 0x06, 0x10, 36, 46, 44 };
+        }
+
         [DebuggerHidden]
         private void _MF_INITOBJ0()
         {

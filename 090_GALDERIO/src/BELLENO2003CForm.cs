@@ -337,6 +337,15 @@ namespace GALDERIO
 
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Diagnostics.DebuggerHiddenAttribute]
+        private void _MF_INITOBJ1()
+        {
+            // Message lines 0..199 (five of 40), message flag 200, menu line 208..297; all spaces.
+            _MF_OSBLOCK = new global::System.Byte[298];
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 0, 32, 298);
+        }
+
+        [global::System.Runtime.CompilerServices.SpecialName]
+        [global::System.Diagnostics.DebuggerHiddenAttribute]
         private void _MF_INITOBJ0()
         {
         }

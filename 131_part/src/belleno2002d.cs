@@ -76,7 +76,9 @@ public partial class BELLENO2002D : MicroFocus.COBOL.Program.IObjectControl
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private byte[] _MF_WSBLOCK;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    // Only the set-up's copies read the pool (up to byte 10672), and nothing reads what they
+    // copy; it is rebuilt as spaces.
+    private static readonly byte[] _MF_LITBLOCK = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat((byte)32, 10673));
     [StructLayout(LayoutKind.Auto)]
     private struct _MF_LCTYPE_1
      {
@@ -153,6 +155,11 @@ public partial class BELLENO2002D : MicroFocus.COBOL.Program.IObjectControl
             MicroFocus.COBOL.Program.Control.ProgramExit(localData._MF_THREAD_ID);
         }
    }
+
+    private bool _MF_PERFORM_4_9(int _MF_PERFORM_RANGE, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        // Nothing of the main step survives: no paragraph, file, dialog use or linkage layout to follow.
+        return false;
+    }
 
     /// <summary>
     /// These checks read single bytes of working storage. Before the first initialization the block
