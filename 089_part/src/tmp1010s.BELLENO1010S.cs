@@ -683,7 +683,16 @@ public partial class BELLENO1010S : MicroFocus.COBOL.Program.IObjectControl {
     private byte[] _MF_WSBLOCK;
     
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = _MF_INITCLS();
+    
+    // 222 and 462: the digits SEEIF-ANY-UPFRONT-BILLING resets and sets its flag to (the
+    // condition reads 1 as "upfront billing"); no other byte of the pool is read.
+    private static byte[] _MF_INITCLS() {
+        byte[] pool = new byte[463];
+        pool[222] = 48;
+        pool[462] = 49;
+        return pool;
+    }
     
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL {
@@ -888,6 +897,26 @@ public partial class BELLENO1010S : MicroFocus.COBOL.Program.IObjectControl {
         // Cancels the error routine after each call, so it starts fresh on the next error and
         // keeps no state between calls.
         MicroFocus.COBOL.Program.Control.Cancel(_MF_WSBL, 59392, 8, this);
+    }
+    
+    [System.Diagnostics.DebuggerHidden()]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA) {
+        if ((this._MF_FIRST_TIME_1 == 0)) {
+            this._MF_FIRST_TIME_1 = 1;
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_WSBLOCK, 0, 32, 167696);
+            // The ten files' control blocks start closed, so a cancel before any OPEN sends nothing.
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_WSBLOCK, 167696, 0, 2160);
+            for (int fcd = 167696; fcd < 169856; fcd += 216) {
+                this._MF_WSBLOCK[fcd + 7] = 128;
+            }
+        }
+    }
+    
+    // The main paragraph: none of its lines survive. What is left (the ten files' handler calls
+    // without their names or records, FILE-ERROR and three small paragraphs on fields that only
+    // those records fill) shows no order to follow, so there is nothing to perform.
+    private bool _MF_PERFORM_4_61(int _MF_PERFORM_EXIT, ref _MF_LCTYPE_1 _MF_LCDATA) {
+        return false;
     }
     
     [System.Runtime.CompilerServices.SpecialNameAttribute()]

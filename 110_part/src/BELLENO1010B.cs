@@ -84,6 +84,29 @@ public partial class BELLENO1010B : IObjectControl
     return ;
     }
 
+    [DebuggerHidden()]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+    if (_MF_FIRST_TIME_1 == 0)
+    {
+    _MF_FIRST_TIME_1 = 1;
+    Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (Byte)32, 211952);
+    // Both files' control blocks start closed, so a cancel before any OPEN sends nothing.
+    Alphanumeric.InitBlock(_MF_WSBLOCK, 211952, (Byte)0, 432);
+    _MF_WSBLOCK[211952 + 7] = 128;
+    _MF_WSBLOCK[212168 + 7] = 128;
+    }
+    }
+    // The main paragraph: none of its lines survive (only the two files' handler calls and
+    // FILE-ERROR, which nothing left performs), so there is nothing to follow.
+    private void _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+    }
+    private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+    return false;
+    }
+
     #region Migrated Context
     [Callable(), DebugNameID("00000004")]
     public Int32 _MF_I00000004(Reference _MF_ARG0, Reference _MF_ARG1, Reference _MF_ARG2, Reference _MF_ARG3)

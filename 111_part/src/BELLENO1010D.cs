@@ -203,6 +203,31 @@ public partial class BELLENO1010D : MicroFocus.COBOL.Program.IObjectControl
 		return RETURN_CODE;
 	}
 
+	[System.Diagnostics.DebuggerHidden()]
+	private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		if (this._MF_FIRST_TIME_1 == 0)
+		{
+			this._MF_FIRST_TIME_1 = 1;
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_WSBLOCK, 0, (byte)32, 130984);
+			// Both files' control blocks start closed, so a cancel before any OPEN sends nothing.
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_WSBLOCK, 130984, (byte)0, 432);
+			this._MF_WSBLOCK[130984+7] = 128;
+			this._MF_WSBLOCK[131200+7] = 128;
+		}
+	}
+
+	// The main paragraph: none of its lines survive (only the two files' handler calls and
+	// FILE-ERROR, which nothing left performs), so there is nothing to follow.
+	private void _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+	}
+
+	private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		return false;
+	}
+
 	public void _MF_CANCEL()
 	{
 		// Nonzero only after the files have been used. The flag is cleared at the end, so a second

@@ -17,7 +17,18 @@ public partial class BELLENO1010Z: IObjectControl
     private int _MF_FIRST_TIME_1;
     private int _MF_FIELD_1;
     byte[] _MF_WSBLOCK;
-    static readonly byte[] _MF_LITBLOCK;
+    static readonly byte[] _MF_LITBLOCK = _MF_INITCLS();
+    // 135: the space that blank table keys are made of; 401, 402, 497 and 1407-1410: the digits
+    // request-pay-calendar-parm moves into processingOption for options 6, 4, 5 and 7-10 (the
+    // dialog's Sunday to Saturday lines, numbered 1 to 7). No other byte of the pool is read.
+    static byte[] _MF_INITCLS()
+    {
+        byte[] pool = new byte[1411];
+        pool[135] = 32;
+        pool[401] = 51; pool[402] = 49; pool[497] = 50;
+        pool[1407] = 52; pool[1408] = 53; pool[1409] = 54; pool[1410] = 55;
+        return pool;
+    }
     byte workByte1; uint workCounter1; byte workByte2; ushort screenPositionX; ushort screenPositionY; uint workCounter2; byte workByte3; byte workByte4;
     short workIndex1; short workIndex2; short workIndex3; short workIndex4; short workIndex5; short workIndex6; short workIndex7; short workIndex8; short workIndex9;
     byte modeSwitch; ushort workNumber1; byte RESULT_00029007; byte workByte5; uint workCounter3; byte workByte6; ushort workNumber2; ushort workNumber3; ushort workNumber4;
@@ -128,6 +139,30 @@ public partial class BELLENO1010Z: IObjectControl
     
     #region MF PERFORM
 
+    [System.Diagnostics.DebuggerHidden]
+    void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (_MF_FIRST_TIME_1 != 0) return;
+        _MF_FIRST_TIME_1 = 1;
+        // The three files' and the sort's control blocks start closed, so a cancel closes none.
+        Alphanumeric.InitBlock(_MF_WSBLOCK, 0, 32, 134080);
+        Alphanumeric.InitBlock(_MF_WSBLOCK, 134080, 0, 4 * 216);
+        for (int block = 134080; block < 134944; block += 216) _MF_WSBLOCK[block + 7] = 128;
+    }
+
+    // The main paragraph: of its lines only the paragraph it performs survives, and no file name,
+    // record or caller, so it asks for the processing option and keeps the answer.
+    bool _MF_PERFORM_4_10(int _MF_PERFORM_FLAGS, ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (BELLENO1010Y_00000EBF == null) BELLENO1010Y_00000EBF = new BELLENO1010YForm();
+        if (BELLENO1010M_00000F27 == null) BELLENO1010M_00000F27 = new BELLENO1010MForm();
+        _MF_PERFORM_4_0(ref _MF_LCDATA);
+        return true;
+    }
+
+    // The fifth parameter's flag: '1' asks for the payment calendar.
+    bool bv(byte[] bytes, int offset) => bytes[offset] == 49;
+
     // request-pay-calendar-parm
     [global::MicroFocus.COBOL.Info.DebugProcedureName("request-pay-calendar-parm")]
     [global::MicroFocus.COBOL.Info.DebugNameID("00000004")]
@@ -142,27 +177,27 @@ public partial class BELLENO1010Z: IObjectControl
                 // arg5 is tested as a flag: set gives the payment calendar title, clear gives the
                 // communications diary title. Each label is padded to 20 characters to fill its
                 // fixed field.
-                BELLENO1010Y_00000EBF.__n8a9a1bedafbd181efb15b706 ="Payment calendar    ";
+                BELLENO1010Y_00000EBF.tsd ="Payment calendar    ";
             }
             else
-                BELLENO1010Y_00000EBF.__n8a9a1bedafbd181efb15b706 ="Communications diary";
-            BELLENO1010Y_00000EBF.__nbabd037f045f711acb52f043 ="processing for:     ";
-            BELLENO1010Y_00000EBF.__ncab476e6ec15225c45d3fd08 ="Scheduled clients   ";
-            BELLENO1010Y_00000EBF.__na80f8f038bd90a38f03a0daf ="Sunday clients      ";
-            BELLENO1010Y_00000EBF.__n0f3561d432990c9a8143a303 ="Monday clients      ";
-            BELLENO1010Y_00000EBF.__n9a583bb13aef422f36ed9e00 ="Tuesday clients     ";
-            BELLENO1010Y_00000EBF.__nbbcdfb1cf9282e2aa810dece ="Wednesday clients   ";
-            BELLENO1010Y_00000EBF.__n281a63ea533043a7f5b73975 ="Thursday clients    ";
-            BELLENO1010Y_00000EBF.__nc107b132a433203a175661cf ="Friday clients      ";
-            BELLENO1010Y_00000EBF.__na1cec064bdef8343e85c75fd ="Saturday clients    ";
+                BELLENO1010Y_00000EBF.tsd ="Communications diary";
+            BELLENO1010Y_00000EBF.tse ="processing for:     ";
+            BELLENO1010Y_00000EBF.tsf ="Scheduled clients   ";
+            BELLENO1010Y_00000EBF.tsg ="Sunday clients      ";
+            BELLENO1010Y_00000EBF.tsh ="Monday clients      ";
+            BELLENO1010Y_00000EBF.tsi ="Tuesday clients     ";
+            BELLENO1010Y_00000EBF.tsj ="Wednesday clients   ";
+            BELLENO1010Y_00000EBF.tsk ="Thursday clients    ";
+            BELLENO1010Y_00000EBF.tsl ="Friday clients      ";
+            BELLENO1010Y_00000EBF.tsm ="Saturday clients    ";
             // Preselects option 3, the scheduled-clients choice, each time the dialog is shown.
-            BELLENO1010Y_00000EBF.__na609cc9beb12e2b47fc2800d = unchecked((byte)3);
-            BELLENO1010Y_00000EBF.__n82057f78ac4b54caefd09a34 ="              select desired processing option       ";
-            BELLENO1010M_00000F27.__n223fe0005bbc45bbbc10c2a0 = unchecked((byte)1);
+            BELLENO1010Y_00000EBF.tso = unchecked((byte)3);
+            BELLENO1010Y_00000EBF.tst ="              select desired processing option       ";
+            BELLENO1010M_00000F27.tpe = unchecked((byte)1);
             // The backdrop form opens at the position saved in work-block bytes 1256 and 1260 by
             // the previous pass.
-            BELLENO1010M_00000F27.__n1c0a5a18d3f2561b618aac29 = Display.Load32bitU(_MF_WSBLOCK, 1256, 4);
-            BELLENO1010M_00000F27.__n5ba7d4acc2392d32c49e3c2e = Display.Load32bitU(_MF_WSBLOCK, 1260, 4);
+            BELLENO1010M_00000F27.tpj = Display.Load32bitU(_MF_WSBLOCK, 1256, 4);
+            BELLENO1010M_00000F27.tpk = Display.Load32bitU(_MF_WSBLOCK, 1260, 4);
             // The backdrop is first shown at 1x1 and only then given its working size of 1244x843.
             // Keep this order when changing the show sequence.
             BELLENO1010M_00000F27.Width = 1;
@@ -187,62 +222,62 @@ public partial class BELLENO1010Z: IObjectControl
             screenPositionY = unchecked((ushort)(((coordinate%10000)<0)?-(coordinate%10000):(coordinate%10000)));
             // The selection dialog opens at the same X/Y that were just captured from the
             // backdrop.
-            BELLENO1010Y_00000EBF.__n1c0a5a18d3f2561b618aac29 = Display.Load32bitU(_MF_WSBLOCK, 1256, 4);
-            BELLENO1010Y_00000EBF.__n5ba7d4acc2392d32c49e3c2e = Display.Load32bitU(_MF_WSBLOCK, 1260, 4);
+            BELLENO1010Y_00000EBF.tsr = Display.Load32bitU(_MF_WSBLOCK, 1256, 4);
+            BELLENO1010Y_00000EBF.tss = Display.Load32bitU(_MF_WSBLOCK, 1260, 4);
             BELLENO1010Y_00000EBF.ShowDialog();
             // The dialog's 10-character result is copied into work-block bytes 1240 to 1249 before
             // the key is examined, so it is recorded even when End Key is pressed.
-            Helper.MoveStringToAlpha(_MF_WSBLOCK, 1240, 10, BELLENO1010Y_00000EBF.__nf913d7d582936e83c497281b, this);
-            BELLENO1010M_00000F27.__n223fe0005bbc45bbbc10c2a0 = unchecked((byte)0);
+            Helper.MoveStringToAlpha(_MF_WSBLOCK, 1240, 10, BELLENO1010Y_00000EBF.tsq, this);
+            BELLENO1010M_00000F27.tpe = unchecked((byte)0);
             BELLENO1010M_00000F27.Hide();
-            if (BELLENO1010Y_00000EBF.__nc5b973ee08666b34986d1808 =="End Key")
+            if (BELLENO1010Y_00000EBF.tsp =="End Key")
                 return;
-            if (BELLENO1010Y_00000EBF.__nc5b973ee08666b34986d1808 =="Enter Key")
+            if (BELLENO1010Y_00000EBF.tsp =="Enter Key")
                 break;
         }
         // Option 3 (scheduled clients) leaves processingOption as it was. Options 4 to 10 each
         // load a one-digit literal and truncate it into processingOption. Any other value also
         // leaves it unchanged.
-        if (BELLENO1010Y_00000EBF.__na609cc9beb12e2b47fc2800d == 3)
+        if (BELLENO1010Y_00000EBF.tso == 3)
             return;
         else
-        if (BELLENO1010Y_00000EBF.__na609cc9beb12e2b47fc2800d == 4)
+        if (BELLENO1010Y_00000EBF.tso == 4)
         {
             BigDecimal optionValue = BigDecimal.LoadDisplayU(_MF_LITBLOCK, 402, 1, 0);
             processingOption = BigDecimal.GetTruncUByte(optionValue, 1, 0);
         }
         else
-        if (BELLENO1010Y_00000EBF.__na609cc9beb12e2b47fc2800d == 5)
+        if (BELLENO1010Y_00000EBF.tso == 5)
         {
             BigDecimal optionValue = BigDecimal.LoadDisplayU(_MF_LITBLOCK, 497, 1, 0);
             processingOption = BigDecimal.GetTruncUByte(optionValue, 1, 0);
         }
         else
-        if (BELLENO1010Y_00000EBF.__na609cc9beb12e2b47fc2800d == 6)
+        if (BELLENO1010Y_00000EBF.tso == 6)
         {
             BigDecimal optionValue = BigDecimal.LoadDisplayU(_MF_LITBLOCK, 401, 1, 0);
             processingOption = BigDecimal.GetTruncUByte(optionValue, 1, 0);
         }
         else
-        if (BELLENO1010Y_00000EBF.__na609cc9beb12e2b47fc2800d == 7)
+        if (BELLENO1010Y_00000EBF.tso == 7)
         {
             BigDecimal optionValue = BigDecimal.LoadDisplayU(_MF_LITBLOCK, 1407, 1, 0);
             processingOption = BigDecimal.GetTruncUByte(optionValue, 1, 0);
         }
         else
-        if (BELLENO1010Y_00000EBF.__na609cc9beb12e2b47fc2800d == 8)
+        if (BELLENO1010Y_00000EBF.tso == 8)
         {
             BigDecimal optionValue = BigDecimal.LoadDisplayU(_MF_LITBLOCK, 1408, 1, 0);
             processingOption = BigDecimal.GetTruncUByte(optionValue, 1, 0);
         }
         else
-        if (BELLENO1010Y_00000EBF.__na609cc9beb12e2b47fc2800d == 9)
+        if (BELLENO1010Y_00000EBF.tso == 9)
         {
             BigDecimal optionValue = BigDecimal.LoadDisplayU(_MF_LITBLOCK, 1409, 1, 0);
             processingOption = BigDecimal.GetTruncUByte(optionValue, 1, 0);
         }
         else
-        if (BELLENO1010Y_00000EBF.__na609cc9beb12e2b47fc2800d == 10)
+        if (BELLENO1010Y_00000EBF.tso == 10)
         {
             BigDecimal optionValue = BigDecimal.LoadDisplayU(_MF_LITBLOCK, 1410, 1, 0);
             processingOption = BigDecimal.GetTruncUByte(optionValue, 1, 0);

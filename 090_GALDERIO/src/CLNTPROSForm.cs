@@ -1,0 +1,9 @@
+namespace GALDERIO
+{
+    /// <summary>
+    /// Declared by BELLENO1010Z and BELLENO2003, whose code uses none of its members; no file held it.
+    /// </summary>
+    public partial class CLNTPROSForm : System.Windows.Forms.Form
+    {
+    }
+}
