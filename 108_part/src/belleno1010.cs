@@ -221,7 +221,19 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private int _MF_FIRST_TIME_1 = 0;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private byte[] _MF_WSBLOCK;
 
-    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private static readonly byte[] _MF_LITBLOCK;
+    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)] private static readonly byte[] _MF_LITBLOCK = _MF_INITCLS();
+
+    // 95 and 144: the space and the high value SET-POPUP tells a used row of the row table by (not
+    // all spaces, below all high values). The five bytes at 4079 and the four six-byte literals at
+    // 4651-4674 are compared with fields that only lost paragraphs fill, and nothing shows their
+    // text: they stay zero, so those comparisons never match. No other byte of the pool is read.
+    private static byte[] _MF_INITCLS()
+    {
+        byte[] pool = new byte[4675];
+        pool[95] = 32;
+        pool[144] = 255;
+        return pool;
+    }
 
 
     [StructLayout(LayoutKind.Auto)] private struct _MF_LCTYPE_1
@@ -464,6 +476,37 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
         MicroFocus.COBOL.Program.Helper.MoveStatus(_MF_,392048,_MF_,38402);
     }
 
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITDAT_00000004(ref BELLENO1010._MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (_MF_FIRST_TIME_1 != 0) return;
+        _MF_FIRST_TIME_1 = 1;
+        // Working data as spaces; the thirteen files' control blocks zero with byte 7 at 128 (not
+        // open), so a cancel closes none of them.
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, 32, 389456);
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 389456, 0, 13 * 216);
+        for (int block = 389456; block < 392264; block += 216) _MF_WSBLOCK[block + 7] = 128;
+    }
+
+    // The procedure's paragraphs, performed by range: the entry runs the whole program, CATEGORY-EDIT
+    // five edit paragraphs. None of their lines survive, only the paragraphs below and no file
+    // name, record or caller: the entry shows the selection popup over its backdrop and keeps the
+    // row chosen; the lost edit paragraphs find nothing.
+    private bool _MF_PERFORM_4_83(int _MF_PERFORM_RANGE, ref BELLENO1010._MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (_MF_PERFORM_RANGE != 2883605) return false;
+        if (BELLENO1010_0004642A == null) BELLENO1010_0004642A = new GALDERIO.BELLENO1010Form();
+        if (BELLENO10102_00046491 == null) BELLENO10102_00046491 = new GALDERIO.BELLENO10102Form();
+        _MF_PERFORM_4_57(ref _MF_LCDATA);
+        return true;
+    }
+
+    // The check BELLENO-CHECK-FUNCTION makes after its call: none of its lines survive.
+    private bool _MF_PERFORM_4_113(ref BELLENO1010._MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
     [System.Runtime.CompilerServices.SpecialName][MicroFocus.COBOL.Info.DebugNameID("00000004")][MicroFocus.COBOL.Info.DebugProcedureName("SET-POPUP")]
     private void _MF_PERFORM_4_57(ref BELLENO1010._MF_LCTYPE_1 _MF_LCDATA)
     {
@@ -507,7 +550,7 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
                 _CON=(short)1;
             // The dialog's selection field is reset to 1 before each page is shown, so a page that
             // is not picked from never carries a stale row.
-            BELLENO10102_00046491.__na609cc9beb12e2b47fc2800d=(sbyte)1;
+            BELLENO10102_00046491.SelectedFieldNum=(sbyte)1;
             _PUSH_BUTTON_23=(short)0;
             while (true)
             {
@@ -535,16 +578,16 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
                     if (_MF_LOCAL_15 >= 300 || _MF_LOCAL_15 < 0)
                         throw new MicroFocus.COBOL.Program.COBOLSubscriptOverflowException();
                     if (_MF_LOCAL_13[_MF_LOCAL_14 + _MF_LOCAL_15 * 147] == 83)
-                        BELLENO10102_00046491.__nf815c2834b4522acd0d84876[(int)_PUSH_BUTTON_23]=(sbyte)1;
+                        BELLENO10102_00046491.AlphaColor[(int)_PUSH_BUTTON_23]=(sbyte)1;
                     else
-                        BELLENO10102_00046491.__nf815c2834b4522acd0d84876[(int)_PUSH_BUTTON_23]=(sbyte)0;
+                        BELLENO10102_00046491.AlphaColor[(int)_PUSH_BUTTON_23]=(sbyte)0;
                 }
                 // With ML off, both per-row flags are cleared, so flags from an earlier ML page
                 // never show.
                 if (!IsMlOn())
                 {
-                    BELLENO10102_00046491.__nf815c2834b4522acd0d84876[(int)_PUSH_BUTTON_23]=(sbyte)0;
-                    BELLENO10102_00046491.__n4daa801238c05e07b823dd2d[(int)_PUSH_BUTTON_23]=(sbyte)0;
+                    BELLENO10102_00046491.AlphaColor[(int)_PUSH_BUTTON_23]=(sbyte)0;
+                    BELLENO10102_00046491.TmpAlpha[(int)_PUSH_BUTTON_23]=(sbyte)0;
                 }
                 byte[] _MF_LOCAL_16 = _MF_LOCAL_1;
                 int _MF_LOCAL_17 = 74552;
@@ -592,8 +635,8 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
                     BELLENO1010_0004642A.__n1e16cd5c3712e8557975b4fe=(byte)0;
                 // The dialog is placed from _CMPER/_CMNULL. After it closes, _CMPER is reloaded
                 // from the stored field at 60176, but _CMNULL is taken from the dialog's final Y.
-                BELLENO10102_00046491.__n1c0a5a18d3f2561b618aac29=(int)_CMPER;
-                BELLENO10102_00046491.__n5ba7d4acc2392d32c49e3c2e=(int)_CMNULL;
+                BELLENO10102_00046491.PosX=(int)_CMPER;
+                BELLENO10102_00046491.PosY=(int)_CMNULL;
                 ((System.Windows.Forms.Form)BELLENO10102_00046491).ShowDialog();
                 _CMPER=(ushort)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_,60176,4);
                 // Y is taken modulo 10000 with its sign dropped so it fits the unsigned field. For
@@ -602,13 +645,13 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
                 if (_MF_LOCAL_19 <= 0)
                     _MF_LOCAL_19 = -_MF_LOCAL_19;
                 _CMNULL=(ushort)_MF_LOCAL_19;
-                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_,60304,10,BELLENO10102_00046491.__nf913d7d582936e83c497281b,this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_,60304,10,BELLENO10102_00046491.ScreenName,this);
                 ((System.Windows.Forms.Control)BELLENO1010_0004642A).Hide();
                 _RUN_PERFORM_1=(byte)0;
                 // Page Up sets the start back by 40: the 20 rows just passed plus one more page.
                 // For example, a page showing rows 21..40 leaves _CON at 41, and 41-40=1. On the
                 // first page, 21-40=-19, which the range check turns back into 1.
-                if (BELLENO10102_00046491.__nc5b973ee08666b34986d1808=="Page Up Key")
+                if (BELLENO10102_00046491.ScrnKey=="Page Up Key")
                 {
                     _W_OPERATION=(byte)1;
                     _MF_[60400]=(byte)78;
@@ -618,14 +661,14 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
                     _MF_RESTART = true;
                     break;
                 }
-                if (BELLENO10102_00046491.__nc5b973ee08666b34986d1808=="Page Down Key")
+                if (BELLENO10102_00046491.ScrnKey=="Page Down Key")
                 {
                     // When the dialog flags that it is at the last page, Page Down only posts the
                     // message and shows the same dialog again. The table is not refilled and _CON
                     // does not move.
-                    if (BELLENO10102_00046491.__ne09e2f5a3c811ef1d1aca8f1==1)
+                    if (BELLENO10102_00046491.ProgTerm==1)
                     {
-                        BELLENO10102_00046491.__n82057f78ac4b54caefd09a34="NO MORE RECORDS";
+                        BELLENO10102_00046491.MenuLine="NO MORE RECORDS";
                         continue;
                     }
                     // Page Down needs no change to _CON, because the fill loop already left it at
@@ -638,7 +681,7 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
                 // The sequence number is saved before the key is tested, so End and Enter leave
                 // _PROCESSED_SEQ_NBR as it was on entry to this display.
                 _RETURNRATE=_PROCESSED_SEQ_NBR;
-                if (BELLENO10102_00046491.__nc5b973ee08666b34986d1808=="End Key")
+                if (BELLENO10102_00046491.ScrnKey=="End Key")
                 {
                     _W_OPERATION=(byte)0;
                     _PROCESSED_SEQ_NBR=_RETURNRATE;
@@ -646,7 +689,7 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
                 }
                 // Enter leaves the loop with the selection in place. Any key not handled above
                 // falls through and shows the dialog again.
-                if (!(BELLENO10102_00046491.__nc5b973ee08666b34986d1808!="Enter Key"))
+                if (!(BELLENO10102_00046491.ScrnKey!="Enter Key"))
                 {
                     break;
                 }
@@ -657,10 +700,10 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
         _PROCESSED_SEQ_NBR=_RETURNRATE;
         // The selection is 1-based, so decrementing it gives the ALPHA slot (0..19) of the chosen
         // row.
-        _PUSH_BUTTON_23=BELLENO10102_00046491.__na609cc9beb12e2b47fc2800d;
+        _PUSH_BUTTON_23=BELLENO10102_00046491.SelectedFieldNum;
         ((System.Windows.Forms.Control)BELLENO1010_0004642A).Hide();
         _RUN_PERFORM_1=(byte)0;
-        if (BELLENO10102_00046491.__nc5b973ee08666b34986d1808=="Enter Key")
+        if (BELLENO10102_00046491.ScrnKey=="Enter Key")
         _W_OPERATION=(byte)0;
         _PUSH_BUTTON_23--;
         MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_,56720,36,BELLENO10102_00046491.ALPHA[_PUSH_BUTTON_23],this);
@@ -676,9 +719,9 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
         byte[] _MF_ = _MF_WSBLOCK;
         // The look value goes into the dialog and is read back modulo 100, so it always fits the
         // byte. For example, 1234 comes back as 34.
-        BELLENO1010T2_00046561.__na609cc9beb12e2b47fc2800d=((sbyte)_THIS_LOOK);
-        BELLENO1010T2_00046561.__n1c0a5a18d3f2561b618aac29=MicroFocus.COBOL.Program.Display.Load32bitU(_MF_,60176,4);
-        BELLENO1010T2_00046561.__n5ba7d4acc2392d32c49e3c2e=MicroFocus.COBOL.Program.Display.Load32bitU(_MF_,60180,4);
+        BELLENO1010T2_00046561.ActiveField=((byte)_THIS_LOOK);
+        BELLENO1010T2_00046561.FormLeft=MicroFocus.COBOL.Program.Display.Load32bitU(_MF_,60176,4);
+        BELLENO1010T2_00046561.FormTop=MicroFocus.COBOL.Program.Display.Load32bitU(_MF_,60180,4);
         ((System.Windows.Forms.Form)BELLENO1010T2_00046561).ShowDialog();
         // The final X and Y are kept twice. Modulo 10000 they go into the stored fields at
         // 60176/60180 that the next dialog opens at. With the sign also dropped, they go into
@@ -695,11 +738,11 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
         if (_MF_LOCAL_4 <= 0)
             _MF_LOCAL_4 = -_MF_LOCAL_4;
         _CMNULL=(ushort)_MF_LOCAL_4;
-        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_,60304,10,BELLENO1010T2_00046561.__nf913d7d582936e83c497281b,this);
-        _THIS_LOOK = ((byte)(         BELLENO1010T2_00046561.__na609cc9beb12e2b47fc2800d % 100         ));
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_,60304,10,BELLENO1010T2_00046561.ProgramId,this);
+        _THIS_LOOK = ((byte)(         BELLENO1010T2_00046561.ActiveField % 100         ));
         // The message line is blanked after reading, so the next display of this dialog starts
         // with no leftover text.
-        BELLENO1010T2_00046561.__n82057f78ac4b54caefd09a34=" ";
+        BELLENO1010T2_00046561.MenuLine=" ";
     }
 
     [System.Runtime.CompilerServices.SpecialName][MicroFocus.COBOL.Info.DebugNameID("00000004")][MicroFocus.COBOL.Info.DebugProcedureName("CATEGORY-EDIT")]
@@ -788,9 +831,9 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
         byte[] _MF_ = _MF_WSBLOCK;
         // Same sequence as DISPLAY-BELLENO1010T2, using the other form. The position and look value
         // are round-tripped the same way.
-        BELLENO1010T_000464F9.__na609cc9beb12e2b47fc2800d=((sbyte)_THIS_LOOK);
-        BELLENO1010T_000464F9.__n1c0a5a18d3f2561b618aac29=MicroFocus.COBOL.Program.Display.Load32bitU(_MF_,60176,4);
-        BELLENO1010T_000464F9.__n5ba7d4acc2392d32c49e3c2e=MicroFocus.COBOL.Program.Display.Load32bitU(_MF_,60180,4);
+        BELLENO1010T_000464F9.trh=((byte)_THIS_LOOK);
+        BELLENO1010T_000464F9.tre=MicroFocus.COBOL.Program.Display.Load32bitU(_MF_,60176,4);
+        BELLENO1010T_000464F9.trf=MicroFocus.COBOL.Program.Display.Load32bitU(_MF_,60180,4);
         ((System.Windows.Forms.Form)BELLENO1010T_000464F9).ShowDialog();
         int _MF_LOCAL_1 = ((System.Windows.Forms.Form)BELLENO1010T_000464F9).Location.X;
         MicroFocus.COBOL.Program.Display.Store32bitU(_MF_LOCAL_1 % 10000,_MF_,60176,4);
@@ -804,9 +847,9 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
         if (_MF_LOCAL_4 <= 0)
             _MF_LOCAL_4 = -_MF_LOCAL_4;
         _CMNULL=(ushort)_MF_LOCAL_4;
-        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_,60304,10,BELLENO1010T_000464F9.__nf913d7d582936e83c497281b,this);
-        _THIS_LOOK = ((byte)(         BELLENO1010T_000464F9.__na609cc9beb12e2b47fc2800d % 100         ));
-        BELLENO1010T_000464F9.__n82057f78ac4b54caefd09a34=" ";
+        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_,60304,10,BELLENO1010T_000464F9.trd,this);
+        _THIS_LOOK = ((byte)(         BELLENO1010T_000464F9.trh % 100         ));
+        BELLENO1010T_000464F9.trg=" ";
     }
 
     /// <summary>
