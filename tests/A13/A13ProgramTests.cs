@@ -91,4 +91,29 @@ public class A13ProgramTests
         Assert.Equal("Communications diary", ((BELLENO1010YForm)Field(program, "BELLENO1010Y_00000EBF")).tsd);
         Assert.Equal((byte)0, Field(program, "processingOption"));
     }
+    [Fact]
+    public void Belleno1010ShowsThePopupAndKeepsTheRowChosen()
+    {
+        Timer timer = new Timer { Interval = 100 };
+        timer.Tick += (sender, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                BELLENO10102Form form = open as BELLENO10102Form;
+                if (form == null || !form.Visible)
+                    continue;
+                timer.Stop();
+                form.FormClosing += (s, a) => form.ScrnKey = "Enter Key";
+                A20Forms.Key(form, Keys.Down);
+                A20Forms.Key(form, Keys.Return);
+                return;
+            }
+        };
+        timer.Start();
+        BELLENO1010 program = new BELLENO1010();
+        Assert.Equal(0, program.ff(Area("A"), Area("B"), Area("C"), Area("D"), Area("E"), Area("F")));
+        timer.Dispose();
+        Assert.Equal(2, ((BELLENO10102Form)Field(program, "BELLENO10102_00046491")).SelectedFieldNum);
+        Assert.Equal((short)1, Field(program, "_PUSH_BUTTON_23"));
+    }
 }
