@@ -62,7 +62,9 @@ public partial class SEECKING : IObjectControl
 	private byte[] _MF_WSBLOCK;
 	
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private static readonly byte[] _MF_LITBLOCK;
+	private static readonly byte[] _MF_LITBLOCK = {
+		84, 80, 83, 73, 79, 69, 82, 82, 83, 69, 69, 67, 75, 73, 78, 71,
+		46, 68, 65, 84 };
 	
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	public virtual ObjectControl _MF_CONTROL
@@ -164,6 +166,73 @@ public partial class SEECKING : IObjectControl
 	{
 		return 4 == _MF_CD23;
 	}
+	[System.Diagnostics.DebuggerHidden]
+	private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		if (_MF_FIRST_TIME_1 == 0)
+		{
+			_MF_FIRST_TIME_1 = 1;
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 2448);
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 2448, (byte)0, 216);
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 280, _MF_LITBLOCK, 0, 8);
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 304, _MF_LITBLOCK, 8, 12);
+			_MF_WSBLOCK[2448 + 7] = 128;
+			MicroFocus.COBOL.Program.CompX.Store32bitU(304U, _MF_WSBLOCK, 2448 + 16, 4);
+			MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 2448 + 20, 2);
+			MicroFocus.COBOL.Program.CompX.Store32bitU(224U, _MF_WSBLOCK, 2448 + 28, 2);
+		}
+	}
+
+	/// <summary>Opens the file to add the caller's record at its end.</summary>
+	private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		CallFileHandler(3, ref _MF_LCDATA);
+		if (_MF_WSBLOCK[296] != 48)
+		{
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 224, _MF_WSBLOCK, 296, 2);
+			_MF_PERFORM_4_6(ref _MF_LCDATA);
+			return true;
+		}
+		return false;
+	}
+
+	/// <summary>The EXIT request: nothing to do before the file is closed.</summary>
+	private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		return false;
+	}
+
+	/// <summary>The SHOW request: nothing is shown here.</summary>
+	private bool _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		return false;
+	}
+
+	/// <summary>The INPUT request: nothing is read here; the record is written as for any other request.</summary>
+	private bool _MF_PERFORM_4_3(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		return false;
+	}
+
+	/// <summary>Writes the caller's record.</summary>
+	private bool _MF_PERFORM_4_4(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 0, _MF_LCDATA._MF_ii1, _MF_LCDATA._MF_ai1, 224);
+		CallFileHandler(243, ref _MF_LCDATA);
+		if (_MF_WSBLOCK[296] != 48)
+		{
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 224, _MF_WSBLOCK, 296, 2);
+			_MF_PERFORM_4_6(ref _MF_LCDATA);
+			return true;
+		}
+		return false;
+	}
+
+	private void _MF_PERFORM_4_5(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		CallFileHandler(128, ref _MF_LCDATA);
+	}
+
 	
 	public void _MF_CANCEL()
 	{

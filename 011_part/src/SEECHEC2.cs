@@ -54,7 +54,9 @@ public partial class SEECHEC2 : IObjectControl
     private byte[] _MF_WSBLOCK;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = {
+        84, 80, 83, 73, 79, 69, 82, 82, 83, 69, 69, 67, 72, 69, 67, 50,
+        46, 68, 65, 84 };
 
     [StructLayout(LayoutKind.Auto)]
     private struct _MF_LCTYPE_1
@@ -135,6 +137,76 @@ public partial class SEECHEC2 : IObjectControl
     {
         return 1 == this.statusFlag;
     }
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (_MF_FIRST_TIME_1 == 0)
+        {
+            _MF_FIRST_TIME_1 = 1;
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 1712);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 1712, (byte)0, 216);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 1424, _MF_LITBLOCK, 0, 8);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 1440, _MF_LITBLOCK, 8, 12);
+            _MF_WSBLOCK[1712 + 7] = 128;
+            MicroFocus.COBOL.Program.CompX.Store32bitU(1440U, _MF_WSBLOCK, 1712 + 16, 4);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 1712 + 20, 2);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 1712 + 28, 2);
+        }
+    }
+
+    /// <summary>Opens the file to add the caller's record at its end.</summary>
+    private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        p(3, ref _MF_LCDATA);
+        if (_MF_WSBLOCK[1432] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 208, _MF_WSBLOCK, 1432, 2);
+            _MF_PERFORM_4_3(ref _MF_LCDATA);
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>Writes the caller's record.</summary>
+    private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 0, _MF_LCDATA.y, _MF_LCDATA.z, 200);
+        p(243, ref _MF_LCDATA);
+        if (_MF_WSBLOCK[1432] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 208, _MF_WSBLOCK, 1432, 2);
+            _MF_PERFORM_4_3(ref _MF_LCDATA);
+            return true;
+        }
+        return false;
+    }
+
+    private void _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        p(128, ref _MF_LCDATA);
+    }
+
+    [Callable]
+    [DebugNameID("00000004")]
+    public int q(Reference parameters)
+    {
+        _MF_LCTYPE_1 _MF_LCDATA = new _MF_LCTYPE_1();
+        try
+        {
+            _MF_LCDATA._MF_THREAD_ID = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
+            _MF_INITDAT_00000004(ref _MF_LCDATA);
+            _MF_LCDATA.y = parameters.Bytes;
+            _MF_LCDATA.z = parameters.Index;
+            if (!_MF_PERFORM_4_0(ref _MF_LCDATA) && !_MF_PERFORM_4_1(ref _MF_LCDATA))
+                _MF_PERFORM_4_2(ref _MF_LCDATA);
+        }
+        finally
+        {
+            MicroFocus.COBOL.Program.Control.ProgramExit(_MF_LCDATA._MF_THREAD_ID);
+        }
+        return this.returnCode;
+    }
+
 
     public void _MF_CANCEL()
     {

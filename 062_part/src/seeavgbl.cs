@@ -41,7 +41,9 @@ public partial class seeavgbl : IObjectControl
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private byte[] _MF_WSBLOCK;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private static readonly byte[] _MF_LITBLOCK;
+	private static readonly byte[] _MF_LITBLOCK = {
+		84, 80, 83, 73, 79, 69, 82, 82, 83, 69, 69, 65, 86, 71, 66, 76,
+		46, 68, 65, 84 };
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL
 	{
@@ -124,6 +126,55 @@ public partial class seeavgbl : IObjectControl
 
 		return callResult;
 	}
+	[System.Diagnostics.DebuggerHidden]
+	private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		if (_MF_FIRST_TIME_1 == 0)
+		{
+			_MF_FIRST_TIME_1 = 1;
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 1192);
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 1192, (byte)0, 216);
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 904, _MF_LITBLOCK, 0, 8);
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 920, _MF_LITBLOCK, 8, 12);
+			_MF_WSBLOCK[1192 + 7] = 128;
+			MicroFocus.COBOL.Program.CompX.Store32bitU(920U, _MF_WSBLOCK, 1192 + 16, 4);
+			MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 1192 + 20, 2);
+			MicroFocus.COBOL.Program.CompX.Store32bitU(260U, _MF_WSBLOCK, 1192 + 28, 2);
+		}
+	}
+
+	/// <summary>Opens the file to add the caller's record at its end.</summary>
+	private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		CallFileHandler(3, ref _MF_LCDATA);
+		if (_MF_WSBLOCK[912] != 48)
+		{
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 264, _MF_WSBLOCK, 912, 2);
+			_MF_PERFORM_4_3(ref _MF_LCDATA);
+			return true;
+		}
+		return false;
+	}
+
+	/// <summary>Writes the caller's record.</summary>
+	private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 0, _MF_LCDATA.paramBytes, _MF_LCDATA.paramIndex, 260);
+		CallFileHandler(243, ref _MF_LCDATA);
+		if (_MF_WSBLOCK[912] != 48)
+		{
+			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 264, _MF_WSBLOCK, 912, 2);
+			_MF_PERFORM_4_3(ref _MF_LCDATA);
+			return true;
+		}
+		return false;
+	}
+
+	private void _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		CallFileHandler(128, ref _MF_LCDATA);
+	}
+
 
 	public void _MF_CANCEL()
 	{

@@ -94,6 +94,61 @@ public partial class SEEBRNCH : IObjectControl {
     [DebuggerHidden]
     private System.Boolean IsStatusFlagSet()
     { return 1 == statusFlag; }
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (_MF_FIRST_TIME_1 == 0)
+        {
+            _MF_FIRST_TIME_1 = 1;
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 656);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 656, (byte)0, 216);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 368, _MF_LITBLOCK, 0, 8);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 384, _MF_LITBLOCK, 8, 12);
+            _MF_WSBLOCK[656 + 7] = 128;
+            MicroFocus.COBOL.Program.CompX.Store32bitU(384U, _MF_WSBLOCK, 656 + 16, 4);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 656 + 20, 2);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 656 + 28, 2);
+        }
+    }
+
+    /// <summary>Opens the file to add the caller's record at its end.</summary>
+    private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        CallFileHandler(3, ref _MF_LCDATA);
+        if (_MF_WSBLOCK[376] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 208, _MF_WSBLOCK, 376, 2);
+            _MF_PERFORM_4_4(ref _MF_LCDATA);
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>Taken when the status flag is set; nothing sets it here.</summary>
+    private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
+    /// <summary>Writes the caller's record.</summary>
+    private bool _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 0, _MF_LCDATA.linkageBytes, _MF_LCDATA.linkageIndex, 200);
+        CallFileHandler(243, ref _MF_LCDATA);
+        if (_MF_WSBLOCK[376] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 208, _MF_WSBLOCK, 376, 2);
+            _MF_PERFORM_4_4(ref _MF_LCDATA);
+            return true;
+        }
+        return false;
+    }
+
+    private void _MF_PERFORM_4_3(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        CallFileHandler(128, ref _MF_LCDATA);
+    }
+
 
     public void _MF_CANCEL() {
         if (_MF_FIRST_TIME_1 != 0) {
@@ -126,7 +181,9 @@ public partial class SEEBRNCH : IObjectControl {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private byte[] _MF_WSBLOCK;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = {
+        84, 80, 83, 73, 79, 69, 82, 82, 83, 69, 69, 66, 82, 78, 67, 72,
+        46, 68, 65, 84 };
 
     [StructLayout(LayoutKind.Auto)]
     private struct _MF_LCTYPE_1 {

@@ -189,6 +189,73 @@ public RunUnitThread _MF_THREAD_ID;
 /// This does nothing unless _MF_FIRST_TIME_1 is nonzero. It clears the flag afterwards, so a second
 /// cancel does nothing.
 /// </summary>
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        if (_MF_FIRST_TIME_1 == 0)
+        {
+            _MF_FIRST_TIME_1 = 1;
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 46584);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 46584, (byte)0, 216);
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_WSBLOCK, 840, 8, "TPSIOERR", this);
+            MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_WSBLOCK, 864, 80, "SEECALEN.DAT", this);
+            _MF_WSBLOCK[46584 + 7] = 128;
+            MicroFocus.COBOL.Program.CompX.Store32bitU(864U, _MF_WSBLOCK, 46584 + 16, 4);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 46584 + 20, 2);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(240U, _MF_WSBLOCK, 46584 + 28, 2);
+        }
+    }
+
+    /// <summary>Opens the file to add the caller's record at its end.</summary>
+    private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        CallFileHandler(3, ref _MF_LCDATA);
+        if (_MF_WSBLOCK[856] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 248, _MF_WSBLOCK, 856, 2);
+            _MF_PERFORM_4_6(ref _MF_LCDATA);
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>Print option 3; nothing sets the option here.</summary>
+    private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
+    /// <summary>Print option 2; nothing sets the option here.</summary>
+    private bool _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
+    /// <summary>Print option 1; nothing sets the option here.</summary>
+    private bool _MF_PERFORM_4_3(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        return false;
+    }
+
+    /// <summary>Writes the caller's record.</summary>
+    private bool _MF_PERFORM_4_4(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 0, _MF_LCDATA.LinkageBytes, _MF_LCDATA.LinkageOffset, 240);
+        CallFileHandler(243, ref _MF_LCDATA);
+        if (_MF_WSBLOCK[856] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 248, _MF_WSBLOCK, 856, 2);
+            _MF_PERFORM_4_6(ref _MF_LCDATA);
+            return true;
+        }
+        return false;
+    }
+
+    private void _MF_PERFORM_4_5(ref _MF_LCTYPE_1 _MF_LCDATA)
+    {
+        CallFileHandler(128, ref _MF_LCDATA);
+    }
+
 public void _MF_CANCEL()
 {
     if (_MF_FIRST_TIME_1 != 0) {

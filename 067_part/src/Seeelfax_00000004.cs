@@ -45,7 +45,9 @@ public partial class seeelfax : MicroFocus.COBOL.Program.IObjectControl
   private byte[] _MF_WSBLOCK;
   
   [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-  private static readonly byte[] _MF_LITBLOCK;
+  private static readonly byte[] _MF_LITBLOCK = {
+    84, 80, 83, 73, 79, 69, 82, 82, 83, 69, 69, 69, 76, 70, 65, 88,
+    46, 68, 65, 84 };
   [SpecialName]
   private void CallFileHandler(int _MF_FHPARAM, ref _MF_LCTYPE_1 _MF_LCDATA)
   {
@@ -122,6 +124,61 @@ public partial class seeelfax : MicroFocus.COBOL.Program.IObjectControl
   [SpecialName]
   [DebuggerHidden]
   private bool IsParamStatusFlagSet() => 1 == paramStatusFlag;
+  [System.Diagnostics.DebuggerHidden]
+  private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
+    if (_MF_FIRST_TIME_1 == 0)
+    {
+      _MF_FIRST_TIME_1 = 1;
+      MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 1144);
+      MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 1144, (byte)0, 216);
+      MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 856, _MF_LITBLOCK, 0, 8);
+      MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 872, _MF_LITBLOCK, 8, 12);
+      _MF_WSBLOCK[1144 + 7] = 128;
+      MicroFocus.COBOL.Program.CompX.Store32bitU(872U, _MF_WSBLOCK, 1144 + 16, 4);
+      MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 1144 + 20, 2);
+      MicroFocus.COBOL.Program.CompX.Store32bitU(280U, _MF_WSBLOCK, 1144 + 28, 2);
+    }
+  }
+
+  /// <summary>Opens the file to add the caller's record at its end.</summary>
+  private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
+    CallFileHandler(3, ref _MF_LCDATA);
+    if (_MF_WSBLOCK[864] != 48)
+    {
+      MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 288, _MF_WSBLOCK, 864, 2);
+      _MF_PERFORM_4_4(ref _MF_LCDATA);
+      return true;
+    }
+    return false;
+  }
+
+  /// <summary>Taken when the status flag is set; nothing sets it here.</summary>
+  private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
+    return false;
+  }
+
+  /// <summary>Writes the caller's record.</summary>
+  private bool _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
+    MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 0, _MF_LCDATA.RecordBytes, _MF_LCDATA.RecordIndex, 280);
+    CallFileHandler(243, ref _MF_LCDATA);
+    if (_MF_WSBLOCK[864] != 48)
+    {
+      MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 288, _MF_WSBLOCK, 864, 2);
+      _MF_PERFORM_4_4(ref _MF_LCDATA);
+      return true;
+    }
+    return false;
+  }
+
+  private void _MF_PERFORM_4_3(ref _MF_LCTYPE_1 _MF_LCDATA)
+  {
+    CallFileHandler(128, ref _MF_LCDATA);
+  }
+
   public void _MF_CANCEL()
   {
     // Files are closed only when the first-time flag is nonzero; clearing it afterwards makes a

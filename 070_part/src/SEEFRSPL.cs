@@ -28,7 +28,9 @@ public partial class SEEFRSPL : Program.IObjectControl
     [DebuggerBrowsable(    DebuggerBrowsableState.Never)]
     private byte[] _MF_WSBLOCK;
     [DebuggerBrowsable(    DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = {
+        84, 80, 83, 73, 79, 69, 82, 82, 83, 69, 69, 70, 82, 83, 80, 76,
+        46, 68, 65, 84 };
     [DebuggerBrowsable(    DebuggerBrowsableState.Never)]
     public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL 
     { 
@@ -96,6 +98,54 @@ public partial class SEEFRSPL : Program.IObjectControl
     {
       return 0 == (System.Int32) this.flagByte;
     }
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITDAT_00000004()
+    {
+        if (_MF_FIRST_TIME_1 == 0)
+        {
+            _MF_FIRST_TIME_1 = 1;
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 4232);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 4232, (byte)0, 216);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 2072, _MF_LITBLOCK, 0, 8);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 2088, _MF_LITBLOCK, 8, 12);
+            _MF_WSBLOCK[4232 + 7] = 128;
+            MicroFocus.COBOL.Program.CompX.Store32bitU(2088U, _MF_WSBLOCK, 4232 + 16, 4);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 4232 + 20, 2);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(190U, _MF_WSBLOCK, 4232 + 28, 2);
+        }
+    }
+
+    /// <summary>Opens the file to add the caller's record at its end.</summary>
+    private bool _MF_PERFORM_4_0()
+    {
+        CallFileHandler(3);
+        if (_MF_WSBLOCK[2080] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 192, _MF_WSBLOCK, 2080, 2);
+            _MF_PERFORM_4_3();
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>Writes the record area.</summary>
+    private bool _MF_PERFORM_4_1()
+    {
+        CallFileHandler(243);
+        if (_MF_WSBLOCK[2080] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 192, _MF_WSBLOCK, 2080, 2);
+            _MF_PERFORM_4_3();
+            return true;
+        }
+        return false;
+    }
+
+    private void _MF_PERFORM_4_2()
+    {
+        CallFileHandler(128);
+    }
+
     public void _MF_CANCEL()
     {
       if (this._MF_FIRST_TIME_1 != 0)

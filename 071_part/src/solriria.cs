@@ -114,7 +114,9 @@ public partial class solriria : MicroFocus.COBOL.Program.IObjectControl
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private byte[] _MF_WSBLOCK;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static readonly byte[] _MF_LITBLOCK;
+        private static readonly byte[] _MF_LITBLOCK = {
+        84, 80, 83, 73, 79, 69, 82, 82, 83, 79, 76, 82, 73, 82, 73, 65,
+        46, 68, 65, 84 };
     #endregion
     #region Properties
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -148,6 +150,73 @@ public partial class solriria : MicroFocus.COBOL.Program.IObjectControl
         {
             return 9 == option;
         }
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+        {
+            if (_MF_FIRST_TIME_1 == 0)
+            {
+                _MF_FIRST_TIME_1 = 1;
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 3560);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 3560, (byte)0, 216);
+                MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 768, _MF_LITBLOCK, 0, 8);
+                MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 784, _MF_LITBLOCK, 8, 12);
+                _MF_WSBLOCK[3560 + 7] = 128;
+                MicroFocus.COBOL.Program.CompX.Store32bitU(784U, _MF_WSBLOCK, 3560 + 16, 4);
+                MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 3560 + 20, 2);
+                MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 3560 + 28, 2);
+            }
+        }
+
+        /// <summary>Opens the file to add the caller's record at its end.</summary>
+        private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+        {
+            CallFileHandler(3, ref _MF_LCDATA);
+            if (_MF_WSBLOCK[776] != 48)
+            {
+                MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 208, _MF_WSBLOCK, 776, 2);
+                _MF_PERFORM_4_6(ref _MF_LCDATA);
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>Option 1; nothing sets the option here.</summary>
+        private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+        {
+            return false;
+        }
+
+        /// <summary>Option 2; nothing sets the option here.</summary>
+        private bool _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+        {
+            return false;
+        }
+
+        /// <summary>Option 9; nothing sets the option here.</summary>
+        private bool _MF_PERFORM_4_3(ref _MF_LCTYPE_1 _MF_LCDATA)
+        {
+            return false;
+        }
+
+        /// <summary>Writes the caller's record.</summary>
+        private bool _MF_PERFORM_4_4(ref _MF_LCTYPE_1 _MF_LCDATA)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 0, _MF_LCDATA.parameterBytes, _MF_LCDATA.parameterOffset, 200);
+            CallFileHandler(243, ref _MF_LCDATA);
+            if (_MF_WSBLOCK[776] != 48)
+            {
+                MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 208, _MF_WSBLOCK, 776, 2);
+                _MF_PERFORM_4_6(ref _MF_LCDATA);
+                return true;
+            }
+            return false;
+        }
+
+        private void _MF_PERFORM_4_5(ref _MF_LCTYPE_1 _MF_LCDATA)
+        {
+            CallFileHandler(128, ref _MF_LCDATA);
+        }
+
         public void _MF_CANCEL()
         {
             if (_MF_FIRST_TIME_1 != 0)

@@ -22,7 +22,9 @@ public partial class SEEINVC : MicroFocus.COBOL.Program.IObjectControl
    [System.Diagnostics.DebuggerBrowsable((System.Diagnostics.DebuggerBrowsableState.Never))]
    private byte[] _MF_WSBLOCK;
    [System.Diagnostics.DebuggerBrowsable((System.Diagnostics.DebuggerBrowsableState.Never))]
-   private static readonly byte[] _MF_LITBLOCK;
+   private static readonly byte[] _MF_LITBLOCK = {
+      84, 80, 83, 73, 79, 69, 82, 82, 83, 69, 69, 73, 78, 86, 67, 46,
+      68, 65, 84 };
    [System.Diagnostics.DebuggerBrowsable((System.Diagnostics.DebuggerBrowsableState.Never))]
    public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL
    {
@@ -112,6 +114,55 @@ public partial class SEEINVC : MicroFocus.COBOL.Program.IObjectControl
       // This is reached only if StopRun returns control.
       return returnCode;
    }
+   [System.Diagnostics.DebuggerHidden]
+   private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+   {
+      if (_MF_FIRST_TIME_1 == 0)
+      {
+         _MF_FIRST_TIME_1 = 1;
+         MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 808);
+         MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 808, (byte)0, 216);
+         MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 520, _MF_LITBLOCK, 0, 8);
+         MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 536, _MF_LITBLOCK, 8, 11);
+         _MF_WSBLOCK[808 + 7] = 128;
+         MicroFocus.COBOL.Program.CompX.Store32bitU(536U, _MF_WSBLOCK, 808 + 16, 4);
+         MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 808 + 20, 2);
+         MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 808 + 28, 2);
+      }
+   }
+
+   /// <summary>Opens the file to add the caller's record at its end.</summary>
+   private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+   {
+      CallFileHandler(3, ref _MF_LCDATA);
+      if (_MF_WSBLOCK[528] != 48)
+      {
+         MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 208, _MF_WSBLOCK, 528, 2);
+         _MF_PERFORM_4_3(ref _MF_LCDATA);
+         return true;
+      }
+      return false;
+   }
+
+   /// <summary>Writes the caller's record.</summary>
+   private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+   {
+      MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 0, _MF_LCDATA.linkageBytes, _MF_LCDATA.linkageIndex, 200);
+      CallFileHandler(243, ref _MF_LCDATA);
+      if (_MF_WSBLOCK[528] != 48)
+      {
+         MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 208, _MF_WSBLOCK, 528, 2);
+         _MF_PERFORM_4_3(ref _MF_LCDATA);
+         return true;
+      }
+      return false;
+   }
+
+   private void _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+   {
+      CallFileHandler(128, ref _MF_LCDATA);
+   }
+
    
    public void _MF_CANCEL()
    {

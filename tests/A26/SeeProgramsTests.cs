@@ -1,0 +1,86 @@
+using System;
+using System.IO;
+using MicroFocus.COBOL.Program;
+using Xunit;
+
+// The SEE programs add their caller's record to their own line sequential file, which must be there.
+[Collection("COBDATA")]
+public class SeeProgramsTests : IDisposable
+{
+    private readonly string data = Path.Combine(Path.GetTempPath(), "a26-" + Guid.NewGuid().ToString("N"));
+    private string program;
+
+    public SeeProgramsTests()
+    {
+        Directory.CreateDirectory(data);
+        Environment.SetEnvironmentVariable("COBDATA", data);
+    }
+
+    public void Dispose()
+    {
+        Control.Cancel(program, null);
+        Directory.Delete(data, true);
+    }
+
+    private static Reference Area(string text)
+    {
+        byte[] area = new byte[1000];
+        Helper.MoveStringToAlpha(area, 0, area.Length, text, null);
+        return new Reference(area, 0, area.Length);
+    }
+
+    [Theory]
+    [InlineData("SEECKING", "SEECKING", "SEECKING.DAT")]
+    [InlineData("SEECHEC2", "SEECHEC4", "SEECHEC2.DAT")]
+    [InlineData("seeavgbl", "seeavgbl", "SEEAVGBL.DAT")]
+    [InlineData("SEEBRNCH", "SEEBRNCH", "SEEBRNCH.DAT")]
+    [InlineData("SEECALEN", "SEECALEN", "SEECALEN.DAT")]
+    [InlineData("seecards", "seecards", "SEECARDS.DAT")]
+    [InlineData("seeelfax", "seeelfax", "SEEELFAX.DAT")]
+    [InlineData("seefgnka", "seefgnka", "SEEFGNKA.DAT")]
+    [InlineData("solriria", "solriria", "SOLRIRIA.DAT")]
+    [InlineData("seememo", "seememo", "SEEMEMO.DAT")]
+    public void EntryAddsTheCallersRecordToItsFile(string name, string entry, string file)
+    {
+        program = name;
+        string path = Path.Combine(data, file);
+        File.WriteAllText(path, "EARLIER\r\n");
+
+        Assert.Equal(0, Control.Call(0u, entry, new object[] { Area("RECORD OF " + name) }, null));
+
+        Assert.Equal(new[] { "EARLIER", "RECORD OF " + name }, File.ReadAllLines(path));
+    }
+
+    [Fact]
+    public void SeeinvcAddsTheRecordAndStopsTheRun()
+    {
+        program = "SEEINVC";
+        File.WriteAllText(Path.Combine(data, "SEEINVC.DAT"), "");
+
+        StopRunException stop = Assert.Throws<StopRunException>(() => Control.Call(0u, "SEEINVC", new object[] { Area("INVOICE 17") }, null));
+
+        Assert.Equal(0, stop.ReturnCode);
+        Assert.Equal(new[] { "INVOICE 17" }, File.ReadAllLines(Path.Combine(data, "SEEINVC.DAT")));
+    }
+
+    [Fact]
+    public void SeefrsplAddsItsBlankRecord()
+    {
+        program = "SEEFRSPL";
+        File.WriteAllText(Path.Combine(data, "SEEFRSPL.DAT"), "");
+
+        Assert.Equal(0, Control.Call(0u, "SEEFRSPL", null, null));
+
+        Assert.Equal(new[] { "" }, File.ReadAllLines(Path.Combine(data, "SEEFRSPL.DAT")));
+    }
+
+    [Fact]
+    public void MissingFileGoesToTheErrorProgram()
+    {
+        // FILE-ERROR calls TPSIOERR, which has no entry point in this code: the call fails.
+        program = "seeavgbl";
+        InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => Control.Call(0u, "seeavgbl", new object[] { Area("X") }, null));
+        Assert.Contains("TPSIOERR", e.Message);
+        Assert.False(File.Exists(Path.Combine(data, "SEEAVGBL.DAT")));
+    }
+}
