@@ -27,7 +27,9 @@ private int _MF_FIRST_TIME_1;
 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 private byte[] _MF_WSBLOCK;
 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-private static readonly byte[] _MF_LITBLOCK;
+private static readonly byte[] _MF_LITBLOCK = {
+        84, 80, 83, 73, 79, 69, 82, 82, 83, 69, 69, 70, 71, 78, 67, 75,
+        46, 68, 65, 84 };
 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL {
     [System.Diagnostics.DebuggerHidden]
@@ -131,6 +133,48 @@ private bool IsStatus12() => 12 == statusCode;
 [System.Runtime.CompilerServices.SpecialName]
 [System.Diagnostics.DebuggerHidden]
 private bool IsFlagSet() => 1 == flag;
+[System.Diagnostics.DebuggerHidden]
+private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+{
+    if (_MF_FIRST_TIME_1 == 0)
+    {
+        _MF_FIRST_TIME_1 = 1;
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 1800);
+        MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 1800, (byte)0, 216);
+        MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 1512, _MF_LITBLOCK, 0, 8);
+        MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 1528, _MF_LITBLOCK, 8, 12);
+        _MF_WSBLOCK[1800 + 7] = 128;
+        MicroFocus.COBOL.Program.CompX.Store32bitU(1528U, _MF_WSBLOCK, 1800 + 16, 4);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 1800 + 20, 2);
+        MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 1800 + 28, 2);
+    }
+}
+
+/// <summary>The program's paragraphs, performed as one range (65538: from the first to the last): opens the
+/// file, adds the caller's record and closes it; a failed open or write goes to the error routine.</summary>
+private bool _MF_PERFORM_4_11(int _MF_RANGE, ref SEEFGNCK._MF_LCTYPE_1 _MF_LCDATA)
+{
+    CallFileHandler(3, ref _MF_LCDATA);
+    if (_MF_WSBLOCK[1520] != 48)
+    {
+        MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 208, _MF_WSBLOCK, 1520, 2);
+        returnCode = (int)MicroFocus.COBOL.Program.Control.Call(0U, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 1512, 8, this), new object[] { new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 208, 44, -1744830464) }, this);
+        MicroFocus.COBOL.Program.Control.Cancel(_MF_WSBLOCK, 1512, 8, this);
+        return true;
+    }
+    MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 0, _MF_LCDATA.linkageBytes, _MF_LCDATA.linkageIndex, 200);
+    CallFileHandler(243, ref _MF_LCDATA);
+    if (_MF_WSBLOCK[1520] != 48)
+    {
+        MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 208, _MF_WSBLOCK, 1520, 2);
+        returnCode = (int)MicroFocus.COBOL.Program.Control.Call(0U, MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_WSBLOCK, 1512, 8, this), new object[] { new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 208, 44, -1744830464) }, this);
+        MicroFocus.COBOL.Program.Control.Cancel(_MF_WSBLOCK, 1512, 8, this);
+        return true;
+    }
+    CallFileHandler(128, ref _MF_LCDATA);
+    return false;
+}
+
 
 public void _MF_CANCEL() {
     // A zero flag means no handler call is made, so cancelling a fresh instance does nothing.

@@ -25,7 +25,10 @@ public partial class seemalt : MicroFocus.COBOL.Program.IObjectControl {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     private byte[] _MF_WSBLOCK;
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private static readonly byte[] _MF_LITBLOCK;
+    private static readonly byte[] _MF_LITBLOCK = {
+        84, 80, 83, 73, 79, 69, 82, 82, 67, 58, 92, 83, 69, 69, 77, 65,
+        76, 84, 46, 68, 65, 84, 67, 58, 92, 83, 69, 69, 77, 65, 76, 84,
+        46, 79, 85, 84 };
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     public virtual MicroFocus.COBOL.Program.ObjectControl _MF_CONTROL {
         [System.Diagnostics.DebuggerHidden]
@@ -201,6 +204,69 @@ public partial class seemalt : MicroFocus.COBOL.Program.IObjectControl {
         }
         return returnCode;
     }
+    [System.Diagnostics.DebuggerHidden]
+    private void _MF_INITDAT_00000004()
+    {
+        if (_MF_FIRST_TIME_1 == 0)
+        {
+            _MF_FIRST_TIME_1 = 1;
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 4656);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 4656, (byte)0, 216);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 3512, _MF_LITBLOCK, 0, 8);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 3536, _MF_LITBLOCK, 8, 14);
+            MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 4872, (byte)0, 216);
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 3792, _MF_LITBLOCK, 22, 14);
+            _MF_WSBLOCK[4872 + 7] = 128;
+            MicroFocus.COBOL.Program.CompX.Store32bitU(3792U, _MF_WSBLOCK, 4872 + 16, 4);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(256U, _MF_WSBLOCK, 4872 + 20, 2);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(230U, _MF_WSBLOCK, 4872 + 28, 2);
+            _MF_WSBLOCK[4656 + 7] = 128;
+            MicroFocus.COBOL.Program.CompX.Store32bitU(3536U, _MF_WSBLOCK, 4656 + 16, 4);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(256U, _MF_WSBLOCK, 4656 + 20, 2);
+            MicroFocus.COBOL.Program.CompX.Store32bitU(230U, _MF_WSBLOCK, 4656 + 28, 2);
+        }
+    }
+
+    /// <summary>Nothing precedes reading the drive here.</summary>
+    private bool _MF_PERFORM_4_0()
+    {
+        return false;
+    }
+
+    /// <summary>Opens the file named on the current drive for input and the copy for output.</summary>
+    private bool _MF_PERFORM_4_2()
+    {
+        FirstFileHandler(0);
+        if (_MF_WSBLOCK[3520] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 232, _MF_WSBLOCK, 3520, 2);
+            _MF_PERFORM_4_4();
+            return true;
+        }
+        SecondFileHandler(1);
+        if (_MF_WSBLOCK[3520] != 48)
+        {
+            MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 232, _MF_WSBLOCK, 3520, 2);
+            _MF_PERFORM_4_4();
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>Copies every record of the first file to the second and closes both.</summary>
+    private void _MF_PERFORM_4_3()
+    {
+        while (true)
+        {
+            FirstFileHandler(245);
+            if (_MF_WSBLOCK[3520] != 48)
+                break;
+            SecondFileHandler(243);
+        }
+        FirstFileHandler(128);
+        SecondFileHandler(128);
+    }
+
 
 
     public void _MF_CANCEL()

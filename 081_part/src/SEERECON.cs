@@ -169,6 +169,82 @@ public partial class SEERECON : IObjectControl
 	{
 		return WSOPEN == 1; 
 	}
+	[System.Diagnostics.DebuggerHidden]
+	private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		if (_MF_FIRST_TIME_1 == 0)
+		{
+			_MF_FIRST_TIME_1 = 1;
+			Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 896);
+			Alphanumeric.InitBlock(_MF_WSBLOCK, 896, (byte)0, 216);
+			Alphanumeric.CopyBlock(_MF_WSBLOCK, 504, _MF_LITBLOCK, 22, 8);
+			Alphanumeric.CopyBlock(_MF_WSBLOCK, 520, _MF_LITBLOCK, 30, 12);
+			_MF_WSBLOCK[896 + 7] = 128;
+			CompX.Store32bitU(520U, _MF_WSBLOCK, 896 + 16, 4);
+			CompX.Store32bitU(80U, _MF_WSBLOCK, 896 + 20, 2);
+			CompX.Store32bitU(245U, _MF_WSBLOCK, 896 + 28, 2);
+		}
+	}
+
+	/// <summary>Numbers the new record one past the records the file holds: opens it for input and
+	/// reads to its end.</summary>
+	private bool _MF_PERFORM_4_0(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		STATUSCOUNTER = 1U;
+		_MF_SET_FH(0, ref _MF_LCDATA);
+		if (_MF_WSBLOCK[512] != 48)
+		{
+			Alphanumeric.CopyBlock(_MF_WSBLOCK, 248, _MF_WSBLOCK, 512, 2);
+			_MF_PERFORM_4_6(ref _MF_LCDATA);
+			return true;
+		}
+		while (true)
+		{
+			_MF_SET_FH(245, ref _MF_LCDATA);
+			if (_MF_WSBLOCK[512] != 48)
+				break;
+			STATUSCOUNTER++;
+		}
+		_MF_SET_FH(128, ref _MF_LCDATA);
+		return false;
+	}
+
+	/// <summary>Nothing found (GOTNONE); nothing sets that here.</summary>
+	private bool _MF_PERFORM_4_1(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		return false;
+	}
+
+	/// <summary>A key given (GOTKEY); nothing sets that here.</summary>
+	private bool _MF_PERFORM_4_2(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		return false;
+	}
+
+	/// <summary>The next record asked for (GOTNEXT); nothing sets that here.</summary>
+	private bool _MF_PERFORM_4_3(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		return false;
+	}
+
+	/// <summary>Opens the file to add the caller's record at its end.</summary>
+	private bool _MF_PERFORM_4_4(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		_MF_SET_FH(3, ref _MF_LCDATA);
+		if (_MF_WSBLOCK[512] != 48)
+		{
+			Alphanumeric.CopyBlock(_MF_WSBLOCK, 248, _MF_WSBLOCK, 512, 2);
+			_MF_PERFORM_4_6(ref _MF_LCDATA);
+			return true;
+		}
+		return false;
+	}
+
+	private void _MF_PERFORM_4_5(ref _MF_LCTYPE_1 _MF_LCDATA)
+	{
+		_MF_SET_FH(128, ref _MF_LCDATA);
+	}
+
 
 	public void _MF_CANCEL()
 	{
@@ -217,5 +293,8 @@ public partial class SEERECON : IObjectControl
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private byte[] _MF_WSBLOCK;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private static readonly byte[] _MF_LITBLOCK;
+	private static readonly byte[] _MF_LITBLOCK = {
+		49, 3, 17, 7, 33, 7, 17, 0, 6, 16, 36, 46, 44, 3, 33, 7,
+		33, 7, 17, 0, 6, 16, 84, 80, 83, 73, 79, 69, 82, 82, 83, 69,
+		69, 82, 69, 67, 79, 78, 46, 68, 65, 84 };
 }

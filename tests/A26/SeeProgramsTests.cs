@@ -40,6 +40,7 @@ public class SeeProgramsTests : IDisposable
     [InlineData("seefgnka", "seefgnka", "SEEFGNKA.DAT")]
     [InlineData("solriria", "solriria", "SOLRIRIA.DAT")]
     [InlineData("seememo", "seememo", "SEEMEMO.DAT")]
+    [InlineData("SEEFGNCK", "SEEFGNCK", "SEEFGNCK.DAT")]
     public void EntryAddsTheCallersRecordToItsFile(string name, string entry, string file)
     {
         program = name;
@@ -72,6 +73,32 @@ public class SeeProgramsTests : IDisposable
         Assert.Equal(0, Control.Call(0u, "SEEFRSPL", null, null));
 
         Assert.Equal(new[] { "" }, File.ReadAllLines(Path.Combine(data, "SEEFRSPL.DAT")));
+    }
+
+    [Fact]
+    public void SeereconAddsAnEmptyRecordNumberedOnePastTheRecordsTheFileHolds()
+    {
+        program = "SEERECON";
+        string path = Path.Combine(data, "SEERECON.DAT");
+        File.WriteAllText(path, "FIRST\r\nSECOND\r\n");
+
+        Assert.Equal(0, Control.Call(0u, "SEERECON", new object[] { Area("CUSTOMERS") }, null));
+
+        string[] lines = File.ReadAllLines(path);
+        Assert.Equal(3, lines.Length);
+        Assert.StartsWith("0000000003 00 00000000 00000000 $         0.00 $         0.00     $          0.00", lines[2]);
+    }
+
+    [Fact]
+    public void SeemaltCopiesTheFileOnTheCurrentDrive()
+    {
+        program = "seemalt";
+        Directory.CreateDirectory(Path.Combine(data, "C"));
+        File.WriteAllText(Path.Combine(data, "C", "SEEMALT.DAT"), "ONE\r\nTWO\r\n");
+
+        Assert.Equal(0, Control.Call(0u, "seemalt", null, null));
+
+        Assert.Equal(new[] { "ONE", "TWO" }, File.ReadAllLines(Path.Combine(data, "C", "SEEMALT.OUT")));
     }
 
     [Fact]
