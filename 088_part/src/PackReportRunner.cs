@@ -25,7 +25,8 @@ using System.Diagnostics;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private byte[] _MF_WSBLOCK;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private static readonly byte[] _MF_LITBLOCK;
+            private static readonly byte[] _MF_LITBLOCK = {
+                80, 65, 67, 75, 82, 80, 84, 46, 68, 65, 84 };
         #pragma warning restore 1591
 
         private void CallFileHandler (int _MF_FHPARAM) {
@@ -77,7 +78,38 @@ using System.Diagnostics;
         public int TESTMAILPACRPT () {
             return Execute ();
         }
-        
+        [System.Diagnostics.DebuggerHidden]
+        private void _MF_INITDAT_00000004()
+        {
+            if (_MF_FIRST_TIME_1 == 0)
+            {
+                _MF_FIRST_TIME_1 = 1;
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 0, (byte)32, 3944);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 3944, (byte)0, 216);
+                MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 216, _MF_LITBLOCK, 0, 11);
+                _MF_WSBLOCK[3944 + 7] = 128;
+                MicroFocus.COBOL.Program.CompX.Store32bitU(216U, _MF_WSBLOCK, 3944 + 16, 4);
+                MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 3944 + 20, 2);
+                MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 3944 + 28, 2);
+            }
+        }
+
+        /// <summary>The program's paragraphs, performed as ranges: 720904 opens the report file to add to it,
+        /// 65538 writes the report record and closes the file; true when the file handler fails.</summary>
+        private bool _MF_PERFORM_4_9(int _MF_RANGE)
+        {
+            if (_MF_RANGE == 720904)
+            {
+                CallFileHandler(3);
+                return _MF_WSBLOCK[208] != 48;
+            }
+            CallFileHandler(243);
+            if (_MF_WSBLOCK[208] != 48)
+                return true;
+            CallFileHandler(128);
+            return false;
+        }
+
         public void _MF_CANCEL () {
             if (_MF_FIRST_TIME_1 != 0) {
                 // The handler is called only when the byte at 3951 is below 128; clearing the flag

@@ -102,6 +102,44 @@ public class SeeProgramsTests : IDisposable
     }
 
     [Fact]
+    public void SeemailCopiesTheImportDatesUpToTheFirstBlankOne()
+    {
+        program = "SEEMAIL";
+        File.WriteAllText(Path.Combine(data, "SEEMAIL.DAT"), "01/02/2020 KEPT\r\n03/04/2021\r\n\r\n05/06/2022\r\n");
+
+        Assert.Equal(0, Control.Call(0u, "SEEMAILAC2", null, null));
+
+        Assert.Equal(new[] { "01/02/2020", "03/04/2021" }, File.ReadAllLines(Path.Combine(data, "SEEMAIL.OUT")));
+    }
+
+    [Fact]
+    public void PackReportRunnerAddsItsRecordAndStopsTheRun()
+    {
+        program = "PackReportRunner";
+        File.WriteAllText(Path.Combine(data, "PACKRPT.DAT"), "");
+
+        Assert.Equal(0, Assert.Throws<StopRunException>(() => Control.Call(0u, "TESTMAILPACRPT", null, null)).ReturnCode);
+
+        Assert.Equal(new[] { "" }, File.ReadAllLines(Path.Combine(data, "PACKRPT.DAT")));
+    }
+
+    [Fact]
+    public void PackReportRunnerWithoutItsFileReturnsWithoutStoppingTheRun()
+    {
+        program = "PackReportRunner";
+        Assert.Equal(0, Control.Call(0u, "PackReportRunner", null, null));
+        Assert.False(File.Exists(Path.Combine(data, "PACKRPT.DAT")));
+    }
+
+    [Fact]
+    public void SeeadminStopsAtItsWorkerWhoseNameNoCodeGives()
+    {
+        program = "SEEADMIN";
+        InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => Control.Call(0u, "SEEADMIN", null, null));
+        Assert.Equal("program not found: ", e.Message);
+    }
+
+    [Fact]
     public void MissingFileGoesToTheErrorProgram()
     {
         // FILE-ERROR calls TPSIOERR, which has no entry point in this code: the call fails.
