@@ -10,7 +10,7 @@ public class SignOnProgramTests
         Helper.MoveStringToAlpha(area.Bytes, 0, 80, "USER01", null);
         try
         {
-            Assert.Equal(0, Control.Call(0u, "m", new object[] { area }, null));
+            Assert.Equal(0, Control.Call(0u, "SEELOGON", new object[] { area }, null));
             Assert.Equal("USER01", Helper.MoveAlphaToString(area.Bytes, 0, 80, null).TrimEnd());
         }
         finally
