@@ -186,8 +186,9 @@ public partial class SEECHEC2 : IObjectControl
         p(128, ref _MF_LCDATA);
     }
 
+    [Callable]
     [DebugNameID("00000004")]
-    private int q(Reference parameters)
+    public int q(Reference parameters)
     {
         _MF_LCTYPE_1 _MF_LCDATA = new _MF_LCTYPE_1();
         try
