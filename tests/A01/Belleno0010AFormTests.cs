@@ -10,11 +10,11 @@ public class Belleno0010AFormTests
         using (BELLENO0010AForm form = new BELLENO0010AForm())
         {
             form.Show();
-            A01Forms.Key(form, "Key_Up", Keys.Return);
+            A20Forms.Key(form, Keys.Return, "Key_Up");
             Assert.Equal(1, form.NoPassword);
-            Assert.Equal("Invalid Entry", A01Forms.Text(form, "lblMenuLine"));
-            A01Forms.Type(form, "txtVerifyPassword", "SECRET");
-            A01Forms.Key(form, "Key_Up", Keys.Return);
+            Assert.Equal("Invalid Entry", A20Forms.Text(form, "lblMenuLine"));
+            A20Forms.Type(form, "txtVerifyPassword", "SECRET");
+            A20Forms.Key(form, Keys.Return, "Key_Up");
             Assert.Equal(0, form.NoPassword);
             Assert.Equal("Enter Key", form.ExitFlag);
             Assert.Equal("SECRET", form.MoveWords.TrimEnd());

@@ -15,15 +15,15 @@ public class Belleno0010DFormTests
             form.set___n559f4d3920b3850c55f77904(1, "SECOND PERIOD");
             form.qfg = "ENTER LINE NUMBER";
             form.Show();
-            Assert.Equal("2", A01Forms.Text(form, "lblLine02"));
-            Assert.Equal("SECOND PERIOD", A01Forms.Text(form, "lblDescript02").TrimEnd());
-            A01Forms.Type(form, "txtLineNumber", "7");
-            A01Forms.Key(form, "Key_Up", Keys.Return);
-            Assert.Equal("Inavalid Data", A01Forms.Text(form, "lblMenuLine"));
+            Assert.Equal("2", A20Forms.Text(form, "lblLine02"));
+            Assert.Equal("SECOND PERIOD", A20Forms.Text(form, "lblDescript02").TrimEnd());
+            A20Forms.Type(form, "txtLineNumber", "7");
+            A20Forms.Key(form, Keys.Return, "Key_Up");
+            Assert.Equal("Inavalid Data", A20Forms.Text(form, "lblMenuLine"));
             Assert.Null(form.KeyPressed);
-            A01Forms.Type(form, "txtLineNumber", "2");
-            Assert.Equal("ENTER LINE NUMBER", A01Forms.Text(form, "lblMenuLine").TrimEnd());
-            A01Forms.Key(form, "Key_Up", Keys.Return);
+            A20Forms.Type(form, "txtLineNumber", "2");
+            Assert.Equal("ENTER LINE NUMBER", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Key(form, Keys.Return, "Key_Up");
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal(2, form.qff);
         }

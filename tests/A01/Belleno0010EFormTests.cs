@@ -12,11 +12,11 @@ public class Belleno0010EFormTests
             form.set_CLIENT(0, "ACME SUPPLY");
             form.set_LAST_DATE(0, 123126);
             form.Show();
-            Assert.Equal("ACME SUPPLY", A01Forms.Text(form, "txt_CLIENT_1").TrimEnd());
-            Assert.Equal("12/31/26", A01Forms.Text(form, "lbl_LAST_DATE_1"));
+            Assert.Equal("ACME SUPPLY", A20Forms.Text(form, "txt_CLIENT_1").TrimEnd());
+            Assert.Equal("12/31/26", A20Forms.Text(form, "lbl_LAST_DATE_1"));
             // A zero date leaves its label blank.
-            Assert.Equal("", A01Forms.Text(form, "lbl_LAST_FROM_1"));
-            A01Forms.Key(form, "Key_Up", Keys.Next);
+            Assert.Equal("", A20Forms.Text(form, "lbl_LAST_FROM_1"));
+            A20Forms.Key(form, Keys.Next, "Key_Up");
             Assert.Equal("Page Down Key", form.WFDONE_FLAG);
         }
     }

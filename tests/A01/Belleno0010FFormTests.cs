@@ -13,11 +13,11 @@ public class Belleno0010FFormTests
             form[0] = 10226;
             form.set___n480ab3ee608df78196a5c699(0, "FIRST NATIONAL");
             form.Show();
-            Assert.Equal("ACME SUPPLY", A01Forms.Text(form, "lblClientName").TrimEnd());
-            Assert.Equal("01/02/26", A01Forms.Text(form, "lblReceiveDate1"));
-            Assert.Equal("FIRST NATIONAL", A01Forms.Text(form, "lblBankInfo1").TrimEnd());
-            Assert.Equal("", A01Forms.Text(form, "lblReceiveDate2"));
-            A01Forms.Key(form, "Key_Up", Keys.Return);
+            Assert.Equal("ACME SUPPLY", A20Forms.Text(form, "lblClientName").TrimEnd());
+            Assert.Equal("01/02/26", A20Forms.Text(form, "lblReceiveDate1"));
+            Assert.Equal("FIRST NATIONAL", A20Forms.Text(form, "lblBankInfo1").TrimEnd());
+            Assert.Equal("", A20Forms.Text(form, "lblReceiveDate2"));
+            A20Forms.Key(form, Keys.Return, "Key_Up");
             Assert.Equal("Enter Key", form.qml);
         }
     }

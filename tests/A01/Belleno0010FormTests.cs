@@ -12,10 +12,10 @@ public class Belleno0010FormTests
             form.Logon = "USER01";
             form.qes = 1;
             form.Show();
-            Assert.Equal("USER01", A01Forms.Text(form, "txtLogonSignOn"));
-            Assert.Equal("", A01Forms.Text(form, "txtLogonPassword"));
-            A01Forms.Type(form, "txtLogonPassword", "SECRET");
-            A01Forms.Key(form, "txtLogonPassword_KeyUp", Keys.Return);
+            Assert.Equal("USER01", A20Forms.Text(form, "txtLogonSignOn"));
+            Assert.Equal("", A20Forms.Text(form, "txtLogonPassword"));
+            A20Forms.Type(form, "txtLogonPassword", "SECRET");
+            A20Forms.Key(form, Keys.Return, "txtLogonPassword_KeyUp");
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal("SECRET", form.Password);
             Assert.Equal(6, form.IntPosition);

@@ -11,10 +11,10 @@ public class Belleno0010GFormTests
         {
             form.qpm = "PASSWORD EXPIRED";
             form.Show();
-            Assert.Equal("PASSWORD EXPIRED", A01Forms.Text(form, "lblMessageLine1").TrimEnd());
+            Assert.Equal("PASSWORD EXPIRED", A20Forms.Text(form, "lblMessageLine1").TrimEnd());
             // A line left all spaces stays empty.
-            Assert.Equal("", A01Forms.Text(form, "lblMessageLine2"));
-            A01Forms.Key(form, "Key_Up", Keys.End);
+            Assert.Equal("", A20Forms.Text(form, "lblMessageLine2"));
+            A20Forms.Key(form, Keys.End, "Key_Up");
             Assert.Equal("End Key", form.qpr);
         }
     }

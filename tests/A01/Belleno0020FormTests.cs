@@ -12,10 +12,10 @@ public class Belleno0020FormTests
             form.OperatorName = "MARY";
             form.PasswordExpireDate = 123126;
             form.Show();
-            Assert.Equal("MARY", A01Forms.Text(form, "lblAdminFirstName").TrimEnd());
-            Assert.Equal("12/31/26", A01Forms.Text(form, "lblPasswordExpire"));
-            A01Forms.Type(form, "mskSynchronizeDate", "010227");
-            A01Forms.Key(form, "Key_Up", Keys.Return);
+            Assert.Equal("MARY", A20Forms.Text(form, "lblAdminFirstName").TrimEnd());
+            Assert.Equal("12/31/26", A20Forms.Text(form, "lblPasswordExpire"));
+            A20Forms.Type(form, "mskSynchronizeDate", "010227");
+            A20Forms.Key(form, Keys.Return, "Key_Up");
             Assert.Equal("Enter Key", form.KeyUsed);
             form.GetType().GetMethod("Form_Closing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(form, new object[] { form, new FormClosingEventArgs(CloseReason.None, false) });

@@ -12,12 +12,12 @@ public class Belleno0021FormsTests
             form.BILL_MESSAGE_1 = "BILL ALREADY PAID";
             form.BILL_ANSWER_VALUE = 7;
             form.Show();
-            Assert.Equal("BILL ALREADY PAID", A01Forms.Text(form, "lbl_BILL_MESSAGE_1").TrimEnd());
+            Assert.Equal("BILL ALREADY PAID", A20Forms.Text(form, "lbl_BILL_MESSAGE_1").TrimEnd());
             // A blank answer keeps the value the caller set.
-            A01Forms.Key(form, "Key_Up", Keys.End);
+            A20Forms.Key(form, Keys.End, "Key_Up");
             Assert.Equal(7, form.BILL_ANSWER_VALUE);
-            A01Forms.Type(form, "msk_BILL_ANSWER", "2");
-            A01Forms.Key(form, "Key_Up", Keys.Return);
+            A20Forms.Type(form, "msk_BILL_ANSWER", "2");
+            A20Forms.Key(form, Keys.Return, "Key_Up");
             Assert.Equal("Enter Key", form.OBJ_KEY);
             Assert.Equal(2, form.BILL_ANSWER_VALUE);
         }

@@ -14,12 +14,12 @@ public class Belleno0050AFormTests
             form.OFFICE_VPNAME = "NORTH OFFICE";
             form.SCRN_OSVAR = "ENTER = CONTINUE";
             form.Show();
-            Assert.Equal("12/31/26", A04Forms.Text(form, "mskClosingDate"));
-            Assert.Equal("  1,234", A04Forms.Text(form, "lblInPostOfficeDay"));
-            Assert.Equal("", A04Forms.Text(form, "lblInPostOfficeMonth"));
-            Assert.Equal("NORTH OFFICE", A04Forms.Text(form, "lblOfOfficeVpname").TrimEnd());
-            Assert.Equal("ENTER = CONTINUE", A04Forms.Text(form, "lblMenuLine").TrimEnd());
-            A04Forms.Key(form, Keys.Return);
+            Assert.Equal("12/31/26", A20Forms.Text(form, "mskClosingDate"));
+            Assert.Equal("  1,234", A20Forms.Text(form, "lblInPostOfficeDay"));
+            Assert.Equal("", A20Forms.Text(form, "lblInPostOfficeMonth"));
+            Assert.Equal("NORTH OFFICE", A20Forms.Text(form, "lblOfOfficeVpname").TrimEnd());
+            Assert.Equal("ENTER = CONTINUE", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.TERMIN_SW);
         }
     }

@@ -13,11 +13,11 @@ public class Belleno0050CFormTests
             form.set_BALANCE(0, 1234.56m);
             form.rcn = "PAGE DOWN = MORE";
             form.Show();
-            Assert.Equal("12/31/26", A04Forms.Text(form, "numberMaskedTextBox"));
-            Assert.Equal("$1,234.56", A04Forms.Text(form, "amountLabel01").Trim());
-            Assert.Equal("", A04Forms.Text(form, "amountLabel02"));
-            Assert.Equal("PAGE DOWN = MORE", A04Forms.Text(form, "titleLabel").TrimEnd());
-            A04Forms.Key(form, Keys.Next);
+            Assert.Equal("12/31/26", A20Forms.Text(form, "numberMaskedTextBox"));
+            Assert.Equal("$1,234.56", A20Forms.Text(form, "amountLabel01").Trim());
+            Assert.Equal("", A20Forms.Text(form, "amountLabel02"));
+            Assert.Equal("PAGE DOWN = MORE", A20Forms.Text(form, "titleLabel").TrimEnd());
+            A20Forms.Key(form, Keys.Next);
             Assert.Equal("Page Down Key", form.rcj);
         }
     }

@@ -14,12 +14,12 @@ public class Belleno0050FFormTests
             form.rel = "FIRST BANK 12";
             form.reo = 1234.5m;
             form.Show();
-            Assert.Equal("4711", A04Forms.Text(form, "lblClientAcctNumber"));
-            Assert.Equal("01/05/26", A04Forms.Text(form, "mskCheckStatusDate"));
-            Assert.Equal("", A04Forms.Text(form, "lblOverdraftLimit"));
-            Assert.Equal("FIRST BANK 12", A04Forms.Text(form, "lblBankNameNumber").TrimEnd());
-            Assert.Equal("$1,234.50", A04Forms.Text(form, "lblOpeningBalance").Trim());
-            A04Forms.Key(form, Keys.Next);
+            Assert.Equal("4711", A20Forms.Text(form, "lblClientAcctNumber"));
+            Assert.Equal("01/05/26", A20Forms.Text(form, "mskCheckStatusDate"));
+            Assert.Equal("", A20Forms.Text(form, "lblOverdraftLimit"));
+            Assert.Equal("FIRST BANK 12", A20Forms.Text(form, "lblBankNameNumber").TrimEnd());
+            Assert.Equal("$1,234.50", A20Forms.Text(form, "lblOpeningBalance").Trim());
+            A20Forms.Key(form, Keys.Next);
             Assert.Equal("Page Down Key", form.rfs);
         }
     }

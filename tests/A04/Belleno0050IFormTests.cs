@@ -11,9 +11,9 @@ public class Belleno0050IFormTests
         {
             form.rjc = 123126;
             form.Show();
-            Assert.Equal("12/31/26", A04Forms.Text(form, "msk_ENTER_NEW_PAY_DATE"));
-            A04Forms.Type(form, "msk_CHANGE_DUE_DATE", "011527");
-            A04Forms.Key(form, Keys.Return);
+            Assert.Equal("12/31/26", A20Forms.Text(form, "msk_ENTER_NEW_PAY_DATE"));
+            A20Forms.Type(form, "msk_CHANGE_DUE_DATE", "011527");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.rjh);
             Assert.Equal(123126u, form.rjc);
             Assert.Equal(11527u, form.rjd);

@@ -11,9 +11,9 @@ public class Belleno0050PFormTests
         {
             form.ws_current_hi_lim_Property = 1234.56m;
             form.Show();
-            Assert.Equal("$1,234.56", A04Forms.Text(form, "lbl_CURRENT_HI_LIM").Trim());
-            A04Forms.Type(form, "msk_NEW_HI_LIM", "$2,500.00");
-            A04Forms.Key(form, Keys.Return);
+            Assert.Equal("$1,234.56", A20Forms.Text(form, "lbl_CURRENT_HI_LIM").Trim());
+            A20Forms.Type(form, "msk_NEW_HI_LIM", "$2,500.00");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.ws_end_Property);
             Assert.Equal(1001, (int)form.ws_return_Property);
             Assert.Equal(2500.00m, form.ws_new_hi_lim_Property);
@@ -27,8 +27,8 @@ public class Belleno0050PFormTests
         {
             form.ws_new_hi_lim_Property = 75m;
             form.Show();
-            A04Forms.Type(form, "msk_NEW_HI_LIM", "");
-            A04Forms.Key(form, Keys.End);
+            A20Forms.Type(form, "msk_NEW_HI_LIM", "");
+            A20Forms.Key(form, Keys.End);
             Assert.Equal("End Key", form.ws_end_Property);
             Assert.Equal(75m, form.ws_new_hi_lim_Property);
         }

@@ -20,24 +20,24 @@ public class Belleno050Tests
                     continue;
                 if (open is BELLENO0050Form menu)
                 {
-                    A04Forms.Type(menu, "mskMainMenu", refused == null ? "7" : "2");
-                    A04Forms.Key(menu, Keys.Return);
+                    A20Forms.Type(menu, "mskMainMenu", refused == null ? "7" : "2");
+                    A20Forms.Key(menu, Keys.Return);
                     if (refused == null)
-                        refused = A04Forms.Text(menu, "lblMenuLine");
+                        refused = A20Forms.Text(menu, "lblMenuLine");
                     return;
                 }
                 if (open is BELLENO0050PForm limit)
                 {
                     if (++limitShown == 1)
                     {
-                        A04Forms.Type(limit, "msk_NEW_HI_LIM", "2500");
-                        A04Forms.Key(limit, Keys.Return);
+                        A20Forms.Type(limit, "msk_NEW_HI_LIM", "2500");
+                        A20Forms.Key(limit, Keys.Return);
                     }
                     else
                     {
                         timer.Stop();
                         prompt = limit.ws_menu_line.Trim();
-                        A04Forms.Key(limit, Keys.End);
+                        A20Forms.Key(limit, Keys.End);
                     }
                     return;
                 }
@@ -68,7 +68,7 @@ public class Belleno050Tests
                 if (open is BELLENO0050Form menu && menu.Visible)
                 {
                     timer.Stop();
-                    A04Forms.Key(menu, Keys.End);
+                    A20Forms.Key(menu, Keys.End);
                     return;
                 }
             }

@@ -10,12 +10,12 @@ public class Belleno0051AFormTests
         using (BELLENO0051AForm form = new BELLENO0051AForm())
         {
             form.Show();
-            A05Forms.Key(form, Keys.Return);
-            Assert.Equal("VALID BUSINESS DATE REQUIRIED", A05Forms.Text(form, "menuLineLabel"));
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("VALID BUSINESS DATE REQUIRIED", A20Forms.Text(form, "menuLineLabel"));
             Assert.True(form.Visible);
             Assert.Equal(0u, form.rlo);
-            A05Forms.Type(form, "fundingDateMask", "01/15/24");
-            A05Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "fundingDateMask", "01/15/24");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.rlr);
             Assert.Equal(11524u, form.rlo);
             Assert.False(form.Visible);
@@ -28,9 +28,9 @@ public class Belleno0051AFormTests
         using (BELLENO0051AForm form = new BELLENO0051AForm())
         {
             form.Show();
-            A05Forms.Type(form, "fundingDateMask", "13/01/24");
-            A05Forms.Key(form, Keys.End);
-            Assert.Equal("VALID BUSINESS DATE REQUIRIED", A05Forms.Text(form, "menuLineLabel"));
+            A20Forms.Type(form, "fundingDateMask", "13/01/24");
+            A20Forms.Key(form, Keys.End);
+            Assert.Equal("VALID BUSINESS DATE REQUIRIED", A20Forms.Text(form, "menuLineLabel"));
             Assert.Equal(0u, form.rlo);
         }
     }

@@ -14,15 +14,15 @@ public class Belleno0052AFormTests
             form.set_CATEGORY(0, "RENT");
             form.StatusDate = 11524;
             form.Show();
-            Assert.Equal("ACME SUPPLY", A05Forms.Text(form, "lblClientName").TrimEnd());
-            Assert.Equal("FIRST ADDRESSOR", A05Forms.Text(form, "txtAddressorName1").TrimEnd());
+            Assert.Equal("ACME SUPPLY", A20Forms.Text(form, "lblClientName").TrimEnd());
+            Assert.Equal("FIRST ADDRESSOR", A20Forms.Text(form, "txtAddressorName1").TrimEnd());
             // A row left all spaces stays empty.
-            Assert.Equal("", A05Forms.Text(form, "txtAddressorName2"));
-            Assert.Equal("01/15/24", A05Forms.Text(form, "mskStatusDate"));
+            Assert.Equal("", A20Forms.Text(form, "txtAddressorName2"));
+            Assert.Equal("01/15/24", A20Forms.Text(form, "mskStatusDate"));
             ushort first = form.ActiveField;
-            A05Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.Down);
             Assert.NotEqual(first, form.ActiveField);
-            A05Forms.Key(form, Keys.Next);
+            A20Forms.Key(form, Keys.Next);
             Assert.Equal("Page Down Key", form.ExitKey);
         }
     }

@@ -12,12 +12,12 @@ public class Belleno0054AFormTests
             form.rmk = "OLDSIG";
             form.rmm = 10124;
             form.Show();
-            Assert.Equal("OLDSIG", A05Forms.Text(form, "currentSignatureBox").TrimEnd());
-            Assert.Equal("01/01/24", A05Forms.Text(form, "fromDateBox"));
-            A05Forms.Key(form, Keys.Down);
+            Assert.Equal("OLDSIG", A20Forms.Text(form, "currentSignatureBox").TrimEnd());
+            Assert.Equal("01/01/24", A20Forms.Text(form, "fromDateBox"));
+            A20Forms.Key(form, Keys.Down);
             Assert.Equal(2, (int)form.rmp);
-            A05Forms.Type(form, "newSignatureBox", "NEWSIG");
-            A05Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "newSignatureBox", "NEWSIG");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.rmq);
             Assert.Equal("NEWSIG", form.rml.TrimEnd());
             Assert.Equal(10124u, form.rmm);
@@ -32,8 +32,8 @@ public class Belleno0054AFormTests
         using (BELLENO0054AForm form = new BELLENO0054AForm())
         {
             form.Show();
-            A05Forms.Type(form, "toDateBox", "12/31/24");
-            A05Forms.Key(form, Keys.End);
+            A20Forms.Type(form, "toDateBox", "12/31/24");
+            A20Forms.Key(form, Keys.End);
             Assert.Equal("End Key", form.rmq);
             Assert.Equal(0u, form.rmn);
         }

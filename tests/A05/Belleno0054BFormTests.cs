@@ -11,15 +11,15 @@ public class Belleno0054BFormTests
         {
             form.Client_No = 1001;
             form.Show();
-            Assert.Equal("1001", A05Forms.Text(form, "msk_CLIENT_NO").Trim());
-            A05Forms.Key(form, Keys.Up);
+            Assert.Equal("1001", A20Forms.Text(form, "msk_CLIENT_NO").Trim());
+            A20Forms.Key(form, Keys.Up);
             Assert.Equal(6, (int)form.Active_Field);
-            A05Forms.Type(form, "msk_ENDING_CLIENT_NO", "1099");
-            A05Forms.Type(form, "txt_CUR_SIGNATURE", "OLDSIG");
-            A05Forms.Type(form, "txt_NEW_SIGNATURE", "NEWSIG");
-            A05Forms.Type(form, "msk_FROM_DATE", "01/01/24");
-            A05Forms.Type(form, "msk_TO_DATE", "12/31/24");
-            A05Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "msk_ENDING_CLIENT_NO", "1099");
+            A20Forms.Type(form, "txt_CUR_SIGNATURE", "OLDSIG");
+            A20Forms.Type(form, "txt_NEW_SIGNATURE", "NEWSIG");
+            A20Forms.Type(form, "msk_FROM_DATE", "01/01/24");
+            A20Forms.Type(form, "msk_TO_DATE", "12/31/24");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.Key_Pressed);
             Assert.Equal(1001ul, form.Client_No);
             Assert.Equal(1099ul, form.Ending_Client_No);

@@ -11,9 +11,9 @@ public class Belleno0054CFormTests
         {
             form.MenuLineText = "ENTER ACCOUNT";
             form.Show();
-            Assert.Equal("ENTER ACCOUNT", A05Forms.Text(form, "lblMenuLine").TrimEnd());
-            A05Forms.Type(form, "mskSignatureClient", "1234567");
-            A05Forms.Key(form, Keys.Return);
+            Assert.Equal("ENTER ACCOUNT", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Type(form, "mskSignatureClient", "1234567");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal(1234567ul, form.ClientAccount);
         }

@@ -11,13 +11,13 @@ public class Belleno0054FormTests
         {
             form.rnx = "SELECT AN OPTION";
             form.Show();
-            Assert.Equal("SELECT AN OPTION", A05Forms.Text(form, "menuLineLabel").TrimEnd());
-            A05Forms.Type(form, "selectionTextBox", "7");
-            A05Forms.Key(form, Keys.Return);
-            Assert.Equal("INVALID ENTRY", A05Forms.Text(form, "menuLineLabel"));
+            Assert.Equal("SELECT AN OPTION", A20Forms.Text(form, "menuLineLabel").TrimEnd());
+            A20Forms.Type(form, "selectionTextBox", "7");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("INVALID ENTRY", A20Forms.Text(form, "menuLineLabel"));
             Assert.Equal(0, (int)form.rnq);
-            A05Forms.Type(form, "selectionTextBox", "4");
-            A05Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "selectionTextBox", "4");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.rnt);
             Assert.Equal(4, (int)form.rnq);
         }

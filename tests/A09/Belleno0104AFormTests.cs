@@ -14,19 +14,19 @@ public class Belleno0104AFormTests
             form.set___n90f47fbc2f9a1ee7ce03cb62(0, "HOME");
             form.set___n81009f629a0cdff44b8132b1(0, "AUSTIN TX 78701");
             form.Show();
-            Assert.Equal("SMITH JOHN", A09Forms.Text(form, "txtClientName1").TrimEnd());
-            Assert.Equal("*", A09Forms.Text(form, "lblFlagDescription1"));
-            Assert.Equal("HOME", A09Forms.Text(form, "lblResideDescription1").TrimEnd());
-            Assert.Equal("AUSTIN TX 78701", A09Forms.Text(form, "lblResideCityState1").TrimEnd());
+            Assert.Equal("SMITH JOHN", A20Forms.Text(form, "txtClientName1").TrimEnd());
+            Assert.Equal("*", A20Forms.Text(form, "lblFlagDescription1"));
+            Assert.Equal("HOME", A20Forms.Text(form, "lblResideDescription1").TrimEnd());
+            Assert.Equal("AUSTIN TX 78701", A20Forms.Text(form, "lblResideCityState1").TrimEnd());
             // A row left all spaces stays empty.
-            Assert.Equal("", A09Forms.Text(form, "txtClientName2"));
+            Assert.Equal("", A20Forms.Text(form, "txtClientName2"));
             Assert.Equal(1, form.smh);
-            A09Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.Down);
             Assert.Equal(2, form.smh);
-            A09Forms.Key(form, Keys.Up);
-            A09Forms.Key(form, Keys.Up);
+            A20Forms.Key(form, Keys.Up);
+            A20Forms.Key(form, Keys.Up);
             Assert.Equal(21, form.smh);
-            A09Forms.Key(form, Keys.PageDown);
+            A20Forms.Key(form, Keys.PageDown);
             Assert.Equal("Page Down Key", form.smi);
         }
     }

@@ -14,13 +14,13 @@ public class Belleno0105AFormTests
             form.set_LicState(0, "TX");
             form.MenuLine = "SELECT A LICENSE";
             form.Show();
-            Assert.Equal("01", A09Forms.Text(form, "lblLicSelectNo1"));
-            Assert.Equal("D1234567", A09Forms.Text(form, "lblLicName1").TrimEnd());
-            Assert.Equal("TX", A09Forms.Text(form, "lblLicState1"));
+            Assert.Equal("01", A20Forms.Text(form, "lblLicSelectNo1"));
+            Assert.Equal("D1234567", A20Forms.Text(form, "lblLicName1").TrimEnd());
+            Assert.Equal("TX", A20Forms.Text(form, "lblLicState1"));
             // A row left all spaces stays empty.
-            Assert.Equal("", A09Forms.Text(form, "lblLicName2"));
-            A09Forms.Type(form, "mskLicenseSelect", "1");
-            A09Forms.Key(form, Keys.Return);
+            Assert.Equal("", A20Forms.Text(form, "lblLicName2"));
+            A20Forms.Type(form, "mskLicenseSelect", "1");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal(1, form.LicenseSelect);
         }
@@ -33,10 +33,10 @@ public class Belleno0105AFormTests
         {
             form.LicenseSelect = 4;
             form.Show();
-            A09Forms.Key(form, Keys.End);
+            A20Forms.Key(form, Keys.End);
             Assert.Equal("End Key", form.KeyPressed);
             Assert.Equal(4, form.LicenseSelect);
-            A09Forms.Key(form, Keys.Return);
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal(0, form.LicenseSelect);
         }
     }

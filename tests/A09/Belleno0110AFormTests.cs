@@ -17,18 +17,18 @@ public class Belleno0110AFormTests
             form.set___ncbd28f087caac79561384719(0, "CLERK");
             form.spf = "SELECT AN EMPLOYER";
             form.Show();
-            Assert.Equal("1234", A09Forms.Text(form, "lblClientAcctNo"));
-            Assert.Equal("SMITH", A09Forms.Text(form, "lblClientLastName").TrimEnd());
+            Assert.Equal("1234", A20Forms.Text(form, "lblClientAcctNo"));
+            Assert.Equal("SMITH", A20Forms.Text(form, "lblClientLastName").TrimEnd());
             // A field left all spaces stays empty.
-            Assert.Equal("", A09Forms.Text(form, "lblClientFirstName"));
-            Assert.Equal("Q", A09Forms.Text(form, "lblClientMiddleInit"));
-            Assert.Equal("01", A09Forms.Text(form, "lblCoNo1"));
-            Assert.Equal("ACME SUPPLY", A09Forms.Text(form, "lblCoName1").TrimEnd());
-            Assert.Equal("CLERK", A09Forms.Text(form, "lblJobTitle1").TrimEnd());
-            Assert.Equal("", A09Forms.Text(form, "lblCoName2"));
+            Assert.Equal("", A20Forms.Text(form, "lblClientFirstName"));
+            Assert.Equal("Q", A20Forms.Text(form, "lblClientMiddleInit"));
+            Assert.Equal("01", A20Forms.Text(form, "lblCoNo1"));
+            Assert.Equal("ACME SUPPLY", A20Forms.Text(form, "lblCoName1").TrimEnd());
+            Assert.Equal("CLERK", A20Forms.Text(form, "lblJobTitle1").TrimEnd());
+            Assert.Equal("", A20Forms.Text(form, "lblCoName2"));
             Assert.Equal("BELLENO0110A", form.spc);
-            A09Forms.Type(form, "mskEmploymentSelection", "1");
-            A09Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "mskEmploymentSelection", "1");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.spb);
             Assert.Equal(1, form.soy);
         }

@@ -13,12 +13,12 @@ public class Belleno0200AFormTests
             form.set___ncbec8adeb210f32bafc6765f(1, "FIRST NATIONAL");
             form.tdq = "SELECT A CREDIT";
             form.Show();
-            Assert.Equal("02", A09Forms.Text(form, "lblCreditNo2"));
-            Assert.Equal("FIRST NATIONAL", A09Forms.Text(form, "lblCreditName2").TrimEnd());
+            Assert.Equal("02", A20Forms.Text(form, "lblCreditNo2"));
+            Assert.Equal("FIRST NATIONAL", A20Forms.Text(form, "lblCreditName2").TrimEnd());
             // A row left all spaces stays empty.
-            Assert.Equal("", A09Forms.Text(form, "lblCreditName1"));
-            A09Forms.Type(form, "mskCreditSelect", "12");
-            A09Forms.Key(form, Keys.Return);
+            Assert.Equal("", A20Forms.Text(form, "lblCreditName1"));
+            A20Forms.Type(form, "mskCreditSelect", "12");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.tdm);
             Assert.Equal(12, form.tdj);
         }

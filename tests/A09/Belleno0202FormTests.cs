@@ -15,17 +15,17 @@ public class Belleno0202FormTests
             form.set___n42bc71734c88ae5914f98250(0, "SMITH");
             form.tfq = 3;
             form.Show();
-            Assert.Equal("55", A09Forms.Text(form, "lblClntAcctNumb"));
-            Assert.Equal("JOHN SMITH", A09Forms.Text(form, "lblIssuedToName").TrimEnd());
-            Assert.Equal("1", A09Forms.Text(form, "lblAddtlNo1"));
-            Assert.Equal("SMITH", A09Forms.Text(form, "rchAddtlLastName1").TrimEnd());
+            Assert.Equal("55", A20Forms.Text(form, "lblClntAcctNumb"));
+            Assert.Equal("JOHN SMITH", A20Forms.Text(form, "lblIssuedToName").TrimEnd());
+            Assert.Equal("1", A20Forms.Text(form, "lblAddtlNo1"));
+            Assert.Equal("SMITH", A20Forms.Text(form, "rchAddtlLastName1").TrimEnd());
             // A field left all spaces stays empty.
-            Assert.Equal("", A09Forms.Text(form, "lblIssuedBy"));
-            Assert.Equal("3", A09Forms.Text(form, "mskDependentSelect").Trim());
-            A09Forms.Type(form, "rchAddtlFrstName1", "ANN");
-            A09Forms.Type(form, "rchAddtlPin2", "9876");
-            A09Forms.Type(form, "mskDependentSelect", "2");
-            A09Forms.Key(form, Keys.Return);
+            Assert.Equal("", A20Forms.Text(form, "lblIssuedBy"));
+            Assert.Equal("3", A20Forms.Text(form, "mskDependentSelect").Trim());
+            A20Forms.Type(form, "rchAddtlFrstName1", "ANN");
+            A20Forms.Type(form, "rchAddtlPin2", "9876");
+            A20Forms.Type(form, "mskDependentSelect", "2");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.tfu);
             Assert.Equal("ANN", form.get___ne874e079d346da3d27c2f34e(0).TrimEnd());
             Assert.Equal("9876", form.get___ne0bf3168f4c2dd1f0383d45b(1).TrimEnd());
@@ -39,8 +39,8 @@ public class Belleno0202FormTests
         using (BELLENO0202Form form = new BELLENO0202Form())
         {
             form.Show();
-            A09Forms.Type(form, "rchAddtlLastName1", "JONES");
-            A09Forms.Key(form, Keys.End);
+            A20Forms.Type(form, "rchAddtlLastName1", "JONES");
+            A20Forms.Key(form, Keys.End);
             Assert.Equal("End Key", form.tfu);
             Assert.Equal("", form.get___n42bc71734c88ae5914f98250(0).TrimEnd());
         }
@@ -54,7 +54,7 @@ public class Belleno0202FormTests
             form.tfr = 1;
             form.Show();
             Assert.Equal(57, form.tft);
-            A09Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.Down);
             Assert.Equal(57, form.tft);
         }
     }

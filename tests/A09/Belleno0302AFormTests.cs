@@ -16,15 +16,15 @@ public class Belleno0302AFormTests
             form.set_CARRIER(0, "STATE MUTUAL");
             form.set_POLICY_NO(0, "HO-1234");
             form.Show();
-            Assert.Equal("77", A09Forms.Text(form, "lblClntAcctNumb"));
-            Assert.Equal("JONES", A09Forms.Text(form, "lblClntLastName").TrimEnd());
-            Assert.Equal("1", A09Forms.Text(form, "lblLineNumber1"));
-            Assert.Equal("HOMEOWNERS", A09Forms.Text(form, "lblPolicyDesc1").TrimEnd());
-            Assert.Equal("HO-1234", A09Forms.Text(form, "lblPolicyNo1").TrimEnd());
+            Assert.Equal("77", A20Forms.Text(form, "lblClntAcctNumb"));
+            Assert.Equal("JONES", A20Forms.Text(form, "lblClntLastName").TrimEnd());
+            Assert.Equal("1", A20Forms.Text(form, "lblLineNumber1"));
+            Assert.Equal("HOMEOWNERS", A20Forms.Text(form, "lblPolicyDesc1").TrimEnd());
+            Assert.Equal("HO-1234", A20Forms.Text(form, "lblPolicyNo1").TrimEnd());
             // A row left all spaces stays empty.
-            Assert.Equal("", A09Forms.Text(form, "lblPolicyDesc2"));
-            A09Forms.Type(form, "mskLineSelect", "1");
-            A09Forms.Key(form, Keys.Return);
+            Assert.Equal("", A20Forms.Text(form, "lblPolicyDesc2"));
+            A20Forms.Type(form, "mskLineSelect", "1");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal(1, form.LineSelect);
         }

@@ -12,11 +12,11 @@ public class Belleno0140BFormTests
             form.sra = "N";
             form.srh = "SEARCH BY CHART";
             form.Show();
-            Assert.Equal("SEARCH BY CHART", A10Forms.Text(form, "lblMenuLine").TrimEnd());
-            A10Forms.Key(form, Keys.Return);
+            Assert.Equal("SEARCH BY CHART", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("N", form.sra);
-            A10Forms.Type(form, "txtChartAcctQues", "Y");
-            A10Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "txtChartAcctQues", "Y");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Y", form.sra);
             Assert.Equal("Enter Key", form.srd);
         }

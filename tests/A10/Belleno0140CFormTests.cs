@@ -11,11 +11,11 @@ public class Belleno0140CFormTests
         {
             form.sri = "Y";
             form.Show();
-            A10Forms.Key(form, Keys.End);
+            A20Forms.Key(form, Keys.End);
             Assert.Equal("Y", form.sri);
             Assert.Equal("End Key", form.srl);
-            A10Forms.Type(form, "txtDispositionQues", "N");
-            A10Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "txtDispositionQues", "N");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("N", form.sri);
             Assert.Equal("Enter Key", form.srl);
         }

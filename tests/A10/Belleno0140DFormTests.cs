@@ -12,15 +12,15 @@ public class Belleno0140DFormTests
             form[0] = "DISPOSITION ONE";
             form[17] = "DISPOSITION EIGHTEEN";
             form.Show();
-            Assert.Equal("DISPOSITION ONE", A10Forms.Text(form, "txtDispositionLine1").TrimEnd());
-            Assert.Equal("DISPOSITION EIGHTEEN", A10Forms.Text(form, "txtDispositionLine18").TrimEnd());
+            Assert.Equal("DISPOSITION ONE", A20Forms.Text(form, "txtDispositionLine1").TrimEnd());
+            Assert.Equal("DISPOSITION EIGHTEEN", A20Forms.Text(form, "txtDispositionLine18").TrimEnd());
             Assert.Equal(1, form.ActiveField);
             // Up from the first line wraps to the last.
-            A10Forms.Key(form, Keys.Up);
+            A20Forms.Key(form, Keys.Up);
             Assert.Equal(18, form.ActiveField);
-            A10Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.Down);
             Assert.Equal(1, form.ActiveField);
-            A10Forms.Key(form, Keys.Next);
+            A20Forms.Key(form, Keys.Next);
             Assert.Equal("Page Down Key", form.LastKey);
         }
     }

@@ -12,12 +12,12 @@ public class Belleno0140EFormTests
             form[2] = "THIRD LINE";
             form.srz = "N";
             form.Show();
-            Assert.Equal("THIRD LINE", A10Forms.Text(form, "txtDispositionLine3").TrimEnd());
+            Assert.Equal("THIRD LINE", A20Forms.Text(form, "txtDispositionLine3").TrimEnd());
             // A blank answer leaves the caller's byte.
-            A10Forms.Key(form, Keys.Return);
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("N", form.srz);
-            A10Forms.Type(form, "txtDispositionQuestion", "Y");
-            A10Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "txtDispositionQuestion", "Y");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Y", form.srz);
             Assert.Equal("Enter Key", form.ssc);
         }

@@ -13,10 +13,10 @@ public class Belleno0140MFormTests
             form[0] = "FIFTEENTH MEMO LINE";
             form.sun = "F2 - PREVIOUS PANEL";
             form.Show();
-            Assert.Equal("42", A10Forms.Text(form, "lbl_CLNT_ACCT02"));
-            Assert.Equal("FIFTEENTH MEMO LINE", A10Forms.Text(form, "lbl_MEMO_LINE_1").TrimEnd());
-            Assert.Equal("F2 - PREVIOUS PANEL", A10Forms.Text(form, "lbl_MENU_LINE").TrimEnd());
-            A10Forms.Key(form, Keys.F2);
+            Assert.Equal("42", A20Forms.Text(form, "lbl_CLNT_ACCT02"));
+            Assert.Equal("FIFTEENTH MEMO LINE", A20Forms.Text(form, "lbl_MEMO_LINE_1").TrimEnd());
+            Assert.Equal("F2 - PREVIOUS PANEL", A20Forms.Text(form, "lbl_MENU_LINE").TrimEnd());
+            A20Forms.Key(form, Keys.F2);
             Assert.Equal("F2 Key", form.suj);
         }
     }

@@ -16,12 +16,12 @@ public class Belleno0141FormTests
             form.sxl = 1;
             form.sxu = "F12 - PRINT";
             form.Show();
-            Assert.Equal("77", A10Forms.Text(form, "lblAcctNumber"));
-            Assert.Equal("ACME SUPPLY", A10Forms.Text(form, "lblName").TrimEnd());
-            Assert.Equal("1001", A10Forms.Text(form, "lblCheckNumber").TrimEnd());
-            Assert.Equal(Color.Maroon, A10Forms.Field<Label>(form, "lblCheckNumber").BackColor);
-            Assert.Equal(Color.Navy, A10Forms.Field<Label>(form, "lblXrefInfo").BackColor);
-            A10Forms.Key(form, Keys.F12);
+            Assert.Equal("77", A20Forms.Text(form, "lblAcctNumber"));
+            Assert.Equal("ACME SUPPLY", A20Forms.Text(form, "lblName").TrimEnd());
+            Assert.Equal("1001", A20Forms.Text(form, "lblCheckNumber").TrimEnd());
+            Assert.Equal(Color.Maroon, A20Forms.Field<Label>(form, "lblCheckNumber").BackColor);
+            Assert.Equal(Color.Navy, A20Forms.Field<Label>(form, "lblXrefInfo").BackColor);
+            A20Forms.Key(form, Keys.F12);
             Assert.Equal("F12 Key", form.sxq);
         }
     }

@@ -10,12 +10,12 @@ public class Belleno0150CFormTests
         using (BELLENO0150CForm form = new BELLENO0150CForm())
         {
             form.Show();
-            A10Forms.Type(form, "msk_RESIDENCE", "7");
-            A10Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Entry", A10Forms.Text(form, "lbl_MENU_LINE"));
+            A20Forms.Type(form, "msk_RESIDENCE", "7");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Entry", A20Forms.Text(form, "lbl_MENU_LINE"));
             Assert.True(form.Visible);
-            A10Forms.Type(form, "msk_RESIDENCE", "2");
-            A10Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "msk_RESIDENCE", "2");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal(2, form.RESIDENCE);
             Assert.Equal("Enter Key", form.Response);
         }

@@ -13,12 +13,12 @@ public class Belleno0150DFormTests
             form.sys = "JONES";
             form.set___n635c2678e2da8dddc3bd9b29(0, "SUMMER HOUSE");
             form.Show();
-            Assert.Equal("42", A10Forms.Text(form, "lblClntAcctNo"));
-            Assert.Equal("JONES", A10Forms.Text(form, "lblClntLastName").TrimEnd());
+            Assert.Equal("42", A20Forms.Text(form, "lblClntAcctNo"));
+            Assert.Equal("JONES", A20Forms.Text(form, "lblClntLastName").TrimEnd());
             // An unset first name is left empty.
-            Assert.Equal("", A10Forms.Text(form, "lblClntFrstName"));
-            A10Forms.Type(form, "mskResiSelect", "03");
-            A10Forms.Key(form, Keys.Return);
+            Assert.Equal("", A20Forms.Text(form, "lblClntFrstName"));
+            A20Forms.Type(form, "mskResiSelect", "03");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal(3, form.sza);
             Assert.Equal("Enter Key", form.szd);
         }

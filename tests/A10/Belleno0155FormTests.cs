@@ -12,13 +12,13 @@ public class Belleno0155FormTests
             form.AlarmCompanyName = "ACME ALARMS";
             form.PhoneCentral = 8005550000;
             form.Show();
-            Assert.Equal("ACME ALARMS", A10Forms.Text(form, "rchCompanyName").TrimEnd());
-            Assert.Equal("(800) 555-0000", A10Forms.Text(form, "mskPhoneCentral"));
+            Assert.Equal("ACME ALARMS", A20Forms.Text(form, "rchCompanyName").TrimEnd());
+            Assert.Equal("(800) 555-0000", A20Forms.Text(form, "mskPhoneCentral"));
             Assert.Equal(7, form.ActiveField);
-            A10Forms.Type(form, "mskCompanyZip", "123456789");
-            A10Forms.Type(form, "rchCompanyCity", "SPRINGFIELD");
+            A20Forms.Type(form, "mskCompanyZip", "123456789");
+            A20Forms.Type(form, "rchCompanyCity", "SPRINGFIELD");
             form.ActiveField = 10;
-            A10Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.Down);
             Assert.Equal(1010, form.ExitCode);
             Assert.Equal(11, form.ActiveField);
             Assert.Equal("SPRINGFIELD", form.CompanyCity.TrimEnd());

@@ -14,11 +14,11 @@ public class Belleno10102FormTests
             form.MenuLine = "NO MORE RECORDS";
             form.SelectedFieldNum = 1;
             form.Show();
-            Assert.Equal("SECOND PAYEE", A11Forms.Text(form, "txt__ALPHA_2"));
-            Assert.Equal("NO MORE RECORDS", A11Forms.Text(form, "lbl_MENU_LINE"));
-            A11Forms.Key(form, Keys.Down);
+            Assert.Equal("SECOND PAYEE", A20Forms.Text(form, "txt__ALPHA_2"));
+            Assert.Equal("NO MORE RECORDS", A20Forms.Text(form, "lbl_MENU_LINE"));
+            A20Forms.Key(form, Keys.Down);
             Assert.Equal(2, form.SelectedFieldNum);
-            A11Forms.Key(form, Keys.Return);
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.ScrnKey);
             Assert.Equal("BELLENO10102", form.ScreenName);
         }

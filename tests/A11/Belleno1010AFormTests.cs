@@ -13,8 +13,8 @@ public class Belleno1010AFormTests
             codes[0] = "A1 ADDRESSOR";
             form.CodeAlpha = codes;
             form.Show();
-            Assert.Equal("A1 ADDRESSOR", A11Forms.Text(form, "lblCodeAlpha1"));
-            A11Forms.Key(form, Keys.Return, "What_Key");
+            Assert.Equal("A1 ADDRESSOR", A20Forms.Text(form, "lblCodeAlpha1"));
+            A20Forms.Key(form, Keys.Return, "What_Key");
             Assert.Equal("Enter Key", form.KeyPressed);
         }
     }

@@ -12,14 +12,14 @@ public class Belleno1010BFormTests
             form.TotalBalance = 12.34m;
             form.DueDate = 123124;
             form.Show();
-            Assert.Equal("$12.34", A11Forms.Text(form, "rchTotalBalance").Trim());
-            Assert.Equal("12/31/24", A11Forms.Text(form, "mskDueDate"));
-            A11Forms.Type(form, "rchTotalBalance", "$1,234.56");
-            A11Forms.Key(form, Keys.Tab);
+            Assert.Equal("$12.34", A20Forms.Text(form, "rchTotalBalance").Trim());
+            Assert.Equal("12/31/24", A20Forms.Text(form, "mskDueDate"));
+            A20Forms.Type(form, "rchTotalBalance", "$1,234.56");
+            A20Forms.Key(form, Keys.Tab);
             Assert.Equal(1234.56m, form.TotalBalance);
             Assert.Equal(2, form.ActiveField);
-            A11Forms.Type(form, "txtInvoiceNumber", "INV-7");
-            A11Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "txtInvoiceNumber", "INV-7");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal("INV-7", form.InvoiceNumber.TrimEnd());
         }
@@ -32,8 +32,8 @@ public class Belleno1010BFormTests
         {
             form.TotalBalance = 5m;
             form.Show();
-            A11Forms.Type(form, "rchTotalBalance", "12A");
-            A11Forms.Key(form, Keys.Tab);
+            A20Forms.Type(form, "rchTotalBalance", "12A");
+            A20Forms.Key(form, Keys.Tab);
             Assert.Equal(1, form.ActiveField);
             Assert.Equal(5m, form.TotalBalance);
         }
@@ -47,9 +47,9 @@ public class Belleno1010BFormTests
             form.ActiveField = 9;
             form.DueDate = 10224;
             form.Show();
-            A11Forms.Type(form, "mskDueDate", "134524");
-            A11Forms.Key(form, Keys.Down);
-            Assert.Equal("Invalid Data", A11Forms.Text(form, "lblMenuLine"));
+            A20Forms.Type(form, "mskDueDate", "134524");
+            A20Forms.Key(form, Keys.Down);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
             Assert.Equal(9, form.ActiveField);
             Assert.Equal(10224u, form.DueDate);
         }

@@ -11,9 +11,9 @@ public class Belleno1010CFormTests
         {
             form.tlb = "SMITH";
             form.Show();
-            Assert.Equal("SMITH", A11Forms.Text(form, "txtBrowseName").TrimEnd());
-            A11Forms.Type(form, "txtBrowseName", "JONES");
-            A11Forms.Key(form, Keys.F4);
+            Assert.Equal("SMITH", A20Forms.Text(form, "txtBrowseName").TrimEnd());
+            A20Forms.Type(form, "txtBrowseName", "JONES");
+            A20Forms.Key(form, Keys.F4);
             Assert.Equal("F4 Key", form.tle);
             Assert.Equal("JONES", form.tlb.TrimEnd());
         }

@@ -12,10 +12,10 @@ public class Belleno1010DFormTests
             form.tll = 123124;
             form.tlj = "CHANGE THE DATE";
             form.Show();
-            Assert.Equal("12/31/24", A11Forms.Text(form, "mskDate"));
-            Assert.Equal("CHANGE THE DATE", A11Forms.Text(form, "lblMessage1").TrimEnd());
-            A11Forms.Type(form, "mskDate", "010225");
-            A11Forms.Key(form, Keys.Return);
+            Assert.Equal("12/31/24", A20Forms.Text(form, "mskDate"));
+            Assert.Equal("CHANGE THE DATE", A20Forms.Text(form, "lblMessage1").TrimEnd());
+            A20Forms.Type(form, "mskDate", "010225");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.tlo);
             Assert.Equal(10225u, form.tll);
         }

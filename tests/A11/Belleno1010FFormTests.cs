@@ -12,9 +12,9 @@ public class Belleno1010FFormTests
             form.tlt = "YES";
             form.tlu = "NO";
             form.Show();
-            Assert.Equal("YES", A11Forms.Text(form, "txt_COA_YES"));
-            A11Forms.Key(form, Keys.Down);
-            A11Forms.Key(form, Keys.Return);
+            Assert.Equal("YES", A20Forms.Text(form, "txt_COA_YES"));
+            A20Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal(2, form.tlw);
             Assert.Equal("Enter Key", form.tlx);
         }

@@ -11,8 +11,8 @@ public class Belleno1010JFormTests
         {
             form.Msg = "RECORD IN USE";
             form.Show();
-            Assert.Equal("RECORD IN USE", A11Forms.Text(form, "lblMenuLine").TrimEnd());
-            A11Forms.Key(form, Keys.Delete);
+            Assert.Equal("RECORD IN USE", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Key(form, Keys.Delete);
             Assert.Equal("Delete Key", form.Command);
             Assert.Equal("BELLENO1010J", form.WindowName);
         }

@@ -14,10 +14,10 @@ public class T1010A2FormTests
             form.qeq = "CHOOSE A LINE";
             form.qel = 1;
             form.Show();
-            Assert.Equal("SECOND", A11Forms.Text(form, "txt_POPUP_LINE_2").TrimEnd());
-            Assert.Equal("CHOOSE A LINE", A11Forms.Text(form, "lbl_MENU_LINE").TrimEnd());
-            A11Forms.Key(form, Keys.Down);
-            A11Forms.Key(form, Keys.Return);
+            Assert.Equal("SECOND", A20Forms.Text(form, "txt_POPUP_LINE_2").TrimEnd());
+            Assert.Equal("CHOOSE A LINE", A20Forms.Text(form, "lbl_MENU_LINE").TrimEnd());
+            A20Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal(2, form.qel);
             Assert.Equal("Enter Key", form.qem);
         }

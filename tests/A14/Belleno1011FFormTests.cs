@@ -10,13 +10,13 @@ public class Belleno1011FFormTests
         using (BELLENO1011FForm form = new BELLENO1011FForm())
         {
             form.Show();
-            A14Forms.Type(form, "txtPayCalAnswer", "X");
-            Assert.False(A14Forms.Field<Control>(form, "mskInputPayDays").Visible);
-            A14Forms.Type(form, "txtPayCalAnswer", "Y");
-            Assert.True(A14Forms.Field<Control>(form, "mskInputPayDays").Visible);
+            A20Forms.Type(form, "txtPayCalAnswer", "X");
+            Assert.False(A20Forms.Field<Control>(form, "mskInputPayDays").Visible);
+            A20Forms.Type(form, "txtPayCalAnswer", "Y");
+            Assert.True(A20Forms.Field<Control>(form, "mskInputPayDays").Visible);
             Assert.Equal(2, form.ttf);
-            A14Forms.Type(form, "mskInputPayDays", "45");
-            A14Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "mskInputPayDays", "45");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.ttg);
             Assert.Equal("Y", form.tte);
             Assert.Equal(45, form.ttd);

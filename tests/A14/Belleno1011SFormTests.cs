@@ -11,11 +11,11 @@ public class Belleno1011SFormTests
         {
             form.Show();
             Assert.Equal("BELLENO1010B", form.ttq);
-            A14Forms.Type(form, "irm", "123126");
-            A14Forms.Key(form, Keys.Down);
+            A20Forms.Type(form, "irm", "123126");
+            A20Forms.Key(form, Keys.Down);
             Assert.Equal(2, form.tto);
-            A14Forms.Type(form, "irn", "011527");
-            A14Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "irn", "011527");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.ttp);
             Assert.Equal(123126u, form.ttl);
             Assert.Equal(11527u, form.ttm);

@@ -13,10 +13,10 @@ public class Belleno1012DFormTests
             form.SetChangedBy(0, "CLERK1");
             form.SetChangedOn(0, 123126u);
             form.Show();
-            Assert.Equal("RENT", A14Forms.Text(form, "lblMemoDescrip1").TrimEnd());
-            Assert.Equal("CLERK1", A14Forms.Text(form, "lblChangedBy1").TrimEnd());
-            Assert.Equal("12/31/26", A14Forms.Text(form, "mskChangedOn1"));
-            A14Forms.Key(form, Keys.F1);
+            Assert.Equal("RENT", A20Forms.Text(form, "lblMemoDescrip1").TrimEnd());
+            Assert.Equal("CLERK1", A20Forms.Text(form, "lblChangedBy1").TrimEnd());
+            Assert.Equal("12/31/26", A20Forms.Text(form, "mskChangedOn1"));
+            A20Forms.Key(form, Keys.F1);
             Assert.Equal("F1 Key", form.KeyPressed);
         }
     }

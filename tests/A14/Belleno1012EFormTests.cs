@@ -12,10 +12,10 @@ public class Belleno1012EFormTests
             form.PAYEE = "ACME";
             form.PAYEE_SPLIT_AMT = 1234.5m;
             form.Show();
-            Assert.Equal("$1,234.50", A14Forms.Text(form, "txt"));
-            Assert.Equal("ACME", A14Forms.Text(form, "lblmemo").TrimEnd());
-            A14Forms.Type(form, "deci", "Y");
-            A14Forms.Key(form, Keys.Return);
+            Assert.Equal("$1,234.50", A20Forms.Text(form, "txt"));
+            Assert.Equal("ACME", A20Forms.Text(form, "lblmemo").TrimEnd());
+            A20Forms.Type(form, "deci", "Y");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KEY_PRESSED);
             Assert.Equal("Y", form.myDecimal);
         }

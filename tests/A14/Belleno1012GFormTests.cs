@@ -16,13 +16,13 @@ public class Belleno1012GFormTests
             form.txm = "123126";
             form.ACTION = "DELETE";
             form.Show();
-            Assert.Equal("4711", A14Forms.Text(form, "lblClntAcctNo"));
-            Assert.Equal("SMITH", A14Forms.Text(form, "lblClntLastName").TrimEnd());
-            Assert.Equal("OFFICE SUPPLIES", A14Forms.Text(form, "txtChartAc").TrimEnd());
-            Assert.Equal("1234", A14Forms.Field<MaskedTextBox>(form, "mskDollarAmt").Text.Trim());
-            Assert.Equal("12/31/26", A14Forms.Text(form, "mskChangedOn"));
-            Assert.Equal("DELETE", A14Forms.Text(form, "lblAction").TrimEnd());
-            A14Forms.Key(form, Keys.Return);
+            Assert.Equal("4711", A20Forms.Text(form, "lblClntAcctNo"));
+            Assert.Equal("SMITH", A20Forms.Text(form, "lblClntLastName").TrimEnd());
+            Assert.Equal("OFFICE SUPPLIES", A20Forms.Text(form, "txtChartAc").TrimEnd());
+            Assert.Equal("1234", A20Forms.Field<MaskedTextBox>(form, "mskDollarAmt").Text.Trim());
+            Assert.Equal("12/31/26", A20Forms.Text(form, "mskChangedOn"));
+            Assert.Equal("DELETE", A20Forms.Text(form, "lblAction").TrimEnd());
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.txq);
         }
     }

@@ -12,14 +12,14 @@ public class Belleno1012HFormTests
             form.DollarAmount = 1234.56m;
             form.PayeeMemo = "LUNCH";
             form.Show();
-            Assert.Equal("$1,234.56", A14Forms.Text(form, "rch_DOLLAR_AMT"));
-            Assert.Equal("LUNCH", A14Forms.Text(form, "txt_PAYEE_MEMO").TrimEnd());
-            A14Forms.Type(form, "rch_DOLLAR_AMT", "12X");
-            A14Forms.Key(form, Keys.Return);
+            Assert.Equal("$1,234.56", A20Forms.Text(form, "rch_DOLLAR_AMT"));
+            Assert.Equal("LUNCH", A20Forms.Text(form, "txt_PAYEE_MEMO").TrimEnd());
+            A20Forms.Type(form, "rch_DOLLAR_AMT", "12X");
+            A20Forms.Key(form, Keys.Return);
             Assert.True(form.Visible);
             Assert.Equal(1234.56m, form.DollarAmount);
-            A14Forms.Type(form, "rch_DOLLAR_AMT", "$99.50");
-            A14Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "rch_DOLLAR_AMT", "$99.50");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal(99.50m, form.DollarAmount);
         }
@@ -32,12 +32,12 @@ public class Belleno1012HFormTests
         {
             form.DollarAmount = 5m;
             form.Show();
-            Assert.Equal("$5.00", A14Forms.Text(form, "rch_DOLLAR_AMT"));
+            Assert.Equal("$5.00", A20Forms.Text(form, "rch_DOLLAR_AMT"));
             form.DollarAmount = 123456789.01m;
-            A14Forms.Type(form, "rch_DOLLAR_AMT", "12345678901");
+            A20Forms.Type(form, "rch_DOLLAR_AMT", "12345678901");
             form.Set_Tab_Mask();
             form.Mask_Field();
-            Assert.Equal("$123,456,789.01", A14Forms.Text(form, "rch_DOLLAR_AMT"));
+            Assert.Equal("$123,456,789.01", A20Forms.Text(form, "rch_DOLLAR_AMT"));
         }
     }
 }

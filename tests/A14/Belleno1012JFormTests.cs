@@ -11,10 +11,10 @@ public class Belleno1012JFormTests
         {
             form.tym = 123.45m;
             form.Show();
-            Assert.Equal("$123.45", A14Forms.Text(form, "splitBeforeMask"));
-            Assert.Equal("", A14Forms.Text(form, "splitAfterMask"));
-            A14Forms.Type(form, "chartAccountsTextBox", "MEALS");
-            A14Forms.Key(form, Keys.Return);
+            Assert.Equal("$123.45", A20Forms.Text(form, "splitBeforeMask"));
+            Assert.Equal("", A20Forms.Text(form, "splitAfterMask"));
+            A20Forms.Type(form, "chartAccountsTextBox", "MEALS");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.tyr);
             Assert.Equal("MEALS", form.tyn.TrimEnd());
         }

@@ -11,12 +11,12 @@ public class Belleno1012QFormTests
         {
             form.TPSW000_PAYEE_NAME = "OLD PAYEE";
             form.Show();
-            Assert.Equal("OLD PAYEE", A14Forms.Text(form, "rch_PAYEE_NAME").TrimEnd());
-            A14Forms.Type(form, "rch_PAYEE_NAME", "");
-            A14Forms.Key(form, Keys.Tab);
+            Assert.Equal("OLD PAYEE", A20Forms.Text(form, "rch_PAYEE_NAME").TrimEnd());
+            A20Forms.Type(form, "rch_PAYEE_NAME", "");
+            A20Forms.Key(form, Keys.Tab);
             Assert.Equal("OLD PAYEE", form.TPSW000_PAYEE_NAME.TrimEnd());
-            A14Forms.Type(form, "rch_PAYEE_NAME", "NEW PAYEE");
-            A14Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "rch_PAYEE_NAME", "NEW PAYEE");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.TPSW000_RTN_KEY);
             Assert.Equal("NEW PAYEE", form.TPSW000_PAYEE_NAME.TrimEnd());
         }

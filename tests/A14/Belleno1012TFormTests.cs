@@ -11,10 +11,10 @@ public class Belleno1012TFormTests
         {
             form.TPSW000_B_NOTE = "BILL THE CLIENT?";
             form.Show();
-            Assert.Equal("BILL THE CLIENT?", A14Forms.Text(form, "lbl_BILLABLE_NOTE").TrimEnd());
-            A14Forms.Type(form, "txt_BILLABLE_QUESTION", "Y");
+            Assert.Equal("BILL THE CLIENT?", A20Forms.Text(form, "lbl_BILLABLE_NOTE").TrimEnd());
+            A20Forms.Type(form, "txt_BILLABLE_QUESTION", "Y");
             Assert.Equal("Y", form.TPSW000_BILL_YN);
-            A14Forms.Key(form, Keys.Return);
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.TPSW000_RTN_KEY);
         }
     }

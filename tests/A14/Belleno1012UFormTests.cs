@@ -14,12 +14,12 @@ public class Belleno1012UFormTests
             form[14] = "PHONE 45.00";
             form.Show();
             Assert.Equal("BELLENO1012U", form.tzw);
-            Assert.Equal("4711", A14Forms.Text(form, "lblClntAcctNo"));
-            Assert.Equal("RENT 1,200.00", A14Forms.Text(form, "txtRecurRec1").TrimEnd());
-            Assert.Equal("PHONE 45.00", A14Forms.Text(form, "txtRecurRec15").TrimEnd());
-            A14Forms.Key(form, Keys.Down);
+            Assert.Equal("4711", A20Forms.Text(form, "lblClntAcctNo"));
+            Assert.Equal("RENT 1,200.00", A20Forms.Text(form, "txtRecurRec1").TrimEnd());
+            Assert.Equal("PHONE 45.00", A20Forms.Text(form, "txtRecurRec15").TrimEnd());
+            A20Forms.Key(form, Keys.Down);
             Assert.Equal(2, form.tzu);
-            A14Forms.Key(form, Keys.Delete);
+            A20Forms.Key(form, Keys.Delete);
             Assert.Equal("Delete Key", form.tzv);
         }
     }

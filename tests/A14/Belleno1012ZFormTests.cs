@@ -13,12 +13,12 @@ public class Belleno1012ZFormTests
             form[0] = "ACME";
             form.SetMinorAmount(0, 123.45m);
             form.Show();
-            Assert.Equal("$1,500.00", A14Forms.Text(form, "mskTotalAmount"));
-            Assert.Equal("", A14Forms.Text(form, "mskAmountRemaining"));
-            Assert.Equal("ACME", A14Forms.Text(form, "txtMinorPayee1").TrimEnd());
-            Assert.Equal("$123.45", A14Forms.Text(form, "mskMinorAmount1"));
-            Assert.Equal("", A14Forms.Text(form, "mskMinorAmount2"));
-            A14Forms.Key(form, Keys.Return);
+            Assert.Equal("$1,500.00", A20Forms.Text(form, "mskTotalAmount"));
+            Assert.Equal("", A20Forms.Text(form, "mskAmountRemaining"));
+            Assert.Equal("ACME", A20Forms.Text(form, "txtMinorPayee1").TrimEnd());
+            Assert.Equal("$123.45", A20Forms.Text(form, "mskMinorAmount1"));
+            Assert.Equal("", A20Forms.Text(form, "mskMinorAmount2"));
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KeyPressed);
         }
     }

@@ -11,10 +11,10 @@ public class Belleno1015FormTests
         {
             form.AccountNumber = "0000004711";
             form.Show();
-            Assert.Equal("0000004711", A14Forms.Text(form, "txtAcctNo"));
+            Assert.Equal("0000004711", A20Forms.Text(form, "txtAcctNo"));
             Assert.Equal(2, form.ActiveField);
-            A14Forms.Type(form, "mskDate", "011526");
-            A14Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "mskDate", "011526");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal(11526u, form.DateValue);
             Assert.Equal("0000004711", form.AccountNumber);

@@ -11,14 +11,14 @@ public class Belleno3030DFormTests
         {
             form.vlk = "C = CHANGE  E = END";
             form.Show();
-            Assert.Equal("C = CHANGE  E = END", A19Forms.Text(form, "mlj").TrimEnd());
-            A19Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A19Forms.Text(form, "mlj"));
+            Assert.Equal("C = CHANGE  E = END", A20Forms.Text(form, "mlj").TrimEnd());
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "mlj"));
             Assert.Null(form.vlg);
             // Typing puts the menu line back.
-            A19Forms.Type(form, "mlk", "C");
-            Assert.Equal("C = CHANGE  E = END", A19Forms.Text(form, "mlj").TrimEnd());
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "mlk", "C");
+            Assert.Equal("C = CHANGE  E = END", A20Forms.Text(form, "mlj").TrimEnd());
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.vlg);
             Assert.Equal("C", form.vld);
         }

@@ -21,19 +21,19 @@ public class Belleno3030FormTests
                 form.set_CHECK_DATE(i, 123125);
             }
             form.Show();
-            Assert.Equal("SMITH", A19Forms.Text(form, "lblClntLastName").TrimEnd());
-            Assert.Equal("4711", A19Forms.Text(form, "lblClntAcctNo"));
-            Assert.Equal("101", A19Forms.Text(form, "lblCheckNo2"));
-            Assert.Equal("$1,234.50", A19Forms.Text(form, "lblAmount1"));
-            Assert.Equal("12/31/25", A19Forms.Text(form, "lblDate1"));
-            Assert.Equal("", A19Forms.Text(form, "lblPayee3"));
+            Assert.Equal("SMITH", A20Forms.Text(form, "lblClntLastName").TrimEnd());
+            Assert.Equal("4711", A20Forms.Text(form, "lblClntAcctNo"));
+            Assert.Equal("101", A20Forms.Text(form, "lblCheckNo2"));
+            Assert.Equal("$1,234.50", A20Forms.Text(form, "lblAmount1"));
+            Assert.Equal("12/31/25", A20Forms.Text(form, "lblDate1"));
+            Assert.Equal("", A20Forms.Text(form, "lblPayee3"));
             // A line past those shown is refused.
-            A19Forms.Type(form, "rchSelectLine", "3");
-            A19Forms.Key(form, Keys.Return);
-            Assert.Equal("Inavalid Data", A19Forms.Text(form, "lblMenuLine"));
+            A20Forms.Type(form, "rchSelectLine", "3");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Inavalid Data", A20Forms.Text(form, "lblMenuLine"));
             Assert.Null(form.KeyPressed);
-            A19Forms.Type(form, "rchSelectLine", "2");
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "rchSelectLine", "2");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal(2, form.SelectedLine);
         }

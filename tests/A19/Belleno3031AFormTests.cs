@@ -12,12 +12,12 @@ public class Belleno3031AFormTests
             form.vmb = "VOID";
             form.MEMO = "OLD MEMO";
             form.Show();
-            Assert.Equal("VOID", A19Forms.Text(form, "lblTranType"));
+            Assert.Equal("VOID", A20Forms.Text(form, "lblTranType"));
             // A blank memo leaves the stored one as it was.
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("OLD MEMO", form.MEMO.TrimEnd());
-            A19Forms.Type(form, "rchMemo", "RENT JANUARY");
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "rchMemo", "RENT JANUARY");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.vme);
             Assert.Equal("RENT JANUARY", form.MEMO.TrimEnd());
         }

@@ -10,14 +10,14 @@ public class Belleno3040AFormTests
         using (BELLENO3040AForm form = new BELLENO3040AForm())
         {
             form.Show();
-            A19Forms.Type(form, "rchCheckNo", "12A");
-            A19Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A19Forms.Text(form, "lblMenuLine"));
+            A20Forms.Type(form, "rchCheckNo", "12A");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
             Assert.Null(form.ExitKey);
-            A19Forms.Type(form, "rchCheckNo", "1234");
-            A19Forms.Type(form, "txtInquiryOpt", "Y");
-            A19Forms.Type(form, "rchCheckAmount", "12550");
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "rchCheckNo", "1234");
+            A20Forms.Type(form, "txtInquiryOpt", "Y");
+            A20Forms.Type(form, "rchCheckAmount", "12550");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.ExitKey);
             Assert.Equal(1234u, form.CheckNumber);
             Assert.Equal("Y", form.InquiryOption);
@@ -32,9 +32,9 @@ public class Belleno3040AFormTests
         {
             form.Show();
             form.ActiveField = 3;
-            A19Forms.Type(form, "rchCheckAmount", "1,234567");
-            A19Forms.Key(form, Keys.Tab);
-            Assert.Equal("$12,345.67", A19Forms.Text(form, "rchCheckAmount"));
+            A20Forms.Type(form, "rchCheckAmount", "1,234567");
+            A20Forms.Key(form, Keys.Tab);
+            Assert.Equal("$12,345.67", A20Forms.Text(form, "rchCheckAmount"));
             Assert.Equal(1, form.ActiveField);
         }
     }
@@ -45,8 +45,8 @@ public class Belleno3040AFormTests
         using (BELLENO3040AForm form = new BELLENO3040AForm())
         {
             form.Show();
-            A19Forms.Type(form, "txtInquiryOpt", "N");
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "txtInquiryOpt", "N");
+            A20Forms.Key(form, Keys.Return);
             Assert.Null(form.ExitKey);
             Assert.Equal(2, form.ActiveField);
         }

@@ -17,14 +17,14 @@ public class Belleno3041FormTests
             form.vqi = "END = RETURN";
             form.Show();
             Assert.Equal(new System.Drawing.Point(30, 40), form.Location);
-            Assert.Equal("2002", A19Forms.Text(form, "lblCheckNumber"));
-            Assert.Equal("$10.50", A19Forms.Text(form, "lblCheckAmount"));
-            Assert.Equal("STOP", A19Forms.Text(form, "lblCheckStatus").TrimEnd());
-            Assert.Equal("END = RETURN", A19Forms.Text(form, "lblMenuLine").TrimEnd());
+            Assert.Equal("2002", A20Forms.Text(form, "lblCheckNumber"));
+            Assert.Equal("$10.50", A20Forms.Text(form, "lblCheckAmount"));
+            Assert.Equal("STOP", A20Forms.Text(form, "lblCheckStatus").TrimEnd());
+            Assert.Equal("END = RETURN", A20Forms.Text(form, "lblMenuLine").TrimEnd());
             // Enter does nothing here.
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Key(form, Keys.Return);
             Assert.Null(form.vqe);
-            A19Forms.Key(form, Keys.End);
+            A20Forms.Key(form, Keys.End);
             Assert.Equal("End Key", form.vqe);
         }
     }

@@ -13,12 +13,12 @@ public class Belleno3050ChoiceFormsTests
         {
             form.vqq = "ENTER = CONTINUE";
             form.Show();
-            A19Forms.Type(form, "answerBox", "3");
-            A19Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A19Forms.Text(form, "menuLine"));
-            A19Forms.Type(form, "answerBox", "2");
-            Assert.Equal("ENTER = CONTINUE", A19Forms.Text(form, "menuLine").TrimEnd());
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "answerBox", "3");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "menuLine"));
+            A20Forms.Type(form, "answerBox", "2");
+            Assert.Equal("ENTER = CONTINUE", A20Forms.Text(form, "menuLine").TrimEnd());
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.vqm);
             Assert.Equal("2", form.vqk);
         }
@@ -30,11 +30,11 @@ public class Belleno3050ChoiceFormsTests
         using (BELLENO3050BForm form = new BELLENO3050BForm())
         {
             form.Show();
-            A19Forms.Type(form, "answerBox", "");
-            A19Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A19Forms.Text(form, "menuLine"));
-            A19Forms.Type(form, "answerBox", "1");
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "answerBox", "");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "menuLine"));
+            A20Forms.Type(form, "answerBox", "1");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("1", form.vqs);
         }
     }
@@ -45,11 +45,11 @@ public class Belleno3050ChoiceFormsTests
         using (BELLENO3050DForm form = new BELLENO3050DForm())
         {
             form.Show();
-            A19Forms.Type(form, "rchMajorQues", "4");
-            A19Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A19Forms.Text(form, "lblMenuLine"));
-            A19Forms.Type(form, "rchMajorQues", "3");
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "rchMajorQues", "4");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
+            A20Forms.Type(form, "rchMajorQues", "3");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.vrc);
             Assert.Equal("3", form.vra);
         }
@@ -61,11 +61,11 @@ public class Belleno3050ChoiceFormsTests
         using (BELLENO3050EForm form = new BELLENO3050EForm())
         {
             form.Show();
-            A19Forms.Type(form, "rchMajorQues", "X");
-            A19Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A19Forms.Text(form, "lblMenuLine"));
-            A19Forms.Type(form, "rchMajorQues", "1");
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "rchMajorQues", "X");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
+            A20Forms.Type(form, "rchMajorQues", "1");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("1", form.vri);
         }
     }
@@ -76,11 +76,11 @@ public class Belleno3050ChoiceFormsTests
         using (BELLENO3050GForm form = new BELLENO3050GForm())
         {
             form.Show();
-            A19Forms.Type(form, "reportSequenceBox", "9");
-            A19Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A19Forms.Text(form, "menuLineLabel"));
-            A19Forms.Type(form, "reportSequenceBox", "2");
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "reportSequenceBox", "9");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "menuLineLabel"));
+            A20Forms.Type(form, "reportSequenceBox", "2");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.vsj);
             Assert.Equal("2", form.vsh);
         }

@@ -11,17 +11,17 @@ public class Belleno3050FormTests
         {
             form.vrq = "GREEN";
             form.Show();
-            Assert.Equal("GREEN", A19Forms.Text(form, "nbx").TrimEnd());
+            Assert.Equal("GREEN", A20Forms.Text(form, "nbx").TrimEnd());
             Assert.Equal(5, form.vsa);
-            A19Forms.Type(form, "ncc", "133125");
-            A19Forms.Key(form, Keys.Tab);
-            Assert.Equal("Invalid Data", A19Forms.Text(form, "nby"));
+            A20Forms.Type(form, "ncc", "133125");
+            A20Forms.Key(form, Keys.Tab);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "nby"));
             Assert.Equal(5, form.vsa);
-            A19Forms.Type(form, "ncc", "010126");
-            A19Forms.Type(form, "ncd", "123126");
-            A19Forms.Type(form, "ncf", "4");
-            A19Forms.Type(form, "nce", "2");
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "ncc", "010126");
+            A20Forms.Type(form, "ncd", "123126");
+            A20Forms.Type(form, "ncf", "4");
+            A20Forms.Type(form, "nce", "2");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.vsb);
             Assert.Equal(10126u, form.vrt);
             Assert.Equal(123126u, form.vru);
@@ -36,8 +36,8 @@ public class Belleno3050FormTests
         using (BELLENO3050Form form = new BELLENO3050Form())
         {
             form.Show();
-            A19Forms.Type(form, "ncc", "010126");
-            A19Forms.Key(form, Keys.Up);
+            A20Forms.Type(form, "ncc", "010126");
+            A20Forms.Key(form, Keys.Up);
             Assert.Equal(8, form.vsa);
         }
     }

@@ -10,16 +10,16 @@ public class Belleno3055FormTests
         {
             form.ParmData = "ENTER WHEN COMPLETE";
             form.Show();
-            Assert.Equal("ENTER WHEN COMPLETE", A19Forms.Text(form, "lblMenuLine").TrimEnd());
-            A19Forms.Type(form, "mskFromDate", "023225");
-            A19Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A19Forms.Text(form, "lblMenuLine"));
+            Assert.Equal("ENTER WHEN COMPLETE", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Type(form, "mskFromDate", "023225");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
             Assert.Null(form.ExitKey);
-            A19Forms.Type(form, "mskFromDate", "010125");
-            A19Forms.Type(form, "mskToDate", "123125");
-            A19Forms.Type(form, "txtStateCode", "TX");
-            A19Forms.Type(form, "txtOfficeNumber", "12");
-            A19Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "mskFromDate", "010125");
+            A20Forms.Type(form, "mskToDate", "123125");
+            A20Forms.Type(form, "txtStateCode", "TX");
+            A20Forms.Type(form, "txtOfficeNumber", "12");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.ExitKey);
             Assert.Equal(10125u, form.ParmNumber1);
             Assert.Equal(123125u, form.ParmNumber2);
@@ -34,9 +34,9 @@ public class Belleno3055FormTests
         using (GALDERIO.BELLENO3055 form = new GALDERIO.BELLENO3055())
         {
             form.Show();
-            A19Forms.Type(form, "mskFromDate", "010125");
-            A19Forms.Type(form, "mskToDate", "020125");
-            A19Forms.Key(form, Keys.Tab);
+            A20Forms.Type(form, "mskFromDate", "010125");
+            A20Forms.Type(form, "mskToDate", "020125");
+            A20Forms.Key(form, Keys.Tab);
             Assert.Equal(1001, form.HotField);
             Assert.Null(form.ExitKey);
         }

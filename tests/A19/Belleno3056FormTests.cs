@@ -10,11 +10,11 @@ public class Belleno3056FormTests
         using (BELLENO3056Form form = new BELLENO3056Form())
         {
             form.Show();
-            Assert.Equal("MAIL/CHECKING REPORT", A19Forms.Text(form, "lineOneTextBox"));
-            Assert.Equal("BEING PROCESSED", A19Forms.Text(form, "lineTwoTextBox"));
-            A19Forms.Close(form, CloseReason.None);
+            Assert.Equal("MAIL/CHECKING REPORT", A20Forms.Text(form, "lineOneTextBox"));
+            Assert.Equal("BEING PROCESSED", A20Forms.Text(form, "lineTwoTextBox"));
+            A20Forms.Close(form, CloseReason.None);
             Assert.Null(form.vtd);
-            A19Forms.Close(form, CloseReason.UserClosing);
+            A20Forms.Close(form, CloseReason.UserClosing);
             Assert.Equal("End Key", form.vtd);
         }
     }

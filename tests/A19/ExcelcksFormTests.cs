@@ -12,12 +12,12 @@ public class ExcelcksFormTests
             form.pze = "C:\\TPS\\CHECKS.XLS";
             form.pzl = "Y = CREATE";
             form.Show();
-            Assert.Equal("C:\\TPS\\CHECKS.XLS", A19Forms.Text(form, "bt").TrimEnd());
-            A19Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A19Forms.Text(form, "bs"));
-            A19Forms.Type(form, "bu", "Y");
-            Assert.Equal("Y = CREATE", A19Forms.Text(form, "bs").TrimEnd());
-            A19Forms.Key(form, Keys.Return);
+            Assert.Equal("C:\\TPS\\CHECKS.XLS", A20Forms.Text(form, "bt").TrimEnd());
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "bs"));
+            A20Forms.Type(form, "bu", "Y");
+            Assert.Equal("Y = CREATE", A20Forms.Text(form, "bs").TrimEnd());
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.pzh);
             Assert.Equal("Y", form.pzd);
         }

@@ -12,5 +12,9 @@ internal static class A20Forms
 
     public static void Type(object form, string control, string text) => Field<System.Windows.Forms.Control>(form, control).Text = text;
 
-    public static void Key(Form form, Keys key) => form.GetType().GetMethod("Key_Up", All).Invoke(form, new object[] { form, new KeyEventArgs(key) });
+    public static void Key(Form form, Keys key, string handler = "Key_Up") => form.GetType().GetMethod(handler, All).Invoke(form, new object[] { form, new KeyEventArgs(key) });
+
+    public static void Call(object form, string method) => form.GetType().GetMethod(method, All).Invoke(form, new object[0]);
+
+    public static void Close(Form form, CloseReason reason) => form.GetType().GetMethod("Form_Closing", All).Invoke(form, new object[] { form, new FormClosingEventArgs(reason, false) });
 }

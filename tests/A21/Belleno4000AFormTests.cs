@@ -11,13 +11,13 @@ public class Belleno4000AFormTests
         {
             form.vys = "ENTER A DATE";
             form.Show();
-            Assert.Equal("ENTER A DATE", A21Forms.Text(form, "lblMenuLine").TrimEnd());
-            A21Forms.Type(form, "mskDisplayDate", "13/01/24");
-            A21Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Date", A21Forms.Text(form, "lblMenuLine"));
+            Assert.Equal("ENTER A DATE", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Type(form, "mskDisplayDate", "13/01/24");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Date", A20Forms.Text(form, "lblMenuLine"));
             Assert.Null(form.vyo);
-            A21Forms.Type(form, "mskDisplayDate", "12/25/24");
-            A21Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "mskDisplayDate", "12/25/24");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.vyo);
             Assert.Equal(122524u, form.vyl);
         }

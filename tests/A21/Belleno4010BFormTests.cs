@@ -11,13 +11,13 @@ public class Belleno4010BFormTests
         {
             form.ATTEND = "N";
             form.Show();
-            Assert.Equal("N", A21Forms.Text(form, "txtAttend"));
-            A21Forms.Type(form, "txtAttend", "Y");
-            A21Forms.Key(form, Keys.Return);
-            Assert.Equal("Enter Y/N", A21Forms.Text(form, "lblMenuLine"));
+            Assert.Equal("N", A20Forms.Text(form, "txtAttend"));
+            A20Forms.Type(form, "txtAttend", "Y");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Y/N", A20Forms.Text(form, "lblMenuLine"));
             Assert.Null(form.wak);
-            A21Forms.Type(form, "txtPrint", "P");
-            A21Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "txtPrint", "P");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.wak);
             Assert.Equal("Y", form.ATTEND);
             Assert.Equal("P", form.wah);

@@ -11,12 +11,12 @@ public class Belleno4020AFormTests
         {
             form.MenuLine = "DELETE THIS HOLIDAY?";
             form.Show();
-            Assert.Equal("DELETE THIS HOLIDAY?", A21Forms.Text(form, "lblMenuLine").TrimEnd());
-            A21Forms.Key(form, Keys.Enter);
-            Assert.Equal("Invalid Data", A21Forms.Text(form, "lblMenuLine"));
-            A21Forms.Type(form, "txtQuestion", "Y");
-            Assert.Equal("DELETE THIS HOLIDAY?", A21Forms.Text(form, "lblMenuLine").TrimEnd());
-            A21Forms.Key(form, Keys.Enter);
+            Assert.Equal("DELETE THIS HOLIDAY?", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Key(form, Keys.Enter);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
+            A20Forms.Type(form, "txtQuestion", "Y");
+            Assert.Equal("DELETE THIS HOLIDAY?", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Key(form, Keys.Enter);
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal("Y", form.QUESTION);
         }

@@ -12,16 +12,16 @@ public class Belleno4020FormTests
             form[0] = 1225;
             form.set_DESCRIPTION(0, "CHRISTMAS");
             form.Show();
-            Assert.Equal("1225", A21Forms.Text(form, "txtMmdd1"));
-            Assert.Equal("CHRISTMAS", A21Forms.Text(form, "txtDescription1").TrimEnd());
-            A21Forms.Type(form, "mskWhichYear", "2024");
-            A21Forms.Type(form, "txtMmdd2", "1332");
-            A21Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A21Forms.Text(form, "lblMenuLine"));
+            Assert.Equal("1225", A20Forms.Text(form, "txtMmdd1"));
+            Assert.Equal("CHRISTMAS", A20Forms.Text(form, "txtDescription1").TrimEnd());
+            A20Forms.Type(form, "mskWhichYear", "2024");
+            A20Forms.Type(form, "txtMmdd2", "1332");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
             Assert.Equal(6, form.wcg);
-            A21Forms.Type(form, "txtMmdd2", "0704");
-            A21Forms.Type(form, "txtDescription2", "INDEPENDENCE DAY");
-            A21Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "txtMmdd2", "0704");
+            A20Forms.Type(form, "txtDescription2", "INDEPENDENCE DAY");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.wch);
             Assert.Equal(2024, form.wcb);
             Assert.Equal(704, form[1]);
@@ -35,9 +35,9 @@ public class Belleno4020FormTests
         using (BELLENO4020Form form = new BELLENO4020Form())
         {
             form.Show();
-            A21Forms.Type(form, "mskWhichYear", "24");
-            A21Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A21Forms.Text(form, "lblMenuLine"));
+            A20Forms.Type(form, "mskWhichYear", "24");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
             Assert.Equal(1, form.wcg);
             Assert.Null(form.wch);
         }

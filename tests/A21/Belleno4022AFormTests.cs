@@ -11,13 +11,13 @@ public class Belleno4022AFormTests
         {
             form.DateNumber = 10124;
             form.Show();
-            Assert.Equal("01/01/24", A21Forms.Text(form, "mskDate"));
-            A21Forms.Type(form, "mskDate", "00/14/24");
-            A21Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Date", A21Forms.Text(form, "lblMenuLine"));
+            Assert.Equal("01/01/24", A20Forms.Text(form, "mskDate"));
+            A20Forms.Type(form, "mskDate", "00/14/24");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Date", A20Forms.Text(form, "lblMenuLine"));
             Assert.Equal(10124u, form.DateNumber);
-            A21Forms.Type(form, "mskDate", "02/14/24");
-            A21Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "mskDate", "02/14/24");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal(21424u, form.DateNumber);
         }

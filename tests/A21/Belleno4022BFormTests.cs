@@ -13,10 +13,10 @@ public class Belleno4022BFormTests
             form.wdj = "WEDNESDAY";
             form.wdk = "CHRISTMAS";
             form.Show();
-            Assert.Equal("12/25/24", A21Forms.Text(form, "dateLabel"));
-            Assert.Equal("WEDNESDAY", A21Forms.Text(form, "dayOfWeekLabel"));
-            Assert.Equal("CHRISTMAS", A21Forms.Text(form, "holidayNameLabel").TrimEnd());
-            A21Forms.Key(form, Keys.End);
+            Assert.Equal("12/25/24", A20Forms.Text(form, "dateLabel"));
+            Assert.Equal("WEDNESDAY", A20Forms.Text(form, "dayOfWeekLabel"));
+            Assert.Equal("CHRISTMAS", A20Forms.Text(form, "holidayNameLabel").TrimEnd());
+            A20Forms.Key(form, Keys.End);
             Assert.Equal("End Key", form.wdn);
         }
     }

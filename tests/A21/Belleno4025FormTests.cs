@@ -11,13 +11,13 @@ public class Belleno4025FormTests
         {
             form.wec = 2023;
             form.Show();
-            Assert.Equal("2023", A21Forms.Text(form, "yearToPrintBox"));
-            A21Forms.Type(form, "yearToPrintBox", "24");
-            A21Forms.Key(form, Keys.Enter);
-            Assert.Equal("Invalid Date", A21Forms.Text(form, "menuLineLabel"));
+            Assert.Equal("2023", A20Forms.Text(form, "yearToPrintBox"));
+            A20Forms.Type(form, "yearToPrintBox", "24");
+            A20Forms.Key(form, Keys.Enter);
+            Assert.Equal("Invalid Date", A20Forms.Text(form, "menuLineLabel"));
             Assert.Equal(2023, form.wec);
-            A21Forms.Type(form, "yearToPrintBox", "2024");
-            A21Forms.Key(form, Keys.Enter);
+            A20Forms.Type(form, "yearToPrintBox", "2024");
+            A20Forms.Key(form, Keys.Enter);
             Assert.Equal("Enter Key", form.wef);
             Assert.Equal(2024, form.wec);
         }

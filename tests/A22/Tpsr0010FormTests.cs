@@ -12,10 +12,10 @@ public class Tpsr0010FormTests
             form[1] = "2. DIVIDENDS";
             form.qld = "CHOOSE A LINE";
             form.Show();
-            Assert.Equal("2. DIVIDENDS", A22Forms.Text(form, "txtThirdMenu2").TrimEnd());
-            Assert.Equal("CHOOSE A LINE", A22Forms.Text(form, "lblMenuLine").TrimEnd());
-            A22Forms.Key(form, Keys.Down);
-            A22Forms.Key(form, Keys.F10);
+            Assert.Equal("2. DIVIDENDS", A20Forms.Text(form, "txtThirdMenu2").TrimEnd());
+            Assert.Equal("CHOOSE A LINE", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.F10);
             Assert.Equal("F10 Key", form.qkz);
             Assert.Equal(2, form.qky);
         }

@@ -15,14 +15,14 @@ public class Tpsr0011FormTests
             form.set___nb1fd9cb6e97fd70b171adbd8(0, "HOUSEHOLD");
             form.set___n03bce9371e4dc32f9974a048(0, "C");
             form.Show();
-            Assert.Equal("7", A22Forms.Text(form, "txtRecordNumber1"));
-            Assert.Equal("FIRST BANK", A22Forms.Text(form, "txtAcctBankName1").TrimEnd());
-            Assert.Equal("12345", A22Forms.Text(form, "txtAcctNumb1").TrimEnd());
-            Assert.Equal("HOUSEHOLD", A22Forms.Text(form, "txtAcctName1").TrimEnd());
-            Assert.Equal("C", A22Forms.Text(form, "txtAcctFunc1"));
-            Assert.Equal(" ", A22Forms.Text(form, "txtRecordNumber2"));
-            A22Forms.Key(form, Keys.Down);
-            A22Forms.Key(form, Keys.F10);
+            Assert.Equal("7", A20Forms.Text(form, "txtRecordNumber1"));
+            Assert.Equal("FIRST BANK", A20Forms.Text(form, "txtAcctBankName1").TrimEnd());
+            Assert.Equal("12345", A20Forms.Text(form, "txtAcctNumb1").TrimEnd());
+            Assert.Equal("HOUSEHOLD", A20Forms.Text(form, "txtAcctName1").TrimEnd());
+            Assert.Equal("C", A20Forms.Text(form, "txtAcctFunc1"));
+            Assert.Equal(" ", A20Forms.Text(form, "txtRecordNumber2"));
+            A20Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.F10);
             Assert.Equal("F10 Key", form.wly);
             Assert.Equal(2, form.wlx);
         }

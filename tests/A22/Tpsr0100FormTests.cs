@@ -12,12 +12,12 @@ public class Tpsr0100FormTests
             form[0] = "KEEP THIS";
             form.MenuLine = "TYPE THE NOTES";
             form.Show();
-            Assert.Equal("KEEP THIS", A22Forms.Text(form, "rchTypeinMenu1").TrimEnd());
-            Assert.Equal("TYPE THE NOTES", A22Forms.Text(form, "lblMenuLine").TrimEnd());
-            A22Forms.Type(form, "rchTypeinMenu1", "");
-            A22Forms.Type(form, "rchTypeinMenu2", "SECOND LINE");
-            A22Forms.Key(form, Keys.Down);
-            A22Forms.Key(form, Keys.F7);
+            Assert.Equal("KEEP THIS", A20Forms.Text(form, "rchTypeinMenu1").TrimEnd());
+            Assert.Equal("TYPE THE NOTES", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Type(form, "rchTypeinMenu1", "");
+            A20Forms.Type(form, "rchTypeinMenu2", "SECOND LINE");
+            A20Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.F7);
             Assert.Equal("F7 Key", form.KeyPressed);
             Assert.Equal(2, form.ActiveField);
             Assert.Equal("KEEP THIS", form[0].TrimEnd());

@@ -15,19 +15,19 @@ public class Tpsr0200FormTests
             form.wmz = 25.5m;
             form[0] = "FIRST MEMO";
             form.Show();
-            Assert.Equal("ACME CORP", A22Forms.Text(form, "rchBuyCompany").TrimEnd());
-            Assert.Equal("12/31/24", A22Forms.Text(form, "mskBuyTradeDate"));
-            Assert.Equal("      1,000.00", A22Forms.Text(form, "mskBuySharesPurchase"));
-            Assert.Equal("        $25.50", A22Forms.Text(form, "mskBuyPricePerShare"));
-            Assert.Equal("FIRST MEMO", A22Forms.Text(form, "rchBuyMemo1").TrimEnd());
-            A22Forms.Type(form, "rchBuySymbol", "ACME");
-            A22Forms.Type(form, "mskBuyTradeDate", "010225");
+            Assert.Equal("ACME CORP", A20Forms.Text(form, "rchBuyCompany").TrimEnd());
+            Assert.Equal("12/31/24", A20Forms.Text(form, "mskBuyTradeDate"));
+            Assert.Equal("      1,000.00", A20Forms.Text(form, "mskBuySharesPurchase"));
+            Assert.Equal("        $25.50", A20Forms.Text(form, "mskBuyPricePerShare"));
+            Assert.Equal("FIRST MEMO", A20Forms.Text(form, "rchBuyMemo1").TrimEnd());
+            A20Forms.Type(form, "rchBuySymbol", "ACME");
+            A20Forms.Type(form, "mskBuyTradeDate", "010225");
             form.wnf = 8;
-            A22Forms.Call(form, "Reset_Mask");
-            A22Forms.Type(form, "mskBuyCommision", "995");
-            A22Forms.Key(form, Keys.Return);
+            A20Forms.Call(form, "Reset_Mask");
+            A20Forms.Type(form, "mskBuyCommision", "995");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.wng);
-            Assert.Equal("         $9.95", A22Forms.Text(form, "mskBuyCommision"));
+            Assert.Equal("         $9.95", A20Forms.Text(form, "mskBuyCommision"));
             Assert.Equal("ACME", form.wmw.TrimEnd());
             Assert.Equal(10225u, form.wmx);
             Assert.Equal(1000m, form.wmy);
@@ -46,12 +46,12 @@ public class Tpsr0200FormTests
             form.wnc = 1234.5m;
             form.Show();
             form.wnf = 9;
-            A22Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.Down);
             Assert.Equal(10, form.wnf);
-            Assert.Equal("123450", A22Forms.Text(form, "mskTotalThisBuy").Trim());
-            A22Forms.Type(form, "mskTotalThisBuy", "7500");
-            A22Forms.Key(form, Keys.Up);
-            Assert.Equal("        $75.00", A22Forms.Text(form, "mskTotalThisBuy"));
+            Assert.Equal("123450", A20Forms.Text(form, "mskTotalThisBuy").Trim());
+            A20Forms.Type(form, "mskTotalThisBuy", "7500");
+            A20Forms.Key(form, Keys.Up);
+            Assert.Equal("        $75.00", A20Forms.Text(form, "mskTotalThisBuy"));
             Assert.Equal(75m, form.wnc);
         }
     }

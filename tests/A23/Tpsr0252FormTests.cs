@@ -13,10 +13,10 @@ public class Tpsr0252FormTests
             form[1] = "SELL BOND";
             form.MenuLine = "CHOOSE ONE";
             form.Show();
-            Assert.Equal("SELL BOND", A23Forms.Text(form, "txtSell2").TrimEnd());
-            Assert.Equal("", A23Forms.Text(form, "txtSell4"));
-            A23Forms.Key(form, Keys.Down);
-            A23Forms.Key(form, Keys.End);
+            Assert.Equal("SELL BOND", A20Forms.Text(form, "txtSell2").TrimEnd());
+            Assert.Equal("", A20Forms.Text(form, "txtSell4"));
+            A20Forms.Key(form, Keys.Down);
+            A20Forms.Key(form, Keys.End);
             Assert.Equal("End Key", form.KeyPressed);
             Assert.Equal(2, form.ActiveField);
         }

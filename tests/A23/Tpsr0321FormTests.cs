@@ -12,9 +12,9 @@ public class Tpsr0321FormTests
             form[0] = "FIRST MEMO";
             form.wtx = "TYPE THE MEMO";
             form.Show();
-            Assert.Equal("FIRST MEMO", A23Forms.Text(form, "rchMemo1").TrimEnd());
-            A23Forms.Type(form, "rchMemo2", "SECOND MEMO");
-            A23Forms.Key(form, Keys.Return);
+            Assert.Equal("FIRST MEMO", A20Forms.Text(form, "rchMemo1").TrimEnd());
+            A20Forms.Type(form, "rchMemo2", "SECOND MEMO");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.wtt);
             Assert.Equal("FIRST MEMO", form[0].TrimEnd());
             Assert.Equal("SECOND MEMO", form[1].TrimEnd());

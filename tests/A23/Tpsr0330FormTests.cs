@@ -15,17 +15,17 @@ public class Tpsr0330FormTests
             form.wuc = "A";
             form.wuh = 3;
             form.Show();
-            Assert.Equal("05/15/25", A23Forms.Text(form, "meetDateMaskedTextBox"));
-            Assert.Equal("10", A23Forms.Text(form, "meetTimeHourMaskedTextBox"));
-            Assert.Equal("A", A23Forms.Text(form, "meetTimeAmPmTextBox"));
+            Assert.Equal("05/15/25", A20Forms.Text(form, "meetDateMaskedTextBox"));
+            Assert.Equal("10", A20Forms.Text(form, "meetTimeHourMaskedTextBox"));
+            Assert.Equal("A", A20Forms.Text(form, "meetTimeAmPmTextBox"));
             Assert.Equal(1, form.wum);
             // Typing into the pass-to-meeting box makes it the active field.
-            A23Forms.Type(form, "passToMeetingTextBox", "Y");
+            A20Forms.Type(form, "passToMeetingTextBox", "Y");
             Assert.Equal(9, form.wum);
-            A23Forms.Type(form, "meetTimeMinuteMaskedTextBox", "30");
-            A23Forms.Type(form, "managementDirectorsMaskedTextBox", "12");
-            A23Forms.Type(form, "meetDateMaskedTextBox", "");
-            A23Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "meetTimeMinuteMaskedTextBox", "30");
+            A20Forms.Type(form, "managementDirectorsMaskedTextBox", "12");
+            A20Forms.Type(form, "meetDateMaskedTextBox", "");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.wun);
             Assert.Equal("Y", form.wug);
             Assert.Equal(30, form.wub);

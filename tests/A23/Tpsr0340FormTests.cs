@@ -13,12 +13,12 @@ public class Tpsr0340FormTests
             form.wut = 3;
             form[0] = "FIRST MEMO";
             form.Show();
-            Assert.Equal("ACME CORP", A23Forms.Text(form, "rchCompanyName").TrimEnd());
-            Assert.Equal("3", A23Forms.Text(form, "mskDirPropMgmt").Trim());
-            Assert.Equal("FIRST MEMO", A23Forms.Text(form, "rchMemo1").TrimEnd());
-            A23Forms.Type(form, "mskDirElectMgmt", "12");
-            A23Forms.Type(form, "rchMemo2", "SECOND MEMO");
-            A23Forms.Key(form, Keys.Return);
+            Assert.Equal("ACME CORP", A20Forms.Text(form, "rchCompanyName").TrimEnd());
+            Assert.Equal("3", A20Forms.Text(form, "mskDirPropMgmt").Trim());
+            Assert.Equal("FIRST MEMO", A20Forms.Text(form, "rchMemo1").TrimEnd());
+            A20Forms.Type(form, "mskDirElectMgmt", "12");
+            A20Forms.Type(form, "rchMemo2", "SECOND MEMO");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.wve);
             Assert.Equal(3, form.wut);
             Assert.Equal(12, form.wuu);
@@ -33,7 +33,7 @@ public class Tpsr0340FormTests
         using (TPSR0340Form form = new TPSR0340Form())
         {
             form.Show();
-            A23Forms.Type(form, "rchCompanyName", "TYPED CORP");
+            A20Forms.Type(form, "rchCompanyName", "TYPED CORP");
             form.GetType().GetMethod("Form_Closing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(form, new object[] { form, new FormClosingEventArgs(CloseReason.UserClosing, false) });
             Assert.Equal("End Key", form.wve);

@@ -14,13 +14,13 @@ public class Tpsr9999FormTests
             form.TAX_ANSWER = "Y";
             form.CHART_QUESTION = "CHART?";
             form.Show();
-            Assert.Equal("MONTHLY STATEMENT", A23Forms.Text(form, "lblStatement").TrimEnd());
-            Assert.Equal("Y", A23Forms.Text(form, "txtTaxAnswer"));
+            Assert.Equal("MONTHLY STATEMENT", A20Forms.Text(form, "lblStatement").TrimEnd());
+            Assert.Equal("Y", A20Forms.Text(form, "txtTaxAnswer"));
             Assert.Equal(11, form.ACTIVE_FIELD);
-            A23Forms.Type(form, "txtChartAnswer", "N");
+            A20Forms.Type(form, "txtChartAnswer", "N");
             Assert.Equal(13, form.ACTIVE_FIELD);
-            A23Forms.Type(form, "txtTaxAnswer", "");
-            A23Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "txtTaxAnswer", "");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KEY_PRESSED);
             Assert.Equal("Y", form.TAX_ANSWER);
             Assert.Equal("N", form.CHART_ANSWER);

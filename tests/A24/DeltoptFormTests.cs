@@ -12,14 +12,14 @@ public class DeltoptFormTests
             form.pyt = 121525;
             form.pzc = "DELETE AND RECREATE?";
             form.Show();
-            Assert.Equal("12/15/25", A24Forms.Text(form, "lbl_RECREATE_FROM_DATE"));
-            Assert.Equal("", A24Forms.Text(form, "lbl_RECREATE_TO_DATE"));
-            A24Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A24Forms.Text(form, "lbl_MENU_LINE"));
+            Assert.Equal("12/15/25", A20Forms.Text(form, "lbl_RECREATE_FROM_DATE"));
+            Assert.Equal("", A20Forms.Text(form, "lbl_RECREATE_TO_DATE"));
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lbl_MENU_LINE"));
             // Typing puts the caller's menu line back.
-            A24Forms.Type(form, "txt_RECON_OPTION", "Y");
-            Assert.Equal("DELETE AND RECREATE?", A24Forms.Text(form, "lbl_MENU_LINE").TrimEnd());
-            A24Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "txt_RECON_OPTION", "Y");
+            Assert.Equal("DELETE AND RECREATE?", A20Forms.Text(form, "lbl_MENU_LINE").TrimEnd());
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.pyy);
             Assert.Equal("Y", form.pyv);
         }

@@ -12,10 +12,10 @@ public class Galderio3FormTests
             form[0] = 121525;
             form.MenuLine = "End = Exit";
             form.Show();
-            Assert.Equal("12/15/25", A24Forms.Text(form, "lblDate1"));
-            Assert.Equal("", A24Forms.Text(form, "lblDate2"));
-            Assert.Equal("End = Exit", A24Forms.Text(form, "lblMenuLine").TrimEnd());
-            A24Forms.Key(form, Keys.End);
+            Assert.Equal("12/15/25", A20Forms.Text(form, "lblDate1"));
+            Assert.Equal("", A20Forms.Text(form, "lblDate2"));
+            Assert.Equal("End = Exit", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Key(form, Keys.End);
             Assert.Equal("End Key", form.ExitKey);
         }
     }

@@ -11,8 +11,8 @@ public class Galderio3SplashFormTests
             form[2] = 10226;
             form.qri = "PLEASE WAIT";
             form.Show();
-            Assert.Equal("01/02/26", A24Forms.Text(form, "txtDate3"));
-            Assert.Equal("", A24Forms.Text(form, "txtDate1"));
+            Assert.Equal("01/02/26", A20Forms.Text(form, "txtDate3"));
+            Assert.Equal("", A20Forms.Text(form, "txtDate1"));
             Assert.Equal("PLEASE WAIT", form.qri.TrimEnd());
         }
     }

@@ -11,13 +11,13 @@ public class Galderio8DFormTests
         {
             form.MENU_LINE = "Enter = Continue";
             form.Show();
-            A24Forms.Type(form, "txtSelection", "3");
-            A24Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A24Forms.Text(form, "lblMenuLine"));
+            A20Forms.Type(form, "txtSelection", "3");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
             Assert.Null(form.KEY_PRESSED);
-            A24Forms.Type(form, "txtSelection", "2");
-            Assert.Equal("Enter = Continue", A24Forms.Text(form, "lblMenuLine").TrimEnd());
-            A24Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "txtSelection", "2");
+            Assert.Equal("Enter = Continue", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KEY_PRESSED);
             Assert.Equal(2, form.SELECTION);
         }
@@ -30,11 +30,11 @@ public class Galderio8DFormTests
         {
             form.ACTIVE_FIELD = 2;
             form.Show();
-            A24Forms.Type(form, "mskOptionDate", "133199");
-            A24Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A24Forms.Text(form, "lblMenuLine"));
-            A24Forms.Type(form, "mskOptionDate", "123199");
-            A24Forms.Key(form, Keys.Return);
+            A20Forms.Type(form, "mskOptionDate", "133199");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
+            A20Forms.Type(form, "mskOptionDate", "123199");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal(123199u, form.OPTION_DATE);
         }
     }

@@ -13,11 +13,11 @@ public class Galderio8ZFormTests
             form.qst = "3 ITEMS";
             form.qtc = "F1 = Help";
             form.Show();
-            Assert.Equal("THIRD ROW", A24Forms.Text(form, "txtColumnA3").TrimEnd());
+            Assert.Equal("THIRD ROW", A20Forms.Text(form, "txtColumnA3").TrimEnd());
             // A slot left all spaces keeps the box empty.
-            Assert.Equal("", A24Forms.Text(form, "txtColumnA1"));
-            Assert.Equal("3 ITEMS", A24Forms.Text(form, "lblInfo02").TrimEnd());
-            A24Forms.Key(form, Keys.F1);
+            Assert.Equal("", A20Forms.Text(form, "txtColumnA1"));
+            Assert.Equal("3 ITEMS", A20Forms.Text(form, "lblInfo02").TrimEnd());
+            A20Forms.Key(form, Keys.F1);
             Assert.Equal("F1 Key", form.qsy);
         }
     }

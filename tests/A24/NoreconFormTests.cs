@@ -11,9 +11,9 @@ public class NoreconFormTests
         {
             form.MenuLine = "Enter = Continue";
             form.Show();
-            Assert.Equal("Enter = Continue", A24Forms.Text(form, "lblMENULINE"));
+            Assert.Equal("Enter = Continue", A20Forms.Text(form, "lblMENULINE"));
             Assert.Equal("NORECON", form.PgmName);
-            A24Forms.Key(form, Keys.Return);
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.EntKey);
         }
     }

@@ -11,11 +11,11 @@ public class RecurprtFormTests
         {
             form.qdu = "PRINT RECURRING? Y/N";
             form.Show();
-            A24Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A24Forms.Text(form, "menuLineLabel"));
-            A24Forms.Type(form, "questionTextBox", "N");
-            Assert.Equal("PRINT RECURRING? Y/N", A24Forms.Text(form, "menuLineLabel").TrimEnd());
-            A24Forms.Key(form, Keys.Return);
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "menuLineLabel"));
+            A20Forms.Type(form, "questionTextBox", "N");
+            Assert.Equal("PRINT RECURRING? Y/N", A20Forms.Text(form, "menuLineLabel").TrimEnd());
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.qdq);
             Assert.Equal("N", form.QUESTION);
         }

@@ -11,12 +11,12 @@ public class Tpscast0FormTests
         {
             form.wes = "N";
             form.Show();
-            A24Forms.Key(form, Keys.Return);
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.wev);
             // A blank box leaves the answer as it was.
             form.Move_Text_Data();
             Assert.Equal("N", form.wes);
-            A24Forms.Type(form, "txtAwayFromOffice", "Y");
+            A20Forms.Type(form, "txtAwayFromOffice", "Y");
             form.Move_Text_Data();
             Assert.Equal("Y", form.wes);
         }

@@ -10,8 +10,8 @@ public class Tpscast1FormTests
         using (TPSCAST1Form form = new TPSCAST1Form())
         {
             form.Show();
-            A24Forms.Type(form, "txtAttachQuestion", "Y");
-            A24Forms.Key(form, Keys.End);
+            A20Forms.Type(form, "txtAttachQuestion", "Y");
+            A20Forms.Key(form, Keys.End);
             Assert.Equal("End Key", form.wfd);
             form.Move_Text_Data();
             Assert.Equal("Y", form.wfa);

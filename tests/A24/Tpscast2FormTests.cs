@@ -11,9 +11,9 @@ public class Tpscast2FormTests
         {
             form.wfp = "Enter the image number";
             form.Show();
-            Assert.Equal("Enter the image number", A24Forms.Text(form, "lblMenuLine").TrimEnd());
-            A24Forms.Type(form, "mskImageNumber", "12345678");
-            A24Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter the image number", A20Forms.Text(form, "lblMenuLine").TrimEnd());
+            A20Forms.Type(form, "mskImageNumber", "12345678");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.wfl);
             Assert.Equal(12345678u, form.wfi);
         }

@@ -13,11 +13,11 @@ public class Tpscast4FormTests
             form.WS_KEYOUT_ADMIN_NAME_ = "MARY JONES";
             form.WS_KEYOUT_MENU_LINE_ = "Enter = Save";
             form.Show();
-            Assert.Equal("12/15/25", A24Forms.Text(form, "awayFromDate"));
-            Assert.Equal("MARY JONES", A24Forms.Text(form, "awayAdminName").TrimEnd());
-            Assert.Equal("Enter = Save", A24Forms.Text(form, "menuLine").TrimEnd());
-            A24Forms.Type(form, "awayToDate", "010226");
-            A24Forms.Key(form, Keys.Return);
+            Assert.Equal("12/15/25", A20Forms.Text(form, "awayFromDate"));
+            Assert.Equal("MARY JONES", A20Forms.Text(form, "awayAdminName").TrimEnd());
+            Assert.Equal("Enter = Save", A20Forms.Text(form, "menuLine").TrimEnd());
+            A20Forms.Type(form, "awayToDate", "010226");
+            A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.HOLD_END_KEY_);
             Assert.Equal(121525u, form.WS_KEYIN_EMP_NUMBER_);
             Assert.Equal(10226u, form.WS_KEYOUT_EMP_NUMBER_);
@@ -31,8 +31,8 @@ public class Tpscast4FormTests
         {
             form.WS_KEYOUT_EMP_NUMBER_ = 10226;
             form.Show();
-            A24Forms.Type(form, "awayToDate", "");
-            A24Forms.Key(form, Keys.End);
+            A20Forms.Type(form, "awayToDate", "");
+            A20Forms.Key(form, Keys.End);
             Assert.Equal("End Key", form.HOLD_END_KEY_);
             Assert.Equal(0u, form.WS_KEYOUT_EMP_NUMBER_);
         }
