@@ -420,8 +420,9 @@ _MF_LCDATA._MF_THREAD_ID = Control.ProgramEnter(this);
     internal int internalWork1;
     internal int internalWork2;
 
-    // The main paragraph: none of its lines survive (only the two UPDATE paragraphs below, which
-    // nothing left performs), so there is nothing to follow.
+    // The main paragraph: none of its lines survive (only the two UPDATE paragraphs below, on
+    // dates nothing left sets, and five dialogs none of whose members is used), so there is
+    // nothing clear to follow; the storage set-up throws before it anyway (the pool is cut short).
     bool _MF_PERFORM_4_0(int _MF_PERFORM_EXIT, ref _MF_LCTYPE_1 _MF_LCDATA) {
         return false;
     }

@@ -197,13 +197,46 @@ public partial class BELLENO4020 : IObjectControl
             // The file's control block starts closed, so a cancel before any OPEN sends nothing.
             Alphanumeric.InitBlock(_MF_WSBLOCK, 16176, (byte)0, 216);
             _MF_WSBLOCK[16176 + 7] = 128;
+            // The holiday file: line sequential, its record at 0 (a dialog row: MMDD 4, YY 3,
+            // DAY-WEEK 9, DESCRIPTION 30), its name at 16096.
+            Helper.MoveStringToAlpha(_MF_WSBLOCK, 16096, 80, "HOLIDAY.DAT", this);
+            CompX.Store32bitU(0, _MF_WSBLOCK, 16176 + 12, 4);
+            CompX.Store32bitU(16096, _MF_WSBLOCK, 16176 + 16, 4);
+            CompX.Store32bitU(80, _MF_WSBLOCK, 16176 + 20, 2);
+            CompX.Store32bitU(46, _MF_WSBLOCK, 16176 + 28, 2);
         }
     }
 
-    // The main paragraph: none of its lines survive (only the two UPDATE paragraphs and the
-    // conditions, which nothing left performs), so there is nothing to follow.
+    // The main paragraph: none of its lines survive, but its holiday dialog and its file do. It
+    // reads the holidays into the dialog's sixteen rows, shows it and, when it is left with Enter,
+    // writes the rows that hold a date back.
     private void _MF_PERFORM_4_0(int _MF_PERFORM_EXIT, ref _MF_LCTYPE_1 _MF_LCDATA)
     {
+        if (BELLENO4020_00000377 == null) BELLENO4020_00000377 = new GALDERIO.BELLENO4020Form();
+        _MF_CALLFH_1(0, ref _MF_LCDATA);
+        for (int row = 0; row < 16; row++)
+        {
+            _MF_CALLFH_1(245, ref _MF_LCDATA);
+            if (_MF_WSBLOCK[14832] != 48) break;
+            BELLENO4020_00000377[row] = (ushort)Display.Load32bitU(_MF_WSBLOCK, 0, 4);
+            BELLENO4020_00000377.set_YY(row, Helper.MoveAlphaToString(_MF_WSBLOCK, 4, 3, this));
+            BELLENO4020_00000377.set___n0a21f5d34e8e408a479aa9ba(row, Helper.MoveAlphaToString(_MF_WSBLOCK, 7, 9, this));
+            BELLENO4020_00000377.set_DESCRIPTION(row, Helper.MoveAlphaToString(_MF_WSBLOCK, 16, 30, this));
+        }
+        _MF_CALLFH_1(128, ref _MF_LCDATA);
+        BELLENO4020_00000377.ShowDialog();
+        if (BELLENO4020_00000377.wch != "Enter Key") return;
+        _MF_CALLFH_1(1, ref _MF_LCDATA);
+        for (int row = 0; row < 16; row++)
+        {
+            if (BELLENO4020_00000377[row] == 0) continue;
+            Display.Store32bitUU(BELLENO4020_00000377[row], _MF_WSBLOCK, 0, 4);
+            Helper.MoveStringToAlpha(_MF_WSBLOCK, 4, 3, BELLENO4020_00000377.get_YY(row), this);
+            Helper.MoveStringToAlpha(_MF_WSBLOCK, 7, 9, BELLENO4020_00000377.get___n0a21f5d34e8e408a479aa9ba(row), this);
+            Helper.MoveStringToAlpha(_MF_WSBLOCK, 16, 30, BELLENO4020_00000377.get_DESCRIPTION(row), this);
+            _MF_CALLFH_1(243, ref _MF_LCDATA);
+        }
+        _MF_CALLFH_1(128, ref _MF_LCDATA);
     }
 
     [SpecialName, DebuggerHidden]

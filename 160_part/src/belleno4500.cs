@@ -821,13 +821,47 @@ public partial class BELLENO4500: IObjectControl
       Alphanumeric.InitBlock(_MF_WSBLOCK, 488032, 0, 1296);
       for (Int32 fcd = 488032; fcd < 489328; fcd += 216)
         _MF_WSBLOCK[fcd + 7] = 128;
+      // TPSDATA: line sequential, its record the eight-digit date at 2412 (the one field of it
+      // the paragraphs read), its name at 487952. FILE-ERROR calls TPSIOERR, as in the other
+      // programs.
+      Helper.MoveStringToAlpha(_MF_WSBLOCK, 487952, 80, "TPSDATA.DAT", this);
+      CompX.Store32bitU(2412, _MF_WSBLOCK, 488032 + 12, 4);
+      CompX.Store32bitU(487952, _MF_WSBLOCK, 488032 + 16, 4);
+      CompX.Store32bitU(80, _MF_WSBLOCK, 488032 + 20, 2);
+      CompX.Store32bitU(8, _MF_WSBLOCK, 488032 + 28, 2);
+      Helper.MoveStringToAlpha(_MF_WSBLOCK, 4368, 8, "TPSIOERR", this);
     }
   }
 
-  // The main paragraph: none of its lines survive, nor what order the month and print
-  // paragraphs ran in, so there is nothing to follow.
+  // The main paragraph: none of its lines survive. It reads TPSDATA through and counts each
+  // record's date in the month tables (the month paragraphs test windows of their own, so their
+  // order does not matter); a failed open goes to FILE-ERROR. The print paragraphs have no slot
+  // that anything sets, so they are not performed.
   private void _MF_PERFORM_4_0(Int32 _MF_PERFORM_EXIT, ref _MF_LCTYPE_1 _MF_LCDATA)
   {
+    _MF_CALLFH_TPSDATA_00000190(0, ref _MF_LCDATA);
+    if (_MF_WSBLOCK[4480] != '0')
+    {
+      _MF_PERFORM_4_90(ref _MF_LCDATA);
+      return;
+    }
+    for (_MF_CALLFH_TPSDATA_00000190(245, ref _MF_LCDATA); _MF_WSBLOCK[4480] == '0'; _MF_CALLFH_TPSDATA_00000190(245, ref _MF_LCDATA))
+    {
+      _MF_PERFORM_4_5(ref _MF_LCDATA);
+      _MF_PERFORM_4_6(ref _MF_LCDATA);
+      _MF_PERFORM_4_7(ref _MF_LCDATA);
+      _MF_PERFORM_4_8(ref _MF_LCDATA);
+      _MF_PERFORM_4_9(ref _MF_LCDATA);
+      _MF_PERFORM_4_10(ref _MF_LCDATA);
+      _MF_PERFORM_4_11(ref _MF_LCDATA);
+      _MF_PERFORM_4_12(ref _MF_LCDATA);
+      _MF_PERFORM_4_13(ref _MF_LCDATA);
+      _MF_PERFORM_4_14(ref _MF_LCDATA);
+      _MF_PERFORM_4_15(ref _MF_LCDATA);
+      _MF_PERFORM_4_16(ref _MF_LCDATA);
+      _MF_PERFORM_4_17(ref _MF_LCDATA);
+    }
+    _MF_CALLFH_TPSDATA_00000190(128, ref _MF_LCDATA);
   }
 
   // PRINT: performed by PRINT-REFRIG-STATIC-BACK after it sets printPositionX and printPositionY;
