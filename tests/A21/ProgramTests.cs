@@ -39,16 +39,16 @@ public class A21ProgramTests
                 if (form == null || !form.Visible)
                     continue;
                 timer.Stop();
-                shown = A21Forms.Text(form, "txtDescription1").TrimEnd();
-                A21Forms.Type(form, "mskWhichYear", "2026");
-                A21Forms.Type(form, "txtMmdd2", "0704");
-                A21Forms.Type(form, "txtDayWeek2", "SATURDAY");
-                A21Forms.Type(form, "txtDescription2", "INDEPENDENCE DAY");
+                shown = A20Forms.Text(form, "txtDescription1").TrimEnd();
+                A20Forms.Type(form, "mskWhichYear", "2026");
+                A20Forms.Type(form, "txtMmdd2", "0704");
+                A20Forms.Type(form, "txtDayWeek2", "SATURDAY");
+                A20Forms.Type(form, "txtDescription2", "INDEPENDENCE DAY");
                 // Hiding a modal dialog raises FormClosing under Mono (not under Windows), which
                 // would report "End Key".
                 form.FormClosing -= (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), form,
                     typeof(BELLENO4020Form).GetMethod("Form_Closing", BindingFlags.NonPublic | BindingFlags.Instance));
-                A21Forms.Key(form, Keys.Return);
+                A20Forms.Key(form, Keys.Return);
                 return;
             }
         };
