@@ -175,6 +175,7 @@ public partial class BELLENO0020Form : Form, MicroFocus.COBOL.Program.IObjectCon
 			_MF_Attributes = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
 			/*MOVE msk-SYNCHRONIZE-DATE TO F-COMPANY-SYNC-CONTROL*/
 			MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 80, 14, mskSynchronizeDate.Text, this);
+			MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_OSBLOCK, 104, (byte)'0', 6);
 			Remove_Decimal();
 			CompanySyncControl = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(_MF_OSBLOCK, 104, 6);
 		}

@@ -393,7 +393,7 @@ namespace GALDERIO {
                     Display.Store32bitUU(local_10, local_9, 0, 6);
                     // When the six digits match the repeated literal byte, the label is left blank
                     // from the clearing loop.
-                    if ((Alphanumeric.CompareAlphaToAllAlpha(local_9, 0, _MF_LITBLOCK, 1, 6, 1) != 0)) {
+                    if ((Alphanumeric.CompareAlphaToAllAlpha(local_9, 0, _MF_LITBLOCK, 0, 6, 1) != 0)) {
                         // This first initialises the 8-byte edit area at 592, then edits the
                         // number into it using the edit pattern taken from the literal block. An
                         // 8-character field holds the six digits plus two inserted characters.
@@ -414,7 +414,7 @@ namespace GALDERIO {
                     Display.Store32bitUU(local_12, local_11, 0, 6);
                     // This uses the same empty test and edit as the process date, applied here to
                     // the opening date of the row.
-                    if ((Alphanumeric.CompareAlphaToAllAlpha(local_11, 0, _MF_LITBLOCK, 1, 6, 1) != 0)) {
+                    if ((Alphanumeric.CompareAlphaToAllAlpha(local_11, 0, _MF_LITBLOCK, 0, 6, 1) != 0)) {
                         Edited.MoveDisplayToEdited(_MF_LITBLOCK, 1, 1, this._MF_OSBLOCK, 592, 8, _MF_LITBLOCK, 2, 5, _MF_LITBLOCK, 7, 6);
                         Edited.Store32bitNumericEdited(((int)(this.attrAWKS_LAST_FROM[this.attrWKS_SUB_1])), this._MF_OSBLOCK, 592, 8, _MF_LITBLOCK, 2, 5, _MF_LITBLOCK, 7);
                         // The opening date is read back before the closing date reuses the bytes
@@ -432,7 +432,7 @@ namespace GALDERIO {
                     Display.Store32bitUU(local_14, local_13, 0, 6);
                     // This uses the same empty test and edit again, applied here to the closing
                     // date.
-                    if ((Alphanumeric.CompareAlphaToAllAlpha(local_13, 0, _MF_LITBLOCK, 1, 6, 1) != 0)) {
+                    if ((Alphanumeric.CompareAlphaToAllAlpha(local_13, 0, _MF_LITBLOCK, 0, 6, 1) != 0)) {
                         Edited.MoveDisplayToEdited(_MF_LITBLOCK, 1, 1, this._MF_OSBLOCK, 592, 8, _MF_LITBLOCK, 2, 5, _MF_LITBLOCK, 7, 6);
                         Edited.Store32bitNumericEdited(((int)(this.attrAWKS_LAST_TO[this.attrWKS_SUB_1])), this._MF_OSBLOCK, 592, 8, _MF_LITBLOCK, 2, 5, _MF_LITBLOCK, 7);
                         this.lbl_last_to_array[this.attrWKS_SUB_1].Text = Helper.MoveAlphaToString(this._MF_OSBLOCK, 592, 8, this);

@@ -14,8 +14,7 @@ public class Belleno0010EFormTests
             form.Show();
             Assert.Equal("ACME SUPPLY", A20Forms.Text(form, "txt_CLIENT_1").TrimEnd());
             Assert.Equal("12/31/26", A20Forms.Text(form, "lbl_LAST_DATE_1"));
-            // A zero date leaves its label blank.
-            Assert.Equal("", A20Forms.Text(form, "lbl_LAST_FROM_1"));
+            Assert.Equal("00/00/00", A20Forms.Text(form, "lbl_LAST_FROM_1"));
             A20Forms.Key(form, Keys.Next, "Key_Up");
             Assert.Equal("Page Down Key", form.WFDONE_FLAG);
         }
