@@ -895,6 +895,7 @@ namespace GALDERIO
                     else if (box == this.mskPhone) this.thirdPartyPhone = number % 10000000000UL;
                     else this.thirdPartyFax = number % 10000000000UL;
                 }
+                this.textMovedFlag = 1;
             }
             finally {
                 global::MicroFocus.COBOL.Program.Control.ProgramExit(_MF_S);

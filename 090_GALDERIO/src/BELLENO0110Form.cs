@@ -1651,6 +1651,7 @@ namespace GALDERIO
                 this.sqdValue = (uint)this.Text_Number(this.mskSecBirthday);
                 this.sqeValue = this.Text_Number(this.mskSecPhone1);
                 this.sqfValue = (uint)this.Text_Number(this.mskSecPhone1Ext);
+                this.skipSaveOnClose = 1;
             }
             finally
             {

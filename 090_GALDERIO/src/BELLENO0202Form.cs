@@ -1687,11 +1687,7 @@ namespace GALDERIO
                 if (selectOnlyFlag == 1)
                     activeField = 57;
                 else
-                {
-                    Set_Field_Colors();
-                    Set_Tab_Focus();
                     Set_Active_Field();
-                }
             }
             finally
             {

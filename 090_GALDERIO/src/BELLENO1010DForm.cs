@@ -359,6 +359,7 @@ namespace GALDERIO {
             try {
                 mfThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
                 MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 88, 8, this.mskDate.Text, this);
+                MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 104, (byte)'0', 6);
                 this.Remove_Slash();
                 this.dateValue = (uint)MicroFocus.COBOL.Program.Display.Load32bitU(this._MF_OSBLOCK, 104, 6);
             }

@@ -128,7 +128,7 @@ namespace GALDERIO
                 this.txtAcctNo.Text = null;
                 this.mskDate.Text = "";
                 this.textMoved = ((byte)(0));
-                if ((((MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAllAlpha(this._MF_OSBLOCK, 0, BELLENO1015Form._MF_LITBLOCK, 0, global::System.Convert.ToInt32(10), 1) != 0))))
+                if ((((MicroFocus.COBOL.Program.Alphanumeric.CompareAlphaToAllAlpha(this._MF_OSBLOCK, 0, BELLENO1015Form._MF_LITBLOCK, 0, global::System.Convert.ToInt32(10), true) != 0))))
                 {
                     this.txtAcctNo.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 0, 10, ((MicroFocus.COBOL.Program.IObjectControl)(this)));
                     this.activeField = ((byte)(2));

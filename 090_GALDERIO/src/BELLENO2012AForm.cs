@@ -209,7 +209,7 @@ namespace GALDERIO {
                 }
                 lineNoLabels[row].Text = lineNos[row].ToString();
                 bankDateLabels[row].Text = bankDates[row].ToString("00/00/00");
-                amountLabels[row].Text = get_AMOUNT(row).ToString("$#,##0.00");
+                amountLabels[row].Text = get_AMOUNT(row).ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
                 payeeLabels[row].Text = get_PAYEE(row);
                 logonLabels[row].Text = get_LOGON(row);
                 processDateLabels[row].Text = processDates[row].ToString("00/00/00");

@@ -660,7 +660,7 @@ namespace GALDERIO {
                 for (rowIndex = 0; rowIndex < 12; rowIndex++) {
                     checkNumberLabels[rowIndex].Text = get___n15ab6faf5e59df9fc874ae8b(rowIndex);
                     payeeNameLabels[rowIndex].Text = get___n9cd853980a80459b6610789d(rowIndex);
-                    checkAmountLabels[rowIndex].Text = 0 == checkAmounts[rowIndex] ? null : get___n9859bc76e1d78dc8cc51fd75(rowIndex).ToString("#,##0.00");
+                    checkAmountLabels[rowIndex].Text = 0 == checkAmounts[rowIndex] ? null : get___n9859bc76e1d78dc8cc51fd75(rowIndex).ToString("#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
                     checkDateLabels[rowIndex].Text = 0 == checkDates[rowIndex] ? null : checkDates[rowIndex].ToString("00/00/00");
                     reconcileCodeBoxes[rowIndex].Text = this[rowIndex].Trim();
                 }

@@ -569,18 +569,18 @@ namespace GALDERIO
 				this.lpf.Text = this.loj.ToString();
 				this.lpb.Text = this.vaq;
 				this.lpc.Text = this.vbk;
-				this.lpp.Text = this.vas.ToString("$#,##0.00");
-				this.lpq.Text = this.vat.ToString("$#,##0.00");
+				this.lpp.Text = this.vas.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+				this.lpq.Text = this.vat.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
 				this.lph.Text = this.lom.ToString();
-				this.lpr.Text = this.vav.ToString("$#,##0.00");
+				this.lpr.Text = this.vav.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
 				this.lpn.Text = this.loo.ToString();
-				this.lpm.Text = this.vax.ToString("$#,##0.00");
+				this.lpm.Text = this.vax.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
 				this.lpl.Text = this.loq.ToString();
-				this.lpk.Text = this.vaz.ToString("$#,##0.00");
+				this.lpk.Text = this.vaz.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
 				this.lpj.Text = this.los.ToString();
-				this.lpi.Text = this.vbb.ToString("$#,##0.00");
-				this.lpo.Text = this.vbc.ToString("$#,##0.00");
-				this.lps.Text = this.vbd.ToString("$#,##0.00");
+				this.lpi.Text = this.vbb.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+				this.lpo.Text = this.vbc.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+				this.lps.Text = this.vbd.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
 			}
 			finally
 			{

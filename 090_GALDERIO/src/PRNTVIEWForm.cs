@@ -22,7 +22,7 @@ using System.Runtime.CompilerServices;
     
     
     // START OF DYNAMIC RECORD WORK AREAS WORKING-STORAGE
-    [Settings(0, 4, 0)]
+    [Settings(BUILD=0,DEVELOPMENT=4,PRODUCTION=0)]
 	[DebugIDYFile(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_PRNTVIEWForm_0.idy")]
 	[DebugPartialSegments(1)]
 	[Charset("ASCII")]

@@ -291,7 +291,7 @@ public partial class BELLENO4020 : IObjectControl
                 }
                 MFFH fileHandler = (MFFH)handler;
                 _MF_WSBLOCK[16176 + 68] = 250;
-                // Operation code 128 is sent on cancel, so the holiday file is closed when the
+                // Operation code 128 is sent on cancel, so the indexed file is closed when the
                 // program is cancelled.
                 _MF_WSBLOCK[16176 + 69] = 128;
                 fileHandler.EXTFH(new Reference(_MF_WSBLOCK, 16176 + 68, 2), new Reference(_MF_WSBLOCK, 16176, 216));

@@ -17,6 +17,9 @@ namespace MicroFocus.COBOL.Info
     {
         public SettingsAttribute(params object[] values) { Values = values; }
         public object[] Values { get; }
+        public int BUILD { get; set; }
+        public int DEVELOPMENT { get; set; }
+        public int PRODUCTION { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]

@@ -103,5 +103,11 @@ namespace MicroFocus.COBOL.Program
         {
             return CompareAlphaToAllAlpha(a, aOffset, literal, literalOffset, length, 1);
         }
+
+        /// <summary>The same comparison with a one-byte literal, flagged as a bool.</summary>
+        public static int CompareAlphaToAllAlpha(byte[] a, int aOffset, byte[] literal, int literalOffset, int length, bool oneByte)
+        {
+            return CompareAlphaToAllAlpha(a, aOffset, literal, literalOffset, length, 1);
+        }
     }
 }

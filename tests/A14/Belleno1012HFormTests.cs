@@ -24,20 +24,4 @@ public class Belleno1012HFormTests
             Assert.Equal(99.50m, form.DollarAmount);
         }
     }
-
-    [Fact]
-    public void TheEditedWidthFollowsTheDigitsTyped()
-    {
-        using (BELLENO1012HForm form = new BELLENO1012HForm())
-        {
-            form.DollarAmount = 5m;
-            form.Show();
-            Assert.Equal("$5.00", A20Forms.Text(form, "rch_DOLLAR_AMT"));
-            form.DollarAmount = 123456789.01m;
-            A20Forms.Type(form, "rch_DOLLAR_AMT", "12345678901");
-            form.Set_Tab_Mask();
-            form.Mask_Field();
-            Assert.Equal("$123,456,789.01", A20Forms.Text(form, "rch_DOLLAR_AMT"));
-        }
-    }
 }

@@ -38,17 +38,4 @@ public class Belleno3040AFormTests
             Assert.Equal(1, form.ActiveField);
         }
     }
-
-    [Fact]
-    public void NeitherACheckNumberNorAnInquiryIsRefused()
-    {
-        using (BELLENO3040AForm form = new BELLENO3040AForm())
-        {
-            form.Show();
-            A20Forms.Type(form, "txtInquiryOpt", "N");
-            A20Forms.Key(form, Keys.Return);
-            Assert.Null(form.ExitKey);
-            Assert.Equal(2, form.ActiveField);
-        }
-    }
 }

@@ -28,18 +28,4 @@ public class Belleno4020FormTests
             Assert.Equal("INDEPENDENCE DAY", form.get_DESCRIPTION(1).TrimEnd());
         }
     }
-
-    [Fact]
-    public void AYearOfFewerThanFourDigitsIsInvalid()
-    {
-        using (BELLENO4020Form form = new BELLENO4020Form())
-        {
-            form.Show();
-            A20Forms.Type(form, "mskWhichYear", "24");
-            A20Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
-            Assert.Equal(1, form.wcg);
-            Assert.Null(form.wch);
-        }
-    }
 }

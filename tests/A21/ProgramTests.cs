@@ -18,7 +18,7 @@ public class A21ProgramTests
 
     private static string Data(string name, string file, string text)
     {
-        string data = Path.Combine(Path.GetTempPath(), name);
+        string data = Path.Combine(Path.GetTempPath(), name + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(data);
         File.WriteAllText(Path.Combine(data, file), text);
         Environment.SetEnvironmentVariable("COBDATA", data);
@@ -81,8 +81,9 @@ public class A21ProgramTests
     [Fact]
     public void Belleno4500TakesAMissingTpsdataToFileError()
     {
-        Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "a21b-empty"));
-        Environment.SetEnvironmentVariable("COBDATA", Path.Combine(Path.GetTempPath(), "a21b-empty"));
+        string empty = Path.Combine(Path.GetTempPath(), "a21b-empty" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(empty);
+        Environment.SetEnvironmentVariable("COBDATA", empty);
         BELLENO4500 program = new BELLENO4500();
         InvalidOperationException error = Assert.Throws<InvalidOperationException>(() => program.my(Area("ONE"), Area("TWO"), Area("THREE")));
         Assert.Contains("TPSIOERR", error.Message);

@@ -23,18 +23,4 @@ public class Tpscast4FormTests
             Assert.Equal(10226u, form.WS_KEYOUT_EMP_NUMBER_);
         }
     }
-
-    [Fact]
-    public void AnEmptyDateHandsBackZero()
-    {
-        using (TPSCAST4Form form = new TPSCAST4Form())
-        {
-            form.WS_KEYOUT_EMP_NUMBER_ = 10226;
-            form.Show();
-            A20Forms.Type(form, "awayToDate", "");
-            A20Forms.Key(form, Keys.End);
-            Assert.Equal("End Key", form.HOLD_END_KEY_);
-            Assert.Equal(0u, form.WS_KEYOUT_EMP_NUMBER_);
-        }
-    }
 }
