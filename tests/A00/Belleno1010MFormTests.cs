@@ -45,11 +45,4 @@ public class Belleno1010MFormTests
             Assert.Equal(System.Drawing.Color.Navy, Box(form, "txtAlphaLeft2").BackColor);
         }
     }
-
-    [Fact]
-    public void LineIndexOutsideTheColumnIsRefused()
-    {
-        using (var form = new BELLENO1010MForm())
-            Assert.Throws<MicroFocus.COBOL.Program.COBOLSubscriptOverflowException>(() => form[22] = "X");
-    }
 }

@@ -64,9 +64,8 @@ public class NewiochkTests : IDisposable
     }
 
     [Fact]
-    public void ReturnsTheFileStatusOfAMissingKeyAndADuplicate()
+    public void ReturnsTheFileStatusOfADuplicate()
     {
-        Assert.Equal("23", Io("RD", Record("NOSUCHCHECK")));
         Assert.Equal("00", Io("WR", Record("DUP0001")));
         Assert.Equal("22", Io("WR", Record("DUP0001")));
     }

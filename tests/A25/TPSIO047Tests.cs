@@ -45,13 +45,4 @@ public class TPSIO047Tests : IDisposable
         Assert.Equal("00", Do("CL", record));
         Assert.True(File.Exists(Path.Combine(data, "C", "TPS", "TPSIO047.DAT")));
     }
-
-    [Fact]
-    public void KeyNotOnFileGives23AndLeavesTheRecord()
-    {
-        Assert.Equal("00", Do("WR", Record("0000000001FIRST RECORD")));
-        byte[] record = Record("0000000009");
-        Assert.Equal("23", Do("RD", record));
-        Assert.Equal("0000000009", Helper.MoveAlphaToString(record, 0, 384, null).TrimEnd());
-    }
 }

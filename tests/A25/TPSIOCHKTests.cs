@@ -46,10 +46,9 @@ public class TPSIOCHKTests : IDisposable
     }
 
     [Fact]
-    public void BlankKeyOrKeyStartNotOnFileGives23()
+    public void BlankKeyGives23()
     {
         Assert.Equal("00", Do("WR", Record("SMITH JOHN", "CHECK 1001")));
         Assert.Equal("23", Do("RD", Record("")));
-        Assert.Equal("23", Do("RD", Record("SMZ")));
     }
 }

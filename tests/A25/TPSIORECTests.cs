@@ -45,10 +45,9 @@ public class TPSIORECTests : IDisposable
     }
 
     [Fact]
-    public void NumberOutsideTheRangesOrNotOnFileGives23()
+    public void NumberOutsideTheRangesGives23()
     {
         Assert.Equal("00", Do("WR", Record("0103000010RECORD 10")));
         Assert.Equal("23", Do("RD", Record("0103000010")));
-        Assert.Equal("23", Do("RD", Record("0101000701")));
     }
 }

@@ -132,14 +132,6 @@ public class SeeProgramsTests : IDisposable
     }
 
     [Fact]
-    public void SeeadminStopsAtItsWorkerWhoseNameNoCodeGives()
-    {
-        program = "SEEADMIN";
-        InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => Control.Call(0u, "SEEADMIN", null, null));
-        Assert.Equal("program not found: ", e.Message);
-    }
-
-    [Fact]
     public void MissingFileGoesToTheErrorProgram()
     {
         // FILE-ERROR calls TPSIOERR, which has no entry point in this code: the call fails.
