@@ -177,6 +177,7 @@ public partial class SEECKING : IObjectControl
 			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 280, _MF_LITBLOCK, 0, 8);
 			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 304, _MF_LITBLOCK, 8, 12);
 			_MF_WSBLOCK[2448 + 7] = 128;
+			_MF_WSBLOCK[2448 + 8] = 128;
 			MicroFocus.COBOL.Program.CompX.Store32bitU(304U, _MF_WSBLOCK, 2448 + 16, 4);
 			MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 2448 + 20, 2);
 			MicroFocus.COBOL.Program.CompX.Store32bitU(224U, _MF_WSBLOCK, 2448 + 28, 2);

@@ -148,6 +148,7 @@ public partial class SEECHEC2 : IObjectControl
             MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 1424, _MF_LITBLOCK, 0, 8);
             MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 1440, _MF_LITBLOCK, 8, 12);
             _MF_WSBLOCK[1712 + 7] = 128;
+            _MF_WSBLOCK[1712 + 8] = 128;
             MicroFocus.COBOL.Program.CompX.Store32bitU(1440U, _MF_WSBLOCK, 1712 + 16, 4);
             MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 1712 + 20, 2);
             MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 1712 + 28, 2);

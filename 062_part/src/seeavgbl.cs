@@ -137,6 +137,7 @@ public partial class seeavgbl : IObjectControl
 			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 904, _MF_LITBLOCK, 0, 8);
 			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 920, _MF_LITBLOCK, 8, 12);
 			_MF_WSBLOCK[1192 + 7] = 128;
+			_MF_WSBLOCK[1192 + 8] = 128;
 			MicroFocus.COBOL.Program.CompX.Store32bitU(920U, _MF_WSBLOCK, 1192 + 16, 4);
 			MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 1192 + 20, 2);
 			MicroFocus.COBOL.Program.CompX.Store32bitU(260U, _MF_WSBLOCK, 1192 + 28, 2);

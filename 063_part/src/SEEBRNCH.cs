@@ -105,6 +105,7 @@ public partial class SEEBRNCH : IObjectControl {
             MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 368, _MF_LITBLOCK, 0, 8);
             MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 384, _MF_LITBLOCK, 8, 12);
             _MF_WSBLOCK[656 + 7] = 128;
+            _MF_WSBLOCK[656 + 8] = 128;
             MicroFocus.COBOL.Program.CompX.Store32bitU(384U, _MF_WSBLOCK, 656 + 16, 4);
             MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 656 + 20, 2);
             MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 656 + 28, 2);

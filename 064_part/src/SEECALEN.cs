@@ -200,6 +200,7 @@ public RunUnitThread _MF_THREAD_ID;
             MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_WSBLOCK, 840, 8, "TPSIOERR", this);
             MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_WSBLOCK, 864, 80, "SEECALEN.DAT", this);
             _MF_WSBLOCK[46584 + 7] = 128;
+            _MF_WSBLOCK[46584 + 8] = 128;
             MicroFocus.COBOL.Program.CompX.Store32bitU(864U, _MF_WSBLOCK, 46584 + 16, 4);
             MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 46584 + 20, 2);
             MicroFocus.COBOL.Program.CompX.Store32bitU(240U, _MF_WSBLOCK, 46584 + 28, 2);

@@ -135,6 +135,7 @@ public partial class seeelfax : MicroFocus.COBOL.Program.IObjectControl
       MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 856, _MF_LITBLOCK, 0, 8);
       MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 872, _MF_LITBLOCK, 8, 12);
       _MF_WSBLOCK[1144 + 7] = 128;
+      _MF_WSBLOCK[1144 + 8] = 128;
       MicroFocus.COBOL.Program.CompX.Store32bitU(872U, _MF_WSBLOCK, 1144 + 16, 4);
       MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 1144 + 20, 2);
       MicroFocus.COBOL.Program.CompX.Store32bitU(280U, _MF_WSBLOCK, 1144 + 28, 2);

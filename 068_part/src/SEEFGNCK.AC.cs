@@ -144,6 +144,7 @@ private void _MF_INITDAT_00000004(ref _MF_LCTYPE_1 _MF_LCDATA)
         MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 1512, _MF_LITBLOCK, 0, 8);
         MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 1528, _MF_LITBLOCK, 8, 12);
         _MF_WSBLOCK[1800 + 7] = 128;
+        _MF_WSBLOCK[1800 + 8] = 128;
         MicroFocus.COBOL.Program.CompX.Store32bitU(1528U, _MF_WSBLOCK, 1800 + 16, 4);
         MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 1800 + 20, 2);
         MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 1800 + 28, 2);

@@ -129,6 +129,7 @@ public partial class seefgnka:MicroFocus.COBOL.Program.IObjectControl
 			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 664, _MF_LITBLOCK, 0, 8);
 			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 680, _MF_LITBLOCK, 8, 12);
 			_MF_WSBLOCK[952 + 7] = 128;
+			_MF_WSBLOCK[952 + 8] = 128;
 			MicroFocus.COBOL.Program.CompX.Store32bitU(680U, _MF_WSBLOCK, 952 + 16, 4);
 			MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 952 + 20, 2);
 			MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 952 + 28, 2);

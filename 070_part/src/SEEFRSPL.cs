@@ -109,6 +109,7 @@ public partial class SEEFRSPL : Program.IObjectControl
             MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 2072, _MF_LITBLOCK, 0, 8);
             MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 2088, _MF_LITBLOCK, 8, 12);
             _MF_WSBLOCK[4232 + 7] = 128;
+            _MF_WSBLOCK[4232 + 8] = 128;
             MicroFocus.COBOL.Program.CompX.Store32bitU(2088U, _MF_WSBLOCK, 4232 + 16, 4);
             MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 4232 + 20, 2);
             MicroFocus.COBOL.Program.CompX.Store32bitU(190U, _MF_WSBLOCK, 4232 + 28, 2);

@@ -161,6 +161,7 @@ public partial class solriria : MicroFocus.COBOL.Program.IObjectControl
                 MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 768, _MF_LITBLOCK, 0, 8);
                 MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 784, _MF_LITBLOCK, 8, 12);
                 _MF_WSBLOCK[3560 + 7] = 128;
+                _MF_WSBLOCK[3560 + 8] = 128;
                 MicroFocus.COBOL.Program.CompX.Store32bitU(784U, _MF_WSBLOCK, 3560 + 16, 4);
                 MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 3560 + 20, 2);
                 MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 3560 + 28, 2);

@@ -125,6 +125,7 @@ public partial class SEEINVC : MicroFocus.COBOL.Program.IObjectControl
          MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 520, _MF_LITBLOCK, 0, 8);
          MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 536, _MF_LITBLOCK, 8, 11);
          _MF_WSBLOCK[808 + 7] = 128;
+         _MF_WSBLOCK[808 + 8] = 128;
          MicroFocus.COBOL.Program.CompX.Store32bitU(536U, _MF_WSBLOCK, 808 + 16, 4);
          MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 808 + 20, 2);
          MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 808 + 28, 2);

@@ -138,6 +138,7 @@ public partial class seememo : MicroFocus.COBOL.Program.IObjectControl
 			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 736, _MF_LITBLOCK, 0, 8);
 			MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 880, _MF_LITBLOCK, 8, 11);
 			_MF_WSBLOCK[1152 + 7] = 128;
+			_MF_WSBLOCK[1152 + 8] = 128;
 			MicroFocus.COBOL.Program.CompX.Store32bitU(880U, _MF_WSBLOCK, 1152 + 16, 4);
 			MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 1152 + 20, 2);
 			MicroFocus.COBOL.Program.CompX.Store32bitU(150U, _MF_WSBLOCK, 1152 + 28, 2);

@@ -180,6 +180,7 @@ public partial class SEERECON : IObjectControl
 			Alphanumeric.CopyBlock(_MF_WSBLOCK, 504, _MF_LITBLOCK, 22, 8);
 			Alphanumeric.CopyBlock(_MF_WSBLOCK, 520, _MF_LITBLOCK, 30, 12);
 			_MF_WSBLOCK[896 + 7] = 128;
+			_MF_WSBLOCK[896 + 8] = 128;
 			CompX.Store32bitU(520U, _MF_WSBLOCK, 896 + 16, 4);
 			CompX.Store32bitU(80U, _MF_WSBLOCK, 896 + 20, 2);
 			CompX.Store32bitU(245U, _MF_WSBLOCK, 896 + 28, 2);

@@ -88,6 +88,7 @@ using System.Diagnostics;
                 MicroFocus.COBOL.Program.Alphanumeric.InitBlock(_MF_WSBLOCK, 3944, (byte)0, 216);
                 MicroFocus.COBOL.Program.Alphanumeric.CopyBlock(_MF_WSBLOCK, 216, _MF_LITBLOCK, 0, 11);
                 _MF_WSBLOCK[3944 + 7] = 128;
+                _MF_WSBLOCK[3944 + 8] = 128;
                 MicroFocus.COBOL.Program.CompX.Store32bitU(216U, _MF_WSBLOCK, 3944 + 16, 4);
                 MicroFocus.COBOL.Program.CompX.Store32bitU(80U, _MF_WSBLOCK, 3944 + 20, 2);
                 MicroFocus.COBOL.Program.CompX.Store32bitU(200U, _MF_WSBLOCK, 3944 + 28, 2);

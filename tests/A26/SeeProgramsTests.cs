@@ -3,7 +3,7 @@ using System.IO;
 using MicroFocus.COBOL.Program;
 using Xunit;
 
-// The SEE programs add their caller's record to their own line sequential file, which must be there.
+// The SEE programs add their caller's record to their own line sequential file, created when missing.
 [Collection("COBDATA")]
 public class SeeProgramsTests : IDisposable
 {
@@ -41,11 +41,11 @@ public class SeeProgramsTests : IDisposable
     [InlineData("solriria", "solriria", "SOLRIRIA.DAT")]
     [InlineData("seememo", "seememo", "SEEMEMO.DAT")]
     [InlineData("SEEFGNCK", "SEEFGNCK", "SEEFGNCK.DAT")]
-    public void EntryAddsTheCallersRecordToItsFile(string name, string entry, string file)
+    public void EntryCreatesItsFileAndAddsTheCallersRecords(string name, string entry, string file)
     {
         program = name;
         string path = Path.Combine(data, file);
-        File.WriteAllText(path, "EARLIER\r\n");
+        Assert.Equal(0, Control.Call(0u, entry, new object[] { Area("EARLIER") }, null));
 
         Assert.Equal(0, Control.Call(0u, entry, new object[] { Area("RECORD OF " + name) }, null));
 
@@ -56,7 +56,6 @@ public class SeeProgramsTests : IDisposable
     public void SeeinvcAddsTheRecordAndStopsTheRun()
     {
         program = "SEEINVC";
-        File.WriteAllText(Path.Combine(data, "SEEINVC.DAT"), "");
 
         StopRunException stop = Assert.Throws<StopRunException>(() => Control.Call(0u, "SEEINVC", new object[] { Area("INVOICE 17") }, null));
 
@@ -68,7 +67,6 @@ public class SeeProgramsTests : IDisposable
     public void SeefrsplAddsItsBlankRecord()
     {
         program = "SEEFRSPL";
-        File.WriteAllText(Path.Combine(data, "SEEFRSPL.DAT"), "");
 
         Assert.Equal(0, Control.Call(0u, "SEEFRSPL", null, null));
 
@@ -80,13 +78,13 @@ public class SeeProgramsTests : IDisposable
     {
         program = "SEERECON";
         string path = Path.Combine(data, "SEERECON.DAT");
-        File.WriteAllText(path, "FIRST\r\nSECOND\r\n");
+        Assert.Equal(0, Control.Call(0u, "SEERECON", new object[] { Area("CUSTOMERS") }, null));
 
         Assert.Equal(0, Control.Call(0u, "SEERECON", new object[] { Area("CUSTOMERS") }, null));
 
         string[] lines = File.ReadAllLines(path);
-        Assert.Equal(3, lines.Length);
-        Assert.StartsWith("0000000003 00 00000000 00000000 $         0.00 $         0.00     $          0.00", lines[2]);
+        Assert.Equal(2, lines.Length);
+        Assert.StartsWith("0000000002 00 00000000 00000000 $         0.00 $         0.00     $          0.00", lines[1]);
     }
 
     [Fact]
@@ -116,19 +114,10 @@ public class SeeProgramsTests : IDisposable
     public void PackReportRunnerAddsItsRecordAndStopsTheRun()
     {
         program = "PackReportRunner";
-        File.WriteAllText(Path.Combine(data, "PACKRPT.DAT"), "");
 
         Assert.Equal(0, Assert.Throws<StopRunException>(() => Control.Call(0u, "TESTMAILPACRPT", null, null)).ReturnCode);
 
         Assert.Equal(new[] { "" }, File.ReadAllLines(Path.Combine(data, "PACKRPT.DAT")));
-    }
-
-    [Fact]
-    public void PackReportRunnerWithoutItsFileReturnsWithoutStoppingTheRun()
-    {
-        program = "PackReportRunner";
-        Assert.Equal(0, Control.Call(0u, "PackReportRunner", null, null));
-        Assert.False(File.Exists(Path.Combine(data, "PACKRPT.DAT")));
     }
 
     [Fact]
@@ -143,9 +132,9 @@ public class SeeProgramsTests : IDisposable
     public void MissingFileGoesToTheErrorProgram()
     {
         // FILE-ERROR calls TPSIOERR, which has no entry point in this code: the call fails.
-        program = "seeavgbl";
-        InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => Control.Call(0u, "seeavgbl", new object[] { Area("X") }, null));
+        program = "seemalt";
+        InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => Control.Call(0u, "seemalt", null, null));
         Assert.Contains("TPSIOERR", e.Message);
-        Assert.False(File.Exists(Path.Combine(data, "SEEAVGBL.DAT")));
+        Assert.False(File.Exists(Path.Combine(data, "C", "SEEMALT.OUT")));
     }
 }
