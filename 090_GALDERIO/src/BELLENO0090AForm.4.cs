@@ -9,8 +9,8 @@ namespace GALDERIO
 	{
 		/// <summary>
 		/// Strips blanks, periods, commas and dollar signs from the 20 typed characters at offset
-		/// 368, then re-edits the amount in dju into a picture sized to the count of digits kept.
-		/// It copies the result into the field picked by djz. Nothing happens while djw is 1, which
+		/// 368, then re-edits the amount in _dx_3 into a picture sized to the count of digits kept.
+		/// It copies the result into the field picked by _MF_F. Nothing happens while djw is 1, which
 		/// Mouse_Click sets so a click does not re-format, or while djv is 1.
 		/// </summary>
 		[Info.DebugNameID("00006DA9")]
@@ -65,160 +65,160 @@ namespace GALDERIO
 							case 2:
 							case 3:
 								// The modulus keeps only the low digits that fit the picture. With
-								// djx 4 and dju 123456, 10^4 gives 3456. Math.Pow returns a
+								// djx 4 and _dx_3 123456, 10^4 gives 3456. Math.Pow returns a
 								// double, but every power up to 10^11 is exact, so the cast to
 								// long loses nothing.
-								Program.Edited.Store64bitNumericEdited(dju % (long)( Math.Pow(10,3) ),_MF_OSBLOCK,224,5,_MF_LITBLOCK,23,4,_MF_LITBLOCK,6);
+								Program.Edited.Store64bitNumericEdited(_dx_3 % (long)( Math.Pow(10,3) ),_MF_OSBLOCK,224,5,_MF_LITBLOCK,23,4,_MF_LITBLOCK,6);
 								dmq.Text = Program.Helper.MoveAlphaToString(_MF_OSBLOCK,224,5, this);
 								break;
 							case 4:
-								Program.Edited.Store64bitNumericEdited(dju % (long)( Math.Pow(10,4) ),_MF_OSBLOCK,232,6,_MF_LITBLOCK,27,2052,_MF_LITBLOCK,6);
+								Program.Edited.Store64bitNumericEdited(_dx_3 % (long)( Math.Pow(10,4) ),_MF_OSBLOCK,232,6,_MF_LITBLOCK,27,2052,_MF_LITBLOCK,6);
 								dmq.Text = Program.Helper.MoveAlphaToString(_MF_OSBLOCK,232,6, this);
 								break;
 							case 5:
-								Program.Edited.Store64bitNumericEdited(dju % (long)( Math.Pow(10,5) ),_MF_OSBLOCK,240,7,_MF_LITBLOCK,31,2052,_MF_LITBLOCK,6);
+								Program.Edited.Store64bitNumericEdited(_dx_3 % (long)( Math.Pow(10,5) ),_MF_OSBLOCK,240,7,_MF_LITBLOCK,31,2052,_MF_LITBLOCK,6);
 								dmq.Text = Program.Helper.MoveAlphaToString(_MF_OSBLOCK,240,7, this);
 								break;
 							case 6:
-								Program.Edited.Store64bitNumericEdited(dju % (long)( Math.Pow(10,6) ),_MF_OSBLOCK,248,9,_MF_LITBLOCK,35,2054,_MF_LITBLOCK,6);
+								Program.Edited.Store64bitNumericEdited(_dx_3 % (long)( Math.Pow(10,6) ),_MF_OSBLOCK,248,9,_MF_LITBLOCK,35,2054,_MF_LITBLOCK,6);
 								dmq.Text = Program.Helper.MoveAlphaToString(_MF_OSBLOCK,248,9, this);
 								break;
 							case 7:
-								Program.Edited.Store64bitNumericEdited(dju % (long)( Math.Pow(10,7) ),_MF_OSBLOCK,264,10,_MF_LITBLOCK,41,2054,_MF_LITBLOCK,6);
+								Program.Edited.Store64bitNumericEdited(_dx_3 % (long)( Math.Pow(10,7) ),_MF_OSBLOCK,264,10,_MF_LITBLOCK,41,2054,_MF_LITBLOCK,6);
 								dmq.Text = Program.Helper.MoveAlphaToString(_MF_OSBLOCK,264,10, this);
 								break;
 							case 8:
-								Program.Edited.Store64bitNumericEdited(dju % (long)( Math.Pow(10,8) ),_MF_OSBLOCK,280,11,_MF_LITBLOCK,47,2054,_MF_LITBLOCK,6);
+								Program.Edited.Store64bitNumericEdited(_dx_3 % (long)( Math.Pow(10,8) ),_MF_OSBLOCK,280,11,_MF_LITBLOCK,47,2054,_MF_LITBLOCK,6);
 								dmq.Text = Program.Helper.MoveAlphaToString(_MF_OSBLOCK,280,11, this);
 								break;
 							case 9:
-								Program.Edited.Store64bitNumericEdited(dju % (long)( Math.Pow(10,9) ),_MF_OSBLOCK,296,13,_MF_LITBLOCK,53,2056,_MF_LITBLOCK,6);
+								Program.Edited.Store64bitNumericEdited(_dx_3 % (long)( Math.Pow(10,9) ),_MF_OSBLOCK,296,13,_MF_LITBLOCK,53,2056,_MF_LITBLOCK,6);
 								dmq.Text = Program.Helper.MoveAlphaToString(_MF_OSBLOCK,296,13, this);
 								break;
 							case 10:
-								Program.Edited.Store64bitNumericEdited(dju % (long)( Math.Pow(10,10) ),_MF_OSBLOCK,312,14,_MF_LITBLOCK,61,2056,_MF_LITBLOCK,6);
+								Program.Edited.Store64bitNumericEdited(_dx_3 % (long)( Math.Pow(10,10) ),_MF_OSBLOCK,312,14,_MF_LITBLOCK,61,2056,_MF_LITBLOCK,6);
 								dmq.Text = Program.Helper.MoveAlphaToString(_MF_OSBLOCK,312,14, this);
 								break;
 							case 11:
-								Program.Edited.Store64bitNumericEdited(dju % (long)( Math.Pow(10,11) ),_MF_OSBLOCK,328,15,_MF_LITBLOCK,69,2056,_MF_LITBLOCK,6);
+								Program.Edited.Store64bitNumericEdited(_dx_3 % (long)( Math.Pow(10,11) ),_MF_OSBLOCK,328,15,_MF_LITBLOCK,69,2056,_MF_LITBLOCK,6);
 								dmq.Text = Program.Helper.MoveAlphaToString(_MF_OSBLOCK,328,15, this);
 								break;
 							case 12:
 								// With 12 or more digits no modulus is applied; this picture takes
-								// dju whole into 17 bytes.
-								Program.Edited.Store64bitNumericEdited(dju,_MF_OSBLOCK,344,17,_MF_LITBLOCK,13,2058,_MF_LITBLOCK,6);
+								// _dx_3 whole into 17 bytes.
+								Program.Edited.Store64bitNumericEdited(_dx_3,_MF_OSBLOCK,344,17,_MF_LITBLOCK,13,2058,_MF_LITBLOCK,6);
 								dmq.Text = Program.Helper.MoveAlphaToString(_MF_OSBLOCK,344,17, this);
 								break;
 						}
-						// Only the listed djz codes have a target field. Any other code leaves
+						// Only the listed _MF_F codes have a target field. Any other code leaves
 						// every field unchanged, and dmq is still cleared at the end.
-						ushort case_switch_value_1 = djz;
+						ushort case_switch_value_1 = _MF_F;
 						if ( case_switch_value_1 == 6 )
 						{
 							// The field is set to null before the copy, so a null dmq.Text leaves
 							// it empty and not holding its old value.
-							dmo.Text = null;
-							dmo.Text = dmq.Text;
+							_control_TXT_NOSQ_AM.Text = null;
+							_control_TXT_NOSQ_AM.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 10 )
 						{
-							dmj.Text = null;
-							dmj.Text = dmq.Text;
+							_control_TXT_NOSQ_EX.Text = null;
+							_control_TXT_NOSQ_EX.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 14 )
 						{
-							dme.Text = null;
-							dme.Text = dmq.Text;
+							_control_TXT_NOSQ_SF.Text = null;
+							_control_TXT_NOSQ_SF.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 18 )
 						{
-							dmk.Text = null;
-							dmk.Text = dmq.Text;
+							_control_TXT_NOSQ_SA.Text = null;
+							_control_TXT_NOSQ_SA.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 22 )
 						{
-							dmf.Text = null;
-							dmf.Text = dmq.Text;
+							_control_TXT_NOSQ_SB.Text = null;
+							_control_TXT_NOSQ_SB.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 26 )
 						{
-							dml.Text = null;
-							dml.Text = dmq.Text;
+							_control_TXT_NOSQ_SC.Text = null;
+							_control_TXT_NOSQ_SC.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 30 )
 						{
-							dmg.Text = null;
-							dmg.Text = dmq.Text;
+							_control_TXT_NOSQ_OEM.Text = null;
+							_control_TXT_NOSQ_OEM.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 34 )
 						{
-							dmm.Text = null;
-							dmm.Text = dmq.Text;
+							_control_TXT_NOSQ_ON.Text = null;
+							_control_TXT_NOSQ_ON.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 38 )
 						{
-							dmh.Text = null;
-							dmh.Text = dmq.Text;
+							_control_TXT_NOSQ_OD.Text = null;
+							_control_TXT_NOSQ_OD.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 42 )
 						{
-							dmp.Text = null;
-							dmp.Text = dmq.Text;
+							_control_TXT_NOSQ_MW.Text = null;
+							_control_TXT_NOSQ_MW.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 46 )
 						{
-							dmi.Text = null;
-							dmi.Text = dmq.Text;
+							_control_TXT_NOSQ_MU.Text = null;
+							_control_TXT_NOSQ_MU.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 50 )
 						{
-							dmn.Text = null;
-							dmn.Text = dmq.Text;
+							_control_TXT_NOSQ_LS.Text = null;
+							_control_TXT_NOSQ_LS.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 52 )
 						{
-							dlv.Text = null;
-							dlv.Text = dmq.Text;
+							_control_TXT_NOSQ_LA.Text = null;
+							_control_TXT_NOSQ_LA.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 54 )
 						{
-							dly.Text = null;
-							dly.Text = dmq.Text;
+							_control_TXT_NOSQ_DA.Text = null;
+							_control_TXT_NOSQ_DA.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 55 )
 						{
-							dma.Text = null;
-							dma.Text = dmq.Text;
+							_control_TXT_NOSQ_SSP.Text = null;
+							_control_TXT_NOSQ_SSP.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 56 )
 						{
-							dmc.Text = null;
-							dmc.Text = dmq.Text;
+							_control_TXT_NOSQ_IP.Text = null;
+							_control_TXT_NOSQ_IP.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 57 )
 						{
-							dlw.Text = null;
-							dlw.Text = dmq.Text;
+							_control_TXT_NOSQ_SSE.Text = null;
+							_control_TXT_NOSQ_SSE.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 59 )
 						{
-							dlz.Text = null;
-							dlz.Text = dmq.Text;
+							_control_TXT_NOSQ_SPL_1.Text = null;
+							_control_TXT_NOSQ_SPL_1.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 60 )
 						{
-							dmb.Text = null;
-							dmb.Text = dmq.Text;
+							_control_TXT_NOSQ_EXM.Text = null;
+							_control_TXT_NOSQ_EXM.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 61 )
 						{
-							dmd.Text = null;
-							dmd.Text = dmq.Text;
+							_control_TXT_NOSQ_EXR.Text = null;
+							_control_TXT_NOSQ_EXR.Text = dmq.Text;
 						}
 						else if ( case_switch_value_1 == 62 )
 						{
-							dlx.Text = null;
-							dlx.Text = dmq.Text;
+							_control_TXT_NOSQ_OE.Text = null;
+							_control_TXT_NOSQ_OE.Text = dmq.Text;
 						}
 						// dmq is only a staging area and is emptied so the next call starts from
 						// nothing.
@@ -293,13 +293,13 @@ namespace GALDERIO
 			try
 			{
 				_MF_ASG_RU = Program.Control.ProgramEnter(this);
-				// djy is zeroed before the key tests, so the last branch runs only if djy becomes
+				// _dx_2 is zeroed before the key tests, so the last branch runs only if _dx_2 becomes
 				// non-zero after this point.
-				djy = 0;
+				_dx_2 = 0;
 				if ( e.KeyCode == Keys.Enter )
 				{
-					// dka records which key ended input; Form_Closing checks it for "End Key".
-					dka = "Enter Key";
+					// currentField records which key ended input; Form_Closing checks it for "End Key".
+					currentField = "Enter Key";
 					Move_Text_Data();
 					if ( 1 == djv )
 					{
@@ -313,7 +313,7 @@ namespace GALDERIO
 				}
 				else if ( e.KeyCode == Keys.End )
 				{
-					dka = "End Key";
+					currentField = "End Key";
 					// End hides the form without calling Move_Text_Data, so typed data is not
 					// moved.
 					this.Hide();
@@ -362,7 +362,7 @@ namespace GALDERIO
 						this.Hide();
 					} //endIf
 				}
-				else if ( djy != 0 )
+				else if ( _dx_2 != 0 )
 				{
 					Move_Text_Data();
 					if ( 1 == djv )
@@ -385,7 +385,7 @@ namespace GALDERIO
 		}
 		
 		/// <summary>
-		/// Moves the data on close unless End already ended input, or djt is non-zero.
+		/// Moves the data on close unless End already ended input, or fieldIndex is non-zero.
 		/// </summary>
 		[Info.DebugNameID("0000C49E")]
 		private void Form_Closing(Object sender, FormClosingEventArgs e)
@@ -394,11 +394,11 @@ namespace GALDERIO
 			try
 			{
 				_MF_ASG_RU = Program.Control.ProgramEnter(this);
-				// This test must come before dka is set below. Otherwise a user close would always
+				// This test must come before currentField is set below. Otherwise a user close would always
 				// look like End and skip the move.
-				if ( !Equals(dka,"End Key") )
+				if ( !Equals(currentField,"End Key") )
 				{
-					if ( 0 == djt )
+					if ( 0 == fieldIndex )
 					{
 						Move_Text_Data();
 					}
@@ -413,7 +413,7 @@ namespace GALDERIO
 				{
 					// Marks a user close as End, so a later pass through this handler does not
 					// move the data again.
-					dka = "End Key";
+					currentField = "End Key";
 				}
 				else
 				{
@@ -444,11 +444,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dhv;
+				return emNo;
 			}
 			set
 			{
-				dhv = value;
+				emNo = value;
 			}
 		}
 		
@@ -456,11 +456,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dhw;
+				return fcpNo;
 			}
 			set
 			{
-				dhw = value;
+				fcpNo = value;
 			}
 		}
 		
@@ -468,11 +468,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dhx;
+				return tb14Value;
 			}
 			set
 			{
-				dhx = value;
+				tb14Value = value;
 			}
 		}
 		
@@ -480,11 +480,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dhy;
+				return limitDay;
 			}
 			set
 			{
-				dhy = value;
+				limitDay = value;
 			}
 		}
 		
@@ -497,13 +497,13 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(dhz, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_AM_N, -2);
 			}
 			set
 			{
 				// Math.Pow makes this a double remainder that is cast back to long; at 12 digits
 				// and below the double holds every value exactly.
-				dhz = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_AM_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -527,11 +527,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dia;
+				return tb26Value;
 			}
 			set
 			{
-				dia = value;
+				tb26Value = value;
 			}
 		}
 		
@@ -539,11 +539,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dib;
+				return amtDay1;
 			}
 			set
 			{
-				dib = value;
+				amtDay1 = value;
 			}
 		}
 		
@@ -551,11 +551,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(dic, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_EX_N, -2);
 			}
 			set
 			{
-				dic = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_EX_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -576,11 +576,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return did;
+				return tb27Value;
 			}
 			set
 			{
-				did = value;
+				tb27Value = value;
 			}
 		}
 		
@@ -588,11 +588,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return die;
+				return amtDay2;
 			}
 			set
 			{
-				die = value;
+				amtDay2 = value;
 			}
 		}
 		
@@ -600,11 +600,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(dif, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_SF_N, -2);
 			}
 			set
 			{
-				dif = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_SF_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -625,11 +625,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dig;
+				return tb28Value;
 			}
 			set
 			{
-				dig = value;
+				tb28Value = value;
 			}
 		}
 		
@@ -637,11 +637,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dih;
+				return amtDay3;
 			}
 			set
 			{
-				dih = value;
+				amtDay3 = value;
 			}
 		}
 		
@@ -649,11 +649,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(dii, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_SA_N, -2);
 			}
 			set
 			{
-				dii = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_SA_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -674,11 +674,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dij;
+				return tb29Value;
 			}
 			set
 			{
-				dij = value;
+				tb29Value = value;
 			}
 		}
 		
@@ -686,11 +686,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dik;
+				return amtDay4;
 			}
 			set
 			{
-				dik = value;
+				amtDay4 = value;
 			}
 		}
 		
@@ -698,11 +698,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(dil, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_SB_N, -2);
 			}
 			set
 			{
-				dil = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_SB_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -723,11 +723,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dim;
+				return tb30Value;
 			}
 			set
 			{
-				dim = value;
+				tb30Value = value;
 			}
 		}
 		
@@ -735,11 +735,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return din;
+				return amtDay5;
 			}
 			set
 			{
-				din = value;
+				amtDay5 = value;
 			}
 		}
 		
@@ -747,11 +747,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(dio, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_SC_N, -2);
 			}
 			set
 			{
-				dio = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_SC_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -772,11 +772,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dip;
+				return tb31Value;
 			}
 			set
 			{
-				dip = value;
+				tb31Value = value;
 			}
 		}
 		
@@ -784,11 +784,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return diq;
+				return amtDay6;
 			}
 			set
 			{
-				diq = value;
+				amtDay6 = value;
 			}
 		}
 		
@@ -796,11 +796,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(dir, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_OEM_N, -2);
 			}
 			set
 			{
-				dir = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_OEM_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -821,11 +821,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dis;
+				return tb32Value;
 			}
 			set
 			{
-				dis = value;
+				tb32Value = value;
 			}
 		}
 		
@@ -833,11 +833,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dit;
+				return amtDay7;
 			}
 			set
 			{
-				dit = value;
+				amtDay7 = value;
 			}
 		}
 		
@@ -845,11 +845,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(diu, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_ON_N, -2);
 			}
 			set
 			{
-				diu = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_ON_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -870,11 +870,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return div;
+				return tb33Value;
 			}
 			set
 			{
-				div = value;
+				tb33Value = value;
 			}
 		}
 		
@@ -882,11 +882,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return diw;
+				return amtDay8;
 			}
 			set
 			{
-				diw = value;
+				amtDay8 = value;
 			}
 		}
 		
@@ -894,11 +894,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(dix, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_OD_N, -2);
 			}
 			set
 			{
-				dix = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_OD_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -919,11 +919,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return diy;
+				return tb34Value;
 			}
 			set
 			{
-				diy = value;
+				tb34Value = value;
 			}
 		}
 		
@@ -931,11 +931,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return diz;
+				return amtDay9;
 			}
 			set
 			{
-				diz = value;
+				amtDay9 = value;
 			}
 		}
 		
@@ -943,11 +943,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(dja, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_MW_N, -2);
 			}
 			set
 			{
-				dja = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_MW_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -968,11 +968,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return djb;
+				return tb35Value;
 			}
 			set
 			{
-				djb = value;
+				tb35Value = value;
 			}
 		}
 		
@@ -980,11 +980,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return djc;
+				return amtDay10;
 			}
 			set
 			{
-				djc = value;
+				amtDay10 = value;
 			}
 		}
 		
@@ -992,11 +992,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(djd, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_MU_N, -2);
 			}
 			set
 			{
-				djd = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_MU_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -1017,11 +1017,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dje;
+				return tb36Value;
 			}
 			set
 			{
-				dje = value;
+				tb36Value = value;
 			}
 		}
 		
@@ -1029,11 +1029,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return djf;
+				return amtDay11;
 			}
 			set
 			{
-				djf = value;
+				amtDay11 = value;
 			}
 		}
 		
@@ -1041,11 +1041,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(djg, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_LS_N, -2);
 			}
 			set
 			{
-				djg = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_LS_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -1066,11 +1066,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(djh, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_LA_N, -2);
 			}
 			set
 			{
-				djh = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_LA_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 
@@ -1091,11 +1091,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(dji, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_DA_N, -2);
 			}
 			set
 			{
-				dji = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_DA_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -1103,11 +1103,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(djj, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_SSP_N, -2);
 			}
 			set
 			{
-				djj = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_SSP_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 
@@ -1115,11 +1115,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(djk, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_IP_N, -2);
 			}
 			set
 			{
-				djk = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_IP_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -1127,11 +1127,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(djl, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_SSE_N, -2);
 			}
 			set
 			{
-				djl = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_SSE_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -1152,11 +1152,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(djm, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_SPL_1_N, -2);
 			}
 			set
 			{
-				djm = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_SPL_1_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -1164,11 +1164,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(djn, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_EXM_N, -2);
 			}
 			set
 			{
-				djn = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_EXM_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -1176,11 +1176,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(djo, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_EXR_N, -2);
 			}
 			set
 			{
-				djo = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_EXR_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -1188,11 +1188,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return Program.BigDecimal.ConvertToDecimal(djp, -2);
+				return Program.BigDecimal.ConvertToDecimal(_control_TXT_NOSQ_OE_N, -2);
 			}
 			set
 			{
-				djp = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
+				_control_TXT_NOSQ_OE_N = (long)(Program.BigDecimal.ConvertDecimalToLong(value, -2) % Math.Pow(10,12));
 			}
 		}
 		
@@ -1213,11 +1213,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return djy;
+				return _dx_2;
 			}
 			set
 			{
-				djy = value;
+				_dx_2 = value;
 			}
 		}
 		
@@ -1238,32 +1238,32 @@ namespace GALDERIO
 		}
 		
 		/// <summary>
-		/// djz is the code that Mask_Field uses to choose the field it copies into.
+		/// _MF_F is the code that Mask_Field uses to choose the field it copies into.
 		/// </summary>
 		public virtual ushort rql
 		{
 			get
 			{
-				return djz;
+				return _MF_F;
 			}
 			set
 			{
-				djz = value;
+				_MF_F = value;
 			}
 		}
 		
 		/// <summary>
-		/// dka holds the last key name, such as "Enter Key" or "End Key".
+		/// currentField holds the last key name, such as "Enter Key" or "End Key".
 		/// </summary>
 		public virtual String rqm
 		{
 			get
 			{
-				return dka;
+				return currentField;
 			}
 			set
 			{
-				dka = value;
+				currentField = value;
 			}
 		}
 		
@@ -1271,11 +1271,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dkb;
+				return programName;
 			}
 			set
 			{
-				dkb = value;
+				programName = value;
 			}
 		}
 		
@@ -1283,11 +1283,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dkc;
+				return formLeft;
 			}
 			set
 			{
-				dkc = value;
+				formLeft = value;
 			}
 		}
 		
@@ -1295,11 +1295,11 @@ namespace GALDERIO
 		{
 			get
 			{
-				return dkd;
+				return formTop;
 			}
 			set
 			{
-				dkd = value;
+				formTop = value;
 			}
 		}
 
@@ -1325,21 +1325,21 @@ namespace GALDERIO
 		private void _MF_INITOBJ0() {
 		}
 
-		private uint dhv, dhw, dhx, dhy, dia, dib, did, die, dig, dih, dij, dik, dim, din, dip, diq, dis, dit, div, diw, diy, diz, djb, djc, dje, djf;
-		private long dhz, dic, dif, dii, dil, dio, dir, diu, dix, dja, djd, djg, djh, dji, djj, djk, djl, djm, djn, djo, djp;
+		private uint emNo, fcpNo, tb14Value, limitDay, tb26Value, amtDay1, tb27Value, amtDay2, tb28Value, amtDay3, tb29Value, amtDay4, tb30Value, amtDay5, tb31Value, amtDay6, tb32Value, amtDay7, tb33Value, amtDay8, tb34Value, amtDay9, tb35Value, amtDay10, tb36Value, amtDay11;
+		private long _control_TXT_NOSQ_AM_N, _control_TXT_NOSQ_EX_N, _control_TXT_NOSQ_SF_N, _control_TXT_NOSQ_SA_N, _control_TXT_NOSQ_SB_N, _control_TXT_NOSQ_SC_N, _control_TXT_NOSQ_OEM_N, _control_TXT_NOSQ_ON_N, _control_TXT_NOSQ_OD_N, _control_TXT_NOSQ_MW_N, _control_TXT_NOSQ_MU_N, _control_TXT_NOSQ_LS_N, _control_TXT_NOSQ_LA_N, _control_TXT_NOSQ_DA_N, _control_TXT_NOSQ_SSP_N, _control_TXT_NOSQ_IP_N, _control_TXT_NOSQ_SSE_N, _control_TXT_NOSQ_SPL_1_N, _control_TXT_NOSQ_EXM_N, _control_TXT_NOSQ_EXR_N, _control_TXT_NOSQ_OE_N;
 		private byte djr;
 		private byte djs;
-		private byte djt;
-		private long dju;
+		private byte fieldIndex;
+		private long _dx_3;
 		private byte djv;
 		private byte djw;
 		private byte djx;
-		private ushort djy;
-		private ushort djz;
-		private String dka;
-		private String dkb;
-		private int dkc;
-		private int dkd;
+		private ushort _dx_2;
+		private ushort _MF_F;
+		private String currentField;
+		private String programName;
+		private int formLeft;
+		private int formTop;
 		private byte _MF_IR__FLAG__D1;
 		private Program.ObjectControl _MF_control;
 		private static byte[] _MF_LITBLOCK;
@@ -1376,7 +1376,7 @@ namespace GALDERIO
 		/// <summary>
 		/// Moves every box back: the digits Remove_Char keeps (176 to 200) into the numbers, the
 		/// four-character codes into storage. A box left with anything but digits sets djv and
-		/// makes its field (djz) the active one; the boxes after it are not moved.
+		/// makes its field (_MF_F) the active one; the boxes after it are not moved.
 		/// </summary>
 		[Info.DebugNameID("0000A5F2")]
 		public virtual void Move_Text_Data()
@@ -1398,75 +1398,75 @@ namespace GALDERIO
 					if ( digits.Length != 0 && !long.TryParse(digits, System.Globalization.NumberStyles.None, null, out value) )
 					{
 						djv = 1;
-						djz = field;
+						_MF_F = field;
 						return old;
 					}
 					return value;
 				}
-				dhv = (uint)Move_Box(dkg, 2, dhv);
-				dhw = (uint)Move_Box(dkh, 3, dhw);
-				dhx = (uint)Move_Box(dlg, 4, dhx);
-				dhy = (uint)Move_Box(dki, 5, dhy);
-				dhz = Move_Box(dmo, 6, dhz) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 40, 4, dko.Text, this);
-				dia = (uint)Move_Box(dlr, 8, dia);
-				dib = (uint)Move_Box(dlf, 9, dib);
-				dic = Move_Box(dmj, 10, dic) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 48, 4, dle.Text, this);
-				did = (uint)Move_Box(dlh, 12, did);
-				die = (uint)Move_Box(dkj, 13, die);
-				dif = Move_Box(dme, 14, dif) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 56, 4, dkp.Text, this);
-				dig = (uint)Move_Box(dlq, 16, dig);
-				dih = (uint)Move_Box(dld, 17, dih);
-				dii = Move_Box(dmk, 18, dii) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 64, 4, dlc.Text, this);
-				dij = (uint)Move_Box(dlj, 20, dij);
-				dik = (uint)Move_Box(dkl, 21, dik);
-				dil = Move_Box(dmf, 22, dil) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 72, 4, dkr.Text, this);
-				dim = (uint)Move_Box(dlp, 24, dim);
-				din = (uint)Move_Box(dlb, 25, din);
-				dio = Move_Box(dml, 26, dio) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 80, 4, dla.Text, this);
-				dip = (uint)Move_Box(dli, 28, dip);
-				diq = (uint)Move_Box(dkk, 29, diq);
-				dir = Move_Box(dmg, 30, dir) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 88, 4, dkq.Text, this);
-				dis = (uint)Move_Box(dlo, 32, dis);
-				dit = (uint)Move_Box(dkz, 33, dit);
-				diu = Move_Box(dmm, 34, diu) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 4, dky.Text, this);
-				div = (uint)Move_Box(dll, 36, div);
-				diw = (uint)Move_Box(dkn, 37, diw);
-				dix = Move_Box(dmh, 38, dix) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 104, 4, dkt.Text, this);
-				diy = (uint)Move_Box(dln, 40, diy);
-				diz = (uint)Move_Box(dkx, 41, diz);
-				dja = Move_Box(dmp, 42, dja) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 112, 4, dkw.Text, this);
-				djb = (uint)Move_Box(dlk, 44, djb);
-				djc = (uint)Move_Box(dkm, 45, djc);
-				djd = Move_Box(dmi, 46, djd) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 120, 4, dks.Text, this);
-				dje = (uint)Move_Box(dlm, 48, dje);
-				djf = (uint)Move_Box(dkv, 49, djf);
-				djg = Move_Box(dmn, 50, djg) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 128, 4, dku.Text, this);
-				djh = Move_Box(dlv, 52, djh) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 136, 4, dls.Text, this);
-				dji = Move_Box(dly, 54, dji) % 1000000000000L;
-				djj = Move_Box(dma, 55, djj) % 1000000000000L;
-				djk = Move_Box(dmc, 56, djk) % 1000000000000L;
-				djl = Move_Box(dlw, 57, djl) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 144, 4, dlt.Text, this);
-				djm = Move_Box(dlz, 59, djm) % 1000000000000L;
-				djn = Move_Box(dmb, 60, djn) % 1000000000000L;
-				djo = Move_Box(dmd, 61, djo) % 1000000000000L;
-				djp = Move_Box(dlx, 62, djp) % 1000000000000L;
-				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 152, 4, dlu.Text, this);
+				emNo = (uint)Move_Box(_control_TXT_FAMTY_NO, 2, emNo);
+				fcpNo = (uint)Move_Box(_control_TXT_FAMTY_NO_M, 3, fcpNo);
+				tb14Value = (uint)Move_Box(_control_TXT_FAMTY_NO_L, 4, tb14Value);
+				limitDay = (uint)Move_Box(_control_TXT_CULB_TYP_AR, 5, limitDay);
+				_control_TXT_NOSQ_AM_N = Move_Box(_control_TXT_NOSQ_AM, 6, _control_TXT_NOSQ_AM_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 40, 4, _control_TXT_CULB_NO_M.Text, this);
+				tb26Value = (uint)Move_Box(_control_TXT_CULB_NO_L, 8, tb26Value);
+				amtDay1 = (uint)Move_Box(_control_TXT_CULB_NO_AR, 9, amtDay1);
+				_control_TXT_NOSQ_EX_N = Move_Box(_control_TXT_NOSQ_EX, 10, _control_TXT_NOSQ_EX_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 48, 4, _control_TXT_CULB_NO_EX.Text, this);
+				tb27Value = (uint)Move_Box(_control_TXT_CULB_NO_ER, 12, tb27Value);
+				amtDay2 = (uint)Move_Box(_control_TXT_CULB_TYP_ST, 13, amtDay2);
+				_control_TXT_NOSQ_SF_N = Move_Box(_control_TXT_NOSQ_SF, 14, _control_TXT_NOSQ_SF_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 56, 4, _control_TXT_CULB_NO_SF.Text, this);
+				tb28Value = (uint)Move_Box(_control_TXT_CULB_NO_S, 16, tb28Value);
+				amtDay3 = (uint)Move_Box(_control_TXT_CULB_NO_ST, 17, amtDay3);
+				_control_TXT_NOSQ_SA_N = Move_Box(_control_TXT_NOSQ_SA, 18, _control_TXT_NOSQ_SA_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 64, 4, _control_TXT_CULB_NO_SA.Text, this);
+				tb29Value = (uint)Move_Box(_control_TXT_CULB_NO_SAR, 20, tb29Value);
+				amtDay4 = (uint)Move_Box(_control_TXT_CULB_TYP_SAS, 21, amtDay4);
+				_control_TXT_NOSQ_SB_N = Move_Box(_control_TXT_NOSQ_SB, 22, _control_TXT_NOSQ_SB_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 72, 4, _control_TXT_CULB_NO_SB.Text, this);
+				tb30Value = (uint)Move_Box(_control_TXT_CULB_NO_SBR, 24, tb30Value);
+				amtDay5 = (uint)Move_Box(_control_TXT_CULB_TYP_SBS, 25, amtDay5);
+				_control_TXT_NOSQ_SC_N = Move_Box(_control_TXT_NOSQ_SC, 26, _control_TXT_NOSQ_SC_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 80, 4, _control_TXT_CULB_NO_SC.Text, this);
+				tb31Value = (uint)Move_Box(_control_TXT_CULB_NO_SCR, 28, tb31Value);
+				amtDay6 = (uint)Move_Box(_control_TXT_CULB_TYP_OEM, 29, amtDay6);
+				_control_TXT_NOSQ_OEM_N = Move_Box(_control_TXT_NOSQ_OEM, 30, _control_TXT_NOSQ_OEM_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 88, 4, _control_TXT_CULB_NO_OEM.Text, this);
+				tb32Value = (uint)Move_Box(_control_TXT_CULB_NO_OER, 32, tb32Value);
+				amtDay7 = (uint)Move_Box(_control_TXT_CULB_TYP_O, 33, amtDay7);
+				_control_TXT_NOSQ_ON_N = Move_Box(_control_TXT_NOSQ_ON, 34, _control_TXT_NOSQ_ON_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 96, 4, _control_TXT_CULB_NO_O.Text, this);
+				tb33Value = (uint)Move_Box(_control_TXT_CULB_NO_ON, 36, tb33Value);
+				amtDay8 = (uint)Move_Box(_control_TXT_CULB_TYP_OD, 37, amtDay8);
+				_control_TXT_NOSQ_OD_N = Move_Box(_control_TXT_NOSQ_OD, 38, _control_TXT_NOSQ_OD_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 104, 4, _control_TXT_CULB_NO_OD.Text, this);
+				tb34Value = (uint)Move_Box(_control_TXT_CULB_NO_OF, 40, tb34Value);
+				amtDay9 = (uint)Move_Box(_control_TXT_CULB_NO_OD2, 41, amtDay9);
+				_control_TXT_NOSQ_MW_N = Move_Box(_control_TXT_NOSQ_MW, 42, _control_TXT_NOSQ_MW_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 112, 4, _control_TXT_CULB_NO_MW.Text, this);
+				tb35Value = (uint)Move_Box(_control_TXT_CULB_NO_MWR, 44, tb35Value);
+				amtDay10 = (uint)Move_Box(_control_TXT_CULB_TYP_MU, 45, amtDay10);
+				_control_TXT_NOSQ_MU_N = Move_Box(_control_TXT_NOSQ_MU, 46, _control_TXT_NOSQ_MU_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 120, 4, _control_TXT_CULB_NO_MU.Text, this);
+				tb36Value = (uint)Move_Box(_control_TXT_CULB_NO_MR, 48, tb36Value);
+				amtDay11 = (uint)Move_Box(_control_TXT_CULB_TYP_LS, 49, amtDay11);
+				_control_TXT_NOSQ_LS_N = Move_Box(_control_TXT_NOSQ_LS, 50, _control_TXT_NOSQ_LS_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 128, 4, _control_TXT_CULB_NO_LS.Text, this);
+				_control_TXT_NOSQ_LA_N = Move_Box(_control_TXT_NOSQ_LA, 52, _control_TXT_NOSQ_LA_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 136, 4, _control_TXT_CULB_TYP_DA.Text, this);
+				_control_TXT_NOSQ_DA_N = Move_Box(_control_TXT_NOSQ_DA, 54, _control_TXT_NOSQ_DA_N) % 1000000000000L;
+				_control_TXT_NOSQ_SSP_N = Move_Box(_control_TXT_NOSQ_SSP, 55, _control_TXT_NOSQ_SSP_N) % 1000000000000L;
+				_control_TXT_NOSQ_IP_N = Move_Box(_control_TXT_NOSQ_IP, 56, _control_TXT_NOSQ_IP_N) % 1000000000000L;
+				_control_TXT_NOSQ_SSE_N = Move_Box(_control_TXT_NOSQ_SSE, 57, _control_TXT_NOSQ_SSE_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 144, 4, _control_TXT_CULB_TYP_SPL_1.Text, this);
+				_control_TXT_NOSQ_SPL_1_N = Move_Box(_control_TXT_NOSQ_SPL_1, 59, _control_TXT_NOSQ_SPL_1_N) % 1000000000000L;
+				_control_TXT_NOSQ_EXM_N = Move_Box(_control_TXT_NOSQ_EXM, 60, _control_TXT_NOSQ_EXM_N) % 1000000000000L;
+				_control_TXT_NOSQ_EXR_N = Move_Box(_control_TXT_NOSQ_EXR, 61, _control_TXT_NOSQ_EXR_N) % 1000000000000L;
+				_control_TXT_NOSQ_OE_N = Move_Box(_control_TXT_NOSQ_OE, 62, _control_TXT_NOSQ_OE_N) % 1000000000000L;
+				Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 152, 4, _control_TXT_NOSQ_O.Text, this);
 				if ( 1 != djv )
-					djt = 1;
+					fieldIndex = 1;
 			}
 			finally {
 				Program.Control.ProgramExit(_MF_ASG_RU);

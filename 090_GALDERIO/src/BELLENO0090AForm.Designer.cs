@@ -19,11 +19,11 @@ namespace GALDERIO
             {
             runUnitThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
             this.label2 = new System.Windows.Forms.Label();
-            this.dkf = new System.Windows.Forms.Label();
+            this.InTerminal_id = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.dkg = new System.Windows.Forms.MaskedTextBox();
+            this._control_TXT_FAMTY_NO = new System.Windows.Forms.MaskedTextBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.dkh = new System.Windows.Forms.MaskedTextBox();
+            this._control_TXT_FAMTY_NO_M = new System.Windows.Forms.MaskedTextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
@@ -42,77 +42,77 @@ namespace GALDERIO
             this.label76 = new System.Windows.Forms.Label();
             this.label78 = new System.Windows.Forms.Label();
             this.label79 = new System.Windows.Forms.Label();
-            this.dke = new System.Windows.Forms.Label();
+            this.ErrInText = new System.Windows.Forms.Label();
             this.label80 = new System.Windows.Forms.Label();
             this.label81 = new System.Windows.Forms.Label();
             this.label82 = new System.Windows.Forms.Label();
             this.label83 = new System.Windows.Forms.Label();
-            this.dki = new System.Windows.Forms.TextBox();
-            this.dko = new System.Windows.Forms.TextBox();
-            this.dkp = new System.Windows.Forms.TextBox();
-            this.dkj = new System.Windows.Forms.TextBox();
-            this.dkq = new System.Windows.Forms.TextBox();
-            this.dkk = new System.Windows.Forms.TextBox();
-            this.dkr = new System.Windows.Forms.TextBox();
-            this.dkl = new System.Windows.Forms.TextBox();
-            this.dks = new System.Windows.Forms.TextBox();
-            this.dkm = new System.Windows.Forms.TextBox();
-            this.dkt = new System.Windows.Forms.TextBox();
-            this.dkn = new System.Windows.Forms.TextBox();
-            this.dku = new System.Windows.Forms.TextBox();
-            this.dkv = new System.Windows.Forms.TextBox();
-            this.dkw = new System.Windows.Forms.TextBox();
-            this.dkx = new System.Windows.Forms.TextBox();
-            this.dky = new System.Windows.Forms.TextBox();
-            this.dkz = new System.Windows.Forms.TextBox();
-            this.dla = new System.Windows.Forms.TextBox();
-            this.dlb = new System.Windows.Forms.TextBox();
-            this.dlc = new System.Windows.Forms.TextBox();
-            this.dld = new System.Windows.Forms.TextBox();
-            this.dle = new System.Windows.Forms.TextBox();
-            this.dlf = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_TYP_AR = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_M = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_SF = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_TYP_ST = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_OEM = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_TYP_OEM = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_SB = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_TYP_SAS = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_MU = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_TYP_MU = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_OD = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_TYP_OD = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_LS = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_TYP_LS = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_MW = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_OD2 = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_O = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_TYP_O = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_SC = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_TYP_SBS = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_SA = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_ST = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_EX = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_AR = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
             this.label13 = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
-            this.dlg = new System.Windows.Forms.TextBox();
-            this.dlh = new System.Windows.Forms.TextBox();
-            this.dli = new System.Windows.Forms.TextBox();
-            this.dlj = new System.Windows.Forms.TextBox();
-            this.dlk = new System.Windows.Forms.TextBox();
-            this.dll = new System.Windows.Forms.TextBox();
-            this.dlm = new System.Windows.Forms.TextBox();
-            this.dln = new System.Windows.Forms.TextBox();
-            this.dlo = new System.Windows.Forms.TextBox();
-            this.dlp = new System.Windows.Forms.TextBox();
-            this.dlq = new System.Windows.Forms.TextBox();
-            this.dlr = new System.Windows.Forms.TextBox();
-            this.dls = new System.Windows.Forms.TextBox();
-            this.dlt = new System.Windows.Forms.TextBox();
-            this.dlu = new System.Windows.Forms.TextBox();
-            this.dlv = new System.Windows.Forms.RichTextBox();
-            this.dlw = new System.Windows.Forms.RichTextBox();
-            this.dlx = new System.Windows.Forms.RichTextBox();
-            this.dly = new System.Windows.Forms.RichTextBox();
-            this.dlz = new System.Windows.Forms.RichTextBox();
-            this.dma = new System.Windows.Forms.RichTextBox();
-            this.dmb = new System.Windows.Forms.RichTextBox();
-            this.dmc = new System.Windows.Forms.RichTextBox();
-            this.dmd = new System.Windows.Forms.RichTextBox();
-            this.dmo = new System.Windows.Forms.RichTextBox();
-            this.dme = new System.Windows.Forms.RichTextBox();
-            this.dmf = new System.Windows.Forms.RichTextBox();
-            this.dmg = new System.Windows.Forms.RichTextBox();
-            this.dmh = new System.Windows.Forms.RichTextBox();
-            this.dmi = new System.Windows.Forms.RichTextBox();
-            this.dmj = new System.Windows.Forms.RichTextBox();
-            this.dmk = new System.Windows.Forms.RichTextBox();
-            this.dml = new System.Windows.Forms.RichTextBox();
-            this.dmm = new System.Windows.Forms.RichTextBox();
-            this.dmp = new System.Windows.Forms.RichTextBox();
-            this.dmn = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_FAMTY_NO_L = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_ER = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_SCR = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_SAR = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_MWR = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_ON = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_MR = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_OF = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_OER = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_SBR = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_S = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_NO_L = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_TYP_DA = new System.Windows.Forms.TextBox();
+            this._control_TXT_CULB_TYP_SPL_1 = new System.Windows.Forms.TextBox();
+            this._control_TXT_NOSQ_O = new System.Windows.Forms.TextBox();
+            this._control_TXT_NOSQ_LA = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_SSE = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_OE = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_DA = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_SPL_1 = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_SSP = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_EXM = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_IP = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_EXR = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_AM = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_SF = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_SB = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_OEM = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_OD = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_MU = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_EX = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_SA = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_SC = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_ON = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_MW = new System.Windows.Forms.RichTextBox();
+            this._control_TXT_NOSQ_LS = new System.Windows.Forms.RichTextBox();
             this.dmq = new System.Windows.Forms.RichTextBox();
             this.SuspendLayout();
             // 
@@ -126,15 +126,15 @@ namespace GALDERIO
             this.label2.TabIndex = 135;
             this.label2.Text = "CONTRACT SCHEDULE MAINTENANCE";
             // 
-            // dkf
+            // InTerminal_id
             // 
-            this.dkf.BackColor = System.Drawing.Color.Black;
-            this.dkf.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkf.ForeColor = System.Drawing.Color.White;
-            this.dkf.Location = new System.Drawing.Point(510, 100);
-            this.dkf.Name = "lbl-SCHEDULE-CODE";
-            this.dkf.Size = new System.Drawing.Size(676, 30);
-            this.dkf.TabIndex = 136;
+            this.InTerminal_id.BackColor = System.Drawing.Color.Black;
+            this.InTerminal_id.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.InTerminal_id.ForeColor = System.Drawing.Color.White;
+            this.InTerminal_id.Location = new System.Drawing.Point(510, 100);
+            this.InTerminal_id.Name = "lbl-SCHEDULE-CODE";
+            this.InTerminal_id.Size = new System.Drawing.Size(676, 30);
+            this.InTerminal_id.TabIndex = 136;
             // 
             // label3
             // 
@@ -146,20 +146,20 @@ namespace GALDERIO
             this.label3.TabIndex = 137;
             this.label3.Text = "CONTRACT NUMBER";
             // 
-            // dkg
+            // _control_TXT_FAMTY_NO
             // 
-            this.dkg.BackColor = System.Drawing.Color.Black;
-            this.dkg.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkg.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkg.ForeColor = System.Drawing.Color.White;
-            this.dkg.Location = new System.Drawing.Point(478, 163);
-            this.dkg.Mask = "99/99/99";
-            this.dkg.Name = "msk-SCHEDULE-EFFECTIVE";
-            this.dkg.Size = new System.Drawing.Size(138, 27);
-            this.dkg.TabIndex = 1;
-            this.dkg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.dkg.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkg.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_FAMTY_NO.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_FAMTY_NO.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_FAMTY_NO.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_FAMTY_NO.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_FAMTY_NO.Location = new System.Drawing.Point(478, 163);
+            this._control_TXT_FAMTY_NO.Mask = "99/99/99";
+            this._control_TXT_FAMTY_NO.Name = "msk-SCHEDULE-EFFECTIVE";
+            this._control_TXT_FAMTY_NO.Size = new System.Drawing.Size(138, 27);
+            this._control_TXT_FAMTY_NO.TabIndex = 1;
+            this._control_TXT_FAMTY_NO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this._control_TXT_FAMTY_NO.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_FAMTY_NO.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
             // label4
             // 
@@ -171,20 +171,20 @@ namespace GALDERIO
             this.label4.TabIndex = 139;
             this.label4.Text = "EFFECTIVE DATE";
             // 
-            // dkh
+            // _control_TXT_FAMTY_NO_M
             // 
-            this.dkh.BackColor = System.Drawing.Color.Black;
-            this.dkh.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkh.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkh.ForeColor = System.Drawing.Color.White;
-            this.dkh.Location = new System.Drawing.Point(1045, 162);
-            this.dkh.Mask = "99/99/99";
-            this.dkh.Name = "msk-SCHEDULE-EXPIRATION";
-            this.dkh.Size = new System.Drawing.Size(138, 27);
-            this.dkh.TabIndex = 2;
-            this.dkh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.dkh.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkh.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_FAMTY_NO_M.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_FAMTY_NO_M.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_FAMTY_NO_M.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_FAMTY_NO_M.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_FAMTY_NO_M.Location = new System.Drawing.Point(1045, 162);
+            this._control_TXT_FAMTY_NO_M.Mask = "99/99/99";
+            this._control_TXT_FAMTY_NO_M.Name = "msk-SCHEDULE-EXPIRATION";
+            this._control_TXT_FAMTY_NO_M.Size = new System.Drawing.Size(138, 27);
+            this._control_TXT_FAMTY_NO_M.TabIndex = 2;
+            this._control_TXT_FAMTY_NO_M.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this._control_TXT_FAMTY_NO_M.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_FAMTY_NO_M.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
             // label5
             // 
@@ -370,17 +370,17 @@ namespace GALDERIO
             this.label79.Size = new System.Drawing.Size(5, 745);
             this.label79.TabIndex = 225;
             // 
-            // dke
+            // ErrInText
             // 
-            this.dke.BackColor = System.Drawing.Color.Black;
-            this.dke.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.dke.Font = new System.Drawing.Font("Lucida Console", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dke.ForeColor = System.Drawing.Color.Yellow;
-            this.dke.Location = new System.Drawing.Point(12, 773);
-            this.dke.Name = "lbl-MENU-LINE";
-            this.dke.Size = new System.Drawing.Size(1407, 24);
-            this.dke.TabIndex = 226;
-            this.dke.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.ErrInText.BackColor = System.Drawing.Color.Black;
+            this.ErrInText.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.ErrInText.Font = new System.Drawing.Font("Lucida Console", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ErrInText.ForeColor = System.Drawing.Color.Yellow;
+            this.ErrInText.Location = new System.Drawing.Point(12, 773);
+            this.ErrInText.Name = "lbl-MENU-LINE";
+            this.ErrInText.Size = new System.Drawing.Size(1407, 24);
+            this.ErrInText.TabIndex = 226;
+            this.ErrInText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label80
             // 
@@ -414,317 +414,317 @@ namespace GALDERIO
             this.label83.Size = new System.Drawing.Size(1400, 2);
             this.label83.TabIndex = 230;
             // 
-            // dki
+            // _control_TXT_CULB_TYP_AR
             // 
-            this.dki.BackColor = System.Drawing.Color.Black;
-            this.dki.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dki.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dki.ForeColor = System.Drawing.Color.White;
-            this.dki.Location = new System.Drawing.Point(179, 297);
-            this.dki.Name = "txt-CLASS-A-TO-QUAN-01";
-            this.dki.Size = new System.Drawing.Size(111, 27);
-            this.dki.TabIndex = 3;
-            this.dki.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dki.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_TYP_AR.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_TYP_AR.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_TYP_AR.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_TYP_AR.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_TYP_AR.Location = new System.Drawing.Point(179, 297);
+            this._control_TXT_CULB_TYP_AR.Name = "txt-CLASS-A-TO-QUAN-01";
+            this._control_TXT_CULB_TYP_AR.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_TYP_AR.TabIndex = 3;
+            this._control_TXT_CULB_TYP_AR.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_TYP_AR.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dko
+            // _control_TXT_CULB_NO_M
             // 
-            this.dko.BackColor = System.Drawing.Color.Black;
-            this.dko.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dko.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dko.ForeColor = System.Drawing.Color.White;
-            this.dko.Location = new System.Drawing.Point(598, 297);
-            this.dko.Name = "txt-CLASS-A-QUALIFY-01";
-            this.dko.Size = new System.Drawing.Size(77, 27);
-            this.dko.TabIndex = 5;
-            this.dko.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dko.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_M.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_M.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_M.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_M.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_M.Location = new System.Drawing.Point(598, 297);
+            this._control_TXT_CULB_NO_M.Name = "txt-CLASS-A-QUALIFY-01";
+            this._control_TXT_CULB_NO_M.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_M.TabIndex = 5;
+            this._control_TXT_CULB_NO_M.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_M.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkp
+            // _control_TXT_CULB_NO_SF
             // 
-            this.dkp.BackColor = System.Drawing.Color.Black;
-            this.dkp.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkp.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkp.ForeColor = System.Drawing.Color.White;
-            this.dkp.Location = new System.Drawing.Point(598, 324);
-            this.dkp.Name = "txt-CLASS-A-QUALIFY-02";
-            this.dkp.Size = new System.Drawing.Size(77, 27);
-            this.dkp.TabIndex = 11;
-            this.dkp.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkp.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_SF.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_SF.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_SF.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_SF.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_SF.Location = new System.Drawing.Point(598, 324);
+            this._control_TXT_CULB_NO_SF.Name = "txt-CLASS-A-QUALIFY-02";
+            this._control_TXT_CULB_NO_SF.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_SF.TabIndex = 11;
+            this._control_TXT_CULB_NO_SF.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_SF.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkj
+            // _control_TXT_CULB_TYP_ST
             // 
-            this.dkj.BackColor = System.Drawing.Color.Black;
-            this.dkj.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkj.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkj.ForeColor = System.Drawing.Color.White;
-            this.dkj.Location = new System.Drawing.Point(179, 324);
-            this.dkj.Name = "txt-CLASS-A-TO-QUAN-02";
-            this.dkj.Size = new System.Drawing.Size(111, 27);
-            this.dkj.TabIndex = 9;
-            this.dkj.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkj.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_TYP_ST.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_TYP_ST.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_TYP_ST.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_TYP_ST.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_TYP_ST.Location = new System.Drawing.Point(179, 324);
+            this._control_TXT_CULB_TYP_ST.Name = "txt-CLASS-A-TO-QUAN-02";
+            this._control_TXT_CULB_TYP_ST.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_TYP_ST.TabIndex = 9;
+            this._control_TXT_CULB_TYP_ST.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_TYP_ST.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkq
+            // _control_TXT_CULB_NO_OEM
             // 
-            this.dkq.BackColor = System.Drawing.Color.Black;
-            this.dkq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkq.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkq.ForeColor = System.Drawing.Color.White;
-            this.dkq.Location = new System.Drawing.Point(598, 378);
-            this.dkq.Name = "txt-CLASS-A-QUALIFY-04";
-            this.dkq.Size = new System.Drawing.Size(77, 27);
-            this.dkq.TabIndex = 23;
-            this.dkq.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkq.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_OEM.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_OEM.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_OEM.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_OEM.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_OEM.Location = new System.Drawing.Point(598, 378);
+            this._control_TXT_CULB_NO_OEM.Name = "txt-CLASS-A-QUALIFY-04";
+            this._control_TXT_CULB_NO_OEM.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_OEM.TabIndex = 23;
+            this._control_TXT_CULB_NO_OEM.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_OEM.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkk
+            // _control_TXT_CULB_TYP_OEM
             // 
-            this.dkk.BackColor = System.Drawing.Color.Black;
-            this.dkk.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkk.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkk.ForeColor = System.Drawing.Color.White;
-            this.dkk.Location = new System.Drawing.Point(179, 378);
-            this.dkk.Name = "txt-CLASS-A-TO-QUAN-04";
-            this.dkk.Size = new System.Drawing.Size(111, 27);
-            this.dkk.TabIndex = 21;
-            this.dkk.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkk.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_TYP_OEM.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_TYP_OEM.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_TYP_OEM.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_TYP_OEM.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_TYP_OEM.Location = new System.Drawing.Point(179, 378);
+            this._control_TXT_CULB_TYP_OEM.Name = "txt-CLASS-A-TO-QUAN-04";
+            this._control_TXT_CULB_TYP_OEM.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_TYP_OEM.TabIndex = 21;
+            this._control_TXT_CULB_TYP_OEM.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_TYP_OEM.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkr
+            // _control_TXT_CULB_NO_SB
             // 
-            this.dkr.BackColor = System.Drawing.Color.Black;
-            this.dkr.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkr.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkr.ForeColor = System.Drawing.Color.White;
-            this.dkr.Location = new System.Drawing.Point(598, 351);
-            this.dkr.Name = "txt-CLASS-A-QUALIFY-03";
-            this.dkr.Size = new System.Drawing.Size(77, 27);
-            this.dkr.TabIndex = 17;
-            this.dkr.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkr.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_SB.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_SB.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_SB.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_SB.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_SB.Location = new System.Drawing.Point(598, 351);
+            this._control_TXT_CULB_NO_SB.Name = "txt-CLASS-A-QUALIFY-03";
+            this._control_TXT_CULB_NO_SB.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_SB.TabIndex = 17;
+            this._control_TXT_CULB_NO_SB.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_SB.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkl
+            // _control_TXT_CULB_TYP_SAS
             // 
-            this.dkl.BackColor = System.Drawing.Color.Black;
-            this.dkl.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkl.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkl.ForeColor = System.Drawing.Color.White;
-            this.dkl.Location = new System.Drawing.Point(179, 351);
-            this.dkl.Name = "txt-CLASS-A-TO-QUAN-03";
-            this.dkl.Size = new System.Drawing.Size(111, 27);
-            this.dkl.TabIndex = 15;
-            this.dkl.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkl.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_TYP_SAS.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_TYP_SAS.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_TYP_SAS.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_TYP_SAS.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_TYP_SAS.Location = new System.Drawing.Point(179, 351);
+            this._control_TXT_CULB_TYP_SAS.Name = "txt-CLASS-A-TO-QUAN-03";
+            this._control_TXT_CULB_TYP_SAS.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_TYP_SAS.TabIndex = 15;
+            this._control_TXT_CULB_TYP_SAS.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_TYP_SAS.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dks
+            // _control_TXT_CULB_NO_MU
             // 
-            this.dks.BackColor = System.Drawing.Color.Black;
-            this.dks.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dks.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dks.ForeColor = System.Drawing.Color.White;
-            this.dks.Location = new System.Drawing.Point(598, 432);
-            this.dks.Name = "txt-CLASS-A-QUALIFY-06";
-            this.dks.Size = new System.Drawing.Size(77, 27);
-            this.dks.TabIndex = 35;
-            this.dks.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dks.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_MU.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_MU.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_MU.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_MU.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_MU.Location = new System.Drawing.Point(598, 432);
+            this._control_TXT_CULB_NO_MU.Name = "txt-CLASS-A-QUALIFY-06";
+            this._control_TXT_CULB_NO_MU.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_MU.TabIndex = 35;
+            this._control_TXT_CULB_NO_MU.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_MU.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkm
+            // _control_TXT_CULB_TYP_MU
             // 
-            this.dkm.BackColor = System.Drawing.Color.Black;
-            this.dkm.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkm.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkm.ForeColor = System.Drawing.Color.White;
-            this.dkm.Location = new System.Drawing.Point(179, 432);
-            this.dkm.Name = "txt-CLASS-A-TO-QUAN-06";
-            this.dkm.Size = new System.Drawing.Size(111, 27);
-            this.dkm.TabIndex = 33;
-            this.dkm.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkm.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_TYP_MU.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_TYP_MU.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_TYP_MU.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_TYP_MU.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_TYP_MU.Location = new System.Drawing.Point(179, 432);
+            this._control_TXT_CULB_TYP_MU.Name = "txt-CLASS-A-TO-QUAN-06";
+            this._control_TXT_CULB_TYP_MU.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_TYP_MU.TabIndex = 33;
+            this._control_TXT_CULB_TYP_MU.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_TYP_MU.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkt
+            // _control_TXT_CULB_NO_OD
             // 
-            this.dkt.BackColor = System.Drawing.Color.Black;
-            this.dkt.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkt.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkt.ForeColor = System.Drawing.Color.White;
-            this.dkt.Location = new System.Drawing.Point(598, 405);
-            this.dkt.Name = "txt-CLASS-A-QUALIFY-05";
-            this.dkt.Size = new System.Drawing.Size(77, 27);
-            this.dkt.TabIndex = 29;
-            this.dkt.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkt.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_OD.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_OD.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_OD.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_OD.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_OD.Location = new System.Drawing.Point(598, 405);
+            this._control_TXT_CULB_NO_OD.Name = "txt-CLASS-A-QUALIFY-05";
+            this._control_TXT_CULB_NO_OD.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_OD.TabIndex = 29;
+            this._control_TXT_CULB_NO_OD.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_OD.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkn
+            // _control_TXT_CULB_TYP_OD
             // 
-            this.dkn.BackColor = System.Drawing.Color.Black;
-            this.dkn.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkn.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkn.ForeColor = System.Drawing.Color.White;
-            this.dkn.Location = new System.Drawing.Point(179, 405);
-            this.dkn.Name = "txt-CLASS-A-TO-QUAN-05";
-            this.dkn.Size = new System.Drawing.Size(111, 27);
-            this.dkn.TabIndex = 27;
-            this.dkn.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkn.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_TYP_OD.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_TYP_OD.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_TYP_OD.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_TYP_OD.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_TYP_OD.Location = new System.Drawing.Point(179, 405);
+            this._control_TXT_CULB_TYP_OD.Name = "txt-CLASS-A-TO-QUAN-05";
+            this._control_TXT_CULB_TYP_OD.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_TYP_OD.TabIndex = 27;
+            this._control_TXT_CULB_TYP_OD.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_TYP_OD.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dku
+            // _control_TXT_CULB_NO_LS
             // 
-            this.dku.BackColor = System.Drawing.Color.Black;
-            this.dku.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dku.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dku.ForeColor = System.Drawing.Color.White;
-            this.dku.Location = new System.Drawing.Point(1300, 432);
-            this.dku.Name = "txt-CLASS-B-QUALIFY-06";
-            this.dku.Size = new System.Drawing.Size(77, 27);
-            this.dku.TabIndex = 38;
-            this.dku.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dku.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_LS.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_LS.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_LS.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_LS.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_LS.Location = new System.Drawing.Point(1300, 432);
+            this._control_TXT_CULB_NO_LS.Name = "txt-CLASS-B-QUALIFY-06";
+            this._control_TXT_CULB_NO_LS.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_LS.TabIndex = 38;
+            this._control_TXT_CULB_NO_LS.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_LS.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkv
+            // _control_TXT_CULB_TYP_LS
             // 
-            this.dkv.BackColor = System.Drawing.Color.Black;
-            this.dkv.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkv.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkv.ForeColor = System.Drawing.Color.White;
-            this.dkv.Location = new System.Drawing.Point(883, 432);
-            this.dkv.Name = "txt-CLASS-B-TO-QUAN-06";
-            this.dkv.Size = new System.Drawing.Size(111, 27);
-            this.dkv.TabIndex = 36;
-            this.dkv.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkv.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_TYP_LS.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_TYP_LS.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_TYP_LS.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_TYP_LS.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_TYP_LS.Location = new System.Drawing.Point(883, 432);
+            this._control_TXT_CULB_TYP_LS.Name = "txt-CLASS-B-TO-QUAN-06";
+            this._control_TXT_CULB_TYP_LS.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_TYP_LS.TabIndex = 36;
+            this._control_TXT_CULB_TYP_LS.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_TYP_LS.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkw
+            // _control_TXT_CULB_NO_MW
             // 
-            this.dkw.BackColor = System.Drawing.Color.Black;
-            this.dkw.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkw.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkw.ForeColor = System.Drawing.Color.White;
-            this.dkw.Location = new System.Drawing.Point(1300, 405);
-            this.dkw.Name = "txt-CLASS-B-QUALIFY-05";
-            this.dkw.Size = new System.Drawing.Size(77, 27);
-            this.dkw.TabIndex = 32;
-            this.dkw.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkw.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_MW.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_MW.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_MW.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_MW.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_MW.Location = new System.Drawing.Point(1300, 405);
+            this._control_TXT_CULB_NO_MW.Name = "txt-CLASS-B-QUALIFY-05";
+            this._control_TXT_CULB_NO_MW.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_MW.TabIndex = 32;
+            this._control_TXT_CULB_NO_MW.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_MW.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkx
+            // _control_TXT_CULB_NO_OD2
             // 
-            this.dkx.BackColor = System.Drawing.Color.Black;
-            this.dkx.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkx.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkx.ForeColor = System.Drawing.Color.White;
-            this.dkx.Location = new System.Drawing.Point(883, 405);
-            this.dkx.Name = "txt-CLASS-B-TO-QUAN-05";
-            this.dkx.Size = new System.Drawing.Size(111, 27);
-            this.dkx.TabIndex = 30;
-            this.dkx.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkx.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_OD2.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_OD2.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_OD2.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_OD2.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_OD2.Location = new System.Drawing.Point(883, 405);
+            this._control_TXT_CULB_NO_OD2.Name = "txt-CLASS-B-TO-QUAN-05";
+            this._control_TXT_CULB_NO_OD2.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_NO_OD2.TabIndex = 30;
+            this._control_TXT_CULB_NO_OD2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_OD2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dky
+            // _control_TXT_CULB_NO_O
             // 
-            this.dky.BackColor = System.Drawing.Color.Black;
-            this.dky.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dky.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dky.ForeColor = System.Drawing.Color.White;
-            this.dky.Location = new System.Drawing.Point(1300, 378);
-            this.dky.Name = "txt-CLASS-B-QUALIFY-04";
-            this.dky.Size = new System.Drawing.Size(77, 27);
-            this.dky.TabIndex = 26;
-            this.dky.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dky.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_O.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_O.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_O.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_O.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_O.Location = new System.Drawing.Point(1300, 378);
+            this._control_TXT_CULB_NO_O.Name = "txt-CLASS-B-QUALIFY-04";
+            this._control_TXT_CULB_NO_O.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_O.TabIndex = 26;
+            this._control_TXT_CULB_NO_O.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_O.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dkz
+            // _control_TXT_CULB_TYP_O
             // 
-            this.dkz.BackColor = System.Drawing.Color.Black;
-            this.dkz.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dkz.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dkz.ForeColor = System.Drawing.Color.White;
-            this.dkz.Location = new System.Drawing.Point(883, 378);
-            this.dkz.Name = "txt-CLASS-B-TO-QUAN-04";
-            this.dkz.Size = new System.Drawing.Size(111, 27);
-            this.dkz.TabIndex = 24;
-            this.dkz.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dkz.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_TYP_O.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_TYP_O.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_TYP_O.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_TYP_O.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_TYP_O.Location = new System.Drawing.Point(883, 378);
+            this._control_TXT_CULB_TYP_O.Name = "txt-CLASS-B-TO-QUAN-04";
+            this._control_TXT_CULB_TYP_O.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_TYP_O.TabIndex = 24;
+            this._control_TXT_CULB_TYP_O.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_TYP_O.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dla
+            // _control_TXT_CULB_NO_SC
             // 
-            this.dla.BackColor = System.Drawing.Color.Black;
-            this.dla.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dla.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dla.ForeColor = System.Drawing.Color.White;
-            this.dla.Location = new System.Drawing.Point(1300, 351);
-            this.dla.Name = "txt-CLASS-B-QUALIFY-03";
-            this.dla.Size = new System.Drawing.Size(77, 27);
-            this.dla.TabIndex = 20;
-            this.dla.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dla.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_SC.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_SC.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_SC.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_SC.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_SC.Location = new System.Drawing.Point(1300, 351);
+            this._control_TXT_CULB_NO_SC.Name = "txt-CLASS-B-QUALIFY-03";
+            this._control_TXT_CULB_NO_SC.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_SC.TabIndex = 20;
+            this._control_TXT_CULB_NO_SC.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_SC.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dlb
+            // _control_TXT_CULB_TYP_SBS
             // 
-            this.dlb.BackColor = System.Drawing.Color.Black;
-            this.dlb.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlb.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlb.ForeColor = System.Drawing.Color.White;
-            this.dlb.Location = new System.Drawing.Point(883, 351);
-            this.dlb.Name = "txt-CLASS-B-TO-QUAN-03";
-            this.dlb.Size = new System.Drawing.Size(111, 27);
-            this.dlb.TabIndex = 18;
-            this.dlb.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlb.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_TYP_SBS.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_TYP_SBS.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_TYP_SBS.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_TYP_SBS.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_TYP_SBS.Location = new System.Drawing.Point(883, 351);
+            this._control_TXT_CULB_TYP_SBS.Name = "txt-CLASS-B-TO-QUAN-03";
+            this._control_TXT_CULB_TYP_SBS.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_TYP_SBS.TabIndex = 18;
+            this._control_TXT_CULB_TYP_SBS.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_TYP_SBS.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dlc
+            // _control_TXT_CULB_NO_SA
             // 
-            this.dlc.BackColor = System.Drawing.Color.Black;
-            this.dlc.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlc.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlc.ForeColor = System.Drawing.Color.White;
-            this.dlc.Location = new System.Drawing.Point(1300, 324);
-            this.dlc.Name = "txt-CLASS-B-QUALIFY-02";
-            this.dlc.Size = new System.Drawing.Size(77, 27);
-            this.dlc.TabIndex = 14;
-            this.dlc.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlc.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_SA.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_SA.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_SA.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_SA.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_SA.Location = new System.Drawing.Point(1300, 324);
+            this._control_TXT_CULB_NO_SA.Name = "txt-CLASS-B-QUALIFY-02";
+            this._control_TXT_CULB_NO_SA.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_SA.TabIndex = 14;
+            this._control_TXT_CULB_NO_SA.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_SA.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dld
+            // _control_TXT_CULB_NO_ST
             // 
-            this.dld.BackColor = System.Drawing.Color.Black;
-            this.dld.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dld.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dld.ForeColor = System.Drawing.Color.White;
-            this.dld.Location = new System.Drawing.Point(883, 324);
-            this.dld.Name = "txt-CLASS-B-TO-QUAN-02";
-            this.dld.Size = new System.Drawing.Size(111, 27);
-            this.dld.TabIndex = 12;
-            this.dld.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dld.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_ST.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_ST.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_ST.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_ST.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_ST.Location = new System.Drawing.Point(883, 324);
+            this._control_TXT_CULB_NO_ST.Name = "txt-CLASS-B-TO-QUAN-02";
+            this._control_TXT_CULB_NO_ST.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_NO_ST.TabIndex = 12;
+            this._control_TXT_CULB_NO_ST.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_ST.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dle
+            // _control_TXT_CULB_NO_EX
             // 
-            this.dle.BackColor = System.Drawing.Color.Black;
-            this.dle.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dle.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dle.ForeColor = System.Drawing.Color.White;
-            this.dle.Location = new System.Drawing.Point(1300, 297);
-            this.dle.Name = "txt-CLASS-B-QUALIFY-01";
-            this.dle.Size = new System.Drawing.Size(77, 27);
-            this.dle.TabIndex = 8;
-            this.dle.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dle.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_EX.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_EX.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_EX.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_EX.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_EX.Location = new System.Drawing.Point(1300, 297);
+            this._control_TXT_CULB_NO_EX.Name = "txt-CLASS-B-QUALIFY-01";
+            this._control_TXT_CULB_NO_EX.Size = new System.Drawing.Size(77, 27);
+            this._control_TXT_CULB_NO_EX.TabIndex = 8;
+            this._control_TXT_CULB_NO_EX.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_EX.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
-            // dlf
+            // _control_TXT_CULB_NO_AR
             // 
-            this.dlf.BackColor = System.Drawing.Color.Black;
-            this.dlf.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlf.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlf.ForeColor = System.Drawing.Color.White;
-            this.dlf.Location = new System.Drawing.Point(883, 297);
-            this.dlf.Name = "txt-CLASS-B-TO-QUAN-01";
-            this.dlf.Size = new System.Drawing.Size(111, 27);
-            this.dlf.TabIndex = 6;
-            this.dlf.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlf.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            this._control_TXT_CULB_NO_AR.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_AR.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_AR.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_AR.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_AR.Location = new System.Drawing.Point(883, 297);
+            this._control_TXT_CULB_NO_AR.Name = "txt-CLASS-B-TO-QUAN-01";
+            this._control_TXT_CULB_NO_AR.Size = new System.Drawing.Size(111, 27);
+            this._control_TXT_CULB_NO_AR.TabIndex = 6;
+            this._control_TXT_CULB_NO_AR.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_AR.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
             // label1
             // 
@@ -792,536 +792,536 @@ namespace GALDERIO
             this.label18.TabIndex = 250;
             this.label18.Text = "-";
             // 
-            // dlg
-            // 
-            this.dlg.BackColor = System.Drawing.Color.Black;
-            this.dlg.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlg.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlg.ForeColor = System.Drawing.Color.White;
-            this.dlg.Location = new System.Drawing.Point(44, 297);
-            this.dlg.Name = "txt-CLASS-A-FROM-QUAN-01";
-            this.dlg.Size = new System.Drawing.Size(97, 27);
-            this.dlg.TabIndex = 304;
-            this.dlg.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlg.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlh
-            // 
-            this.dlh.BackColor = System.Drawing.Color.Black;
-            this.dlh.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlh.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlh.ForeColor = System.Drawing.Color.White;
-            this.dlh.Location = new System.Drawing.Point(44, 324);
-            this.dlh.Name = "txt-CLASS-A-FROM-QUAN-02";
-            this.dlh.Size = new System.Drawing.Size(97, 27);
-            this.dlh.TabIndex = 305;
-            this.dlh.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlh.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dli
-            // 
-            this.dli.BackColor = System.Drawing.Color.Black;
-            this.dli.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dli.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dli.ForeColor = System.Drawing.Color.White;
-            this.dli.Location = new System.Drawing.Point(44, 378);
-            this.dli.Name = "txt-CLASS-A-FROM-QUAN-04";
-            this.dli.Size = new System.Drawing.Size(97, 27);
-            this.dli.TabIndex = 307;
-            this.dli.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dli.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlj
-            // 
-            this.dlj.BackColor = System.Drawing.Color.Black;
-            this.dlj.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlj.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlj.ForeColor = System.Drawing.Color.White;
-            this.dlj.Location = new System.Drawing.Point(44, 351);
-            this.dlj.Name = "txt-CLASS-A-FROM-QUAN-03";
-            this.dlj.Size = new System.Drawing.Size(97, 27);
-            this.dlj.TabIndex = 306;
-            this.dlj.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlj.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlk
-            // 
-            this.dlk.BackColor = System.Drawing.Color.Black;
-            this.dlk.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlk.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlk.ForeColor = System.Drawing.Color.White;
-            this.dlk.Location = new System.Drawing.Point(44, 432);
-            this.dlk.Name = "txt-CLASS-A-FROM-QUAN-06";
-            this.dlk.Size = new System.Drawing.Size(97, 27);
-            this.dlk.TabIndex = 309;
-            this.dlk.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlk.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dll
-            // 
-            this.dll.BackColor = System.Drawing.Color.Black;
-            this.dll.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dll.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dll.ForeColor = System.Drawing.Color.White;
-            this.dll.Location = new System.Drawing.Point(44, 405);
-            this.dll.Name = "txt-CLASS-A-FROM-QUAN-05";
-            this.dll.Size = new System.Drawing.Size(97, 27);
-            this.dll.TabIndex = 308;
-            this.dll.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dll.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlm
-            // 
-            this.dlm.BackColor = System.Drawing.Color.Black;
-            this.dlm.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlm.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlm.ForeColor = System.Drawing.Color.White;
-            this.dlm.Location = new System.Drawing.Point(745, 432);
-            this.dlm.Name = "txt-CLASS-B-FROM-QUAN-06";
-            this.dlm.Size = new System.Drawing.Size(97, 27);
-            this.dlm.TabIndex = 315;
-            this.dlm.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlm.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dln
-            // 
-            this.dln.BackColor = System.Drawing.Color.Black;
-            this.dln.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dln.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dln.ForeColor = System.Drawing.Color.White;
-            this.dln.Location = new System.Drawing.Point(745, 405);
-            this.dln.Name = "txt-CLASS-B-FROM-QUAN-05";
-            this.dln.Size = new System.Drawing.Size(97, 27);
-            this.dln.TabIndex = 314;
-            this.dln.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dln.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlo
-            // 
-            this.dlo.BackColor = System.Drawing.Color.Black;
-            this.dlo.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlo.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlo.ForeColor = System.Drawing.Color.White;
-            this.dlo.Location = new System.Drawing.Point(745, 378);
-            this.dlo.Name = "txt-CLASS-B-FROM-QUAN-04";
-            this.dlo.Size = new System.Drawing.Size(97, 27);
-            this.dlo.TabIndex = 313;
-            this.dlo.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlo.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlp
-            // 
-            this.dlp.BackColor = System.Drawing.Color.Black;
-            this.dlp.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlp.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlp.ForeColor = System.Drawing.Color.White;
-            this.dlp.Location = new System.Drawing.Point(745, 351);
-            this.dlp.Name = "txt-CLASS-B-FROM-QUAN-03";
-            this.dlp.Size = new System.Drawing.Size(97, 27);
-            this.dlp.TabIndex = 312;
-            this.dlp.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlp.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlq
-            // 
-            this.dlq.BackColor = System.Drawing.Color.Black;
-            this.dlq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlq.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlq.ForeColor = System.Drawing.Color.White;
-            this.dlq.Location = new System.Drawing.Point(745, 324);
-            this.dlq.Name = "txt-CLASS-B-FROM-QUAN-02";
-            this.dlq.Size = new System.Drawing.Size(97, 27);
-            this.dlq.TabIndex = 311;
-            this.dlq.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlq.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlr
-            // 
-            this.dlr.BackColor = System.Drawing.Color.Black;
-            this.dlr.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlr.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlr.ForeColor = System.Drawing.Color.White;
-            this.dlr.Location = new System.Drawing.Point(745, 297);
-            this.dlr.Name = "txt-CLASS-B-FROM-QUAN-01";
-            this.dlr.Size = new System.Drawing.Size(97, 27);
-            this.dlr.TabIndex = 310;
-            this.dlr.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlr.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dls
-            // 
-            this.dls.BackColor = System.Drawing.Color.Black;
-            this.dls.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dls.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dls.ForeColor = System.Drawing.Color.White;
-            this.dls.Location = new System.Drawing.Point(338, 556);
-            this.dls.Name = "txt-NON-BELLENO-TRAN-QUALIFY";
-            this.dls.Size = new System.Drawing.Size(86, 27);
-            this.dls.TabIndex = 42;
-            this.dls.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dls.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlt
-            // 
-            this.dlt.BackColor = System.Drawing.Color.Black;
-            this.dlt.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlt.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlt.ForeColor = System.Drawing.Color.White;
-            this.dlt.Location = new System.Drawing.Point(338, 634);
-            this.dlt.Name = "txt-SPLIT-BILL-QUALIFY";
-            this.dlt.Size = new System.Drawing.Size(86, 27);
-            this.dlt.TabIndex = 43;
-            this.dlt.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlt.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlu
-            // 
-            this.dlu.BackColor = System.Drawing.Color.Black;
-            this.dlu.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlu.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlu.ForeColor = System.Drawing.Color.White;
-            this.dlu.Location = new System.Drawing.Point(338, 716);
-            this.dlu.Name = "txt-BELLENO-JUNK-MAIL-QUALIFY";
-            this.dlu.Size = new System.Drawing.Size(86, 27);
-            this.dlu.TabIndex = 44;
-            this.dlu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlu.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlv
-            // 
-            this.dlv.BackColor = System.Drawing.Color.Black;
-            this.dlv.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlv.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlv.ForeColor = System.Drawing.Color.White;
-            this.dlv.Location = new System.Drawing.Point(31, 553);
-            this.dlv.MaxLength = 17;
-            this.dlv.Multiline = false;
-            this.dlv.Name = "rch-NON-BELLENO-TRANS-FEE";
-            this.dlv.Size = new System.Drawing.Size(296, 34);
-            this.dlv.TabIndex = 39;
-            this.dlv.Text = "";
-            this.dlv.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlv.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlw
-            // 
-            this.dlw.BackColor = System.Drawing.Color.Black;
-            this.dlw.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlw.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlw.ForeColor = System.Drawing.Color.White;
-            this.dlw.Location = new System.Drawing.Point(31, 629);
-            this.dlw.MaxLength = 17;
-            this.dlw.Multiline = false;
-            this.dlw.Name = "rch-SPLIT-BILL-FEE";
-            this.dlw.Size = new System.Drawing.Size(296, 34);
-            this.dlw.TabIndex = 40;
-            this.dlw.Text = "";
-            this.dlw.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlw.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlx
-            // 
-            this.dlx.BackColor = System.Drawing.Color.Black;
-            this.dlx.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlx.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlx.ForeColor = System.Drawing.Color.White;
-            this.dlx.Location = new System.Drawing.Point(31, 712);
-            this.dlx.MaxLength = 17;
-            this.dlx.Multiline = false;
-            this.dlx.Name = "rch-BELLENO-JUNK-MAIL-FEE";
-            this.dlx.Size = new System.Drawing.Size(296, 34);
-            this.dlx.TabIndex = 41;
-            this.dlx.Text = "";
-            this.dlx.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlx.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dly
-            // 
-            this.dly.BackColor = System.Drawing.Color.Black;
-            this.dly.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dly.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dly.ForeColor = System.Drawing.Color.White;
-            this.dly.Location = new System.Drawing.Point(442, 553);
-            this.dly.MaxLength = 17;
-            this.dly.Multiline = false;
-            this.dly.Name = "rch-SET-UP-FEE";
-            this.dly.Size = new System.Drawing.Size(296, 34);
-            this.dly.TabIndex = 45;
-            this.dly.Text = "";
-            this.dly.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dly.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dlz
-            // 
-            this.dlz.BackColor = System.Drawing.Color.Black;
-            this.dlz.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dlz.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dlz.ForeColor = System.Drawing.Color.White;
-            this.dlz.Location = new System.Drawing.Point(442, 629);
-            this.dlz.MaxLength = 17;
-            this.dlz.Multiline = false;
-            this.dlz.Name = "rch-TERMINATION-FEE";
-            this.dlz.Size = new System.Drawing.Size(296, 34);
-            this.dlz.TabIndex = 46;
-            this.dlz.Text = "";
-            this.dlz.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dlz.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dma
-            // 
-            this.dma.BackColor = System.Drawing.Color.Black;
-            this.dma.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dma.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dma.ForeColor = System.Drawing.Color.White;
-            this.dma.Location = new System.Drawing.Point(770, 553);
-            this.dma.MaxLength = 17;
-            this.dma.Multiline = false;
-            this.dma.Name = "rch-ANNUAL-P-O-BOX";
-            this.dma.Size = new System.Drawing.Size(296, 34);
-            this.dma.TabIndex = 47;
-            this.dma.Text = "";
-            this.dma.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dma.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmb
-            // 
-            this.dmb.BackColor = System.Drawing.Color.Black;
-            this.dmb.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmb.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmb.ForeColor = System.Drawing.Color.White;
-            this.dmb.Location = new System.Drawing.Point(770, 629);
-            this.dmb.MaxLength = 17;
-            this.dmb.Multiline = false;
-            this.dmb.Name = "rch-ANNUAL-SAFEKEEPING";
-            this.dmb.Size = new System.Drawing.Size(296, 34);
-            this.dmb.TabIndex = 48;
-            this.dmb.Text = "";
-            this.dmb.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmb.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmc
-            // 
-            this.dmc.BackColor = System.Drawing.Color.Black;
-            this.dmc.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmc.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmc.ForeColor = System.Drawing.Color.White;
-            this.dmc.Location = new System.Drawing.Point(1088, 553);
-            this.dmc.MaxLength = 17;
-            this.dmc.Multiline = false;
-            this.dmc.Name = "rch-SAME-DAY-CHECK-FEE";
-            this.dmc.Size = new System.Drawing.Size(296, 34);
-            this.dmc.TabIndex = 49;
-            this.dmc.Text = "";
-            this.dmc.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmc.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmd
-            // 
-            this.dmd.BackColor = System.Drawing.Color.Black;
-            this.dmd.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmd.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmd.ForeColor = System.Drawing.Color.White;
-            this.dmd.Location = new System.Drawing.Point(1088, 629);
-            this.dmd.MaxLength = 17;
-            this.dmd.Multiline = false;
-            this.dmd.Name = "rch-NOT-USED-YET";
-            this.dmd.Size = new System.Drawing.Size(296, 34);
-            this.dmd.TabIndex = 50;
-            this.dmd.Text = "";
-            this.dmd.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmd.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmo
-            // 
-            this.dmo.BackColor = System.Drawing.Color.Black;
-            this.dmo.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmo.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmo.ForeColor = System.Drawing.Color.White;
-            this.dmo.Location = new System.Drawing.Point(296, 297);
-            this.dmo.MaxLength = 17;
-            this.dmo.Multiline = false;
-            this.dmo.Name = "rch-CLASS-A-FEE-01";
-            this.dmo.Size = new System.Drawing.Size(296, 27);
-            this.dmo.TabIndex = 4;
-            this.dmo.Text = "";
-            this.dmo.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmo.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dme
-            // 
-            this.dme.BackColor = System.Drawing.Color.Black;
-            this.dme.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dme.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dme.ForeColor = System.Drawing.Color.White;
-            this.dme.Location = new System.Drawing.Point(296, 324);
-            this.dme.MaxLength = 17;
-            this.dme.Multiline = false;
-            this.dme.Name = "rch-CLASS-A-FEE-02";
-            this.dme.Size = new System.Drawing.Size(296, 27);
-            this.dme.TabIndex = 10;
-            this.dme.Text = "";
-            this.dme.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dme.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmf
-            // 
-            this.dmf.BackColor = System.Drawing.Color.Black;
-            this.dmf.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmf.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmf.ForeColor = System.Drawing.Color.White;
-            this.dmf.Location = new System.Drawing.Point(296, 351);
-            this.dmf.MaxLength = 17;
-            this.dmf.Multiline = false;
-            this.dmf.Name = "rch-CLASS-A-FEE-03";
-            this.dmf.Size = new System.Drawing.Size(296, 27);
-            this.dmf.TabIndex = 16;
-            this.dmf.Text = "";
-            this.dmf.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmf.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmg
-            // 
-            this.dmg.BackColor = System.Drawing.Color.Black;
-            this.dmg.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmg.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmg.ForeColor = System.Drawing.Color.White;
-            this.dmg.Location = new System.Drawing.Point(296, 378);
-            this.dmg.MaxLength = 17;
-            this.dmg.Multiline = false;
-            this.dmg.Name = "rch-CLASS-A-FEE-04";
-            this.dmg.Size = new System.Drawing.Size(296, 27);
-            this.dmg.TabIndex = 22;
-            this.dmg.Text = "";
-            this.dmg.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmg.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmh
-            // 
-            this.dmh.BackColor = System.Drawing.Color.Black;
-            this.dmh.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmh.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmh.ForeColor = System.Drawing.Color.White;
-            this.dmh.Location = new System.Drawing.Point(296, 405);
-            this.dmh.MaxLength = 17;
-            this.dmh.Multiline = false;
-            this.dmh.Name = "rch-CLASS-A-FEE-05";
-            this.dmh.Size = new System.Drawing.Size(296, 27);
-            this.dmh.TabIndex = 28;
-            this.dmh.Text = "";
-            this.dmh.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmh.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmi
-            // 
-            this.dmi.BackColor = System.Drawing.Color.Black;
-            this.dmi.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmi.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmi.ForeColor = System.Drawing.Color.White;
-            this.dmi.Location = new System.Drawing.Point(296, 432);
-            this.dmi.MaxLength = 17;
-            this.dmi.Multiline = false;
-            this.dmi.Name = "rch-CLASS-A-FEE-06";
-            this.dmi.Size = new System.Drawing.Size(296, 27);
-            this.dmi.TabIndex = 34;
-            this.dmi.Text = "";
-            this.dmi.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmi.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmj
-            // 
-            this.dmj.BackColor = System.Drawing.Color.Black;
-            this.dmj.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmj.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmj.ForeColor = System.Drawing.Color.White;
-            this.dmj.Location = new System.Drawing.Point(1000, 297);
-            this.dmj.MaxLength = 17;
-            this.dmj.Multiline = false;
-            this.dmj.Name = "rch-CLASS-B-FEE-01";
-            this.dmj.Size = new System.Drawing.Size(296, 27);
-            this.dmj.TabIndex = 7;
-            this.dmj.Text = "";
-            this.dmj.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmj.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmk
-            // 
-            this.dmk.BackColor = System.Drawing.Color.Black;
-            this.dmk.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmk.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmk.ForeColor = System.Drawing.Color.White;
-            this.dmk.Location = new System.Drawing.Point(1000, 324);
-            this.dmk.MaxLength = 17;
-            this.dmk.Multiline = false;
-            this.dmk.Name = "rch-CLASS-B-FEE-02";
-            this.dmk.Size = new System.Drawing.Size(296, 27);
-            this.dmk.TabIndex = 13;
-            this.dmk.Text = "";
-            this.dmk.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmk.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dml
-            // 
-            this.dml.BackColor = System.Drawing.Color.Black;
-            this.dml.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dml.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dml.ForeColor = System.Drawing.Color.White;
-            this.dml.Location = new System.Drawing.Point(1000, 351);
-            this.dml.MaxLength = 17;
-            this.dml.Multiline = false;
-            this.dml.Name = "rch-CLASS-B-FEE-03";
-            this.dml.Size = new System.Drawing.Size(296, 27);
-            this.dml.TabIndex = 19;
-            this.dml.Text = "";
-            this.dml.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dml.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmm
-            // 
-            this.dmm.BackColor = System.Drawing.Color.Black;
-            this.dmm.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmm.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmm.ForeColor = System.Drawing.Color.White;
-            this.dmm.Location = new System.Drawing.Point(1000, 378);
-            this.dmm.MaxLength = 17;
-            this.dmm.Multiline = false;
-            this.dmm.Name = "rch-CLASS-B-FEE-04";
-            this.dmm.Size = new System.Drawing.Size(296, 27);
-            this.dmm.TabIndex = 25;
-            this.dmm.Text = "";
-            this.dmm.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmm.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmp
-            // 
-            this.dmp.BackColor = System.Drawing.Color.Black;
-            this.dmp.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmp.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmp.ForeColor = System.Drawing.Color.White;
-            this.dmp.Location = new System.Drawing.Point(1000, 405);
-            this.dmp.MaxLength = 17;
-            this.dmp.Multiline = false;
-            this.dmp.Name = "rch-CLASS-B-FEE-05";
-            this.dmp.Size = new System.Drawing.Size(296, 27);
-            this.dmp.TabIndex = 31;
-            this.dmp.Text = "";
-            this.dmp.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmp.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-            // 
-            // dmn
-            // 
-            this.dmn.BackColor = System.Drawing.Color.Black;
-            this.dmn.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dmn.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dmn.ForeColor = System.Drawing.Color.White;
-            this.dmn.Location = new System.Drawing.Point(1000, 432);
-            this.dmn.MaxLength = 17;
-            this.dmn.Multiline = false;
-            this.dmn.Name = "rch-CLASS-B-FEE-06";
-            this.dmn.Size = new System.Drawing.Size(296, 27);
-            this.dmn.TabIndex = 37;
-            this.dmn.Text = "";
-            this.dmn.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-            this.dmn.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // _control_TXT_FAMTY_NO_L
+            // 
+            this._control_TXT_FAMTY_NO_L.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_FAMTY_NO_L.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_FAMTY_NO_L.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_FAMTY_NO_L.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_FAMTY_NO_L.Location = new System.Drawing.Point(44, 297);
+            this._control_TXT_FAMTY_NO_L.Name = "txt-CLASS-A-FROM-QUAN-01";
+            this._control_TXT_FAMTY_NO_L.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_FAMTY_NO_L.TabIndex = 304;
+            this._control_TXT_FAMTY_NO_L.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_FAMTY_NO_L.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_NO_ER
+            // 
+            this._control_TXT_CULB_NO_ER.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_ER.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_ER.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_ER.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_ER.Location = new System.Drawing.Point(44, 324);
+            this._control_TXT_CULB_NO_ER.Name = "txt-CLASS-A-FROM-QUAN-02";
+            this._control_TXT_CULB_NO_ER.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_CULB_NO_ER.TabIndex = 305;
+            this._control_TXT_CULB_NO_ER.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_ER.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_NO_SCR
+            // 
+            this._control_TXT_CULB_NO_SCR.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_SCR.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_SCR.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_SCR.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_SCR.Location = new System.Drawing.Point(44, 378);
+            this._control_TXT_CULB_NO_SCR.Name = "txt-CLASS-A-FROM-QUAN-04";
+            this._control_TXT_CULB_NO_SCR.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_CULB_NO_SCR.TabIndex = 307;
+            this._control_TXT_CULB_NO_SCR.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_SCR.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_NO_SAR
+            // 
+            this._control_TXT_CULB_NO_SAR.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_SAR.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_SAR.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_SAR.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_SAR.Location = new System.Drawing.Point(44, 351);
+            this._control_TXT_CULB_NO_SAR.Name = "txt-CLASS-A-FROM-QUAN-03";
+            this._control_TXT_CULB_NO_SAR.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_CULB_NO_SAR.TabIndex = 306;
+            this._control_TXT_CULB_NO_SAR.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_SAR.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_NO_MWR
+            // 
+            this._control_TXT_CULB_NO_MWR.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_MWR.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_MWR.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_MWR.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_MWR.Location = new System.Drawing.Point(44, 432);
+            this._control_TXT_CULB_NO_MWR.Name = "txt-CLASS-A-FROM-QUAN-06";
+            this._control_TXT_CULB_NO_MWR.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_CULB_NO_MWR.TabIndex = 309;
+            this._control_TXT_CULB_NO_MWR.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_MWR.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_NO_ON
+            // 
+            this._control_TXT_CULB_NO_ON.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_ON.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_ON.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_ON.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_ON.Location = new System.Drawing.Point(44, 405);
+            this._control_TXT_CULB_NO_ON.Name = "txt-CLASS-A-FROM-QUAN-05";
+            this._control_TXT_CULB_NO_ON.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_CULB_NO_ON.TabIndex = 308;
+            this._control_TXT_CULB_NO_ON.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_ON.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_NO_MR
+            // 
+            this._control_TXT_CULB_NO_MR.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_MR.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_MR.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_MR.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_MR.Location = new System.Drawing.Point(745, 432);
+            this._control_TXT_CULB_NO_MR.Name = "txt-CLASS-B-FROM-QUAN-06";
+            this._control_TXT_CULB_NO_MR.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_CULB_NO_MR.TabIndex = 315;
+            this._control_TXT_CULB_NO_MR.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_MR.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_NO_OF
+            // 
+            this._control_TXT_CULB_NO_OF.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_OF.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_OF.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_OF.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_OF.Location = new System.Drawing.Point(745, 405);
+            this._control_TXT_CULB_NO_OF.Name = "txt-CLASS-B-FROM-QUAN-05";
+            this._control_TXT_CULB_NO_OF.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_CULB_NO_OF.TabIndex = 314;
+            this._control_TXT_CULB_NO_OF.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_OF.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_NO_OER
+            // 
+            this._control_TXT_CULB_NO_OER.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_OER.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_OER.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_OER.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_OER.Location = new System.Drawing.Point(745, 378);
+            this._control_TXT_CULB_NO_OER.Name = "txt-CLASS-B-FROM-QUAN-04";
+            this._control_TXT_CULB_NO_OER.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_CULB_NO_OER.TabIndex = 313;
+            this._control_TXT_CULB_NO_OER.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_OER.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_NO_SBR
+            // 
+            this._control_TXT_CULB_NO_SBR.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_SBR.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_SBR.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_SBR.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_SBR.Location = new System.Drawing.Point(745, 351);
+            this._control_TXT_CULB_NO_SBR.Name = "txt-CLASS-B-FROM-QUAN-03";
+            this._control_TXT_CULB_NO_SBR.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_CULB_NO_SBR.TabIndex = 312;
+            this._control_TXT_CULB_NO_SBR.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_SBR.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_NO_S
+            // 
+            this._control_TXT_CULB_NO_S.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_S.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_S.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_S.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_S.Location = new System.Drawing.Point(745, 324);
+            this._control_TXT_CULB_NO_S.Name = "txt-CLASS-B-FROM-QUAN-02";
+            this._control_TXT_CULB_NO_S.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_CULB_NO_S.TabIndex = 311;
+            this._control_TXT_CULB_NO_S.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_S.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_NO_L
+            // 
+            this._control_TXT_CULB_NO_L.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_NO_L.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_NO_L.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_NO_L.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_NO_L.Location = new System.Drawing.Point(745, 297);
+            this._control_TXT_CULB_NO_L.Name = "txt-CLASS-B-FROM-QUAN-01";
+            this._control_TXT_CULB_NO_L.Size = new System.Drawing.Size(97, 27);
+            this._control_TXT_CULB_NO_L.TabIndex = 310;
+            this._control_TXT_CULB_NO_L.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_NO_L.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_TYP_DA
+            // 
+            this._control_TXT_CULB_TYP_DA.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_TYP_DA.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_TYP_DA.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_TYP_DA.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_TYP_DA.Location = new System.Drawing.Point(338, 556);
+            this._control_TXT_CULB_TYP_DA.Name = "txt-NON-BELLENO-TRAN-QUALIFY";
+            this._control_TXT_CULB_TYP_DA.Size = new System.Drawing.Size(86, 27);
+            this._control_TXT_CULB_TYP_DA.TabIndex = 42;
+            this._control_TXT_CULB_TYP_DA.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_TYP_DA.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_CULB_TYP_SPL_1
+            // 
+            this._control_TXT_CULB_TYP_SPL_1.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_CULB_TYP_SPL_1.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_CULB_TYP_SPL_1.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_CULB_TYP_SPL_1.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_CULB_TYP_SPL_1.Location = new System.Drawing.Point(338, 634);
+            this._control_TXT_CULB_TYP_SPL_1.Name = "txt-SPLIT-BILL-QUALIFY";
+            this._control_TXT_CULB_TYP_SPL_1.Size = new System.Drawing.Size(86, 27);
+            this._control_TXT_CULB_TYP_SPL_1.TabIndex = 43;
+            this._control_TXT_CULB_TYP_SPL_1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_CULB_TYP_SPL_1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_O
+            // 
+            this._control_TXT_NOSQ_O.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_O.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_O.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_O.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_O.Location = new System.Drawing.Point(338, 716);
+            this._control_TXT_NOSQ_O.Name = "txt-BELLENO-JUNK-MAIL-QUALIFY";
+            this._control_TXT_NOSQ_O.Size = new System.Drawing.Size(86, 27);
+            this._control_TXT_NOSQ_O.TabIndex = 44;
+            this._control_TXT_NOSQ_O.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_O.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_LA
+            // 
+            this._control_TXT_NOSQ_LA.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_LA.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_LA.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_LA.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_LA.Location = new System.Drawing.Point(31, 553);
+            this._control_TXT_NOSQ_LA.MaxLength = 17;
+            this._control_TXT_NOSQ_LA.Multiline = false;
+            this._control_TXT_NOSQ_LA.Name = "rch-NON-BELLENO-TRANS-FEE";
+            this._control_TXT_NOSQ_LA.Size = new System.Drawing.Size(296, 34);
+            this._control_TXT_NOSQ_LA.TabIndex = 39;
+            this._control_TXT_NOSQ_LA.Text = "";
+            this._control_TXT_NOSQ_LA.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_LA.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_SSE
+            // 
+            this._control_TXT_NOSQ_SSE.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_SSE.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_SSE.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_SSE.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_SSE.Location = new System.Drawing.Point(31, 629);
+            this._control_TXT_NOSQ_SSE.MaxLength = 17;
+            this._control_TXT_NOSQ_SSE.Multiline = false;
+            this._control_TXT_NOSQ_SSE.Name = "rch-SPLIT-BILL-FEE";
+            this._control_TXT_NOSQ_SSE.Size = new System.Drawing.Size(296, 34);
+            this._control_TXT_NOSQ_SSE.TabIndex = 40;
+            this._control_TXT_NOSQ_SSE.Text = "";
+            this._control_TXT_NOSQ_SSE.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_SSE.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_OE
+            // 
+            this._control_TXT_NOSQ_OE.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_OE.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_OE.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_OE.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_OE.Location = new System.Drawing.Point(31, 712);
+            this._control_TXT_NOSQ_OE.MaxLength = 17;
+            this._control_TXT_NOSQ_OE.Multiline = false;
+            this._control_TXT_NOSQ_OE.Name = "rch-BELLENO-JUNK-MAIL-FEE";
+            this._control_TXT_NOSQ_OE.Size = new System.Drawing.Size(296, 34);
+            this._control_TXT_NOSQ_OE.TabIndex = 41;
+            this._control_TXT_NOSQ_OE.Text = "";
+            this._control_TXT_NOSQ_OE.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_OE.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_DA
+            // 
+            this._control_TXT_NOSQ_DA.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_DA.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_DA.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_DA.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_DA.Location = new System.Drawing.Point(442, 553);
+            this._control_TXT_NOSQ_DA.MaxLength = 17;
+            this._control_TXT_NOSQ_DA.Multiline = false;
+            this._control_TXT_NOSQ_DA.Name = "rch-SET-UP-FEE";
+            this._control_TXT_NOSQ_DA.Size = new System.Drawing.Size(296, 34);
+            this._control_TXT_NOSQ_DA.TabIndex = 45;
+            this._control_TXT_NOSQ_DA.Text = "";
+            this._control_TXT_NOSQ_DA.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_DA.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_SPL_1
+            // 
+            this._control_TXT_NOSQ_SPL_1.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_SPL_1.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_SPL_1.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_SPL_1.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_SPL_1.Location = new System.Drawing.Point(442, 629);
+            this._control_TXT_NOSQ_SPL_1.MaxLength = 17;
+            this._control_TXT_NOSQ_SPL_1.Multiline = false;
+            this._control_TXT_NOSQ_SPL_1.Name = "rch-TERMINATION-FEE";
+            this._control_TXT_NOSQ_SPL_1.Size = new System.Drawing.Size(296, 34);
+            this._control_TXT_NOSQ_SPL_1.TabIndex = 46;
+            this._control_TXT_NOSQ_SPL_1.Text = "";
+            this._control_TXT_NOSQ_SPL_1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_SPL_1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_SSP
+            // 
+            this._control_TXT_NOSQ_SSP.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_SSP.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_SSP.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_SSP.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_SSP.Location = new System.Drawing.Point(770, 553);
+            this._control_TXT_NOSQ_SSP.MaxLength = 17;
+            this._control_TXT_NOSQ_SSP.Multiline = false;
+            this._control_TXT_NOSQ_SSP.Name = "rch-ANNUAL-P-O-BOX";
+            this._control_TXT_NOSQ_SSP.Size = new System.Drawing.Size(296, 34);
+            this._control_TXT_NOSQ_SSP.TabIndex = 47;
+            this._control_TXT_NOSQ_SSP.Text = "";
+            this._control_TXT_NOSQ_SSP.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_SSP.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_EXM
+            // 
+            this._control_TXT_NOSQ_EXM.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_EXM.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_EXM.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_EXM.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_EXM.Location = new System.Drawing.Point(770, 629);
+            this._control_TXT_NOSQ_EXM.MaxLength = 17;
+            this._control_TXT_NOSQ_EXM.Multiline = false;
+            this._control_TXT_NOSQ_EXM.Name = "rch-ANNUAL-SAFEKEEPING";
+            this._control_TXT_NOSQ_EXM.Size = new System.Drawing.Size(296, 34);
+            this._control_TXT_NOSQ_EXM.TabIndex = 48;
+            this._control_TXT_NOSQ_EXM.Text = "";
+            this._control_TXT_NOSQ_EXM.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_EXM.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_IP
+            // 
+            this._control_TXT_NOSQ_IP.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_IP.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_IP.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_IP.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_IP.Location = new System.Drawing.Point(1088, 553);
+            this._control_TXT_NOSQ_IP.MaxLength = 17;
+            this._control_TXT_NOSQ_IP.Multiline = false;
+            this._control_TXT_NOSQ_IP.Name = "rch-SAME-DAY-CHECK-FEE";
+            this._control_TXT_NOSQ_IP.Size = new System.Drawing.Size(296, 34);
+            this._control_TXT_NOSQ_IP.TabIndex = 49;
+            this._control_TXT_NOSQ_IP.Text = "";
+            this._control_TXT_NOSQ_IP.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_IP.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_EXR
+            // 
+            this._control_TXT_NOSQ_EXR.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_EXR.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_EXR.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_EXR.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_EXR.Location = new System.Drawing.Point(1088, 629);
+            this._control_TXT_NOSQ_EXR.MaxLength = 17;
+            this._control_TXT_NOSQ_EXR.Multiline = false;
+            this._control_TXT_NOSQ_EXR.Name = "rch-NOT-USED-YET";
+            this._control_TXT_NOSQ_EXR.Size = new System.Drawing.Size(296, 34);
+            this._control_TXT_NOSQ_EXR.TabIndex = 50;
+            this._control_TXT_NOSQ_EXR.Text = "";
+            this._control_TXT_NOSQ_EXR.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_EXR.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_AM
+            // 
+            this._control_TXT_NOSQ_AM.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_AM.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_AM.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_AM.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_AM.Location = new System.Drawing.Point(296, 297);
+            this._control_TXT_NOSQ_AM.MaxLength = 17;
+            this._control_TXT_NOSQ_AM.Multiline = false;
+            this._control_TXT_NOSQ_AM.Name = "rch-CLASS-A-FEE-01";
+            this._control_TXT_NOSQ_AM.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_AM.TabIndex = 4;
+            this._control_TXT_NOSQ_AM.Text = "";
+            this._control_TXT_NOSQ_AM.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_AM.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_SF
+            // 
+            this._control_TXT_NOSQ_SF.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_SF.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_SF.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_SF.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_SF.Location = new System.Drawing.Point(296, 324);
+            this._control_TXT_NOSQ_SF.MaxLength = 17;
+            this._control_TXT_NOSQ_SF.Multiline = false;
+            this._control_TXT_NOSQ_SF.Name = "rch-CLASS-A-FEE-02";
+            this._control_TXT_NOSQ_SF.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_SF.TabIndex = 10;
+            this._control_TXT_NOSQ_SF.Text = "";
+            this._control_TXT_NOSQ_SF.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_SF.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_SB
+            // 
+            this._control_TXT_NOSQ_SB.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_SB.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_SB.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_SB.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_SB.Location = new System.Drawing.Point(296, 351);
+            this._control_TXT_NOSQ_SB.MaxLength = 17;
+            this._control_TXT_NOSQ_SB.Multiline = false;
+            this._control_TXT_NOSQ_SB.Name = "rch-CLASS-A-FEE-03";
+            this._control_TXT_NOSQ_SB.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_SB.TabIndex = 16;
+            this._control_TXT_NOSQ_SB.Text = "";
+            this._control_TXT_NOSQ_SB.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_SB.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_OEM
+            // 
+            this._control_TXT_NOSQ_OEM.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_OEM.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_OEM.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_OEM.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_OEM.Location = new System.Drawing.Point(296, 378);
+            this._control_TXT_NOSQ_OEM.MaxLength = 17;
+            this._control_TXT_NOSQ_OEM.Multiline = false;
+            this._control_TXT_NOSQ_OEM.Name = "rch-CLASS-A-FEE-04";
+            this._control_TXT_NOSQ_OEM.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_OEM.TabIndex = 22;
+            this._control_TXT_NOSQ_OEM.Text = "";
+            this._control_TXT_NOSQ_OEM.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_OEM.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_OD
+            // 
+            this._control_TXT_NOSQ_OD.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_OD.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_OD.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_OD.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_OD.Location = new System.Drawing.Point(296, 405);
+            this._control_TXT_NOSQ_OD.MaxLength = 17;
+            this._control_TXT_NOSQ_OD.Multiline = false;
+            this._control_TXT_NOSQ_OD.Name = "rch-CLASS-A-FEE-05";
+            this._control_TXT_NOSQ_OD.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_OD.TabIndex = 28;
+            this._control_TXT_NOSQ_OD.Text = "";
+            this._control_TXT_NOSQ_OD.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_OD.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_MU
+            // 
+            this._control_TXT_NOSQ_MU.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_MU.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_MU.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_MU.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_MU.Location = new System.Drawing.Point(296, 432);
+            this._control_TXT_NOSQ_MU.MaxLength = 17;
+            this._control_TXT_NOSQ_MU.Multiline = false;
+            this._control_TXT_NOSQ_MU.Name = "rch-CLASS-A-FEE-06";
+            this._control_TXT_NOSQ_MU.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_MU.TabIndex = 34;
+            this._control_TXT_NOSQ_MU.Text = "";
+            this._control_TXT_NOSQ_MU.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_MU.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_EX
+            // 
+            this._control_TXT_NOSQ_EX.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_EX.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_EX.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_EX.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_EX.Location = new System.Drawing.Point(1000, 297);
+            this._control_TXT_NOSQ_EX.MaxLength = 17;
+            this._control_TXT_NOSQ_EX.Multiline = false;
+            this._control_TXT_NOSQ_EX.Name = "rch-CLASS-B-FEE-01";
+            this._control_TXT_NOSQ_EX.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_EX.TabIndex = 7;
+            this._control_TXT_NOSQ_EX.Text = "";
+            this._control_TXT_NOSQ_EX.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_EX.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_SA
+            // 
+            this._control_TXT_NOSQ_SA.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_SA.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_SA.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_SA.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_SA.Location = new System.Drawing.Point(1000, 324);
+            this._control_TXT_NOSQ_SA.MaxLength = 17;
+            this._control_TXT_NOSQ_SA.Multiline = false;
+            this._control_TXT_NOSQ_SA.Name = "rch-CLASS-B-FEE-02";
+            this._control_TXT_NOSQ_SA.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_SA.TabIndex = 13;
+            this._control_TXT_NOSQ_SA.Text = "";
+            this._control_TXT_NOSQ_SA.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_SA.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_SC
+            // 
+            this._control_TXT_NOSQ_SC.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_SC.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_SC.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_SC.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_SC.Location = new System.Drawing.Point(1000, 351);
+            this._control_TXT_NOSQ_SC.MaxLength = 17;
+            this._control_TXT_NOSQ_SC.Multiline = false;
+            this._control_TXT_NOSQ_SC.Name = "rch-CLASS-B-FEE-03";
+            this._control_TXT_NOSQ_SC.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_SC.TabIndex = 19;
+            this._control_TXT_NOSQ_SC.Text = "";
+            this._control_TXT_NOSQ_SC.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_SC.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_ON
+            // 
+            this._control_TXT_NOSQ_ON.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_ON.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_ON.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_ON.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_ON.Location = new System.Drawing.Point(1000, 378);
+            this._control_TXT_NOSQ_ON.MaxLength = 17;
+            this._control_TXT_NOSQ_ON.Multiline = false;
+            this._control_TXT_NOSQ_ON.Name = "rch-CLASS-B-FEE-04";
+            this._control_TXT_NOSQ_ON.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_ON.TabIndex = 25;
+            this._control_TXT_NOSQ_ON.Text = "";
+            this._control_TXT_NOSQ_ON.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_ON.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_MW
+            // 
+            this._control_TXT_NOSQ_MW.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_MW.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_MW.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_MW.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_MW.Location = new System.Drawing.Point(1000, 405);
+            this._control_TXT_NOSQ_MW.MaxLength = 17;
+            this._control_TXT_NOSQ_MW.Multiline = false;
+            this._control_TXT_NOSQ_MW.Name = "rch-CLASS-B-FEE-05";
+            this._control_TXT_NOSQ_MW.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_MW.TabIndex = 31;
+            this._control_TXT_NOSQ_MW.Text = "";
+            this._control_TXT_NOSQ_MW.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_MW.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+            // 
+            // _control_TXT_NOSQ_LS
+            // 
+            this._control_TXT_NOSQ_LS.BackColor = System.Drawing.Color.Black;
+            this._control_TXT_NOSQ_LS.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this._control_TXT_NOSQ_LS.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._control_TXT_NOSQ_LS.ForeColor = System.Drawing.Color.White;
+            this._control_TXT_NOSQ_LS.Location = new System.Drawing.Point(1000, 432);
+            this._control_TXT_NOSQ_LS.MaxLength = 17;
+            this._control_TXT_NOSQ_LS.Multiline = false;
+            this._control_TXT_NOSQ_LS.Name = "rch-CLASS-B-FEE-06";
+            this._control_TXT_NOSQ_LS.Size = new System.Drawing.Size(296, 27);
+            this._control_TXT_NOSQ_LS.TabIndex = 37;
+            this._control_TXT_NOSQ_LS.Text = "";
+            this._control_TXT_NOSQ_LS.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this._control_TXT_NOSQ_LS.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
             // dmq
             // 
@@ -1343,77 +1343,77 @@ namespace GALDERIO
             this.BackColor = System.Drawing.Color.Purple;
             this.ClientSize = new System.Drawing.Size(1431, 797);
             this.Controls.Add(this.dmq);
-            this.Controls.Add(this.dmn);
-            this.Controls.Add(this.dmp);
-            this.Controls.Add(this.dmm);
-            this.Controls.Add(this.dml);
-            this.Controls.Add(this.dmk);
-            this.Controls.Add(this.dmj);
-            this.Controls.Add(this.dmi);
-            this.Controls.Add(this.dmh);
-            this.Controls.Add(this.dmg);
-            this.Controls.Add(this.dmf);
-            this.Controls.Add(this.dme);
-            this.Controls.Add(this.dmo);
-            this.Controls.Add(this.dmd);
-            this.Controls.Add(this.dmc);
-            this.Controls.Add(this.dmb);
-            this.Controls.Add(this.dma);
-            this.Controls.Add(this.dlz);
-            this.Controls.Add(this.dly);
-            this.Controls.Add(this.dlx);
-            this.Controls.Add(this.dlw);
-            this.Controls.Add(this.dlv);
-            this.Controls.Add(this.dlu);
-            this.Controls.Add(this.dlt);
-            this.Controls.Add(this.dls);
-            this.Controls.Add(this.dlm);
-            this.Controls.Add(this.dln);
-            this.Controls.Add(this.dlo);
-            this.Controls.Add(this.dlp);
-            this.Controls.Add(this.dlq);
-            this.Controls.Add(this.dlr);
-            this.Controls.Add(this.dlk);
-            this.Controls.Add(this.dll);
-            this.Controls.Add(this.dli);
-            this.Controls.Add(this.dlj);
-            this.Controls.Add(this.dlh);
-            this.Controls.Add(this.dlg);
-            this.Controls.Add(this.dku);
-            this.Controls.Add(this.dkv);
-            this.Controls.Add(this.dkw);
-            this.Controls.Add(this.dkx);
-            this.Controls.Add(this.dky);
-            this.Controls.Add(this.dkz);
-            this.Controls.Add(this.dla);
-            this.Controls.Add(this.dlb);
-            this.Controls.Add(this.dlc);
-            this.Controls.Add(this.dld);
-            this.Controls.Add(this.dle);
-            this.Controls.Add(this.dlf);
+            this.Controls.Add(this._control_TXT_NOSQ_LS);
+            this.Controls.Add(this._control_TXT_NOSQ_MW);
+            this.Controls.Add(this._control_TXT_NOSQ_ON);
+            this.Controls.Add(this._control_TXT_NOSQ_SC);
+            this.Controls.Add(this._control_TXT_NOSQ_SA);
+            this.Controls.Add(this._control_TXT_NOSQ_EX);
+            this.Controls.Add(this._control_TXT_NOSQ_MU);
+            this.Controls.Add(this._control_TXT_NOSQ_OD);
+            this.Controls.Add(this._control_TXT_NOSQ_OEM);
+            this.Controls.Add(this._control_TXT_NOSQ_SB);
+            this.Controls.Add(this._control_TXT_NOSQ_SF);
+            this.Controls.Add(this._control_TXT_NOSQ_AM);
+            this.Controls.Add(this._control_TXT_NOSQ_EXR);
+            this.Controls.Add(this._control_TXT_NOSQ_IP);
+            this.Controls.Add(this._control_TXT_NOSQ_EXM);
+            this.Controls.Add(this._control_TXT_NOSQ_SSP);
+            this.Controls.Add(this._control_TXT_NOSQ_SPL_1);
+            this.Controls.Add(this._control_TXT_NOSQ_DA);
+            this.Controls.Add(this._control_TXT_NOSQ_OE);
+            this.Controls.Add(this._control_TXT_NOSQ_SSE);
+            this.Controls.Add(this._control_TXT_NOSQ_LA);
+            this.Controls.Add(this._control_TXT_NOSQ_O);
+            this.Controls.Add(this._control_TXT_CULB_TYP_SPL_1);
+            this.Controls.Add(this._control_TXT_CULB_TYP_DA);
+            this.Controls.Add(this._control_TXT_CULB_NO_MR);
+            this.Controls.Add(this._control_TXT_CULB_NO_OF);
+            this.Controls.Add(this._control_TXT_CULB_NO_OER);
+            this.Controls.Add(this._control_TXT_CULB_NO_SBR);
+            this.Controls.Add(this._control_TXT_CULB_NO_S);
+            this.Controls.Add(this._control_TXT_CULB_NO_L);
+            this.Controls.Add(this._control_TXT_CULB_NO_MWR);
+            this.Controls.Add(this._control_TXT_CULB_NO_ON);
+            this.Controls.Add(this._control_TXT_CULB_NO_SCR);
+            this.Controls.Add(this._control_TXT_CULB_NO_SAR);
+            this.Controls.Add(this._control_TXT_CULB_NO_ER);
+            this.Controls.Add(this._control_TXT_FAMTY_NO_L);
+            this.Controls.Add(this._control_TXT_CULB_NO_LS);
+            this.Controls.Add(this._control_TXT_CULB_TYP_LS);
+            this.Controls.Add(this._control_TXT_CULB_NO_MW);
+            this.Controls.Add(this._control_TXT_CULB_NO_OD2);
+            this.Controls.Add(this._control_TXT_CULB_NO_O);
+            this.Controls.Add(this._control_TXT_CULB_TYP_O);
+            this.Controls.Add(this._control_TXT_CULB_NO_SC);
+            this.Controls.Add(this._control_TXT_CULB_TYP_SBS);
+            this.Controls.Add(this._control_TXT_CULB_NO_SA);
+            this.Controls.Add(this._control_TXT_CULB_NO_ST);
+            this.Controls.Add(this._control_TXT_CULB_NO_EX);
+            this.Controls.Add(this._control_TXT_CULB_NO_AR);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label9);
             this.Controls.Add(this.label11);
             this.Controls.Add(this.label13);
             this.Controls.Add(this.label15);
             this.Controls.Add(this.label18);
-            this.Controls.Add(this.dks);
-            this.Controls.Add(this.dkm);
-            this.Controls.Add(this.dkt);
-            this.Controls.Add(this.dkn);
-            this.Controls.Add(this.dkq);
-            this.Controls.Add(this.dkk);
-            this.Controls.Add(this.dkr);
-            this.Controls.Add(this.dkl);
-            this.Controls.Add(this.dkp);
-            this.Controls.Add(this.dkj);
-            this.Controls.Add(this.dko);
-            this.Controls.Add(this.dki);
+            this.Controls.Add(this._control_TXT_CULB_NO_MU);
+            this.Controls.Add(this._control_TXT_CULB_TYP_MU);
+            this.Controls.Add(this._control_TXT_CULB_NO_OD);
+            this.Controls.Add(this._control_TXT_CULB_TYP_OD);
+            this.Controls.Add(this._control_TXT_CULB_NO_OEM);
+            this.Controls.Add(this._control_TXT_CULB_TYP_OEM);
+            this.Controls.Add(this._control_TXT_CULB_NO_SB);
+            this.Controls.Add(this._control_TXT_CULB_TYP_SAS);
+            this.Controls.Add(this._control_TXT_CULB_NO_SF);
+            this.Controls.Add(this._control_TXT_CULB_TYP_ST);
+            this.Controls.Add(this._control_TXT_CULB_NO_M);
+            this.Controls.Add(this._control_TXT_CULB_TYP_AR);
             this.Controls.Add(this.label83);
             this.Controls.Add(this.label82);
             this.Controls.Add(this.label81);
             this.Controls.Add(this.label80);
-            this.Controls.Add(this.dke);
+            this.Controls.Add(this.ErrInText);
             this.Controls.Add(this.label79);
             this.Controls.Add(this.label78);
             this.Controls.Add(this.label74);
@@ -1431,12 +1431,12 @@ namespace GALDERIO
             this.Controls.Add(this.label17);
             this.Controls.Add(this.label8);
             this.Controls.Add(this.label6);
-            this.Controls.Add(this.dkh);
+            this.Controls.Add(this._control_TXT_FAMTY_NO_M);
             this.Controls.Add(this.label5);
-            this.Controls.Add(this.dkg);
+            this.Controls.Add(this._control_TXT_FAMTY_NO);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.label3);
-            this.Controls.Add(this.dkf);
+            this.Controls.Add(this.InTerminal_id);
             this.Controls.Add(this.label2);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -1456,11 +1456,11 @@ namespace GALDERIO
         }
 
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label dkf;
+        private System.Windows.Forms.Label InTerminal_id;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.MaskedTextBox dkg;
+        private System.Windows.Forms.MaskedTextBox _control_TXT_FAMTY_NO;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.MaskedTextBox dkh;
+        private System.Windows.Forms.MaskedTextBox _control_TXT_FAMTY_NO_M;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label8;
@@ -1479,77 +1479,77 @@ namespace GALDERIO
         private System.Windows.Forms.Label label76;
         private System.Windows.Forms.Label label78;
         private System.Windows.Forms.Label label79;
-        private System.Windows.Forms.Label dke;
+        private System.Windows.Forms.Label ErrInText;
         private System.Windows.Forms.Label label80;
         private System.Windows.Forms.Label label81;
         private System.Windows.Forms.Label label82;
         private System.Windows.Forms.Label label83;
-        private System.Windows.Forms.TextBox dki;
-        private System.Windows.Forms.TextBox dko;
-        private System.Windows.Forms.TextBox dkp;
-        private System.Windows.Forms.TextBox dkj;
-        private System.Windows.Forms.TextBox dkq;
-        private System.Windows.Forms.TextBox dkk;
-        private System.Windows.Forms.TextBox dkr;
-        private System.Windows.Forms.TextBox dkl;
-        private System.Windows.Forms.TextBox dks;
-        private System.Windows.Forms.TextBox dkm;
-        private System.Windows.Forms.TextBox dkt;
-        private System.Windows.Forms.TextBox dkn;
-        private System.Windows.Forms.TextBox dku;
-        private System.Windows.Forms.TextBox dkv;
-        private System.Windows.Forms.TextBox dkw;
-        private System.Windows.Forms.TextBox dkx;
-        private System.Windows.Forms.TextBox dky;
-        private System.Windows.Forms.TextBox dkz;
-        private System.Windows.Forms.TextBox dla;
-        private System.Windows.Forms.TextBox dlb;
-        private System.Windows.Forms.TextBox dlc;
-        private System.Windows.Forms.TextBox dld;
-        private System.Windows.Forms.TextBox dle;
-        private System.Windows.Forms.TextBox dlf;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_TYP_AR;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_M;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_SF;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_TYP_ST;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_OEM;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_TYP_OEM;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_SB;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_TYP_SAS;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_MU;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_TYP_MU;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_OD;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_TYP_OD;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_LS;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_TYP_LS;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_MW;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_OD2;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_O;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_TYP_O;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_SC;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_TYP_SBS;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_SA;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_ST;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_EX;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_AR;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.TextBox dlg;
-        private System.Windows.Forms.TextBox dlh;
-        private System.Windows.Forms.TextBox dli;
-        private System.Windows.Forms.TextBox dlj;
-        private System.Windows.Forms.TextBox dlk;
-        private System.Windows.Forms.TextBox dll;
-        private System.Windows.Forms.TextBox dlm;
-        private System.Windows.Forms.TextBox dln;
-        private System.Windows.Forms.TextBox dlo;
-        private System.Windows.Forms.TextBox dlp;
-        private System.Windows.Forms.TextBox dlq;
-        private System.Windows.Forms.TextBox dlr;
-        private System.Windows.Forms.TextBox dls;
-        private System.Windows.Forms.TextBox dlt;
-        private System.Windows.Forms.TextBox dlu;
-        private System.Windows.Forms.RichTextBox dlv;
-        private System.Windows.Forms.RichTextBox dlw;
-        private System.Windows.Forms.RichTextBox dlx;
-        private System.Windows.Forms.RichTextBox dly;
-        private System.Windows.Forms.RichTextBox dlz;
-        private System.Windows.Forms.RichTextBox dma;
-        private System.Windows.Forms.RichTextBox dmb;
-        private System.Windows.Forms.RichTextBox dmc;
-        private System.Windows.Forms.RichTextBox dmd;
-        private System.Windows.Forms.RichTextBox dmo;
-        private System.Windows.Forms.RichTextBox dme;
-        private System.Windows.Forms.RichTextBox dmf;
-        private System.Windows.Forms.RichTextBox dmg;
-        private System.Windows.Forms.RichTextBox dmh;
-        private System.Windows.Forms.RichTextBox dmi;
-        private System.Windows.Forms.RichTextBox dmj;
-        private System.Windows.Forms.RichTextBox dmk;
-        private System.Windows.Forms.RichTextBox dml;
-        private System.Windows.Forms.RichTextBox dmm;
-        private System.Windows.Forms.RichTextBox dmp;
-        private System.Windows.Forms.RichTextBox dmn;
+        private System.Windows.Forms.TextBox _control_TXT_FAMTY_NO_L;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_ER;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_SCR;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_SAR;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_MWR;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_ON;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_MR;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_OF;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_OER;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_SBR;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_S;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_NO_L;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_TYP_DA;
+        private System.Windows.Forms.TextBox _control_TXT_CULB_TYP_SPL_1;
+        private System.Windows.Forms.TextBox _control_TXT_NOSQ_O;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_LA;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_SSE;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_OE;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_DA;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_SPL_1;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_SSP;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_EXM;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_IP;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_EXR;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_AM;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_SF;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_SB;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_OEM;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_OD;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_MU;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_EX;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_SA;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_SC;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_ON;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_MW;
+        private System.Windows.Forms.RichTextBox _control_TXT_NOSQ_LS;
         private System.Windows.Forms.RichTextBox dmq;
         private System.ComponentModel.IContainer components = null;
     }
