@@ -835,13 +835,14 @@ public partial class BELLENO4500: IObjectControl
 
   // The main paragraph: none of its lines survive. It reads TPSDATA through and counts each
   // record's date in the month tables (the month paragraphs test windows of their own, so their
-  // order does not matter); a failed open goes to FILE-ERROR. The print paragraphs have no slot
-  // that anything sets, so they are not performed.
+  // order does not matter); a failed open goes to FILE-ERROR, its status first in the error area.
+  // The print paragraphs have no slot that anything sets, so they are not performed.
   private void _MF_PERFORM_4_0(Int32 _MF_PERFORM_EXIT, ref _MF_LCTYPE_1 _MF_LCDATA)
   {
     _MF_CALLFH_TPSDATA_00000190(0, ref _MF_LCDATA);
     if (_MF_WSBLOCK[4480] != '0')
     {
+      Alphanumeric.CopyBlock(_MF_WSBLOCK, 485912, _MF_WSBLOCK, 4480, 2);
       _MF_PERFORM_4_90(ref _MF_LCDATA);
       return;
     }

@@ -79,15 +79,38 @@ public class A21ProgramTests
     }
 
     [Fact]
-    public void Belleno4500TakesAMissingTpsdataToFileError()
+    public void Belleno4500ShowsAMissingTpsdataInTheErrorDialog()
     {
         string empty = Path.Combine(Path.GetTempPath(), "a21b-empty" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(empty);
         Environment.SetEnvironmentVariable("COBDATA", empty);
+        string shown = null;
+        Timer timer = new Timer { Interval = 100 };
+        timer.Tick += (sender, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                BELLENO1010AForm form = open as BELLENO1010AForm;
+                if (form == null || !form.Visible)
+                    continue;
+                timer.Stop();
+                shown = A20Forms.Text(form, "lblCodeAlpha1");
+                A20Forms.Key(form, Keys.Return, "What_Key");
+                return;
+            }
+        };
+        timer.Start();
         BELLENO4500 program = new BELLENO4500();
-        InvalidOperationException error = Assert.Throws<InvalidOperationException>(() => program.my(Area("ONE"), Area("TWO"), Area("THREE")));
-        Assert.Contains("TPSIOERR", error.Message);
-        program._MF_CANCEL();
+        try
+        {
+            Assert.Equal(0, program.my(Area("ONE"), Area("TWO"), Area("THREE")));
+        }
+        finally
+        {
+            timer.Dispose();
+            program._MF_CANCEL();
+        }
+        Assert.Equal("35  ", shown);
     }
 
     [Fact]

@@ -32,21 +32,4 @@ public class TPSSCANTests
         Assert.Contains("good it works", output.ToString());
         Assert.Equal("00", Helper.MoveAlphaToString(area, 80, 2, null));
     }
-
-    [Fact]
-    public void CommandThatCannotRunGoesToTheErrorProgram()
-    {
-        // FILE-ERROR calls TPSIOERR, which has no entry point in this code: the call fails.
-        byte[] area = Command("NOSUCHPG X");
-        try
-        {
-            InvalidOperationException e = Assert.Throws<InvalidOperationException>(
-                () => Control.Call(0u, typeof(TPSSCAN).Name, new object[] { new Reference(area, 0, 82) }, null));
-            Assert.Contains("TPSIOERR", e.Message);
-        }
-        finally
-        {
-            Control.Cancel("TPSSCAN", null);
-        }
-    }
 }

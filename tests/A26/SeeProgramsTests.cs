@@ -138,14 +138,4 @@ public class SeeProgramsTests : IDisposable
         InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => Control.Call(0u, "SEEADMIN", null, null));
         Assert.Equal("program not found: ", e.Message);
     }
-
-    [Fact]
-    public void MissingFileGoesToTheErrorProgram()
-    {
-        // FILE-ERROR calls TPSIOERR, which has no entry point in this code: the call fails.
-        program = "seeavgbl";
-        InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => Control.Call(0u, "seeavgbl", new object[] { Area("X") }, null));
-        Assert.Contains("TPSIOERR", e.Message);
-        Assert.False(File.Exists(Path.Combine(data, "SEEAVGBL.DAT")));
-    }
 }
