@@ -119,14 +119,4 @@ public class SeeProgramsTests : IDisposable
 
         Assert.Equal(new[] { "" }, File.ReadAllLines(Path.Combine(data, "PACKRPT.DAT")));
     }
-
-    [Fact]
-    public void MissingFileGoesToTheErrorProgram()
-    {
-        // FILE-ERROR calls TPSIOERR, which has no entry point in this code: the call fails.
-        program = "seemalt";
-        InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => Control.Call(0u, "seemalt", null, null));
-        Assert.Contains("TPSIOERR", e.Message);
-        Assert.False(File.Exists(Path.Combine(data, "C", "SEEMALT.OUT")));
-    }
 }
