@@ -240,7 +240,8 @@ namespace GALDERIO {
             RunUnitThread runUnit = default(RunUnitThread);
             try {
                 runUnit = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
-                ushort.TryParse(mskLicenseSelect.Text.Trim(), out licenseSelect);
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(mskLicenseSelect.Text, " ") != 0)
+                    ushort.TryParse(mskLicenseSelect.Text.Trim(), out licenseSelect);
                 dataMovedFlag = 1;
             }
             finally {

@@ -384,7 +384,8 @@ namespace GALDERIO
             try
             {
                 _MF_RU = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
-                System.Byte.TryParse(this.mskEmploymentSelection.Text.Trim(), out this.employmentCount);
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.mskEmploymentSelection.Text, " ") != 0)
+                    System.Byte.TryParse(this.mskEmploymentSelection.Text.Trim(), out this.employmentCount);
                 this.moveSwitch = 1;
             }
             finally

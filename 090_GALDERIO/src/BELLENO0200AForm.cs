@@ -433,7 +433,8 @@ namespace GALDERIO
             RunUnitThread _MF_TH = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
             try
             {
-                byte.TryParse(this.mskCreditSelect.Text.Trim(), out this.selectedCredit);
+                if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.mskCreditSelect.Text, " ") != 0)
+                    byte.TryParse(this.mskCreditSelect.Text.Trim(), out this.selectedCredit);
                 this.textMovedFlag = 1;
             }
             finally

@@ -1767,7 +1767,8 @@ namespace GALDERIO
                     global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 464 + rowIndex * 20, 20, additionalAccountBoxes[rowIndex].Text, this);
                     global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 624 + rowIndex * 12, 12, additionalPinBoxes[rowIndex].Text, this);
                 }
-                byte.TryParse(mskDependentSelect.Text.Trim(), out dependentSelect);
+                if (global::MicroFocus.COBOL.Program.Helper.CompareStringFig(mskDependentSelect.Text, " ") != 0)
+                    byte.TryParse(mskDependentSelect.Text.Trim(), out dependentSelect);
                 textMovedFlag = 1;
             }
             finally

@@ -1514,7 +1514,8 @@ namespace GALDERIO
 			try
 			{
 				local = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
-				byte.TryParse(this.mskLineSelect.Text.Trim(), out this.lineSelect);
+				if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.mskLineSelect.Text, " ") != 0)
+					byte.TryParse(this.mskLineSelect.Text.Trim(), out this.lineSelect);
 			}
 			finally
 			{

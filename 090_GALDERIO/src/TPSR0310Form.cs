@@ -98,8 +98,8 @@ namespace GALDERIO
             }
             else
             {
-                msk_QTR_PROFIT_PERCENT.Text = "";
                 msk_QTR_PROFIT_PERCENT.Mask = null;
+                msk_QTR_PROFIT_PERCENT.Text = "";
             }
             if (wsj != 0)
             {
@@ -108,8 +108,8 @@ namespace GALDERIO
             }
             else
             {
-                msk_QTR_REVENUE.Text = "";
                 msk_QTR_REVENUE.Mask = null;
+                msk_QTR_REVENUE.Text = "";
             }
             subI = 0;
             // Walks the eight memo slices in the same order as the rch array built in the

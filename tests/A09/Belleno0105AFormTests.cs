@@ -27,7 +27,7 @@ public class Belleno0105AFormTests
     }
 
     [Fact]
-    public void AnEmptySelectionHandsBackZeroAndEndMovesNothing()
+    public void AnEmptySelectionKeepsTheCallersValueAndEndMovesNothing()
     {
         using (BELLENO0105AForm form = new BELLENO0105AForm())
         {
@@ -37,7 +37,7 @@ public class Belleno0105AFormTests
             Assert.Equal("End Key", form.KeyPressed);
             Assert.Equal(4, form.LicenseSelect);
             A20Forms.Key(form, Keys.Return);
-            Assert.Equal(0, form.LicenseSelect);
+            Assert.Equal(4, form.LicenseSelect);
         }
     }
 }

@@ -33,4 +33,16 @@ public class Belleno0110AFormTests
             Assert.Equal(1, form.soy);
         }
     }
+
+    [Fact]
+    public void ABlankSelectionKeepsTheCallersValue()
+    {
+        using (BELLENO0110AForm form = new BELLENO0110AForm())
+        {
+            form.soy = 3;
+            form.Show();
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal(3, form.soy);
+        }
+    }
 }

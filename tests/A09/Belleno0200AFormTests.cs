@@ -23,4 +23,16 @@ public class Belleno0200AFormTests
             Assert.Equal(12, form.tdj);
         }
     }
+
+    [Fact]
+    public void ABlankSelectionKeepsTheCallersValue()
+    {
+        using (BELLENO0200AForm form = new BELLENO0200AForm())
+        {
+            form.tdj = 3;
+            form.Show();
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal(3, form.tdj);
+        }
+    }
 }

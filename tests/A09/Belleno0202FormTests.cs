@@ -58,4 +58,17 @@ public class Belleno0202FormTests
             Assert.Equal(57, form.tft);
         }
     }
+
+    [Fact]
+    public void AClearedSelectionKeepsTheCallersValue()
+    {
+        using (BELLENO0202Form form = new BELLENO0202Form())
+        {
+            form.tfq = 3;
+            form.Show();
+            A20Forms.Type(form, "mskDependentSelect", "");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal(3, form.tfq);
+        }
+    }
 }

@@ -29,4 +29,16 @@ public class Belleno0302AFormTests
             Assert.Equal(1, form.LineSelect);
         }
     }
+
+    [Fact]
+    public void ABlankSelectionKeepsTheCallersValue()
+    {
+        using (BELLENO0302AForm form = new BELLENO0302AForm())
+        {
+            form.LineSelect = 3;
+            form.Show();
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal(3, form.LineSelect);
+        }
+    }
 }

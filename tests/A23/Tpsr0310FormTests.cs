@@ -32,4 +32,16 @@ public class Tpsr0310FormTests
             Assert.Equal(1500.5m, form.wsj);
         }
     }
+
+    [Fact]
+    public void HandsBackZeroAmountsWhenClosedUntouched()
+    {
+        using (TPSR0310Form form = new TPSR0310Form())
+        {
+            form.Show();
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal(0m, form.wsi);
+            Assert.Equal(0m, form.wsj);
+        }
+    }
 }
