@@ -253,13 +253,13 @@ namespace GALDERIO
 				this.lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 576, 90, this);
 				
 				this.lineIndex=0 ;
-				// Rows are filled one index at a time. The loop ends when lineIndex reaches 11 or
+				// Rows are filled one index at a time. The loop ends when lineIndex reaches 12 or
 				// when an entry in lineNumbers is zero, so a zero line number marks the end of the
 				// list. With all entries zero, no row is filled.
 				while ( true ) 
 				{
 					{
-						if ( this.lineIndex == (11) )
+						if ( this.lineIndex == (12) )
 						{
 							break;
 						}
