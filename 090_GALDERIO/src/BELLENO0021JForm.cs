@@ -72,10 +72,13 @@ namespace GALDERIO
             // focused just before.
             this.textBox2.SelectionStart = 0;
             this.textBox2.Focus();
-            // This blocks the UI thread for two seconds. The form takes no input and may not
-            // repaint during the pause, and then it closes itself without any key from the user.
-            Thread.Sleep(2000);
-            this.Close();
+            // A timer closes the form after two seconds without any key from the user, while the
+            // UI thread keeps painting the form in the meantime.
+            System.Windows.Forms.Timer closeTimer = new System.Windows.Forms.Timer();
+            closeTimer.Interval = 2000;
+            closeTimer.Tick += (s, ev) => { closeTimer.Stop(); closeTimer.Dispose(); this.Close(); };
+            this.FormClosed += (s, ev) => closeTimer.Dispose();
+            closeTimer.Start();
         }
 
         [DebugNameIDAttribute("0000242E")]

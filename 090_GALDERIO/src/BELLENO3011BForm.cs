@@ -101,9 +101,13 @@ namespace GALDERIO
 				txtTwo.SelectionStart = 0;
 				txtTwo.Focus();
 								                // call "C$SLEEP" using 1.2 
-                System.Threading.Thread.Sleep(1200);
+                // A timer waits the 1.2 seconds, so the form paints its lines in the meantime.
+                System.Windows.Forms.Timer closeTimer = new System.Windows.Forms.Timer();
+                closeTimer.Interval = 1200;
 				                // perform Form-Close 
-				Close();
+                closeTimer.Tick += (s, ev) => { closeTimer.Stop(); closeTimer.Dispose(); Close(); };
+                this.FormClosed += (s, ev) => closeTimer.Dispose();
+                closeTimer.Start();
 			}
 			finally
 			{

@@ -32,4 +32,24 @@ public class Belleno0021FormsTests
             Assert.Equal("BELLENO0021J", form.FormName);
         }
     }
+
+    [Fact]
+    public void ThePauseNoticeIsShownWhileItWaits()
+    {
+        using (BELLENO0021JForm form = new BELLENO0021JForm())
+        {
+            bool closed = false, shownWhileWaiting = false;
+            Timer timer = new Timer { Interval = 500 };
+            timer.Tick += (sender, e) =>
+            {
+                timer.Stop();
+                shownWhileWaiting = !closed && form.Visible && form.Width == 660;
+            };
+            form.FormClosed += (sender, e) => closed = true;
+            timer.Start();
+            form.ShowDialog();
+            timer.Dispose();
+            Assert.True(shownWhileWaiting);
+        }
+    }
 }
