@@ -205,8 +205,7 @@ namespace GALDERIO
         }
 
         /// <summary>
-        /// Resets only the background of the three entry boxes. The foreground color set by
-        /// Active_Field stays as it was.
+        /// Resets the background and foreground of the three entry boxes to white on black.
         /// </summary>
         [DebugNameID(@"00003C99")]
         public virtual void Reset_Colors()
@@ -220,8 +219,11 @@ namespace GALDERIO
 
 
                 this.txt_CLNT_NAME_SELECT.BackColor = Color.Black;
+                this.txt_CLNT_NAME_SELECT.ForeColor = Color.White;
                 this.txt_CLNT_ACCOUNT_SELECT.BackColor = Color.Black;
+                this.txt_CLNT_ACCOUNT_SELECT.ForeColor = Color.White;
                 this.txt_NEW_ACCOUNT_QUES.BackColor = Color.Black;
+                this.txt_NEW_ACCOUNT_QUES.ForeColor = Color.White;
             }
             finally 
             {
