@@ -391,7 +391,10 @@ namespace GALDERIO
                 Set_Tab_Focus();
                 Set_Active_Field();
                 // A click that lands focus on the hidden-cursor box ends the dialog.
-                if (1001 == _MF_return) this.Hide();
+                if (1001 == _MF_return) {
+                    Move_Text_Data();
+                    this.Hide();
+                }
             }
             finally
             {
