@@ -225,7 +225,7 @@ namespace GALDERIO
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(389, 30);
             this.label17.TabIndex = 148;
-            this.label17.Text = "CLASS \'A\' TRANSACTIONS";
+            this.label17.Text = "CLASS \'B\' TRANSACTIONS";
             // 
             // label26
             // 
