@@ -724,6 +724,8 @@ public partial class BELLENO0103GForm : System.Windows.Forms.Form, IObjectContro
             this.msk_FAX_PHONE_04.Name = "msk-FAX-PHONE-04";
             this.msk_FAX_PHONE_04.Size = new System.Drawing.Size(240, 34);
             this.msk_FAX_PHONE_04.TabIndex = 14;
+            this.msk_FAX_PHONE_04.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+            this.msk_FAX_PHONE_04.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
             // 
             // rch_EMAIL_ADDRESS_04
             // 
@@ -1653,6 +1655,9 @@ public partial class BELLENO0103GForm : System.Windows.Forms.Form, IObjectContro
                 break;
                 case 27:
                 hotField = 1027;
+                break;
+                case 28:
+                hotField = 1028;
                 break;
                 case 29:
                 hotField = 1029;

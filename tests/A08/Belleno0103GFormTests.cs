@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using GALDERIO;
 using Xunit;
@@ -25,6 +26,20 @@ public class Belleno0103GFormTests
             Assert.Equal(5551234567ul, form.skn);
             Assert.Equal(2, form.skr);
             Assert.Equal("a@b.com", form.sku.TrimEnd());
+        }
+    }
+
+    [Fact]
+    public void EnterInTheFourthFaxBoxHandsBackItsDigits()
+    {
+        using (BELLENO0103GForm form = new BELLENO0103GForm())
+        {
+            form.Show();
+            Control box = A20Forms.Field<Control>(form, "msk_FAX_PHONE_04");
+            box.Text = "5559876543";
+            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
+            Assert.Equal("Enter Key", form.slx);
+            Assert.Equal(5559876543ul, form.slf);
         }
     }
 }
