@@ -23,7 +23,7 @@ namespace GALDERIO
         /// </summary>
         private static readonly ushort[] PreviousFields =
         {
-            56, 10, 11, 12, 56, 14, 14, 16, 17, 18, 19, 20, 20, 22, 23, 24,
+            56, 10, 11, 12, 13, 14, 14, 16, 17, 18, 19, 20, 20, 22, 23, 24,
             25, 26, 26, 28, 29, 30, 31, 32, 32, 34, 35, 36, 37, 38, 38, 40,
             41, 42, 43, 44, 45, 46, 47, 48, 49, 50, 51, 52, 53, 54, 55
         };
@@ -1599,10 +1599,10 @@ namespace GALDERIO
                 // before.
                 if (selectOnlyFlag == 1)
                     activeField = 57;
-                // 0 means no field has been chosen yet, so it falls back to field 9. Field 9 is
-                // the number label of row 1, not an input box.
+                // 0 means no field has been chosen yet, so it falls back to field 10, the
+                // last-name box of row 1.
                 if (activeField == 0)
-                    activeField = 9;
+                    activeField = 10;
                 System.Windows.Forms.Control field = Get_Field_Control(activeField);
                 if (field != null)
                 {
