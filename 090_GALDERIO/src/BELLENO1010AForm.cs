@@ -141,8 +141,7 @@ namespace GALDERIO {
             this.Width = 1;
             this.Height = 1;
             base.Show();
-            this.Width = 516;
-            this.Height = 571;
+            this.ClientSize = new Size(573, 637);
             this.codeIndex = ((byte)(0));
             // The index is a byte stepped modulo 100, so the loop relies on the check below to
             // stop after slot 19; it touches slots 0 to 19 and requires CodeAlpha to hold at least
