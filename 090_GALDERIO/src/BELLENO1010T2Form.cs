@@ -681,6 +681,7 @@ namespace GALDERIO
       [DebugNameIDAttribute("00003FA9")]
       public virtual void Set_Next_Field() {
          switch ( this.activeField ) {
+            case 0:
             case 1:
                if ( 1 == this.moveUp ) this.activeField = 20; else this.activeField = 2;
                break;

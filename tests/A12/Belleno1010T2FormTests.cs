@@ -22,4 +22,16 @@ public class Belleno1010T2FormTests
             Assert.Equal("End Key", form.KeyPressed);
         }
     }
+
+    [Fact]
+    public void DownFromTheFirstShowingMovesToLineTwo()
+    {
+        using (BELLENO1010T2Form form = new BELLENO1010T2Form())
+        {
+            form.LineTexts = new string[20];
+            form.Show();
+            A20Forms.Key(form, Keys.Down);
+            Assert.Equal(2, form.ActiveField);
+        }
+    }
 }
