@@ -635,9 +635,10 @@ namespace GALDERIO
                 this._SLASH_SET_X = 1;
                 switch (this._NUMBER_IN_SEGMENT_X) {
                     case 11:
-                        // Line 1 is cleared rather than tested, so it never raises the
-                        // blank-amount flag.
-                        this.rch_CHART_AMOUNT_1.Text = null;
+                        // Line 1 is tested the same way as every other line.
+                        if (MicroFocus.COBOL.Program.Helper.CompareStringFig(rch_CHART_AMOUNT_1.Text, " ") == 0) {
+                            _REGLASS_PERSONAL_X = 1;
+                        }
                         break;
                     case 14:
                         // CompareStringFig against a space treats an empty or all-space text as

@@ -30,4 +30,18 @@ public class Belleno1012AFormTests
             Assert.Equal("TRAVEL", form.get___nb09c236713913dd4df3b9bd2(1).TrimEnd());
         }
     }
+
+    [Fact]
+    public void EnterOnLineOneHandsItsAmountBack()
+    {
+        using (BELLENO1012AForm form = new BELLENO1012AForm())
+        {
+            form.tuj = 11;
+            form.Show();
+            A20Forms.Type(form, "rch_CHART_AMOUNT_1", "45.67");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.tuk);
+            Assert.Equal(45.67m, form.get___n6220e3bcb393b7a09beed002(0));
+        }
+    }
 }
