@@ -1225,6 +1225,7 @@ namespace GALDERIO {
                 this.MaximizeBox = false;
                 this.Name = "BELLENO1012DForm";
                 this.Text = "BELLENO1012DForm";
+                this.KeyPreview = true;
                 this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Closing);
                 this.Load += new System.EventHandler(this.BELLENO1012DForm_Load);
                 this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
