@@ -1163,7 +1163,7 @@ namespace GALDERIO
           }
         } else if ((e.KeyCode == Keys.Up)) {
           // movingUp must be set before Set_Next_Field reads it, and it is cleared on both paths
-          // that keep the form open. On the hide path it is left at 1.
+          // that keep the form open. On the hide path it is cleared before the form hides.
           this.movingUp = (byte) 1;
           this.navigating = (byte) 1;
           this.Tape_Row_ID();
@@ -1176,6 +1176,7 @@ namespace GALDERIO
               this.movingUp = (byte) 0;
               this.navigating = (byte) 0;
             } else {
+              this.movingUp = (byte) 0;
               base.Hide();
             }
           } else {
