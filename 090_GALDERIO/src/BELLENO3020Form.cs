@@ -411,6 +411,7 @@ namespace GALDERIO
 							backwardFlag = (byte)1;
 							busyFlag = (byte)1;
 							Set_Field_Colors();
+							Set_Next_Field();
 							Set_Active_Field();
 							busyFlag = (byte)0;
 							backwardFlag = (byte)0;
@@ -423,7 +424,7 @@ namespace GALDERIO
 							Set_Active_Field();
 							busyFlag = (byte)0;
 						}
-						// Reached after Tab or Down confirmed a valid date. The whole form is
+						// Reached after Tab, Down or Up confirmed a valid date. The whole form is
 						// revalidated before hiding, because the earlier fields may have changed
 						// since they were checked.
 						if (pendingKey != (long)0)
