@@ -573,7 +573,7 @@ namespace GALDERIO {
                 // DEBUG: 0000B25E 0004                   IF G00000XX-SELECT NOT = "End Key"
                 //     AND G00000XX-INVALID = 0
                 if (((this.nbt != "End Key") 
-                            && (0 == this.nbh))) {
+                            && (0 == this.nbi))) {
                     // DEBUG: 0000B279 0008                       PERFORM  MOVE-TEXT-DATA
                     this.Move_Text_Data();
                     // DEBUG: 0000B27E 0004                   END-IF
