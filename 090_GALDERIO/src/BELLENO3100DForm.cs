@@ -247,10 +247,11 @@ public partial class BELLENO3100DForm : Form, IObjectControl
             if (Helper.CompareStringFig(txtQuestion.Text, " ")!=0)
             {
                 Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 1, txtQuestion.Text, this);
-                // A blank vendor name is not written, so bytes 8..43 keep whatever the caller
-                // passed in; blank still means all vendors only if the caller cleared them.
+                // A blank vendor name is written back as spaces, so blank means all vendors.
                 if (Helper.CompareStringFig(txtVenName.Text, " ")!=0)
                 Helper.MoveStringToAlpha(_MF_OSBLOCK, 8, 36, txtVenName.Text, this);
+                else
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 8, 36, " ", this);
                 dataMoved=1;
             }
             else

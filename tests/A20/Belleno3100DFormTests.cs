@@ -38,4 +38,20 @@ public class Belleno3100DFormTests
             Assert.Equal("SELECT", A20Forms.Text(form, "lblMenuLine").TrimEnd());
         }
     }
+
+    [Fact]
+    public void AClearedVendorComesBackBlank()
+    {
+        using (BELLENO3100DForm form = new BELLENO3100DForm())
+        {
+            form.vvg = "ACME SUPPLY";
+            form.Show();
+            Assert.Equal("ACME SUPPLY", A20Forms.Text(form, "txtVenName").TrimEnd());
+            A20Forms.Type(form, "txtQuestion", "Y");
+            A20Forms.Type(form, "txtVenName", "");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.vvj);
+            Assert.Equal("", form.vvg.TrimEnd());
+        }
+    }
 }
