@@ -260,11 +260,15 @@ namespace GALDERIO
                 // textMoved is 0 while the copy is in progress and is set to 1 only after it
                 // completes. Form_Closing reads this flag to avoid saving twice.
                 textMoved = 0;
-                // A memo that is all blank is not copied, so the memo already held in the 34-byte
-                // field at offset 16 is kept.
+                // A memo that is all blank clears the 34-byte field at offset 16, so a memo the
+                // user erased is not handed back.
                 if (CobolRuntime.Helper.CompareStringFig(rchMemoField.Text, " ") != 0)
                 {
                     CobolRuntime.Helper.MoveStringToAlpha(_MF_OSBLOCK, 16, 34, rchMemoField.Text, this);
+                }
+                else
+                {
+                    CobolRuntime.Helper.MoveStringToAlpha(_MF_OSBLOCK, 16, 34, " ", this);
                 }
                 textMoved = 1;
             }

@@ -293,11 +293,20 @@ namespace GALDERIO {
                 if ((Helper.CompareStringFig(this.memoLine1.Text, " ") != 0)){
                     Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 60, this.memoLine1.Text, this);
                 }
+                else {
+                    Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 60, " ", this);
+                }
                 if ((Helper.CompareStringFig(this.memoLine2.Text, " ") != 0)){
                     Helper.MoveStringToAlpha(this._MF_OSBLOCK, 64, 60, this.memoLine2.Text, this);
                 }
+                else {
+                    Helper.MoveStringToAlpha(this._MF_OSBLOCK, 64, 60, " ", this);
+                }
                 if ((Helper.CompareStringFig(this.memoLine3.Text, " ") != 0)){
                     Helper.MoveStringToAlpha(this._MF_OSBLOCK, 128, 60, this.memoLine3.Text, this);
+                }
+                else {
+                    Helper.MoveStringToAlpha(this._MF_OSBLOCK, 128, 60, " ", this);
                 }
                 this.textMoved = (Byte)1;
             }

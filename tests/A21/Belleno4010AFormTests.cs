@@ -22,4 +22,17 @@ public class Belleno4010AFormTests
             Assert.Equal("SECOND LINE", form.vzy.TrimEnd());
         }
     }
+
+    [Fact]
+    public void AClearedLineIsHandedBackBlank()
+    {
+        using (BELLENO4010AForm form = new BELLENO4010AForm())
+        {
+            form.vzy = "OLD LINE";
+            form.Show();
+            A20Forms.Type(form, "memoLine2", "");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("", form.vzy.TrimEnd());
+        }
+    }
 }
