@@ -52,7 +52,7 @@ namespace GALDERIO {
         private Byte textMoved;
 
         /// <summary>
-        /// Only ever compared with 1 in Set_Next_Field; nothing shown here sets it.
+        /// 1 only while Key_Up runs Set_Next_Field for the Up key, so that step goes back a line.
         /// </summary>
         private Byte backwardFlag;
 
@@ -220,9 +220,9 @@ namespace GALDERIO {
             RunUnitThread _local_unit = default(RunUnitThread);
             try  {
                 _local_unit = Control.ProgramEnter(this);
-                // With backwardFlag not 1 the order is 1 to 2 to 3 and back to 1. With it set, 1
-                // goes to 3 and both 2 and 3 go to 2, so line 1 cannot be reached this way. A
-                // value outside 1 to 3 is left as it is.
+                // With backwardFlag not 1 the order is 1 to 2 to 3 and back to 1. With it set, the
+                // order is reversed: 1 goes to 3, 3 to 2 and 2 to 1. A value outside 1 to 3 is
+                // left as it is.
                 UInt16 currentField = this.activeField;
                 if ((currentField == 1)){
                     if ((1 == this.backwardFlag)){
@@ -235,7 +235,7 @@ namespace GALDERIO {
                 else {
                     if ((currentField == 2)){
                         if ((1 == this.backwardFlag)){
-                            this.activeField = (UInt16)2;
+                            this.activeField = (UInt16)1;
                         }
                         else {
                             this.activeField = (UInt16)3;
@@ -358,12 +358,14 @@ namespace GALDERIO {
                             this.Set_Active_Field();
                         }
                         else {
-                            // Up and Down both call Set_Next_Field, so the direction depends only
-                            // on backwardFlag, not on which key was pressed.
+                            // Up sets backwardFlag for this one step only, so Down still moves
+                            // forward.
                             if ((e.KeyCode == System.Windows.Forms.Keys.Up)){
+                                this.backwardFlag = (Byte)1;
                                 this.Set_Field_Colors();
                                 this.Set_Next_Field();
                                 this.Set_Active_Field();
+                                this.backwardFlag = (Byte)0;
                             }
                             else {
                                 // On KeyUp the Tab has already moved focus, so the highlight

@@ -1467,17 +1467,19 @@ namespace GALDERIO
                         }
                         else
                         {
-                            // Down and Up run the same three steps. Set_Next_Field moves the row
-                            // in the direction set by rollAround, and the colours are reset before
-                            // the new row is highlighted.
+                            // Down and Up set rollAround, then run the same three steps.
+                            // Set_Next_Field moves the row in the direction set by rollAround, and
+                            // the colours are reset before the new row is highlighted.
                             if (e.KeyCode == Keys.Down)
                             {
+                                rollAround = 0;
                                 Set_Field_Colors();
                                 Set_Next_Field();
                                 Set_Active_Field();
                             }
                             if (e.KeyCode == Keys.Up)
                             {
+                                rollAround = 1;
                                 Set_Field_Colors();
                                 Set_Next_Field();
                                 Set_Active_Field();
