@@ -419,13 +419,13 @@ public partial class BELLENO0155Form: System.Windows.Forms.Form, MicroFocus.COBO
 		// here, before the focus scan below overwrites it, so that leaving city, state or zip
 		// still sets the exit code.
 		ushort previousField = activeField;
-		if (previousField == 10) {
+		if (previousField == 10 && !rchCompanyCity.ContainsFocus) {
 			exitCode = 1010;
 		} else {
-			if (previousField == 11) {
+			if (previousField == 11 && !txtCompanyState.ContainsFocus) {
 				exitCode = 1011;
 			} else {
-				if (previousField == 12) {
+				if (previousField == 12 && !mskCompanyZip.ContainsFocus) {
 					exitCode = 1012;
 				}
 			}

@@ -26,4 +26,20 @@ public class Belleno0155FormTests
             Assert.Equal(8005550000UL, form.PhoneCentral);
         }
     }
+
+    [Fact]
+    public void ReleasingShiftInTheCityKeepsTheEntryOpen()
+    {
+        using (BELLENO0155Form form = new BELLENO0155Form())
+        {
+            form.Show();
+            form.ActiveField = 10;
+            A20Forms.Call(form, "Set_Active_Field");
+            A20Forms.Type(form, "rchCompanyCity", "S");
+            A20Forms.Key(form, Keys.ShiftKey);
+            Assert.Equal(0, form.ExitCode);
+            Assert.Equal(10, form.ActiveField);
+            Assert.True(form.Visible);
+        }
+    }
 }
