@@ -1479,6 +1479,8 @@ namespace GALDERIO
 				rchOpeningBalance.Size = new System.Drawing.Size(276, 34);
 				rchOpeningBalance.TabIndex = 2;
 				rchOpeningBalance.Text = "";
+				rchOpeningBalance.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+				rchOpeningBalance.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
 				this.BackColor = System.Drawing.Color.Navy;
 				this.ClientSize = new System.Drawing.Size(1196, 761);
 				this.Controls.Add(rchOpeningBalance);

@@ -84,6 +84,21 @@ public class Belleno3010FormsTests
     }
 
     [Fact]
+    public void EnterInTheOpeningBalanceHandsBackTheEntries()
+    {
+        using (BELLENO3010Form form = new BELLENO3010Form())
+        {
+            form.Show();
+            A20Forms.Type(form, "mskOpeningDate", "123126");
+            A20Forms.Type(form, "rchOpeningBalance", "$150.00");
+            Control box = A20Forms.Field<Control>(form, "rchOpeningBalance");
+            typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
+            Assert.Equal("Enter Key", form.vah);
+            Assert.Equal(150m, form.uzt);
+        }
+    }
+
+    [Fact]
     public void DiscrepancyScreenShowsTheFiguresAndReportsEnd()
     {
         using (BELLENO3010WForm form = new BELLENO3010WForm())
