@@ -141,6 +141,8 @@ public class PARFRESHForm : System.Windows.Forms.Form, MicroFocus.COBOL.Program.
 
 	private void _MF_INITOBJ1()
 	{
+		this._MF_OSBLOCK = new byte[98];
+		MicroFocus.COBOL.Program.Alphanumeric.InitBlock(this._MF_OSBLOCK, 0, (byte)32, 98);
 	}
 
 	public PARFRESHForm()

@@ -14,4 +14,16 @@ public class ParfreshFormTests
             Assert.Equal(633, form.Width);
         }
     }
+
+    [Fact]
+    public void HoldsTheFlagAndTextItIsGiven()
+    {
+        using (PARFRESHForm form = new PARFRESHForm())
+        {
+            form.BlockFlag = "Y";
+            form.BlockText = "MONITOR";
+            Assert.Equal("Y", form.BlockFlag);
+            Assert.Equal("MONITOR", form.BlockText.TrimEnd());
+        }
+    }
 }
