@@ -323,7 +323,7 @@ FormClosing+=new System.Windows.Forms.FormClosingEventHandler(Form_Closing);
                     // Keeps only the last eight digits: the value is taken modulo 100000000, so a
                     // parsed 123456789 would become 23456789. The mask allows at most eight
                     // digits, so within the mask this never trims anything.
-                    imageNumber=(uint )(( (long )Convert.ToUInt64((Helper.MoveAlphaToString(_MF_OSBLOCK,0,8,this).Trim()
+                    imageNumber=(uint )(( (long )Convert.ToUInt64((Helper.MoveAlphaToString(_MF_OSBLOCK,0,8,this).Replace(" ","")
 ))) % 100000000);
                 }
                 textMoved=1;

@@ -18,4 +18,17 @@ public class Tpscast2FormTests
             Assert.Equal(12345678u, form.wfi);
         }
     }
+
+    [Fact]
+    public void AGapInTheImageNumberDoesNotCrashEnter()
+    {
+        using (TPSCAST2Form form = new TPSCAST2Form())
+        {
+            form.Show();
+            A20Forms.Type(form, "mskImageNumber", "12 34");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("Enter Key", form.wfl);
+            Assert.Equal(1234u, form.wfi);
+        }
+    }
 }
