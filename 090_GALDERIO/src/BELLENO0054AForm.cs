@@ -431,7 +431,7 @@ namespace GALDERIO {
                     this.Set_Active_Field();
                 }
                 else {
-                    if ((e.KeyCode == System.Windows.Forms.Keys.ShiftKey)) {
+                    if ((e.KeyCode == System.Windows.Forms.Keys.Tab && e.Shift)) {
                         this.Set_Field_Colors();
                         this.Set_Tab_Focus();
                         this.Set_Active_Field();

@@ -727,7 +727,7 @@ namespace GALDERIO
                                 }
                                 else
                                 {
-                                    if ( e.KeyCode == Keys.ShiftKey)
+                                    if ( e.KeyCode == Keys.Tab && e.Shift)
                                     {
                                         Set_Field_Colors();
                                         Set_Tab_Focus();

@@ -671,7 +671,7 @@ namespace GALDERIO
                     this.Set_Active_Field();
                 }
                 else
-                if (e.KeyCode == global::System.Windows.Forms.Keys.ShiftKey)
+                if (e.KeyCode == global::System.Windows.Forms.Keys.Tab && e.Shift)
                 {
                     this.Set_Hot_Field();
                     this.Set_Field_Colors();

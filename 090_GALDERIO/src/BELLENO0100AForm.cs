@@ -323,9 +323,10 @@ public partial class BELLENO0100AForm : System.Windows.Forms.Form, MicroFocus.CO
                     _MF_this.Set_Tab_Focus();
                     _MF_this.Set_Active_Field();
                 }
-                // Releasing Shift counts like a Tab, so Shift+Tab also ends up here. The field is
-                // chosen by which box holds focus after the key, not by the direction of the Tab.
-                if (e.KeyCode == global::System.Windows.Forms.Keys.ShiftKey) {
+                // Shift+Tab also ends up here, after the Tab test above. The field is chosen by
+                // which box holds focus after the key, not by the direction of the Tab. Releasing
+                // Shift after a capital letter does not move the caret.
+                if (e.KeyCode == global::System.Windows.Forms.Keys.Tab && e.Shift) {
                     _MF_this.Set_Field_Colors();
                     _MF_this.Set_Tab_Focus();
                     _MF_this.Set_Active_Field();

@@ -1540,11 +1540,9 @@ namespace GALDERIO
                         // branch then saves the text and hides the form in the same key release.
                         if ((e.KeyCode == global::System.Windows.Forms.Keys.ShiftKey))
                         {
-                            // Shift is handled like Tab, so a Shift+Tab release resyncs
-                            // activeField to the field that now has focus.
-                            this.Set_Field_Colors();
-                            this.Set_Tab_Focus();
-                            this.Set_Active_Field();
+                            // Shift+Tab is already taken by the Tab test above. Releasing
+                            // Shift after a capital letter neither moves the caret nor sets
+                            // lookupCode while the city, state or zip is still being typed.
                         }
                         else
                         {

@@ -561,7 +561,7 @@ namespace GALDERIO
 					this.Set_Tab_Focus();
 					this.Set_Active_Field();
 				}
-				else if( Keys.ShiftKey == e.KeyCode )
+				else if( Keys.Tab == e.KeyCode && e.Shift )
 				{
 					this.Set_Field_Colors();
 					this.Set_Tab_Focus();

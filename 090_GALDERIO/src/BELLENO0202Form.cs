@@ -1740,7 +1740,7 @@ namespace GALDERIO
                     Set_Tab_Focus();
                     Set_Active_Field();
                 }
-                else if (e.KeyCode == System.Windows.Forms.Keys.ShiftKey)
+                else if (e.KeyCode == System.Windows.Forms.Keys.Tab && e.Shift)
                 {
                     Set_Field_Colors();
                     Set_Tab_Focus();

@@ -349,10 +349,9 @@ namespace GALDERIO {
 									}
 								}
 								else {
-									// Releasing Shift resyncs the active field the same way Tab
-									// does. After Shift+Tab the Tab key-up alone may not arrive on
-									// the newly focused control.
-									if (e.KeyCode.Equals(System.Windows.Forms.Keys.ShiftKey)) {
+									// Shift+Tab is already taken by the Tab test above; releasing
+									// Shift after a capital letter does not move the caret.
+									if (e.KeyCode.Equals(System.Windows.Forms.Keys.Tab) && e.Shift) {
 										{
 											this.Set_Field_Colors();
 											this.Set_Tab_Focus();

@@ -554,7 +554,7 @@ namespace GALDERIO
         }
 
         /// <summary>
-        /// Used for Tab and Shift, where Windows has already moved focus. The first switch records
+        /// Used for Tab and Shift+Tab, where Windows has already moved focus. The first switch records
         /// an exit code for the field that was active before the move. The focus chain below then
         /// works out the new activeField from whichever control now holds focus.
         /// </summary>
@@ -823,11 +823,10 @@ namespace GALDERIO
                             Set_Tab_Focus();
                             Set_Active_Field();
                         }
+                        // Shift+Tab is already taken by the Tab test above; releasing Shift
+                        // after a capital letter leaves the caret and exitFieldCode alone.
                         if (e.KeyCode == Keys.ShiftKey)
                         {
-                            Set_Field_Colors();
-                            Set_Tab_Focus();
-                            Set_Active_Field();
                         }
                         else
                         {

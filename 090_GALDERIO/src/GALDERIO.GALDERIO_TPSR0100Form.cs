@@ -939,10 +939,10 @@ namespace GALDERIO {
                                                     this.Set_Active_Field();
                                                 }
                                                 else {
-                                                    // Releasing Shift after Shift+Tab arrives as
-                                                    // ShiftKey. It is handled like Tab, so focus that
-                                                    // moved backwards is picked up here.
-                                                    if ((e.KeyCode == System.Windows.Forms.Keys.ShiftKey)) {
+                                                    // Shift+Tab is already taken by the Tab test
+                                                    // above; releasing Shift after a capital letter
+                                                    // does not move the caret.
+                                                    if ((e.KeyCode == System.Windows.Forms.Keys.Tab && e.Shift)) {
                                                         this.Set_Field_Colors();
                                                         this.Set_Tab_Focus();
                                                         this.Set_Active_Field();

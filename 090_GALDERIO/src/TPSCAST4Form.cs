@@ -529,7 +529,7 @@ byte currentField = fieldInFocus;
                 Set_Active_Field();
 
 //           ELSE IF FORM-KEY = COB-KEY-SHIFT-TAB
-              } else if (e.KeyCode == System.Windows.Forms.Keys.ShiftKey)
+              } else if (e.KeyCode == System.Windows.Forms.Keys.Tab && e.Shift)
              {
 //              PERFORM Set-Field-Colors
                 Set_Field_Colors();

@@ -2373,10 +2373,10 @@ namespace GALDERIO
                                     } 
                                     else
                                     {
-                                        // Releasing Shift after Shift+Tab reaches here as
-                                        // ShiftKey, so a backward Tab also rebuilds the active
-                                        // field from focus.
-                                        if (e.KeyCode == System.Windows.Forms.Keys.ShiftKey)
+                                        // Shift+Tab is already taken by the Tab test above;
+                                        // releasing Shift after a capital letter does not move
+                                        // the caret.
+                                        if (e.KeyCode == System.Windows.Forms.Keys.Tab && e.Shift)
                                         {
                                             this.Tab_Focus();
                                             this.Set_Field_Colors();

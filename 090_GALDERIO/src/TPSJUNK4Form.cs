@@ -263,7 +263,7 @@ public partial class TPSJUNK4Form : Form, IObjectControl
                 Set_Tab_Field();
                 Set_Active_Field();
             }
-            else if (e.KeyCode == System.Windows.Forms.Keys.ShiftKey)
+            else if (e.KeyCode == System.Windows.Forms.Keys.Tab && e.Shift)
             {
                 Set_Field_Colors();
                 Set_Tab_Field();

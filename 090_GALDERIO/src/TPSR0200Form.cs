@@ -1456,7 +1456,7 @@ namespace GALDERIO
 			            {
 			                if (e.KeyCode == Keys.Tab)
 			                {
-			                    // Tab and Shift are handled on key release, after Windows has
+			                    // Tab and Shift+Tab are handled on key release, after Windows has
 			                    // already moved focus, so the new field is found from focus
 			                    // instead of computed.
 			                    this.Format_Field();
@@ -1466,7 +1466,7 @@ namespace GALDERIO
 			                }
 			                else
 			                {
-			                    if (e.KeyCode == Keys.ShiftKey)
+			                    if (e.KeyCode == Keys.Tab && e.Shift)
 			                    {
 			                        this.Format_Field();
 			                        this.Set_Field_Colors();

@@ -1083,10 +1083,10 @@ namespace GALDERIO
 					this.Set_Tab_Focus();
 					this.Set_Active_Field();
 				}
-				else if (e.KeyCode == System.Windows.Forms.Keys.ShiftKey)
+				else if (e.KeyCode == System.Windows.Forms.Keys.Tab && e.Shift)
 				{
-					// Releasing Shift after Shift+Tab arrives here, because Tab's own KeyUp is
-					// reported with the Shift key still held. It uses the same path as Tab.
+					// Shift+Tab is already taken by the Tab test above; releasing Shift after a
+					// capital letter does not move the caret.
 					this.Format_Field();
 					this.Set_Field_Colors();
 					this.Set_Tab_Focus();

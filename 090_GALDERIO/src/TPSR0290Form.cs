@@ -1245,12 +1245,12 @@ namespace GALDERIO
 				}
 				else
 				//000610            IF e::KeyCode = e::Keys::ShiftKey
-				if (e.KeyCode == System.Windows.Forms.Keys.ShiftKey)
+				if (e.KeyCode == System.Windows.Forms.Keys.Tab && e.Shift)
 				//000611            THEN            
 				//000612                PERFORM FORMAT_FIELD
 				{
-					// Releasing Shift is handled like Tab, so Shift+Tab moves backwards through
-					// the focus order.
+					// Shift+Tab is already taken by the Tab test above; releasing Shift after a
+					// capital letter does not move the caret.
 					Format_Field();
 					//000613                PERFORM SET_FIELD_COLORS
 					Set_Field_Colors();

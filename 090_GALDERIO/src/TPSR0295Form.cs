@@ -801,9 +801,9 @@ namespace GALDERIO
                                 }
                                 else
                                 {
-                                    // Releasing Shift, as after Shift+Tab, is handled like Tab so
-                                    // the highlight follows the focus that moved backward.
-                                    if (((e.KeyCode == Keys.ShiftKey)))
+                                    // Shift+Tab is already taken by the Tab test above; releasing
+                                    // Shift after a capital letter does not move the caret.
+                                    if (((e.KeyCode == Keys.Tab && e.Shift)))
                                     {
                                         Format_Field();
                                         Set_Field_Colors();

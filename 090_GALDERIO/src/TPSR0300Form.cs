@@ -696,7 +696,7 @@ public partial class TPSR0300Form: System.Windows.Forms.Form, IObjectControl {
                 Set_Tab_Focus();
                 Set_Active_Field();
             } else
-            if(e.KeyCode == Keys.ShiftKey)
+            if(e.KeyCode == Keys.Tab && e.Shift)
             {
                 Format_Field();
                 Set_Field_Colors();

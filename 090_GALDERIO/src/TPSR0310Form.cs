@@ -522,7 +522,7 @@ namespace GALDERIO
                 Set_Tab_Focus();
                 Set_Active_Field();
             }
-            else if (e.KeyCode == Keys.ShiftKey) 
+            else if (e.KeyCode == Keys.Tab && e.Shift) 
             {
                 Format_Field();
                 Set_Field_Colors();

@@ -571,9 +571,9 @@ namespace GALDERIO
                                     this.Set_Active_Field();
                                 }
                                 else {
-                                    // Releasing Shift after Shift+Tab arrives here, so the
-                                    // backward move is picked up the same way as Tab.
-                                    if ((e.KeyCode==System.Windows.Forms.Keys.ShiftKey)) {
+                                    // Shift+Tab is already taken by the Tab test above; releasing
+                                    // Shift after a capital letter does not move the caret.
+                                    if ((e.KeyCode==System.Windows.Forms.Keys.Tab && e.Shift)) {
                                         //    シフトキ−処理
                                         this.Set_Field_Colors();
                                         this.Set_Tab_Focus();

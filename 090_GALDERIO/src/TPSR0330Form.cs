@@ -776,10 +776,9 @@ namespace GALDERIO {
                                     this.Set_Active_Field();
                                 }
                                 else {
-                                    // Releasing Shift after Shift+Tab arrives as ShiftKey, not as
-                                    // Tab. This branch picks up the field that the backward tab
-                                    // moved focus to.
-                                    if ((e.KeyCode == System.Windows.Forms.Keys.ShiftKey)) {
+                                    // Shift+Tab is already taken by the Tab test above; releasing
+                                    // Shift after a capital letter does not move the caret.
+                                    if ((e.KeyCode == System.Windows.Forms.Keys.Tab && e.Shift)) {
                                         this.Set_Field_Colors();
                                         this.Set_Tab_Focus();
                                         this.Set_Active_Field();

@@ -979,7 +979,7 @@ namespace GALDERIO
                 
                 this.Set_Active_Field();
             }
-            else if(e.KeyCode == Keys.ShiftKey)
+            else if(e.KeyCode == Keys.Tab && e.Shift)
             {
                 this.Set_Field_Colors();
                 

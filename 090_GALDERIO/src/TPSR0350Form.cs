@@ -1049,7 +1049,7 @@ namespace GALDERIO
 					Set_Active_Field(  );
 
 				}
-				else if (e.KeyCode == Keys.ShiftKey)
+				else if (e.KeyCode == Keys.Tab && e.Shift)
 				{
 					Format_Field(  );
 

@@ -23,4 +23,21 @@ public class Tpscast4FormTests
             Assert.Equal(10226u, form.WS_KEYOUT_EMP_NUMBER_);
         }
     }
+
+    [Fact]
+    public void ReleasingShiftAfterACapitalKeepsTheCaretWhereItWas()
+    {
+        using (TPSCAST4Form form = new TPSCAST4Form())
+        {
+            form.Show();
+            TextBox name = A20Forms.Field<TextBox>(form, "awayAdminName");
+            name.Focus();
+            name.Text = "J";
+            name.SelectionStart = 1;
+            A20Forms.Key(form, Keys.ShiftKey);
+            name.SelectedText = "ohn";
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal("John", form.WS_KEYOUT_ADMIN_NAME_.TrimEnd());
+        }
+    }
 }
