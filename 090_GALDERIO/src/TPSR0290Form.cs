@@ -731,6 +731,7 @@ namespace GALDERIO
 						//000395                  MOVE 5 TO WS-ACTIVE-FIELD
 						{
 							activeField = 5;
+							Reset_Mask();
 						}
 						//000396               ELSE
 						else
@@ -753,6 +754,7 @@ namespace GALDERIO
 							Calculate_Difference();
 							//000403                  MOVE 5 TO WS-ACTIVE-FIELD
 							activeField = 5;
+							Reset_Mask();
 						}
 						//000404               ELSE
 						else

@@ -427,6 +427,7 @@ public partial class TPSR0300Form: System.Windows.Forms.Form, IObjectControl {
                     if (1 == upKeyFlag)
                     {
                         activeField = 5;
+                        Reset_Mask();
                     } else
                     {
                         activeField = 7;

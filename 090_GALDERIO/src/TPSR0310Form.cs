@@ -319,6 +319,7 @@ namespace GALDERIO
                     if (1 == upKeyFlag)
                     {
                         wsm = 5;
+                        Reset_Mask();
                         break;
                     }
                     wsm = 7;

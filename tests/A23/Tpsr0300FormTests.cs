@@ -29,4 +29,20 @@ public class Tpsr0300FormTests
             Assert.Equal(123124u, form.wrt);
         }
     }
+
+    [Fact]
+    public void RevenueTypedAfterMovingUpFromTheFirstMemoComesBack()
+    {
+        using (TPSR0300Form form = new TPSR0300Form())
+        {
+            form.wrw = 1500000.75m;
+            form.Show();
+            form.wrz = 6;
+            A20Forms.Key(form, Keys.Up);
+            Assert.Equal(5, form.wrz);
+            A20Forms.Type(form, "mskRevenue", "99");
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal(0.99m, form.wrw);
+        }
+    }
 }
