@@ -262,14 +262,18 @@ public partial class BELLENO0100AForm : System.Windows.Forms.Form, MicroFocus.CO
         try {
             _MF_rt = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
             BELLENO0100AForm _MF_this = this;
-            // If a box is blank, the shared block keeps its earlier value, so clearing a box does
-            // not erase stored data. The address uses bytes 0 to 49 and the greeting uses bytes 56
-            // to 91. Longer text is cut to fit.
+            // If a box is blank, its part of the shared block is filled with spaces, so clearing a
+            // box erases the stored data. The address uses bytes 0 to 49 and the greeting uses
+            // bytes 56 to 91. Longer text is cut to fit.
             if (global::MicroFocus.COBOL.Program.Helper.CompareStringFig(_MF_this.rchGreetingName.Text, " ") != 0) {
                 global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_this._MF_OSBLOCK, 56, 36, _MF_this.rchGreetingName.Text, _MF_this);
+            } else {
+                global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_this._MF_OSBLOCK, 56, 36, " ", _MF_this);
             }
             if (global::MicroFocus.COBOL.Program.Helper.CompareStringFig(_MF_this.rchInsideAddress.Text, " ") != 0) {
                 global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_this._MF_OSBLOCK, 0, 50, _MF_this.rchInsideAddress.Text, _MF_this);
+            } else {
+                global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_this._MF_OSBLOCK, 0, 50, " ", _MF_this);
             }
             _MF_this.textMoved = 1;
         } finally {

@@ -1139,6 +1139,8 @@ namespace GALDERIO
                     Validate_Date_Field();
                 if (Helper.CompareStringFig(txtInvoiceNumber.Text, " ") != 0)
                     Helper.MoveStringToAlpha(_MF_OSBLOCK, 56, 20, txtInvoiceNumber.Text, this);
+                else
+                    Helper.MoveStringToAlpha(_MF_OSBLOCK, 56, 20, " ", this);
             }
             finally
             {

@@ -158,10 +158,13 @@ namespace GALDERIO {
             MicroFocus.COBOL.Program.RunUnitThread mfThread = default(MicroFocus.COBOL.Program.RunUnitThread);
             try {
                 mfThread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
-                // A blank box leaves the stored name unchanged rather than overwriting it, but
+                // A blank box blanks the stored name rather than leaving the old one in place, and
                 // textMoved is still set.
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.txtBrowseName.Text, " ") != 0) {
                     MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 36, this.txtBrowseName.Text, this);
+                }
+                else {
+                    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 36, " ", this);
                 }
                 this.textMoved = 1;
             }

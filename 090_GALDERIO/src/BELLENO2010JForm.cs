@@ -206,12 +206,14 @@ namespace GALDERIO
         // textMoved is cleared before the copies and set only after both succeed. If a copy
         // throws, it stays 0 and Form_Closing tries the copy again.
         textMoved = 0;
-        // A line that compares equal to spaces is not copied, so clearing a line on screen leaves
-        // the earlier buffer text in place. Line 1 is the 60-byte field at offset 0.
+        // A line that compares equal to spaces is copied as spaces, so clearing a line on screen
+        // clears the buffer text. Line 1 is the 60-byte field at offset 0.
         if(global::MicroFocus.COBOL.Program.Helper.CompareStringFig(this.ctl_rch_MEMO_LINE_01.Text, " ") != 0) { global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 60, this.ctl_rch_MEMO_LINE_01.Text, ((global::MicroFocus.COBOL.Program.IObjectControl)(this))); }
+        else { global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 60, " ", ((global::MicroFocus.COBOL.Program.IObjectControl)(this))); }
         // Line 2 is the 60-byte field at offset 64. Bytes 60 to 63 lie between the two lines and
         // are never written here.
         if(global::MicroFocus.COBOL.Program.Helper.CompareStringFig(this.ctl_rch_MEMO_LINE_02.Text, " ") != 0) { global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 64, 60, this.ctl_rch_MEMO_LINE_02.Text, ((global::MicroFocus.COBOL.Program.IObjectControl)(this))); }
+        else { global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 64, 60, " ", ((global::MicroFocus.COBOL.Program.IObjectControl)(this))); }
         textMoved = 1;
       }
       finally

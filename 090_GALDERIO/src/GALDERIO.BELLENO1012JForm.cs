@@ -197,13 +197,17 @@ namespace GALDERIO
             try
             {
                 _ru = MicroFocus.COBOL.Program.Control.ProgramEnter((MicroFocus.COBOL.Program.IObjectControl)this);
-                // A blank or all-space entry is not copied back, so clearing the box keeps the
-                // description the caller supplied instead of wiping it.
+                // A blank or all-space entry is copied back as spaces, so clearing the box wipes
+                // the description the caller supplied.
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.chartAccountsTextBox.Text, " ") != 0)
                 {
                     // Text is written into the fixed 48-byte field; the runtime's alphanumeric
                     // move decides how longer text is cut and shorter text padded.
                     MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 48, this.chartAccountsTextBox.Text, (MicroFocus.COBOL.Program.IObjectControl)this);
+                }
+                else
+                {
+                    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 48, " ", (MicroFocus.COBOL.Program.IObjectControl)this);
                 }
 
                 // textMoved is set even when nothing was copied, so Form_Closing will not run

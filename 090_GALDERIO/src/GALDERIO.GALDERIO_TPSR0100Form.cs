@@ -847,11 +847,13 @@ namespace GALDERIO {
                 _MF_THREAD = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
                 this.fieldIndex = 0;
                 while ((18 != this.fieldIndex)) {
-                    // A line whose text compares equal to spaces, including an empty line, is not
-                    // written. Its slot keeps whatever it held before, which is the value loaded
-                    // at start or spaces.
+                    // A line whose text compares equal to spaces, including an empty line, has
+                    // its slot filled with spaces, so a line the user cleared comes back blank.
                     if ((0 != MicroFocus.COBOL.Program.Helper.CompareStringFig(this.typeinFields[this.fieldIndex].Text, " "))) {
                         MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, (this.fieldIndex * 60), 60, this.typeinFields[this.fieldIndex].Text, this);
+                    }
+                    else {
+                        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, (this.fieldIndex * 60), 60, " ", this);
                     }
                     this.fieldIndex = ((byte)(((byte)(((byte)((this.fieldIndex 
                                         + 1)))) 

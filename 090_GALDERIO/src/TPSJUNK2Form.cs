@@ -720,8 +720,9 @@ namespace GALDERIO
         }
 
         /// <summary>
-        /// Copies the boxes back into their slices; an empty or all-space box leaves its slice as
-        /// it was. The read-only codes are the caller's and are not copied.
+        /// Copies the boxes back into their slices; an empty or all-space box blanks its slice,
+        /// but for the stop letter, which keeps its slice. The read-only codes are the caller's
+        /// and are not copied.
         /// </summary>
         public virtual void Function_Move_Info()
         {
@@ -732,28 +733,50 @@ namespace GALDERIO
                 this.Mask_ZipCode();
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESOR_NAME.Text, " ") != 0)
                     this.wgq = this.rch_ADDRESOR_NAME.Text;
+                else
+                    this.wgq = " ";
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESOR_ADDR_01.Text, " ") != 0)
                     this.wgr = this.rch_ADDRESOR_ADDR_01.Text;
+                else
+                    this.wgr = " ";
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESOR_ADDR_02.Text, " ") != 0)
                     this.wgs = this.rch_ADDRESOR_ADDR_02.Text;
+                else
+                    this.wgs = " ";
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESOR_CITY.Text, " ") != 0)
                     this.wgt = this.rch_ADDRESOR_CITY.Text;
+                else
+                    this.wgt = " ";
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.txt_ADDRESOR_STATE.Text, " ") != 0)
                     this.wgu = this.txt_ADDRESOR_STATE.Text;
+                else
+                    this.wgu = " ";
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESEE_NAME.Text, " ") != 0)
                     this.wgw = this.rch_ADDRESEE_NAME.Text;
+                else
+                    this.wgw = " ";
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESEE_ADDR_01.Text, " ") != 0)
                     this.wgx = this.rch_ADDRESEE_ADDR_01.Text;
+                else
+                    this.wgx = " ";
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESEE_ADDR_02.Text, " ") != 0)
                     this.wgy = this.rch_ADDRESEE_ADDR_02.Text;
+                else
+                    this.wgy = " ";
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_ADDRESEE_CITY.Text, " ") != 0)
                     this.wgz = this.rch_ADDRESEE_CITY.Text;
+                else
+                    this.wgz = " ";
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.txt_ADDRESEE_STATE.Text, " ") != 0)
                     this.wha = this.txt_ADDRESEE_STATE.Text;
+                else
+                    this.wha = " ";
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.txt_LETTER.Text, " ") != 0)
                     this.LETTER = this.txt_LETTER.Text;
                 if (MicroFocus.COBOL.Program.Helper.CompareStringFig(this.rch_DESCRIPTION.Text, " ") != 0)
                     this.DESCRIPTION = this.rch_DESCRIPTION.Text;
+                else
+                    this.DESCRIPTION = " ";
             }
             finally
             {

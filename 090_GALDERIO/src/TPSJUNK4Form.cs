@@ -210,10 +210,12 @@ public partial class TPSJUNK4Form : Form, IObjectControl
         {
             // Clearing this lets the next activation of the description send {INSERT} again.
             insertModeSet = 0;
-            // An empty or all-space box leaves the record bytes as they were, so blanking a field
-            // never clears a stored value.
+            // An empty or all-space description blanks its bytes, so a cleared description comes
+            // back blank; a blank stop letter leaves byte 40 as it was.
             if (Helper.CompareStringFig(rchDescription.Text, " ") != 0)
                 Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, (int)35, rchDescription.Text, this);
+            else
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, (int)35, " ", this);
             if (Helper.CompareStringFig(txtStopLetter.Text, " ") != 0)
                 Helper.MoveStringToAlpha(_MF_OSBLOCK, 40, (int)1, txtStopLetter.Text, this);
         }

@@ -475,14 +475,16 @@ namespace GALDERIO
                 //     デ−タ移動(RichTextBox→COBOLフィ−ルド) 
                 this.loopIndex = (System.Byte) 0;
                 while ((this.loopIndex <= 7)) {
-                    // A box whose text compares equal to spaces is skipped, so its 50-byte slot
-                    // keeps whatever it held before. Emptying a box therefore does not blank the
-                    // stored line.
+                    // A box whose text compares equal to spaces has its 50-byte slot filled with
+                    // spaces. Emptying a box therefore blanks the stored line.
                     if ((MicroFocus.COBOL.Program.Helper.CompareStringFig(this.memoFields[((System.Int32) (this.loopIndex))].Text, " ") != 0)) {
                         // Text is written into the same slot layout that Load read from (index*50,
                         // 50 bytes). Keeping `memoFields` in slot order keeps each box paired with
                         // its own line.
                         MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0 + (((System.Int32) this.loopIndex)) * (50), (System.Int32) 50, this.memoFields[((System.Int32) (this.loopIndex))].Text, this);
+                    }
+                    else {
+                        MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0 + (((System.Int32) this.loopIndex)) * (50), (System.Int32) 50, " ", this);
                     }
                     this.loopIndex = (System.Byte) ((((((System.Int32) this.loopIndex)) + (System.Byte) 1) % (System.Int32) (100)));
                 }

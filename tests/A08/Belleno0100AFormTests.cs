@@ -5,7 +5,7 @@ using Xunit;
 public class Belleno0100AFormTests
 {
     [Fact]
-    public void HandsBackTheAddressAndKeepsABlankGreeting()
+    public void HandsBackTheAddressAndAClearedGreetingBlank()
     {
         using (BELLENO0100AForm form = new BELLENO0100AForm())
         {
@@ -18,7 +18,7 @@ public class Belleno0100AFormTests
             A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.KeyPressed);
             Assert.Equal("12 MAIN ST", form.InsideAddress.TrimEnd());
-            Assert.Equal("DEAR JOHN", form.GreetingName.TrimEnd());
+            Assert.Equal("", form.GreetingName.TrimEnd());
         }
     }
 }

@@ -5,7 +5,7 @@ using Xunit;
 public class Belleno2010JFormTests
 {
     [Fact]
-    public void KeepsTheStoredLineWhenABoxIsLeftBlankAndHandsBackTheMemo()
+    public void ClearsTheStoredLineWhenABoxIsLeftBlankAndHandsBackTheMemo()
     {
         using (BELLENO2010JForm form = new BELLENO2010JForm())
         {
@@ -17,7 +17,7 @@ public class Belleno2010JFormTests
             A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.upo);
             Assert.Equal("PAID IN FULL", form.upk.TrimEnd());
-            Assert.Equal("OLD SECOND LINE", form.upl.TrimEnd());
+            Assert.Equal("", form.upl.TrimEnd());
         }
     }
 }

@@ -5,7 +5,7 @@ using Xunit;
 public class Tpsr0100FormTests
 {
     [Fact]
-    public void TypedLinesComeBackAndABlankLineKeepsItsOldText()
+    public void TypedLinesComeBackAndAClearedLineComesBackBlank()
     {
         using (TPSR0100Form form = new TPSR0100Form())
         {
@@ -20,7 +20,7 @@ public class Tpsr0100FormTests
             A20Forms.Key(form, Keys.F7);
             Assert.Equal("F7 Key", form.KeyPressed);
             Assert.Equal(2, form.ActiveField);
-            Assert.Equal("KEEP THIS", form[0].TrimEnd());
+            Assert.Equal("", form[0].TrimEnd());
             Assert.Equal("SECOND LINE", form[1].TrimEnd());
         }
     }
