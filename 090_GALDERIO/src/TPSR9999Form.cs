@@ -314,8 +314,8 @@ namespace GALDERIO
                     }
                 }
                 // When the wire question is blank, focus goes back to the tax answer. The call
-                // below then starts the scan again from the top. This ends only when focus reaches
-                // a field whose question is not blank.
+                // below then starts the scan again from the top. This ends when focus reaches a
+                // field whose question is not blank, or on the tax answer when all three are blank.
                 if (this.txtWireAnswer.ContainsFocus)
                 {
                     if (Helper.CompareStringFig(this.lblWireQuestion.Text, " ") != 0)
@@ -329,8 +329,13 @@ namespace GALDERIO
                     }
                 }
                 // This recursive call restarts the scan after focus has wrapped around from the
-                // wire field, or when no answer box held focus.
-                this.Set_Tab_Focus();
+                // wire field, provided the tax or chart question is not blank.
+                if (this.txtTaxAnswer.ContainsFocus
+                    && (Helper.CompareStringFig(this.lblTaxQuestion.Text, " ") != 0
+                        || Helper.CompareStringFig(this.lblChartQuestion.Text, " ") != 0))
+                {
+                    this.Set_Tab_Focus();
+                }
             }
             finally
             {

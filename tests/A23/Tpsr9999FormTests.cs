@@ -26,4 +26,15 @@ public class Tpsr9999FormTests
             Assert.Equal("N", form.CHART_ANSWER);
         }
     }
+
+    [Fact]
+    public void TabWithEveryQuestionBlankStaysOnTheTaxAnswer()
+    {
+        using (TPSR9999Form form = new TPSR9999Form())
+        {
+            form.Show();
+            A20Forms.Key(form, Keys.Tab);
+            Assert.Equal(11, form.ACTIVE_FIELD);
+        }
+    }
 }
