@@ -599,11 +599,11 @@ public partial class BELLENO1010 : MicroFocus.COBOL.Program.IObjectControl
                 // across pages.
                 if (_MF_LOCAL_16[_MF_LOCAL_17 + _MF_LOCAL_18 * 80 + 43] != 83)
                 {
-                    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_,56720,36,BELLENO10102_00046491.ALPHA[_PUSH_BUTTON_21],this);
+                    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_,56720,36,BELLENO10102_00046491.ALPHA[_PUSH_BUTTON_23],this);
                     if (_MF_[56722] == 49)
                         _W_SN4=(byte)1;
                 }
-                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_,56720,36,BELLENO10102_00046491.ALPHA[_PUSH_BUTTON_21],this);
+                MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_,56720,36,BELLENO10102_00046491.ALPHA[_PUSH_BUTTON_23],this);
                 // A row whose third byte is 255 is shown as a single blank.
                 if (_MF_[56722] == 255)
                     BELLENO10102_00046491.ALPHA[_PUSH_BUTTON_23]=" ";
