@@ -299,6 +299,7 @@ protected internal IObjectControl _MF_CIPTR_16;
 protected internal IObjectControl _MF_CIPTR_17;
 protected internal IObjectControl _MF_CIPTR_18;
 protected internal IObjectControl _MF_CIPTR_19;
+protected internal IObjectControl _MF_CIPTR_20;
 
 #region Section check-for-image
 
@@ -406,10 +407,10 @@ if (powerOfTen == 1000 * 100)
 
 Display.Store32bitU(Display.Load32bitU(workingStorage, column, 4) - 11, workingStorage, column, 4);
 
-// Each pass moves to the next power of ten, kept below 10^10. Example: an amount of 12345 passes
+// Each pass moves to the next power of ten. Example: an amount of 12345 passes
 // 100, 1000 and 10000, so the column ends 78 left of alignStartColumn. An amount of 250000 also
 // passes 100000 and ends 115 left.
-powerOfTen = (ulong)((long)(10 * powerOfTen) % 10000000000L);
+powerOfTen = 10 * powerOfTen;
 }
 }
 #endregion
@@ -498,7 +499,7 @@ private bool IsOOrCr(byte[] _MF_ADDR, int _MF_ADDO) => (_MF_ADDR)[_MF_ADDO+24]==
 private bool IsOOrDb(byte[] _MF_ADDR, int _MF_ADDO) => (_MF_ADDR)[_MF_ADDO+26]==79;
 /// <summary>
 /// Cancel does nothing while _MF_FIRST_TIME_1 is zero and clears it at the end, so a repeated
-/// cancel does nothing. It loads handlers through _MF_CIPTR_11 to 19, separate from those the
+/// cancel does nothing. It loads handlers through _MF_CIPTR_11 to 20, separate from those the
 /// request methods cache.
 /// </summary>
 public void _MF_CANCEL() {
@@ -581,6 +582,17 @@ _MF_P77.EXTFH
 (
 new Reference(_MF_WSBLOCK,962124,2),
 new Reference(_MF_WSBLOCK,962056,216)
+);};
+if (128 > (_MF_WSBLOCK)[962279])
+{
+if (_MF_CIPTR_20 == null) _MF_CIPTR_20 = Control.Load(typeof(MFFH).TypeHandle, this);
+MFFH _MF_P80 = (MFFH)_MF_CIPTR_20;
+(_MF_WSBLOCK)[962340]=(byte)250; 
+(_MF_WSBLOCK)[962341]=(byte)128; 
+_MF_P80.EXTFH
+(
+new Reference(_MF_WSBLOCK,962340,2),
+new Reference(_MF_WSBLOCK,962272,216)
 );};
 if (128 > (_MF_WSBLOCK)[962495])
 {
