@@ -1341,6 +1341,8 @@ public class BELLENO1010S
 		group3Charge = unchecked(0 * 100);
 		totalCharge = unchecked(0 * 100);
 		baseCharge = unchecked(0 * 100);
+		group2Tier3Count = 0;
+		group2Tier3Charge = unchecked(0 * 100);
 		// The first quantity is read as five display digits at 202179, so it runs from 0 to 99999.
 		// At or under group1BaseLimit it earns only the base charge. For example, with a limit of
 		// 10 and a quantity of 8, group1Charge equals group1BaseCharge.
@@ -1364,9 +1366,8 @@ public class BELLENO1010S
 			group1Charge = (group1Charge + group1BaseCharge) % 1000000000;
 			if (!(1 > remainingQuantity))
 			{
-				// The tier-3 counters of group 2 are reset here, inside group 1's first tier. They
-				// are reset only when group 1 has a remaining quantity, so they may carry over
-				// from an earlier call if group 1 stays within its base.
+				// The tier-3 counters of group 2 are also reset here, inside group 1's first tier.
+				// They are already zeroed on entry, so nothing carries over from an earlier call.
 				group2Tier3Count = 0;
 				group2Tier3Charge = unchecked(0 * 100);
 				// Each pass uses one unit and adds one tier rate. A tier holds (To − From% 10000 +
@@ -1426,9 +1427,8 @@ public class BELLENO1010S
 			}
 			if (!(1 > remainingQuantity))
 			{
-				// The last tier has no early stop. Once the quantity reaches zero, every further
-				// pass still adds group1Tier5Rate, so units beyond tier 5 are not charged and a
-				// short quantity in tier 5 is charged for the whole tier span.
+				// The last tier stops once the units run out. Units beyond tier 5 are not
+				// charged.
 				for (tierIndex = unchecked((short)(group1Tier5From % 10000)); !(tierIndex > group1Tier5To); tierIndex = unchecked((short)(1 + tierIndex)))
 				{
 					// At zero, subtracting 1 wraps to the top of the uint range. The signed
@@ -1441,6 +1441,8 @@ public class BELLENO1010S
 					// Charges wrap at 1000000000, nine digits, rather than overflowing. A sum past
 					// that keeps only its low nine digits.
 					group1Charge = (group1Charge + group1Tier5Rate) % 1000000000;
+					if (1 > remainingQuantity)
+					break;
 				}
 			}
 		}
@@ -1538,8 +1540,7 @@ public class BELLENO1010S
 				}
 				if (!(1 > remainingQuantity))
 				{
-					// As in group 1, the last tier has no early stop and runs its full span once
-					// entered.
+					// As in group 1, the last tier stops once the units run out.
 					for (tierIndex = unchecked((short)(group2Tier5From % 10000)); !(tierIndex > group2Tier5To); tierIndex = unchecked((short)(1 + tierIndex)))
 					{
 						remainingQuantity = unchecked(remainingQuantity - 1);
@@ -1547,6 +1548,8 @@ public class BELLENO1010S
 							remainingQuantity = (uint)(-remainingQuantity);
 						remainingQuantity %= 10000000;
 						group2Charge = (group2Charge + group2Tier5Rate) % 1000000000;
+						if (1 > remainingQuantity)
+						break;
 					}
 				}
 			}
