@@ -124,7 +124,7 @@ public partial class BELLENO1010Z: IObjectControl
         paCodeIndex = 1;
         while (true)
         {
-            if (Alphanumeric.CompareAlphaToAllAlpha(ws, 95096+CheckSubscript(paAssignmentIndex-1, 2000)*19, _MF_LITBLOCK, 135, 10, 1) == 0)
+            if (Alphanumeric.CompareAlphaToAllAlpha(ws, 94296+CheckSubscript(paCodeIndex-1, 100)*8, _MF_LITBLOCK, 135, 7, 1) == 0)
                 return;
             int assignmentOffset = 95106+CheckSubscript(paAssignmentIndex-1, 2000)*19;
             // On a match, paCodeIndex is left at the one-based position of the code. Running past
