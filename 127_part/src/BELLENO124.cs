@@ -205,11 +205,11 @@ public partial class BELLENO124: MicroFocus.COBOL.Program.IObjectControl
 			_MF_WCIPTR = _MF_CIPTR_6;
 		}
 		MicroFocus.COBOL.FileHandler.MFFH _MF_local  = (MicroFocus.COBOL.FileHandler.MFFH)_MF_WCIPTR;
-		// Block at 29640. Unlike the other handles, no status is copied to 7176 after this call,
-		// so the shared status area keeps the value from the previous call.
+		// Block at 29640. As with the other handles, the status is copied to 7176 after this call.
 		_MF_WSBLOCK[29640 + 68] = 250;
 		_MF_WSBLOCK[29640 + 69] = (byte)_MF_FHPARAM;
 		_MF_local.EXTFH(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 29640 + 68, 2), new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 29640, 216));
+		MicroFocus.COBOL.Program.Helper.MoveStatus(_MF_WSBLOCK, 29640, _MF_WSBLOCK, 7176);
 	}
 	//Instance data for TPSDATA.
 	[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
