@@ -30,6 +30,8 @@ public class BELLENO142 : MicroFocus.COBOL.Program.IObjectControl {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     protected internal MicroFocus.COBOL.Program.IObjectControl _MF_CIPTR_3;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    protected internal MicroFocus.COBOL.Program.IObjectControl _MF_CIPTR_4;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private int _MF_FIRST_TIME_1;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private byte[] _MF_WSBLOCK;
@@ -98,6 +100,17 @@ public class BELLENO142 : MicroFocus.COBOL.Program.IObjectControl {
                 _MF_WSBLOCK[640 + 68] = 250;
                 _MF_WSBLOCK[640 + 69] = 128;
                 fileHandler.EXTFH(((MicroFocus.COBOL.Program.Reference)(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 640 + 68, 2))), ((MicroFocus.COBOL.Program.Reference)(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 640, 216))));
+            }
+            if (128 > _MF_WSBLOCK[856 + 7]) {
+                MicroFocus.COBOL.Program.IObjectControl handlerControl = _MF_CIPTR_4;
+                if (handlerControl == null) {
+                    _MF_CIPTR_4 = (MicroFocus.COBOL.Program.IObjectControl)MicroFocus.COBOL.Program.Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                    handlerControl = _MF_CIPTR_4;
+                }
+                MicroFocus.COBOL.FileHandler.MFFH fileHandler = (MicroFocus.COBOL.FileHandler.MFFH)handlerControl;
+                _MF_WSBLOCK[856 + 68] = 250;
+                _MF_WSBLOCK[856 + 69] = 128;
+                fileHandler.EXTFH(((MicroFocus.COBOL.Program.Reference)(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 856 + 68, 2))), ((MicroFocus.COBOL.Program.Reference)(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 856, 216))));
             }
             // Clearing this marks the module as not yet initialised, so a second cancel does
             // nothing until it is set again.
