@@ -637,6 +637,7 @@ public class BELLENO2003 : IObjectControl {
                 ws[9672] = 82;
                 ws[9752] = 82;
                 ws[9920] = 82;
+                ws[10000] = 82;
                 ws[35576] = 82;
                 ws[66353] = 82;
                 ws[729433] = 82;
