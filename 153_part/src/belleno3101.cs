@@ -100,6 +100,7 @@ public class belleno3101 : MicroFocus.COBOL.Program.IObjectControl
     protected internal MicroFocus.COBOL.Program.IObjectControl _MF_CIPTR_3;
     protected internal MicroFocus.COBOL.Program.IObjectControl _MF_CIPTR_4;
     protected internal MicroFocus.COBOL.Program.IObjectControl _MF_CIPTR_5;
+    protected internal MicroFocus.COBOL.Program.IObjectControl _MF_CIPTR_6;
     private int _MF_FIRST_TIME_1;
     private byte[] _MF_WSBLOCK;
     private static readonly byte[] _MF_LITBLOCK;
@@ -109,8 +110,16 @@ public class belleno3101 : MicroFocus.COBOL.Program.IObjectControl
         // nothing, so files are not sent opcode 128 twice.
         if (_MF_FIRST_TIME_1 != 0)
         {
-            // Only a file whose block byte at offset 7 is below 128 is sent opcode 128. The second
-            // and third blocks are checked here, and the first block is never touched on cancel.
+            // Only a file whose block byte at offset 7 is below 128 is sent opcode 128. All three
+            // blocks are checked here.
+            if (128 > _MF_WSBLOCK[3536864 + 7])
+            {
+                if (_MF_CIPTR_6 == null)
+                    _MF_CIPTR_6 = MicroFocus.COBOL.Program.Control.Load(typeof(MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+                _MF_WSBLOCK[3536864 + 68] = 250;
+                _MF_WSBLOCK[3536864 + 69] = 128;
+                ((MicroFocus.COBOL.FileHandler.MFFH)_MF_CIPTR_6).EXTFH(new Reference(_MF_WSBLOCK, 3536864 + 68, 2), new Reference(_MF_WSBLOCK, 3536864 + 0, 216));
+            }
             if (128 > _MF_WSBLOCK[3537080 + 7])
             {
                 // Cancel uses its own handler slots, so it works even if no ordinary file call
