@@ -159,6 +159,9 @@ public  partial  class BELLENO500
 	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	protected internal MicroFocus.COBOL.Program.IObjectControl _MF_CIPTR_11;
 
+	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	protected internal MicroFocus.COBOL.Program.IObjectControl _MF_CIPTR_12;
+
 	
 	[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	private int _MF_FIRST_TIME_1 = 0;
@@ -473,8 +476,26 @@ public  partial  class BELLENO500
 				(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 49484, 2),
 				new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 49416, 216));
 			}
-			// Checks the control block at 49848. The block at 49632 gets no close here, so it
-			// stays as it is on cancel.
+			// Checks the control block at 49632.
+			if (128 > _MF_WSBLOCK[49639])
+			{
+				MicroFocus.COBOL.FileHandler.MFFH _MF_PTR;
+				MicroFocus.COBOL.Program.IObjectControl _MF_IOC ;
+				_MF_IOC = _MF_CIPTR_12;
+				if ( _MF_IOC == null)
+				{
+					_MF_CIPTR_12 = MicroFocus.COBOL.Program.Control.Load
+						(typeof(global::MicroFocus.COBOL.FileHandler.MFFH).TypeHandle, this);
+					_MF_IOC = _MF_CIPTR_12;
+				}
+				_MF_PTR = (( MicroFocus.COBOL.FileHandler.MFFH) _MF_IOC);
+				_MF_WSBLOCK[49700] = (byte)250;
+				_MF_WSBLOCK[49701] = (byte)128;
+				_MF_PTR.EXTFH
+				(new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 49700, 2),
+				new MicroFocus.COBOL.Program.Reference(_MF_WSBLOCK, 49632, 216));
+			}
+			// Checks the control block at 49848.
 			if (128 > _MF_WSBLOCK[49855])
 			{
 				MicroFocus.COBOL.FileHandler.MFFH _MF_PTR;
