@@ -291,8 +291,9 @@ namespace GALDERIO
                         this.hotFieldNumber = (global::System.UInt16)(1006U);
                         // Hot_1006 hands back the values and hides the form as soon as the user
                         // leaves the ZIP field. Because of this, attention, phone, fax and notes
-                        // (fields 7 to 12) are reached only by clicking on them, not through this
-                        // key sequence.
+                        // (fields 7 to 12) are reached only when the caller starts the form at one
+                        // of them (ActiveField), not through this key sequence; a click keeps the
+                        // active field.
                         this.Hot_1006();
                         break;
                 
