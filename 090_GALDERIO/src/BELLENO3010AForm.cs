@@ -68,7 +68,7 @@ namespace GALDERIO
             {
                 // The getter turns the long back into a decimal with two places, so a long of
                 // 12345 reads as 123.45.
-                return BigDecimal.ConvertToDecimal(lib, -2);
+                return BigDecimal.ConvertToDecimal(entrOpeningBalance, -2);
             }
             set
             {
@@ -76,7 +76,7 @@ namespace GALDERIO
                 // digits, so 12345678901234.56 is stored as 678901234.56 (cents 1234567890123456
                 // mod 10^12 = 678901234456 -> wait; truncated to 12 digits of cents,
                 // 678901234.56).
-                lib = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                entrOpeningBalance = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -84,11 +84,11 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(lic, -2);
+                return BigDecimal.ConvertToDecimal(calcOpeningBalance, -2);
             }
             set
             {
-                lic = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                calcOpeningBalance = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -96,11 +96,11 @@ namespace GALDERIO
         {
             get
             {
-                return lid;
+                return entrDepositNumber;
             }
             set
             {
-                lid = value;
+                entrDepositNumber = value;
             }
         }
 
@@ -108,11 +108,11 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(lie, -2);
+                return BigDecimal.ConvertToDecimal(entrDepositAmount, -2);
             }
             set
             {
-                lie = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                entrDepositAmount = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -120,11 +120,11 @@ namespace GALDERIO
         {
             get
             {
-                return lif;
+                return calcDepositNumber;
             }
             set
             {
-                lif = value;
+                calcDepositNumber = value;
             }
         }
 
@@ -132,11 +132,11 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(lig, -2);
+                return BigDecimal.ConvertToDecimal(calcDepositAmount, -2);
             }
             set
             {
-                lig = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                calcDepositAmount = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -144,11 +144,11 @@ namespace GALDERIO
         {
             get
             {
-                return lih;
+                return entrCreditNumber;
             }
             set
             {
-                lih = value;
+                entrCreditNumber = value;
             }
         }
 
@@ -156,11 +156,11 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(lii, -2);
+                return BigDecimal.ConvertToDecimal(entrCreditAmount, -2);
             }
             set
             {
-                lii = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                entrCreditAmount = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -168,11 +168,11 @@ namespace GALDERIO
         {
             get
             {
-                return lij;
+                return calcCreditNumber;
             }
             set
             {
-                lij = value;
+                calcCreditNumber = value;
             }
         }
 
@@ -180,11 +180,11 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(lik, -2);
+                return BigDecimal.ConvertToDecimal(calcCreditAmount, -2);
             }
             set
             {
-                lik = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                calcCreditAmount = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -192,11 +192,11 @@ namespace GALDERIO
         {
             get
             {
-                return lil;
+                return entrReconcileNumber;
             }
             set
             {
-                lil = value;
+                entrReconcileNumber = value;
             }
         }
 
@@ -204,11 +204,11 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(lim, -2);
+                return BigDecimal.ConvertToDecimal(entrReconcileAmount, -2);
             }
             set
             {
-                lim = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                entrReconcileAmount = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -216,11 +216,11 @@ namespace GALDERIO
         {
             get
             {
-                return lin;
+                return calcReconcileNumber;
             }
             set
             {
-                lin = value;
+                calcReconcileNumber = value;
             }
         }
 
@@ -228,11 +228,11 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(lio, -2);
+                return BigDecimal.ConvertToDecimal(calcReconcileAmount, -2);
             }
             set
             {
-                lio = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                calcReconcileAmount = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -240,11 +240,11 @@ namespace GALDERIO
         {
             get
             {
-                return lip;
+                return entrDebitNumber;
             }
             set
             {
-                lip = value;
+                entrDebitNumber = value;
             }
         }
 
@@ -252,11 +252,11 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(liq, -2);
+                return BigDecimal.ConvertToDecimal(entrDebitAmount, -2);
             }
             set
             {
-                liq = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                entrDebitAmount = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -264,11 +264,11 @@ namespace GALDERIO
         {
             get
             {
-                return lir;
+                return calcDebitNumber;
             }
             set
             {
-                lir = value;
+                calcDebitNumber = value;
             }
         }
 
@@ -276,11 +276,11 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(lis, -2);
+                return BigDecimal.ConvertToDecimal(calcDebitAmount, -2);
             }
             set
             {
-                lis = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                calcDebitAmount = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -288,11 +288,11 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(lit, -2);
+                return BigDecimal.ConvertToDecimal(entrClosingBalance, -2);
             }
             set
             {
-                lit = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                entrClosingBalance = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -300,11 +300,11 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(liu, -2);
+                return BigDecimal.ConvertToDecimal(calcClosingBalance, -2);
             }
             set
             {
-                liu = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
+                calcClosingBalance = BigDecimal.ConvertDecimalToLong(value, -2) % 1000000000000L;
             }
         }
 
@@ -421,11 +421,11 @@ namespace GALDERIO
         {
             get
             {
-                return liw;
+                return keyPressed;
             }
             set
             {
-                liw = value;
+                keyPressed = value;
             }
         }
 
@@ -433,11 +433,11 @@ namespace GALDERIO
         {
             get
             {
-                return lix;
+                return programId;
             }
             set
             {
-                lix = value;
+                programId = value;
             }
         }
 
@@ -445,11 +445,11 @@ namespace GALDERIO
         {
             get
             {
-                return liy;
+                return formLeft;
             }
             set
             {
-                liy = value;
+                formLeft = value;
             }
         }
 
@@ -457,11 +457,11 @@ namespace GALDERIO
         {
             get
             {
-                return liz;
+                return formTop;
             }
             set
             {
-                liz = value;
+                formTop = value;
             }
         }
 
@@ -507,55 +507,55 @@ namespace GALDERIO
         #endregion Region_BELLENO3010A_INIT
         #region Region_BELLENO3010A_MF_CONV_FIELDS
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long lib;
+        private long entrOpeningBalance;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long lic;
+        private long calcOpeningBalance;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private ushort lid;
+        private ushort entrDepositNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long lie;
+        private long entrDepositAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private ushort lif;
+        private ushort calcDepositNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long lig;
+        private long calcDepositAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private ushort lih;
+        private ushort entrCreditNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long lii;
+        private long entrCreditAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private ushort lij;
+        private ushort calcCreditNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long lik;
+        private long calcCreditAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private ushort lil;
+        private ushort entrReconcileNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long lim;
+        private long entrReconcileAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private ushort lin;
+        private ushort calcReconcileNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long lio;
+        private long calcReconcileAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private ushort lip;
+        private ushort entrDebitNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long liq;
+        private long entrDebitAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private ushort lir;
+        private ushort calcDebitNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long lis;
+        private long calcDebitAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long lit;
+        private long entrClosingBalance;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long liu;
+        private long calcClosingBalance;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private ushort liv;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string liw;
+        private string keyPressed;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string lix;
+        private string programId;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private int liy;
+        private int formLeft;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private int liz;
+        private int formTop;
         #endregion Region_BELLENO3010A_MF_CONV_FIELDS
         #region Region_BELLENO3010A_BUILD_DISPLAY_FIELDS
         #endregion Region_BELLENO3010A_BUILD_DISPLAY_FIELDS
@@ -569,169 +569,169 @@ namespace GALDERIO
         {
             #region USER_LOAD_CODE
             #endregion USER_LOAD_CODE
-            // lix is set to the fixed screen id each time the form loads, which overwrites
+            // programId is set to the fixed screen id each time the form loads, which overwrites
             // anything assigned through uyc beforehand.
-            lix = "BELLENO3010A";
+            programId = "BELLENO3010A";
             this.StartPosition = FormStartPosition.Manual;
-            // liy and liz, set through uyd and uye, give the screen position. They must be
+            // formLeft and formTop, set through uyd and uye, give the screen position. They must be
             // assigned before the form loads, or the form opens at (0,0).
-            this.Location = new System.Drawing.Point(liy, liz);
+            this.Location = new System.Drawing.Point(formLeft, formTop);
             // The form is shown at 1x1 pixels before being given its real size (1205x795). This
             // makes the window exist at the position set above before it grows to full size.
             // Setting the full size first would change the order in which the window appears, so
             // the two assignments and the Show call must stay in this order.
             this.Width = 1; this.Height = 1; this.Show(); this.Width = 1205; this.Height = 795;
-            // liw is cleared so that a value left from an earlier showing is not read back. Only
+            // keyPressed is cleared so that a value left from an earlier showing is not read back. Only
             // Key_Up and Form_Closing set it again.
-            liw = null;
-            this.ljc.Text = null;
-            this.ljd.Text = null;
-            this.ljb.Text = null;
-            this.lje.Text = null;
-            this.ljg.Text = null;
-            this.ljf.Text = null;
-            this.ljk.Text = null;
-            this.ljj.Text = null;
-            this.lji.Text = null;
-            this.ljh.Text = null;
-            this.ljo.Text = null;
-            this.ljn.Text = null;
-            this.ljm.Text = null;
-            this.ljl.Text = null;
-            this.ljs.Text = null;
-            this.ljr.Text = null;
-            this.ljq.Text = null;
-            this.ljp.Text = null;
-            this.lju.Text = null;
-            this.ljt.Text = null;
-            this.ljv.Text = null;
-            this.ljw.Text = null;
-            this.ljy.Text = null;
-            this.ljx.Text = null;
-            this.lka.Text = null;
-            this.ljz.Text = null;
+            keyPressed = null;
+            this.lblEntrOpeningBalance.Text = null;
+            this.lblCalcOpeningBalance.Text = null;
+            this.lblEntrDepositNumber.Text = null;
+            this.lblEntrDepositAmount.Text = null;
+            this.lblCalcDepositNumber.Text = null;
+            this.lblCalcDepositAmount.Text = null;
+            this.lblEntrCreditNumber.Text = null;
+            this.lblEntrCreditAmount.Text = null;
+            this.lblCalcCreditNumber.Text = null;
+            this.lblCalcCreditAmount.Text = null;
+            this.lblEntrReconcileNumber.Text = null;
+            this.lblEntrReconcileAmount.Text = null;
+            this.lblCalcReconcileNumber.Text = null;
+            this.lblCalcReconcileAmount.Text = null;
+            this.lblEntrDebitNumber.Text = null;
+            this.lblEntrDebitAmount.Text = null;
+            this.lblCalcDebitNumber.Text = null;
+            this.lblCalcDebitAmount.Text = null;
+            this.lblEntrClosingBalance.Text = null;
+            this.lblCalcClosingBalance.Text = null;
+            this.lblRecoveryOption01.Text = null;
+            this.lblRecoveryOption02.Text = null;
+            this.lblRecoveryOption03.Text = null;
+            this.lblRecoveryOption04.Text = null;
+            this.lblRecoveryOption05.Text = null;
+            this.lblRecoveryOption06.Text = null;
             // The menu line takes the 90 bytes at offset 320, the same bytes read and written by
             // uyf. uyf must be set before the form loads for this line to show.
-            this.lja.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 320, 90, this);
+            this.lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 320, 90, this);
             // Each amount field holds cents as a long, so zero means nothing to show and the label
             // stays blank. The label is not filled with "0.00". The comparison is against zero
             // times 100, which is still zero.
-            if (lib != 0 * (decimal)(100L))
+            if (entrOpeningBalance != 0 * (decimal)(100L))
             {
                 // The shared 17-byte edit area at offset 288 is first filled from zero, then from
                 // the real value. All amount labels use this same area, so each label must copy it
                 // out before the next amount is edited into it.
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(lib, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                Edited.Store64bitNumericEdited(entrOpeningBalance, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
                 // The text is copied out right away, because the next nonzero amount overwrites
                 // the same 17 bytes.
-                this.ljc.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                this.lblEntrOpeningBalance.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
-            if (lic != 0 * (decimal)(100L))
+            if (calcOpeningBalance != 0 * (decimal)(100L))
             {
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(lic, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                this.ljd.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                Edited.Store64bitNumericEdited(calcOpeningBalance, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.lblCalcOpeningBalance.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
             // Count fields are unsigned shorts shown with plain ToString, with no editing mask. A
             // count of zero leaves its label blank, in the same way as a zero amount.
-            if (lid != 0)
-            { this.ljb.Text = lid.ToString(); };
-            if (lie != 0 * (decimal)(100L))
+            if (entrDepositNumber != 0)
+            { this.lblEntrDepositNumber.Text = entrDepositNumber.ToString(); };
+            if (entrDepositAmount != 0 * (decimal)(100L))
             {
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(lie, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                this.lje.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                Edited.Store64bitNumericEdited(entrDepositAmount, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.lblEntrDepositAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
-            if (lif != 0)
-            { this.ljg.Text = lif.ToString(); };
-            if (lig != 0 * (decimal)(100L))
+            if (calcDepositNumber != 0)
+            { this.lblCalcDepositNumber.Text = calcDepositNumber.ToString(); };
+            if (calcDepositAmount != 0 * (decimal)(100L))
             {
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(lig, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                this.ljf.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                Edited.Store64bitNumericEdited(calcDepositAmount, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.lblCalcDepositAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
-            if (lih != 0)
-            { this.ljk.Text = lih.ToString(); };
-            if (lii != 0 * (decimal)(100L))
+            if (entrCreditNumber != 0)
+            { this.lblEntrCreditNumber.Text = entrCreditNumber.ToString(); };
+            if (entrCreditAmount != 0 * (decimal)(100L))
             {
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(lii, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                this.ljj.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                Edited.Store64bitNumericEdited(entrCreditAmount, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.lblEntrCreditAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
-            if (lij != 0)
-            { this.lji.Text = lij.ToString(); };
-            if (lik != 0 * (decimal)(100L))
+            if (calcCreditNumber != 0)
+            { this.lblCalcCreditNumber.Text = calcCreditNumber.ToString(); };
+            if (calcCreditAmount != 0 * (decimal)(100L))
             {
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(lik, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                this.ljh.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                Edited.Store64bitNumericEdited(calcCreditAmount, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.lblCalcCreditAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
-            if (lil != 0)
-            { this.ljo.Text = lil.ToString(); };
-            if (lim != 0 * (decimal)(100L))
+            if (entrReconcileNumber != 0)
+            { this.lblEntrReconcileNumber.Text = entrReconcileNumber.ToString(); };
+            if (entrReconcileAmount != 0 * (decimal)(100L))
             {
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(lim, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                this.ljn.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                Edited.Store64bitNumericEdited(entrReconcileAmount, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.lblEntrReconcileAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
-            if (lin != 0)
-            { this.ljm.Text = lin.ToString(); };
-            if (lio != 0 * (decimal)(100L))
+            if (calcReconcileNumber != 0)
+            { this.lblCalcReconcileNumber.Text = calcReconcileNumber.ToString(); };
+            if (calcReconcileAmount != 0 * (decimal)(100L))
             {
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(lio, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                this.ljl.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                Edited.Store64bitNumericEdited(calcReconcileAmount, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.lblCalcReconcileAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
-            if (lip != 0)
-            { this.ljs.Text = lip.ToString(); };
-            if (liq != 0 * (decimal)(100L))
+            if (entrDebitNumber != 0)
+            { this.lblEntrDebitNumber.Text = entrDebitNumber.ToString(); };
+            if (entrDebitAmount != 0 * (decimal)(100L))
             {
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(liq, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                this.ljr.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                Edited.Store64bitNumericEdited(entrDebitAmount, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.lblEntrDebitAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
-            if (lir != 0)
-            { this.ljq.Text = lir.ToString(); };
-            if (lis != 0 * (decimal)(100L))
+            if (calcDebitNumber != 0)
+            { this.lblCalcDebitNumber.Text = calcDebitNumber.ToString(); };
+            if (calcDebitAmount != 0 * (decimal)(100L))
             {
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(lis, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                this.ljp.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                Edited.Store64bitNumericEdited(calcDebitAmount, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.lblCalcDebitAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
-            if (lit != 0 * (decimal)(100L))
+            if (entrClosingBalance != 0 * (decimal)(100L))
             {
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(lit, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                this.lju.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                Edited.Store64bitNumericEdited(entrClosingBalance, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.lblEntrClosingBalance.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
-            if (liu != 0 * (decimal)(100L))
+            if (calcClosingBalance != 0 * (decimal)(100L))
             {
                 Edited.Store64bitNumericEdited(0L, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                Edited.Store64bitNumericEdited(liu, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
-                this.ljt.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
+                Edited.Store64bitNumericEdited(calcClosingBalance, _MF_OSBLOCK, 288, 17, _MF_LITBLOCK, 0, 2058, _MF_LITBLOCK, 10);
+                this.lblCalcClosingBalance.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 288, 17, this);
             }
             // A recovery line is shown only when its 46 bytes are not all the one repeated
             // character from the literal block. A line that is all that character keeps the null
             // text set above. The six lines sit 48 bytes apart, at offsets 0, 48, 96, 144, 192 and
             // 240.
             if (Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 0, _MF_LITBLOCK, 13, 46, 1) != 0)
-                this.ljv.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 0, 46, this);
+                this.lblRecoveryOption01.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 0, 46, this);
             if (Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 48, _MF_LITBLOCK, 13, 46, 1) != 0)
-                this.ljw.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 48, 46, this);
-            // The third line (offset 96) goes to ljy and the fourth (offset 144) to ljx. This
-            // matches the designer, where ljy is placed at y=612 and ljx at y=639, so the label
-            // names are not in screen order.
+                this.lblRecoveryOption02.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 48, 46, this);
+            // The third line (offset 96) goes to lblRecoveryOption03 and the fourth (offset 144) to lblRecoveryOption04. This
+            // matches the designer, where lblRecoveryOption03 is placed at y=612 and lblRecoveryOption04 at y=639, so the label
+            // names and the screen order agree.
             if (Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 96, _MF_LITBLOCK, 13, 46, 1) != 0)
-                this.ljy.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 96, 46, this);
+                this.lblRecoveryOption03.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 96, 46, this);
             if (Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 144, _MF_LITBLOCK, 13, 46, 1) != 0)
-                this.ljx.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 144, 46, this);
-            // The fifth line (offset 192) goes to lka and the sixth (offset 240) to ljz. This
+                this.lblRecoveryOption04.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 144, 46, this);
+            // The fifth line (offset 192) goes to lblRecoveryOption05 and the sixth (offset 240) to lblRecoveryOption06. This
             // matches their positions at y=666 and y=693.
             if (Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 192, _MF_LITBLOCK, 13, 46, 1) != 0)
-                this.lka.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 192, 46, this);
+                this.lblRecoveryOption05.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 192, 46, this);
             if (Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 240, _MF_LITBLOCK, 13, 46, 1) != 0)
-                this.ljz.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 240, 46, this);
+                this.lblRecoveryOption06.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 240, 46, this);
             #region CUSTOM_INIT_USER_CODE
             #endregion CUSTOM_INIT_USER_CODE
         }
@@ -752,12 +752,12 @@ namespace GALDERIO
                 // remain for the caller to read through uyb.
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
-                    liw = "Enter Key";
+                    keyPressed = "Enter Key";
             this.Hide();
                 }
                 else if (e.KeyCode == System.Windows.Forms.Keys.End)
                 {
-                    liw = "End Key";
+                    keyPressed = "End Key";
             this.Hide();
                 }
                 else
@@ -777,10 +777,10 @@ namespace GALDERIO
             try
             {
                 // When the user closes the window it counts as the End key. Closes for other
-                // reasons, such as a shutdown, leave liw as it was, which is null if no key was
+                // reasons, such as a shutdown, leave keyPressed as it was, which is null if no key was
                 // pressed.
                 if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing)
-                    liw = "End Key";
+                    keyPressed = "End Key";
             }
             finally
             {
@@ -793,7 +793,7 @@ namespace GALDERIO
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Windows.Forms.Label label20;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label lja;
+        private System.Windows.Forms.Label lblMenuLine;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Windows.Forms.Label label10;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -803,7 +803,7 @@ namespace GALDERIO
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Windows.Forms.Label label4;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljb;
+        private System.Windows.Forms.Label lblEntrDepositNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Windows.Forms.Label label7;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -835,55 +835,55 @@ namespace GALDERIO
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Windows.Forms.Label label51;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljc;
+        private System.Windows.Forms.Label lblEntrOpeningBalance;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljd;
+        private System.Windows.Forms.Label lblCalcOpeningBalance;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label lje;
+        private System.Windows.Forms.Label lblEntrDepositAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljf;
+        private System.Windows.Forms.Label lblCalcDepositAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljg;
+        private System.Windows.Forms.Label lblCalcDepositNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljh;
+        private System.Windows.Forms.Label lblCalcCreditAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label lji;
+        private System.Windows.Forms.Label lblCalcCreditNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljj;
+        private System.Windows.Forms.Label lblEntrCreditAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljk;
+        private System.Windows.Forms.Label lblEntrCreditNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljl;
+        private System.Windows.Forms.Label lblCalcReconcileAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljm;
+        private System.Windows.Forms.Label lblCalcReconcileNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljn;
+        private System.Windows.Forms.Label lblEntrReconcileAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljo;
+        private System.Windows.Forms.Label lblEntrReconcileNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljp;
+        private System.Windows.Forms.Label lblCalcDebitAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljq;
+        private System.Windows.Forms.Label lblCalcDebitNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljr;
+        private System.Windows.Forms.Label lblEntrDebitAmount;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljs;
+        private System.Windows.Forms.Label lblEntrDebitNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljt;
+        private System.Windows.Forms.Label lblCalcClosingBalance;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label lju;
+        private System.Windows.Forms.Label lblEntrClosingBalance;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljv;
+        private System.Windows.Forms.Label lblRecoveryOption01;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljw;
+        private System.Windows.Forms.Label lblRecoveryOption02;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljx;
+        private System.Windows.Forms.Label lblRecoveryOption04;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljy;
+        private System.Windows.Forms.Label lblRecoveryOption03;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label ljz;
+        private System.Windows.Forms.Label lblRecoveryOption06;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Windows.Forms.Label lka;
+        private System.Windows.Forms.Label lblRecoveryOption05;
         [MicroFocus.COBOL.Info.DebugNameID("00002A0C")]
         [MicroFocus.COBOL.Info.DebugIDYFile(@"C:\Mifocus1WF\quamevo2\obj\Debug\GALDERIO.GALDERIO_BELLENO3010AForm_1.idy")]
         protected override void Dispose(Boolean disposing)

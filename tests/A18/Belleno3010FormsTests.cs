@@ -12,9 +12,9 @@ public class Belleno3010FormsTests
             form.uwz = 1234.56m;
             form.uxt = "CHECKS NOT CLEARED";
             form.Show();
-            Assert.Equal("        $1,234.56", A20Forms.Text(form, "ljc"));
-            Assert.Equal("CHECKS NOT CLEARED", A20Forms.Text(form, "ljv").TrimEnd());
-            Assert.Equal("", A20Forms.Text(form, "ljw"));
+            Assert.Equal("        $1,234.56", A20Forms.Text(form, "lblEntrOpeningBalance"));
+            Assert.Equal("CHECKS NOT CLEARED", A20Forms.Text(form, "lblRecoveryOption01").TrimEnd());
+            Assert.Equal("", A20Forms.Text(form, "lblRecoveryOption02"));
             A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.uyb);
         }
