@@ -8,57 +8,57 @@ namespace GALDERIO
 	public partial class BELLENO3010WForm : global::System.Windows.Forms.Form, global::MicroFocus.COBOL.Program.IObjectControl
 	{
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.UInt64 loj;
+		private global::System.UInt64 accountNumber;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.Int64 lok;
+		private global::System.Int64 openingBalance;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.Int64 lol;
+		private global::System.Int64 closingBalance;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.UInt16 lom;
+		private global::System.UInt16 depositNumber;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.Int64 lon;
+		private global::System.Int64 depositAmount;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.UInt16 loo;
+		private global::System.UInt16 creditNumber;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.Int64 lop;
+		private global::System.Int64 creditAmount;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.UInt16 loq;
+		private global::System.UInt16 checkNumber;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.Int64 lor;
+		private global::System.Int64 checkAmount;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.UInt16 los;
+		private global::System.UInt16 debitNumber;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.Int64 lot;
+		private global::System.Int64 debitAmount;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.Int64 lou;
+		private global::System.Int64 closingCalcs;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.Int64 lov;
+		private global::System.Int64 closingDiffer;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private global::System.Byte low;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.String lox;
+		private global::System.String keyPressed;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.String loy;
+		private global::System.String programId;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.Int32 loz;
+		private global::System.Int32 formLeft;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private global::System.Int32 lpa;
+		private global::System.Int32 formTop;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private global::MicroFocus.COBOL.Program.ObjectControl _MF_control;
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static global::System.Byte[] _MF_LITBLOCK;
         private global::System.Windows.Forms.Label label4;
-        private global::System.Windows.Forms.Label lpb;
+        private global::System.Windows.Forms.Label lblBankName;
         private global::System.Windows.Forms.Label label22;
         private global::System.Windows.Forms.Label label19;
-        private global::System.Windows.Forms.Label lpc;
+        private global::System.Windows.Forms.Label lblMenuLine;
         private global::System.Windows.Forms.Label label20;
         private global::System.Windows.Forms.Label label1;
         private global::System.Windows.Forms.Label label2;
-        private global::System.Windows.Forms.Label lpd;
-        private global::System.Windows.Forms.Label lpe;
-        private global::System.Windows.Forms.Label lpf;
-        private global::System.Windows.Forms.Label lpg;
+        private global::System.Windows.Forms.Label lblClntLastName;
+        private global::System.Windows.Forms.Label lblClntFrstName;
+        private global::System.Windows.Forms.Label lblClntAcctNo;
+        private global::System.Windows.Forms.Label lblClntMddlInit;
         private global::System.Windows.Forms.Label label15;
         private global::System.Windows.Forms.Label label3;
         private global::System.Windows.Forms.Label label5;
@@ -67,7 +67,7 @@ namespace GALDERIO
         private global::System.Windows.Forms.Label label7;
         private global::System.Windows.Forms.Label label10;
         private global::System.Windows.Forms.Label label13;
-        private global::System.Windows.Forms.Label lph;
+        private global::System.Windows.Forms.Label lblDepositNumber;
         private global::System.Windows.Forms.Label label21;
         private global::System.Windows.Forms.Label label23;
         private global::System.Windows.Forms.Label label25;
@@ -75,23 +75,23 @@ namespace GALDERIO
         private global::System.Windows.Forms.Label label29;
         private global::System.Windows.Forms.Label label30;
         private global::System.Windows.Forms.Label label31;
-        private global::System.Windows.Forms.Label lpi;
+        private global::System.Windows.Forms.Label lblDebitAmount;
         private global::System.Windows.Forms.Label label27;
-        private global::System.Windows.Forms.Label lpj;
-        private global::System.Windows.Forms.Label lpk;
+        private global::System.Windows.Forms.Label lblDebitNumber;
+        private global::System.Windows.Forms.Label lblCheckAmount;
         private global::System.Windows.Forms.Label label24;
-        private global::System.Windows.Forms.Label lpl;
-        private global::System.Windows.Forms.Label lpm;
+        private global::System.Windows.Forms.Label lblCheckNumber;
+        private global::System.Windows.Forms.Label lblCreditAmount;
         private global::System.Windows.Forms.Label label18;
-        private global::System.Windows.Forms.Label lpn;
+        private global::System.Windows.Forms.Label lblCreditNumber;
         private global::System.Windows.Forms.Label label14;
         private global::System.Windows.Forms.Label label17;
         private global::System.Windows.Forms.Label label16;
-        private global::System.Windows.Forms.Label lpo;
-        private global::System.Windows.Forms.Label lpp;
-        private global::System.Windows.Forms.Label lpq;
-        private global::System.Windows.Forms.Label lpr;
-        private global::System.Windows.Forms.Label lps;
+        private global::System.Windows.Forms.Label lblClosingCalcs;
+        private global::System.Windows.Forms.Label lblOpeningBalance;
+        private global::System.Windows.Forms.Label lblClosingBalance;
+        private global::System.Windows.Forms.Label lblDepositAmount;
+        private global::System.Windows.Forms.Label lblClosingDiffer;
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -140,9 +140,9 @@ namespace GALDERIO
 		
 		/// <summary>
 		/// Return and End both hide the form rather than close it, so the instance and its values
-		/// stay usable. The key pressed is left in lox, which callers read through vbg, to choose
+		/// stay usable. The key pressed is left in keyPressed, which callers read through vbg, to choose
 		/// between going back to deposit entry and going back a panel. Any other key is ignored and
-		/// leaves lox as it was.
+		/// leaves keyPressed as it was.
 		/// </summary>
 		[global::MicroFocus.COBOL.Info.DebugNameID("00002BA4")]
 		private void Key_Up(global::System.Object sender, global::System.Windows.Forms.KeyEventArgs e)
@@ -155,13 +155,13 @@ namespace GALDERIO
 				
 				if(e.KeyCode == global::System.Windows.Forms.Keys.Return)
 				{
-					this.lox = "Enter Key";
+					this.keyPressed = "Enter Key";
 					this.Hide();
 				}
 				else
 					if(e.KeyCode == global::System.Windows.Forms.Keys.End)
 				{
-					this.lox = "End Key";
+					this.keyPressed = "End Key";
 					this.Hide();
 				}
 				else
@@ -176,7 +176,7 @@ namespace GALDERIO
 		
 		/// <summary>
 		/// Only a user close (for example the title-bar X) is mapped to "End Key", so it is handled
-		/// like pressing End. The close is not cancelled. For other close reasons lox keeps
+		/// like pressing End. The close is not cancelled. For other close reasons keyPressed keeps
 		/// whatever it held before.
 		/// </summary>
 		[global::MicroFocus.COBOL.Info.DebugNameID("0000389A")]
@@ -189,7 +189,7 @@ namespace GALDERIO
 				_MF_baseEntry = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
 				
 				if(e.CloseReason == global::System.Windows.Forms.CloseReason.UserClosing)
-					this.lox = "End Key";
+					this.keyPressed = "End Key";
 			}
 			finally
 			{
@@ -198,18 +198,18 @@ namespace GALDERIO
 		}
 		
 		/// <summary>
-		/// Plain pass-through to loj, with no range or scaling applied. vau, vaw, vay, vba, vbf,
+		/// Plain pass-through to accountNumber, with no range or scaling applied. vau, vaw, vay, vba, vbf,
 		/// vbh, vbi and vbj are likewise direct field accessors.
 		/// </summary>
 		public virtual global::System.UInt64 vam
         {
 		    get
 		    {
-    		    return loj;
+    		    return accountNumber;
     	    }
     	    set 
     	    {
-                loj = value;
+                accountNumber = value;
             }
         }
 		
@@ -280,7 +280,7 @@ namespace GALDERIO
         }
 		
 		/// <summary>
-		/// Decimal view over lok in hundredths. The getter reverses the setter's scaling, so a
+		/// Decimal view over openingBalance in hundredths. The getter reverses the setter's scaling, so a
 		/// value round-trips unchanged only while it fits in 12 integer digits and 2 decimals. vat,
 		/// vav, vax, vaz, vbb, vbc and vbd follow the same rule over their own fields.
 		/// </summary>
@@ -288,7 +288,7 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(lok, (System.Int32)(-2));
+    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(openingBalance, (System.Int32)(-2));
     	    }
     	    set 
     	    {
@@ -297,7 +297,7 @@ namespace GALDERIO
                 // point and 2 after; larger amounts silently lose their high digits instead of
                 // raising an error. C# % keeps the dividend's sign, so negative amounts stay
                 // negative.
-                lok = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
+                openingBalance = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
             }
         }
 		
@@ -305,11 +305,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(lol, (System.Int32)(-2));
+    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(closingBalance, (System.Int32)(-2));
     	    }
     	    set 
     	    {
-                lol = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
+                closingBalance = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
             }
         }
 		
@@ -317,11 +317,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return lom;
+    		    return depositNumber;
     	    }
     	    set 
     	    {
-                lom = value;
+                depositNumber = value;
             }
         }
 		
@@ -329,11 +329,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(lon, (System.Int32)(-2));
+    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(depositAmount, (System.Int32)(-2));
     	    }
     	    set 
     	    {
-                lon = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
+                depositAmount = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
             }
         }
 		
@@ -341,11 +341,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return loo;
+    		    return creditNumber;
     	    }
     	    set 
     	    {
-                loo = value;
+                creditNumber = value;
             }
         }
 		
@@ -353,11 +353,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(lop, (System.Int32)(-2));
+    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(creditAmount, (System.Int32)(-2));
     	    }
     	    set 
     	    {
-                lop = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
+                creditAmount = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
             }
         }
 		
@@ -365,11 +365,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return loq;
+    		    return checkNumber;
     	    }
     	    set 
     	    {
-                loq = value;
+                checkNumber = value;
             }
         }
 		
@@ -377,11 +377,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(lor, (System.Int32)(-2));
+    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(checkAmount, (System.Int32)(-2));
     	    }
     	    set 
     	    {
-                lor = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
+                checkAmount = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
             }
         }
 		
@@ -389,11 +389,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return los;
+    		    return debitNumber;
     	    }
     	    set 
     	    {
-                los = value;
+                debitNumber = value;
             }
         }
 		
@@ -401,11 +401,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(lot, (System.Int32)(-2));
+    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(debitAmount, (System.Int32)(-2));
     	    }
     	    set 
     	    {
-                lot = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
+                debitAmount = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
             }
         }
 		
@@ -413,11 +413,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(lou, (System.Int32)(-2));
+    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(closingCalcs, (System.Int32)(-2));
     	    }
     	    set 
     	    {
-                lou = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
+                closingCalcs = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
             }
         }
 		
@@ -425,11 +425,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(lov, (System.Int32)(-2));
+    		    return global::MicroFocus.COBOL.Program.BigDecimal.ConvertToDecimal(closingDiffer, (System.Int32)(-2));
     	    }
     	    set 
     	    {
-                lov = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
+                closingDiffer = global::MicroFocus.COBOL.Program.BigDecimal.ConvertDecimalToLong(value, (System.Int32)(-2)) % 100000000000000L;
             }
         }
 		
@@ -469,11 +469,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return lox;
+    		    return keyPressed;
     	    }
     	    set 
     	    {
-                lox = value;
+                keyPressed = value;
             }
         }
 		
@@ -481,11 +481,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return loy;
+    		    return programId;
     	    }
     	    set 
     	    {
-                loy = value;
+                programId = value;
             }
         }
 		
@@ -493,11 +493,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return loz;
+    		    return formLeft;
     	    }
     	    set 
     	    {
-                loz = value;
+                formLeft = value;
             }
         }
 		
@@ -505,11 +505,11 @@ namespace GALDERIO
         {
 		    get
 		    {
-    		    return lpa;
+    		    return formTop;
     	    }
     	    set 
     	    {
-                lpa = value;
+                formTop = value;
             }
         }
 		
@@ -559,28 +559,28 @@ namespace GALDERIO
 			try
 			{
 				_MF_baseEntry = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
-				this.loy = "BELLENO3010W";
+				this.programId = "BELLENO3010W";
 				this.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
-				this.Location = new global::System.Drawing.Point(this.loz, this.lpa);
-				this.lox = null;
-				this.lpd.Text = this.van;
-				this.lpe.Text = this.vao;
-				this.lpg.Text = this.vap;
-				this.lpf.Text = this.loj.ToString();
-				this.lpb.Text = this.vaq;
-				this.lpc.Text = this.vbk;
-				this.lpp.Text = this.vas.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
-				this.lpq.Text = this.vat.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
-				this.lph.Text = this.lom.ToString();
-				this.lpr.Text = this.vav.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
-				this.lpn.Text = this.loo.ToString();
-				this.lpm.Text = this.vax.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
-				this.lpl.Text = this.loq.ToString();
-				this.lpk.Text = this.vaz.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
-				this.lpj.Text = this.los.ToString();
-				this.lpi.Text = this.vbb.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
-				this.lpo.Text = this.vbc.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
-				this.lps.Text = this.vbd.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+				this.Location = new global::System.Drawing.Point(this.formLeft, this.formTop);
+				this.keyPressed = null;
+				this.lblClntLastName.Text = this.van;
+				this.lblClntFrstName.Text = this.vao;
+				this.lblClntMddlInit.Text = this.vap;
+				this.lblClntAcctNo.Text = this.accountNumber.ToString();
+				this.lblBankName.Text = this.vaq;
+				this.lblMenuLine.Text = this.vbk;
+				this.lblOpeningBalance.Text = this.vas.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+				this.lblClosingBalance.Text = this.vat.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+				this.lblDepositNumber.Text = this.depositNumber.ToString();
+				this.lblDepositAmount.Text = this.vav.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+				this.lblCreditNumber.Text = this.creditNumber.ToString();
+				this.lblCreditAmount.Text = this.vax.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+				this.lblCheckNumber.Text = this.checkNumber.ToString();
+				this.lblCheckAmount.Text = this.vaz.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+				this.lblDebitNumber.Text = this.debitNumber.ToString();
+				this.lblDebitAmount.Text = this.vbb.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+				this.lblClosingCalcs.Text = this.vbc.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
+				this.lblClosingDiffer.Text = this.vbd.ToString("$#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
 			}
 			finally
 			{
@@ -604,47 +604,47 @@ namespace GALDERIO
 			{
 				_MF_baseEntry = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
 				this.label4 = new global::System.Windows.Forms.Label();
-				this.lpb = new global::System.Windows.Forms.Label();
+				this.lblBankName = new global::System.Windows.Forms.Label();
 				this.label22 = new global::System.Windows.Forms.Label();
 				this.label19 = new global::System.Windows.Forms.Label();
-				this.lpc = new global::System.Windows.Forms.Label();
+				this.lblMenuLine = new global::System.Windows.Forms.Label();
 				this.label20 = new global::System.Windows.Forms.Label();
 				this.label1 = new global::System.Windows.Forms.Label();
 				this.label2 = new global::System.Windows.Forms.Label();
-				this.lpd = new global::System.Windows.Forms.Label();
-				this.lpe = new global::System.Windows.Forms.Label();
-				this.lpf = new global::System.Windows.Forms.Label();
-				this.lpg = new global::System.Windows.Forms.Label();
+				this.lblClntLastName = new global::System.Windows.Forms.Label();
+				this.lblClntFrstName = new global::System.Windows.Forms.Label();
+				this.lblClntAcctNo = new global::System.Windows.Forms.Label();
+				this.lblClntMddlInit = new global::System.Windows.Forms.Label();
 				this.label15 = new global::System.Windows.Forms.Label();
 				this.label3 = new global::System.Windows.Forms.Label();
 				this.label5 = new global::System.Windows.Forms.Label();
 				this.label8 = new global::System.Windows.Forms.Label();
 				this.label6 = new global::System.Windows.Forms.Label();
 				this.label7 = new global::System.Windows.Forms.Label();
-				this.lpp = new global::System.Windows.Forms.Label();
-				this.lpq = new global::System.Windows.Forms.Label();
+				this.lblOpeningBalance = new global::System.Windows.Forms.Label();
+				this.lblClosingBalance = new global::System.Windows.Forms.Label();
 				this.label10 = new global::System.Windows.Forms.Label();
-				this.lpo = new global::System.Windows.Forms.Label();
-				this.lpr = new global::System.Windows.Forms.Label();
+				this.lblClosingCalcs = new global::System.Windows.Forms.Label();
+				this.lblDepositAmount = new global::System.Windows.Forms.Label();
 				this.label13 = new global::System.Windows.Forms.Label();
-				this.lph = new global::System.Windows.Forms.Label();
+				this.lblDepositNumber = new global::System.Windows.Forms.Label();
 				this.label21 = new global::System.Windows.Forms.Label();
 				this.label23 = new global::System.Windows.Forms.Label();
 				this.label25 = new global::System.Windows.Forms.Label();
-				this.lps = new global::System.Windows.Forms.Label();
+				this.lblClosingDiffer = new global::System.Windows.Forms.Label();
 				this.label28 = new global::System.Windows.Forms.Label();
 				this.label29 = new global::System.Windows.Forms.Label();
 				this.label30 = new global::System.Windows.Forms.Label();
 				this.label31 = new global::System.Windows.Forms.Label();
-				this.lpi = new global::System.Windows.Forms.Label();
+				this.lblDebitAmount = new global::System.Windows.Forms.Label();
 				this.label27 = new global::System.Windows.Forms.Label();
-				this.lpj = new global::System.Windows.Forms.Label();
-				this.lpk = new global::System.Windows.Forms.Label();
+				this.lblDebitNumber = new global::System.Windows.Forms.Label();
+				this.lblCheckAmount = new global::System.Windows.Forms.Label();
 				this.label24 = new global::System.Windows.Forms.Label();
-				this.lpl = new global::System.Windows.Forms.Label();
-				this.lpm = new global::System.Windows.Forms.Label();
+				this.lblCheckNumber = new global::System.Windows.Forms.Label();
+				this.lblCreditAmount = new global::System.Windows.Forms.Label();
 				this.label18 = new global::System.Windows.Forms.Label();
-				this.lpn = new global::System.Windows.Forms.Label();
+				this.lblCreditNumber = new global::System.Windows.Forms.Label();
 				this.label14 = new global::System.Windows.Forms.Label();
 				this.label17 = new global::System.Windows.Forms.Label();
 				this.label16 = new global::System.Windows.Forms.Label();
@@ -660,14 +660,14 @@ namespace GALDERIO
 				this.label4.TabIndex = 351;
 				this.label4.Text = "checking account statement, please enter :";
 				// 
-				// lpb
+				// lblBankName
 				// 
-				this.lpb.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpb.ForeColor = global::System.Drawing.Color.White;
-				this.lpb.Location = new global::System.Drawing.Point(71, 105);
-				this.lpb.Name = "lbl-BANK-NAME";
-				this.lpb.Size = new global::System.Drawing.Size(1046, 27);
-				this.lpb.TabIndex = 350;
+				this.lblBankName.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblBankName.ForeColor = global::System.Drawing.Color.White;
+				this.lblBankName.Location = new global::System.Drawing.Point(71, 105);
+				this.lblBankName.Name = "lbl-BANK-NAME";
+				this.lblBankName.Size = new global::System.Drawing.Size(1046, 27);
+				this.lblBankName.TabIndex = 350;
 				// 
 				// label22
 				// 
@@ -685,17 +685,17 @@ namespace GALDERIO
 				this.label19.Size = new global::System.Drawing.Size(5, 724);
 				this.label19.TabIndex = 348;
 				// 
-				// lpc
+				// lblMenuLine
 				// 
-				this.lpc.BackColor = global::System.Drawing.Color.Black;
-				this.lpc.BorderStyle = global::System.Windows.Forms.BorderStyle.Fixed3D;
-				this.lpc.Font = new global::System.Drawing.Font("Lucida Console", 15.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpc.ForeColor = global::System.Drawing.Color.Yellow;
-				this.lpc.Location = new global::System.Drawing.Point(12, 734);
-				this.lpc.Name = "lbl-MENU-LINE";
-				this.lpc.Size = new global::System.Drawing.Size(1216, 24);
-				this.lpc.TabIndex = 347;
-				this.lpc.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
+				this.lblMenuLine.BackColor = global::System.Drawing.Color.Black;
+				this.lblMenuLine.BorderStyle = global::System.Windows.Forms.BorderStyle.Fixed3D;
+				this.lblMenuLine.Font = new global::System.Drawing.Font("Lucida Console", 15.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblMenuLine.ForeColor = global::System.Drawing.Color.Yellow;
+				this.lblMenuLine.Location = new global::System.Drawing.Point(12, 734);
+				this.lblMenuLine.Name = "lbl-MENU-LINE";
+				this.lblMenuLine.Size = new global::System.Drawing.Size(1216, 24);
+				this.lblMenuLine.TabIndex = 347;
+				this.lblMenuLine.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
 				// 
 				// label20
 				// 
@@ -725,45 +725,45 @@ namespace GALDERIO
 				this.label2.TabIndex = 342;
 				this.label2.Text = "Name:";
 				// 
-				// lpd
+				// lblClntLastName
 				// 
-				this.lpd.BackColor = global::System.Drawing.Color.Black;
-				this.lpd.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpd.ForeColor = global::System.Drawing.Color.White;
-				this.lpd.Location = new global::System.Drawing.Point(483, 29);
-				this.lpd.Name = "lbl-CLNT-LAST-NAME";
-				this.lpd.Size = new global::System.Drawing.Size(363, 27);
-				this.lpd.TabIndex = 343;
+				this.lblClntLastName.BackColor = global::System.Drawing.Color.Black;
+				this.lblClntLastName.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblClntLastName.ForeColor = global::System.Drawing.Color.White;
+				this.lblClntLastName.Location = new global::System.Drawing.Point(483, 29);
+				this.lblClntLastName.Name = "lbl-CLNT-LAST-NAME";
+				this.lblClntLastName.Size = new global::System.Drawing.Size(363, 27);
+				this.lblClntLastName.TabIndex = 343;
 				// 
-				// lpe
+				// lblClntFrstName
 				// 
-				this.lpe.BackColor = global::System.Drawing.Color.Black;
-				this.lpe.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpe.ForeColor = global::System.Drawing.Color.White;
-				this.lpe.Location = new global::System.Drawing.Point(866, 29);
-				this.lpe.Name = "lbl-CLNT-FRST-NAME";
-				this.lpe.Size = new global::System.Drawing.Size(229, 27);
-				this.lpe.TabIndex = 344;
+				this.lblClntFrstName.BackColor = global::System.Drawing.Color.Black;
+				this.lblClntFrstName.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblClntFrstName.ForeColor = global::System.Drawing.Color.White;
+				this.lblClntFrstName.Location = new global::System.Drawing.Point(866, 29);
+				this.lblClntFrstName.Name = "lbl-CLNT-FRST-NAME";
+				this.lblClntFrstName.Size = new global::System.Drawing.Size(229, 27);
+				this.lblClntFrstName.TabIndex = 344;
 				// 
-				// lpf
+				// lblClntAcctNo
 				// 
-				this.lpf.BackColor = global::System.Drawing.Color.Black;
-				this.lpf.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpf.ForeColor = global::System.Drawing.Color.White;
-				this.lpf.Location = new global::System.Drawing.Point(186, 29);
-				this.lpf.Name = "lbl-CLNT-ACCT-NO";
-				this.lpf.Size = new global::System.Drawing.Size(201, 27);
-				this.lpf.TabIndex = 341;
+				this.lblClntAcctNo.BackColor = global::System.Drawing.Color.Black;
+				this.lblClntAcctNo.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblClntAcctNo.ForeColor = global::System.Drawing.Color.White;
+				this.lblClntAcctNo.Location = new global::System.Drawing.Point(186, 29);
+				this.lblClntAcctNo.Name = "lbl-CLNT-ACCT-NO";
+				this.lblClntAcctNo.Size = new global::System.Drawing.Size(201, 27);
+				this.lblClntAcctNo.TabIndex = 341;
 				// 
-				// lpg
+				// lblClntMddlInit
 				// 
-				this.lpg.BackColor = global::System.Drawing.Color.Black;
-				this.lpg.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpg.ForeColor = global::System.Drawing.Color.White;
-				this.lpg.Location = new global::System.Drawing.Point(1111, 29);
-				this.lpg.Name = "lbl-CLNT-MDDL-INIT";
-				this.lpg.Size = new global::System.Drawing.Size(33, 27);
-				this.lpg.TabIndex = 345;
+				this.lblClntMddlInit.BackColor = global::System.Drawing.Color.Black;
+				this.lblClntMddlInit.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblClntMddlInit.ForeColor = global::System.Drawing.Color.White;
+				this.lblClntMddlInit.Location = new global::System.Drawing.Point(1111, 29);
+				this.lblClntMddlInit.Name = "lbl-CLNT-MDDL-INIT";
+				this.lblClntMddlInit.Size = new global::System.Drawing.Size(33, 27);
+				this.lblClntMddlInit.TabIndex = 345;
 				// 
 				// label15
 				// 
@@ -826,27 +826,27 @@ namespace GALDERIO
 				this.label7.TabIndex = 356;
 				this.label7.Text = "balance should be ---------> Caculated";
 				// 
-				// lpp
+				// lblOpeningBalance
 				// 
-				this.lpp.BackColor = global::System.Drawing.Color.Black;
-				this.lpp.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpp.ForeColor = global::System.Drawing.Color.White;
-				this.lpp.Location = new global::System.Drawing.Point(931, 208);
-				this.lpp.Name = "lbl-OPENING-BALANCE";
-				this.lpp.Size = new global::System.Drawing.Size(276, 31);
-				this.lpp.TabIndex = 368;
-				this.lpp.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
+				this.lblOpeningBalance.BackColor = global::System.Drawing.Color.Black;
+				this.lblOpeningBalance.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblOpeningBalance.ForeColor = global::System.Drawing.Color.White;
+				this.lblOpeningBalance.Location = new global::System.Drawing.Point(931, 208);
+				this.lblOpeningBalance.Name = "lbl-OPENING-BALANCE";
+				this.lblOpeningBalance.Size = new global::System.Drawing.Size(276, 31);
+				this.lblOpeningBalance.TabIndex = 368;
+				this.lblOpeningBalance.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
 				// 
-				// lpq
+				// lblClosingBalance
 				// 
-				this.lpq.BackColor = global::System.Drawing.Color.Black;
-				this.lpq.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpq.ForeColor = global::System.Drawing.Color.White;
-				this.lpq.Location = new global::System.Drawing.Point(931, 242);
-				this.lpq.Name = "lbl-CLOSING-BALANCE";
-				this.lpq.Size = new global::System.Drawing.Size(276, 31);
-				this.lpq.TabIndex = 369;
-				this.lpq.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
+				this.lblClosingBalance.BackColor = global::System.Drawing.Color.Black;
+				this.lblClosingBalance.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblClosingBalance.ForeColor = global::System.Drawing.Color.White;
+				this.lblClosingBalance.Location = new global::System.Drawing.Point(931, 242);
+				this.lblClosingBalance.Name = "lbl-CLOSING-BALANCE";
+				this.lblClosingBalance.Size = new global::System.Drawing.Size(276, 31);
+				this.lblClosingBalance.TabIndex = 369;
+				this.lblClosingBalance.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
 				// 
 				// label10
 				// 
@@ -859,27 +859,27 @@ namespace GALDERIO
 				this.label10.TabIndex = 370;
 				this.label10.Text = "Closing Balance:";
 				// 
-				// lpo
+				// lblClosingCalcs
 				// 
-				this.lpo.BackColor = global::System.Drawing.Color.Maroon;
-				this.lpo.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpo.ForeColor = global::System.Drawing.Color.Yellow;
-				this.lpo.Location = new global::System.Drawing.Point(931, 277);
-				this.lpo.Name = "lbl-CLOSING-CALCS";
-				this.lpo.Size = new global::System.Drawing.Size(276, 31);
-				this.lpo.TabIndex = 371;
-				this.lpo.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
+				this.lblClosingCalcs.BackColor = global::System.Drawing.Color.Maroon;
+				this.lblClosingCalcs.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblClosingCalcs.ForeColor = global::System.Drawing.Color.Yellow;
+				this.lblClosingCalcs.Location = new global::System.Drawing.Point(931, 277);
+				this.lblClosingCalcs.Name = "lbl-CLOSING-CALCS";
+				this.lblClosingCalcs.Size = new global::System.Drawing.Size(276, 31);
+				this.lblClosingCalcs.TabIndex = 371;
+				this.lblClosingCalcs.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
 				// 
-				// lpr
+				// lblDepositAmount
 				// 
-				this.lpr.BackColor = global::System.Drawing.Color.Black;
-				this.lpr.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpr.ForeColor = global::System.Drawing.Color.White;
-				this.lpr.Location = new global::System.Drawing.Point(671, 313);
-				this.lpr.Name = "lbl-DEPOSIT-AMOUNT";
-				this.lpr.Size = new global::System.Drawing.Size(276, 31);
-				this.lpr.TabIndex = 383;
-				this.lpr.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
+				this.lblDepositAmount.BackColor = global::System.Drawing.Color.Black;
+				this.lblDepositAmount.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblDepositAmount.ForeColor = global::System.Drawing.Color.White;
+				this.lblDepositAmount.Location = new global::System.Drawing.Point(671, 313);
+				this.lblDepositAmount.Name = "lbl-DEPOSIT-AMOUNT";
+				this.lblDepositAmount.Size = new global::System.Drawing.Size(276, 31);
+				this.lblDepositAmount.TabIndex = 383;
+				this.lblDepositAmount.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
 				// 
 				// label13
 				// 
@@ -891,15 +891,15 @@ namespace GALDERIO
 				this.label13.TabIndex = 382;
 				this.label13.Text = "@";
 				// 
-				// lph
+				// lblDepositNumber
 				// 
-				this.lph.BackColor = global::System.Drawing.Color.Black;
-				this.lph.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lph.ForeColor = global::System.Drawing.Color.White;
-				this.lph.Location = new global::System.Drawing.Point(565, 313);
-				this.lph.Name = "lbl-DEPOSIT-NUMBER";
-				this.lph.Size = new global::System.Drawing.Size(75, 31);
-				this.lph.TabIndex = 381;
+				this.lblDepositNumber.BackColor = global::System.Drawing.Color.Black;
+				this.lblDepositNumber.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblDepositNumber.ForeColor = global::System.Drawing.Color.White;
+				this.lblDepositNumber.Location = new global::System.Drawing.Point(565, 313);
+				this.lblDepositNumber.Name = "lbl-DEPOSIT-NUMBER";
+				this.lblDepositNumber.Size = new global::System.Drawing.Size(75, 31);
+				this.lblDepositNumber.TabIndex = 381;
 				// 
 				// label21
 				// 
@@ -933,15 +933,15 @@ namespace GALDERIO
 				this.label25.TabIndex = 394;
 				this.label25.Text = "of ------------> Difference    :";
 				// 
-				// lps
+				// lblClosingDiffer
 				// 
-				this.lps.BackColor = global::System.Drawing.Color.Maroon;
-				this.lps.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lps.ForeColor = global::System.Drawing.Color.Yellow;
-				this.lps.Location = new global::System.Drawing.Point(674, 509);
-				this.lps.Name = "lbl-CLOSING-DIFFER";
-				this.lps.Size = new global::System.Drawing.Size(276, 34);
-				this.lps.TabIndex = 395;
+				this.lblClosingDiffer.BackColor = global::System.Drawing.Color.Maroon;
+				this.lblClosingDiffer.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblClosingDiffer.ForeColor = global::System.Drawing.Color.Yellow;
+				this.lblClosingDiffer.Location = new global::System.Drawing.Point(674, 509);
+				this.lblClosingDiffer.Name = "lbl-CLOSING-DIFFER";
+				this.lblClosingDiffer.Size = new global::System.Drawing.Size(276, 34);
+				this.lblClosingDiffer.TabIndex = 395;
 				// 
 				// label28
 				// 
@@ -983,16 +983,16 @@ namespace GALDERIO
 				this.label31.Size = new global::System.Drawing.Size(1205, 2);
 				this.label31.TabIndex = 399;
 				// 
-				// lpi
+				// lblDebitAmount
 				// 
-				this.lpi.BackColor = global::System.Drawing.Color.Black;
-				this.lpi.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpi.ForeColor = global::System.Drawing.Color.White;
-				this.lpi.Location = new global::System.Drawing.Point(671, 473);
-				this.lpi.Name = "lbl-DEBIT-AMOUNT";
-				this.lpi.Size = new global::System.Drawing.Size(276, 31);
-				this.lpi.TabIndex = 411;
-				this.lpi.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
+				this.lblDebitAmount.BackColor = global::System.Drawing.Color.Black;
+				this.lblDebitAmount.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblDebitAmount.ForeColor = global::System.Drawing.Color.White;
+				this.lblDebitAmount.Location = new global::System.Drawing.Point(671, 473);
+				this.lblDebitAmount.Name = "lbl-DEBIT-AMOUNT";
+				this.lblDebitAmount.Size = new global::System.Drawing.Size(276, 31);
+				this.lblDebitAmount.TabIndex = 411;
+				this.lblDebitAmount.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
 				// 
 				// label27
 				// 
@@ -1004,26 +1004,26 @@ namespace GALDERIO
 				this.label27.TabIndex = 410;
 				this.label27.Text = "@";
 				// 
-				// lpj
+				// lblDebitNumber
 				// 
-				this.lpj.BackColor = global::System.Drawing.Color.Black;
-				this.lpj.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpj.ForeColor = global::System.Drawing.Color.White;
-				this.lpj.Location = new global::System.Drawing.Point(565, 473);
-				this.lpj.Name = "lbl-DEBIT-NUMBER";
-				this.lpj.Size = new global::System.Drawing.Size(75, 31);
-				this.lpj.TabIndex = 409;
+				this.lblDebitNumber.BackColor = global::System.Drawing.Color.Black;
+				this.lblDebitNumber.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblDebitNumber.ForeColor = global::System.Drawing.Color.White;
+				this.lblDebitNumber.Location = new global::System.Drawing.Point(565, 473);
+				this.lblDebitNumber.Name = "lbl-DEBIT-NUMBER";
+				this.lblDebitNumber.Size = new global::System.Drawing.Size(75, 31);
+				this.lblDebitNumber.TabIndex = 409;
 				// 
-				// lpk
+				// lblCheckAmount
 				// 
-				this.lpk.BackColor = global::System.Drawing.Color.Black;
-				this.lpk.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpk.ForeColor = global::System.Drawing.Color.White;
-				this.lpk.Location = new global::System.Drawing.Point(671, 418);
-				this.lpk.Name = "lbl-CHECK-AMOUNT";
-				this.lpk.Size = new global::System.Drawing.Size(276, 31);
-				this.lpk.TabIndex = 408;
-				this.lpk.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
+				this.lblCheckAmount.BackColor = global::System.Drawing.Color.Black;
+				this.lblCheckAmount.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblCheckAmount.ForeColor = global::System.Drawing.Color.White;
+				this.lblCheckAmount.Location = new global::System.Drawing.Point(671, 418);
+				this.lblCheckAmount.Name = "lbl-CHECK-AMOUNT";
+				this.lblCheckAmount.Size = new global::System.Drawing.Size(276, 31);
+				this.lblCheckAmount.TabIndex = 408;
+				this.lblCheckAmount.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
 				// 
 				// label24
 				// 
@@ -1035,26 +1035,26 @@ namespace GALDERIO
 				this.label24.TabIndex = 407;
 				this.label24.Text = "@";
 				// 
-				// lpl
+				// lblCheckNumber
 				// 
-				this.lpl.BackColor = global::System.Drawing.Color.Black;
-				this.lpl.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpl.ForeColor = global::System.Drawing.Color.White;
-				this.lpl.Location = new global::System.Drawing.Point(565, 418);
-				this.lpl.Name = "lbl-CHECK-NUMBER";
-				this.lpl.Size = new global::System.Drawing.Size(75, 31);
-				this.lpl.TabIndex = 406;
+				this.lblCheckNumber.BackColor = global::System.Drawing.Color.Black;
+				this.lblCheckNumber.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblCheckNumber.ForeColor = global::System.Drawing.Color.White;
+				this.lblCheckNumber.Location = new global::System.Drawing.Point(565, 418);
+				this.lblCheckNumber.Name = "lbl-CHECK-NUMBER";
+				this.lblCheckNumber.Size = new global::System.Drawing.Size(75, 31);
+				this.lblCheckNumber.TabIndex = 406;
 				// 
-				// lpm
+				// lblCreditAmount
 				// 
-				this.lpm.BackColor = global::System.Drawing.Color.Black;
-				this.lpm.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpm.ForeColor = global::System.Drawing.Color.White;
-				this.lpm.Location = new global::System.Drawing.Point(671, 361);
-				this.lpm.Name = "lbl-CREDIT-AMOUNT";
-				this.lpm.Size = new global::System.Drawing.Size(276, 31);
-				this.lpm.TabIndex = 405;
-				this.lpm.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
+				this.lblCreditAmount.BackColor = global::System.Drawing.Color.Black;
+				this.lblCreditAmount.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblCreditAmount.ForeColor = global::System.Drawing.Color.White;
+				this.lblCreditAmount.Location = new global::System.Drawing.Point(671, 361);
+				this.lblCreditAmount.Name = "lbl-CREDIT-AMOUNT";
+				this.lblCreditAmount.Size = new global::System.Drawing.Size(276, 31);
+				this.lblCreditAmount.TabIndex = 405;
+				this.lblCreditAmount.TextAlign = global::System.Drawing.ContentAlignment.BottomRight;
 				// 
 				// label18
 				// 
@@ -1066,15 +1066,15 @@ namespace GALDERIO
 				this.label18.TabIndex = 404;
 				this.label18.Text = "@";
 				// 
-				// lpn
+				// lblCreditNumber
 				// 
-				this.lpn.BackColor = global::System.Drawing.Color.Black;
-				this.lpn.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				this.lpn.ForeColor = global::System.Drawing.Color.White;
-				this.lpn.Location = new global::System.Drawing.Point(565, 361);
-				this.lpn.Name = "lbl-CREDIT-NUMBER";
-				this.lpn.Size = new global::System.Drawing.Size(75, 31);
-				this.lpn.TabIndex = 403;
+				this.lblCreditNumber.BackColor = global::System.Drawing.Color.Black;
+				this.lblCreditNumber.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+				this.lblCreditNumber.ForeColor = global::System.Drawing.Color.White;
+				this.lblCreditNumber.Location = new global::System.Drawing.Point(565, 361);
+				this.lblCreditNumber.Name = "lbl-CREDIT-NUMBER";
+				this.lblCreditNumber.Size = new global::System.Drawing.Size(75, 31);
+				this.lblCreditNumber.TabIndex = 403;
 				// 
 				// label14
 				// 
@@ -1110,15 +1110,15 @@ namespace GALDERIO
 				// 
 				this.BackColor = global::System.Drawing.Color.Navy;
 				this.ClientSize = new global::System.Drawing.Size(1238, 761);
-				this.Controls.Add(this.lpi);
+				this.Controls.Add(this.lblDebitAmount);
 				this.Controls.Add(this.label27);
-				this.Controls.Add(this.lpj);
-				this.Controls.Add(this.lpk);
+				this.Controls.Add(this.lblDebitNumber);
+				this.Controls.Add(this.lblCheckAmount);
 				this.Controls.Add(this.label24);
-				this.Controls.Add(this.lpl);
-				this.Controls.Add(this.lpm);
+				this.Controls.Add(this.lblCheckNumber);
+				this.Controls.Add(this.lblCreditAmount);
 				this.Controls.Add(this.label18);
-				this.Controls.Add(this.lpn);
+				this.Controls.Add(this.lblCreditNumber);
 				this.Controls.Add(this.label14);
 				this.Controls.Add(this.label17);
 				this.Controls.Add(this.label16);
@@ -1126,34 +1126,34 @@ namespace GALDERIO
 				this.Controls.Add(this.label30);
 				this.Controls.Add(this.label29);
 				this.Controls.Add(this.label28);
-				this.Controls.Add(this.lps);
+				this.Controls.Add(this.lblClosingDiffer);
 				this.Controls.Add(this.label25);
 				this.Controls.Add(this.label23);
-				this.Controls.Add(this.lpr);
+				this.Controls.Add(this.lblDepositAmount);
 				this.Controls.Add(this.label13);
-				this.Controls.Add(this.lph);
+				this.Controls.Add(this.lblDepositNumber);
 				this.Controls.Add(this.label21);
-				this.Controls.Add(this.lpo);
+				this.Controls.Add(this.lblClosingCalcs);
 				this.Controls.Add(this.label10);
-				this.Controls.Add(this.lpq);
-				this.Controls.Add(this.lpp);
+				this.Controls.Add(this.lblClosingBalance);
+				this.Controls.Add(this.lblOpeningBalance);
 				this.Controls.Add(this.label7);
 				this.Controls.Add(this.label8);
 				this.Controls.Add(this.label6);
 				this.Controls.Add(this.label5);
 				this.Controls.Add(this.label3);
 				this.Controls.Add(this.label4);
-				this.Controls.Add(this.lpb);
+				this.Controls.Add(this.lblBankName);
 				this.Controls.Add(this.label22);
 				this.Controls.Add(this.label19);
-				this.Controls.Add(this.lpc);
+				this.Controls.Add(this.lblMenuLine);
 				this.Controls.Add(this.label20);
 				this.Controls.Add(this.label1);
 				this.Controls.Add(this.label2);
-				this.Controls.Add(this.lpd);
-				this.Controls.Add(this.lpe);
-				this.Controls.Add(this.lpf);
-				this.Controls.Add(this.lpg);
+				this.Controls.Add(this.lblClntLastName);
+				this.Controls.Add(this.lblClntFrstName);
+				this.Controls.Add(this.lblClntAcctNo);
+				this.Controls.Add(this.lblClntMddlInit);
 				this.Controls.Add(this.label15);
 				this.FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedDialog;
 				this.MaximizeBox = false;

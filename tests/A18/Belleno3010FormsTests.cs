@@ -107,9 +107,9 @@ public class Belleno3010FormsTests
             form.vas = 1000m;
             form.vbd = -12.5m;
             form.Show();
-            Assert.Equal("SMITH", A20Forms.Text(form, "lpd").TrimEnd());
-            Assert.Equal("$1,000.00", A20Forms.Text(form, "lpp"));
-            Assert.Equal("-$12.50", A20Forms.Text(form, "lps"));
+            Assert.Equal("SMITH", A20Forms.Text(form, "lblClntLastName").TrimEnd());
+            Assert.Equal("$1,000.00", A20Forms.Text(form, "lblOpeningBalance"));
+            Assert.Equal("-$12.50", A20Forms.Text(form, "lblClosingDiffer"));
             A20Forms.Key(form, Keys.End);
             Assert.Equal("End Key", form.vbg);
         }
