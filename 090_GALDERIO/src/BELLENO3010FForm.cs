@@ -13,12 +13,12 @@ namespace GALDERIO {
 	[Charset("ASCII")]
 	[Settings(0, 4, 0)]
 	public partial class BELLENO3010FForm : Form, IObjectControl {
-		private uint llp = 0;
-		private uint llq = 0;
+		private uint voidTranDate = 0;
+		private uint voidAddedOn = 0;
 		private byte llr = 0;
-		private byte lls = 0;
-		private byte llt = 0;
-		private byte llu;
+		private byte dataMovedFlag = 0;
+		private byte invalidDataFlag = 0;
+		private byte loadingFlag;
 		private byte llv;
 		private byte llw;
 		private byte llx;
@@ -28,10 +28,10 @@ namespace GALDERIO {
 		private byte lmb;
 		private byte lmc;
 		private ushort lmd = 0;
-		private string lme;
-		private string lmf;
-		private int lmg = 0;
-		private int lmh = 0;
+		private string keyPressed;
+		private string programId;
+		private int formLeft = 0;
+		private int formTop = 0;
 		private ObjectControl _MF_control;
 		private static byte[] _MF_LITBLOCK;
 		private Label label15;
@@ -43,17 +43,17 @@ namespace GALDERIO {
 		private Label label8;
 		private Label label10;
 		private Label label12;
-		private Label lmi;
-		private Label lmj;
+		private Label lblVoidTranDate;
+		private Label lblMenuLine;
 		private Label label13;
 		private Label label16;
 		private Label label17;
-		private Label lmk;
-		private Label lml;
-		private Label lmm;
-		private Label lmn;
-		private TextBox lmo;
-		private Label lmp;
+		private Label lblVoidTransAmount;
+		private Label lblVoidTranType;
+		private Label lblVoidAddedBy;
+		private Label lblVoidAddedOn;
+		private TextBox txtVoidTranQues;
+		private Label lblAdMessage;
 		private IContainer components;
 		private byte[] _MF_OSBLOCK;
 
@@ -80,9 +80,9 @@ namespace GALDERIO {
 			try {
 				// Form name is stored at every load, so it always reads "BELLENO3010F" after load
 				// whatever the caller set.
-				lmf = "BELLENO3010F";
+				programId = "BELLENO3010F";
 				this.StartPosition = FormStartPosition.Manual;
-				this.Location = new Point(lmg, lmh);
+				this.Location = new Point(formLeft, formTop);
 				// Shown at 1x1 first, then grown to 759x490, so the window appears at the caller's
 				// position at full size only after it is placed.
 				this.Width = 1;
@@ -90,28 +90,28 @@ namespace GALDERIO {
 				base.Show();
 				this.Width = 759;
 				this.Height = 490;
-				// llu is 1 only while the fields are being filled; it drops back to 0 at the end
+				// loadingFlag is 1 only while the fields are being filled; it drops back to 0 at the end
 				// of load.
-				llu = 1;
+				loadingFlag = 1;
 				// The key result is cleared on each load, so a caller reading it after a reuse
 				// never sees the previous answer.
-				lme = null;
-				lmi.Text = null;
-				lmk.Text = null;
-				lml.Text = null;
-				lmm.Text = null;
-				lmn.Text = null;
-				lmo.Text = null;
-				lmp.Text = null;
+				keyPressed = null;
+				lblVoidTranDate.Text = null;
+				lblVoidTransAmount.Text = null;
+				lblVoidTranType.Text = null;
+				lblVoidAddedBy.Text = null;
+				lblVoidAddedOn.Text = null;
+				txtVoidTranQues.Text = null;
+				lblAdMessage.Text = null;
 				// The message line is always refilled from the 90-byte area at offset 176, even
 				// when that area is blank.
-				lmj.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 176, 90, this);
+				lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 176, 90, this);
 				// A zero date leaves the date label empty rather than showing an edited zero.
-				if (llp != 0) {
+				if (voidTranDate != 0) {
 					// Offsets 112..119 are a shared 8-byte scratch area, reused for the entered-on
 					// date below, so each label must be read right after its edit.
-					Edited.Store32bitNumericEdited((int)llp, _MF_OSBLOCK, 112, 8, _MF_LITBLOCK, 0, 5, _MF_LITBLOCK, 5);
-					lmi.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 112, 8, this);
+					Edited.Store32bitNumericEdited((int)voidTranDate, _MF_OSBLOCK, 112, 8, _MF_LITBLOCK, 0, 5, _MF_LITBLOCK, 5);
+					lblVoidTranDate.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 112, 8, this);
 				}
 				// The amount is shown only when the 15-byte field at offset 0 is not all one
 				// repeated literal character; it is reloaded and re-edited into 17 bytes at offset
@@ -120,26 +120,26 @@ namespace GALDERIO {
 					Edited.Store64bitNumericEdited(Edited.Load64bitNumericEdited(_MF_OSBLOCK, 0, 15, _MF_LITBLOCK, 9,
 						2056, _MF_LITBLOCK, 5, this), _MF_OSBLOCK, 120, 17, _MF_LITBLOCK, 17,
 						2058, _MF_LITBLOCK, 5);
-					lmk.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 120, 17, this);
+					lblVoidTransAmount.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 120, 17, this);
 				}
 				// Type, added-by and message are copied only when not all blank-filled, leaving
 				// their labels empty otherwise.
 				if (Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 16, _MF_LITBLOCK, 27, 18, (byte) 1) != 0) {
-					lml.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 16, 18, this);
+					lblVoidTranType.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 16, 18, this);
 				}
 				if (Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 40, _MF_LITBLOCK, 27, 10, (byte) 1) != 0) {
-					lmm.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 40, 10, this);
+					lblVoidAddedBy.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 40, 10, this);
 				}
-				if (llq != 0) {
-					Edited.Store32bitNumericEdited((int)llq, _MF_OSBLOCK, 112, 8, _MF_LITBLOCK, 0, 5, _MF_LITBLOCK, 5);
-					lmn.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 112, 8, this);
+				if (voidAddedOn != 0) {
+					Edited.Store32bitNumericEdited((int)voidAddedOn, _MF_OSBLOCK, 112, 8, _MF_LITBLOCK, 0, 5, _MF_LITBLOCK, 5);
+					lblVoidAddedOn.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 112, 8, this);
 				}
 				if (Alphanumeric.CompareAlphaToAllAlpha(_MF_OSBLOCK, 64, _MF_LITBLOCK, 27, 43, (byte) 1) != 0) {
-					lmp.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 64, 43, this);
+					lblAdMessage.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 64, 43, this);
 				}
-				lmo.SelectionStart = 0;
-				lmo.Focus();
-				llu = 0;
+				txtVoidTranQues.SelectionStart = 0;
+				txtVoidTranQues.Focus();
+				loadingFlag = 0;
 			} finally {
 				MicroFocus.COBOL.Program.Control.ProgramExit(_MFthreadData);
 			}
@@ -149,18 +149,18 @@ namespace GALDERIO {
 		public virtual void Move_Text_Data() {
 			RunUnitThread _MFthreadData = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
 			try {
-				// lls and llt are exclusive: exactly one becomes 1, so a caller can test either.
-				lls = 0;
-				llt = 0;
+				// dataMovedFlag and invalidDataFlag are exclusive: exactly one becomes 1, so a caller can test either.
+				dataMovedFlag = 0;
+				invalidDataFlag = 0;
 				// Any non-blank answer is accepted and its first byte stored at offset 56; only a
 				// blank answer is flagged invalid. Input is already upper-cased by the text box.
-				if (Helper.CompareStringFig(lmo.Text, " ") != 0) {
-					Helper.MoveStringToAlpha(_MF_OSBLOCK, 56, 1, lmo.Text, this);
-					lls = 1;
-					llt = 0;
+				if (Helper.CompareStringFig(txtVoidTranQues.Text, " ") != 0) {
+					Helper.MoveStringToAlpha(_MF_OSBLOCK, 56, 1, txtVoidTranQues.Text, this);
+					dataMovedFlag = 1;
+					invalidDataFlag = 0;
 				} else {
-					lls = 0;
-					llt = 1;
+					dataMovedFlag = 0;
+					invalidDataFlag = 1;
 				}
 			} finally {
 				MicroFocus.COBOL.Program.Control.ProgramExit(_MFthreadData);
@@ -174,15 +174,15 @@ namespace GALDERIO {
 				// Enter on a blank answer keeps the window open and shows "Invalid data"; any
 				// other answer hides it with "Enter Key" recorded.
 				if (e.KeyCode == Keys.Return) {
-					lme = "Enter Key";
+					keyPressed = "Enter Key";
 					this.Move_Text_Data();
-					if (1 == llt) {
-						lmj.Text = "Invalid data";
+					if (1 == invalidDataFlag) {
+						lblMenuLine.Text = "Invalid data";
 					} else {
 						this.Hide();
 					}
 				} else if (e.KeyCode == Keys.End) {
-					lme = "End Key";
+					keyPressed = "End Key";
 					this.Hide();
 				}
 			} finally {
@@ -197,7 +197,7 @@ namespace GALDERIO {
 				// Closing with the window's close box counts as End, so the caller sees the same
 				// result as pressing End.
 				if (e.CloseReason == CloseReason.UserClosing) {
-					lme = "End Key";
+					keyPressed = "End Key";
 				}
 			} finally {
 				MicroFocus.COBOL.Program.Control.ProgramExit(_MFthreadData);
@@ -205,8 +205,8 @@ namespace GALDERIO {
 		}
 
 		public virtual uint uyy {
-			get { return llp; }
-			set { llp = value; }
+			get { return voidTranDate; }
+			set { voidTranDate = value; }
 		}
 
 		public virtual string uyz {
@@ -230,8 +230,8 @@ namespace GALDERIO {
 		}
 
 		public virtual uint uzc {
-			get { return llq; }
-			set { llq = value; }
+			get { return voidAddedOn; }
+			set { voidAddedOn = value; }
 		}
 
 		public virtual string uzd {
@@ -263,23 +263,23 @@ namespace GALDERIO {
 		}
 
 		public virtual string uzi {
-			get { return lme; }
-			set { lme = value; }
+			get { return keyPressed; }
+			set { keyPressed = value; }
 		}
 
 		public virtual string uzj {
-			get { return lmf; }
-			set { lmf = value; }
+			get { return programId; }
+			set { programId = value; }
 		}
 
 		public virtual int uzk {
-			get { return lmg; }
-			set { lmg = value; }
+			get { return formLeft; }
+			set { formLeft = value; }
 		}
 
 		public virtual int uzl {
-			get { return lmh; }
-			set { lmh = value; }
+			get { return formTop; }
+			set { formTop = value; }
 		}
 
 		public virtual string uzm {
@@ -298,19 +298,19 @@ namespace GALDERIO {
 				this.label1 = new Label();
 				this.label2 = new Label();
 				this.label3 = new Label();
-				this.lmi = new Label();
-				this.lmk = new Label();
+				this.lblVoidTranDate = new Label();
+				this.lblVoidTransAmount = new Label();
 				this.label6 = new Label();
-				this.lml = new Label();
+				this.lblVoidTranType = new Label();
 				this.label8 = new Label();
-				this.lmm = new Label();
+				this.lblVoidAddedBy = new Label();
 				this.label10 = new Label();
-				this.lmn = new Label();
+				this.lblVoidAddedOn = new Label();
 				this.label12 = new Label();
-				this.lmj = new Label();
+				this.lblMenuLine = new Label();
 				this.label13 = new Label();
-				this.lmo = new TextBox();
-				this.lmp = new Label();
+				this.txtVoidTranQues = new TextBox();
+				this.lblAdMessage = new Label();
 				this.label16 = new Label();
 				this.label17 = new Label();
 				this.SuspendLayout();
@@ -364,27 +364,27 @@ namespace GALDERIO {
 				this.label3.TabIndex = 418;
 				this.label3.Text = "Date       :";
 				// 
-				// lmi
+				// lblVoidTranDate
 				// 
-				this.lmi.BackColor = Color.Black;
-				this.lmi.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
+				this.lblVoidTranDate.BackColor = Color.Black;
+				this.lblVoidTranDate.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
 					GraphicsUnit.Point, ((byte) (0)));
-				this.lmi.ForeColor = Color.White;
-				this.lmi.Location = new Point(340, 132);
-				this.lmi.Name = "lbl-VOID-TRAN-DATE";
-				this.lmi.Size = new Size(152, 27);
-				this.lmi.TabIndex = 419;
+				this.lblVoidTranDate.ForeColor = Color.White;
+				this.lblVoidTranDate.Location = new Point(340, 132);
+				this.lblVoidTranDate.Name = "lbl-VOID-TRAN-DATE";
+				this.lblVoidTranDate.Size = new Size(152, 27);
+				this.lblVoidTranDate.TabIndex = 419;
 				// 
-				// lmk
+				// lblVoidTransAmount
 				// 
-				this.lmk.BackColor = Color.Black;
-				this.lmk.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
+				this.lblVoidTransAmount.BackColor = Color.Black;
+				this.lblVoidTransAmount.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
 					GraphicsUnit.Point, ((byte) (0)));
-				this.lmk.ForeColor = Color.White;
-				this.lmk.Location = new Point(340, 159);
-				this.lmk.Name = "lbl-VOID-TRANS-AMOUNT";
-				this.lmk.Size = new Size(349, 27);
-				this.lmk.TabIndex = 421;
+				this.lblVoidTransAmount.ForeColor = Color.White;
+				this.lblVoidTransAmount.Location = new Point(340, 159);
+				this.lblVoidTransAmount.Name = "lbl-VOID-TRANS-AMOUNT";
+				this.lblVoidTransAmount.Size = new Size(349, 27);
+				this.lblVoidTransAmount.TabIndex = 421;
 				// 
 				// label6
 				// 
@@ -397,16 +397,16 @@ namespace GALDERIO {
 				this.label6.TabIndex = 420;
 				this.label6.Text = "Amount     :";
 				// 
-				// lml
+				// lblVoidTranType
 				// 
-				this.lml.BackColor = Color.Black;
-				this.lml.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
+				this.lblVoidTranType.BackColor = Color.Black;
+				this.lblVoidTranType.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
 					GraphicsUnit.Point, ((byte) (0)));
-				this.lml.ForeColor = Color.White;
-				this.lml.Location = new Point(340, 186);
-				this.lml.Name = "lbl-VOID-TRAN-TYPE";
-				this.lml.Size = new Size(349, 27);
-				this.lml.TabIndex = 423;
+				this.lblVoidTranType.ForeColor = Color.White;
+				this.lblVoidTranType.Location = new Point(340, 186);
+				this.lblVoidTranType.Name = "lbl-VOID-TRAN-TYPE";
+				this.lblVoidTranType.Size = new Size(349, 27);
+				this.lblVoidTranType.TabIndex = 423;
 				// 
 				// label8
 				// 
@@ -419,16 +419,16 @@ namespace GALDERIO {
 				this.label8.TabIndex = 422;
 				this.label8.Text = "Type       :";
 				// 
-				// lmm
+				// lblVoidAddedBy
 				// 
-				this.lmm.BackColor = Color.Black;
-				this.lmm.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
+				this.lblVoidAddedBy.BackColor = Color.Black;
+				this.lblVoidAddedBy.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
 					GraphicsUnit.Point, ((byte) (0)));
-				this.lmm.ForeColor = Color.White;
-				this.lmm.Location = new Point(340, 213);
-				this.lmm.Name = "lbl-VOID-ADDED-BY";
-				this.lmm.Size = new Size(161, 27);
-				this.lmm.TabIndex = 425;
+				this.lblVoidAddedBy.ForeColor = Color.White;
+				this.lblVoidAddedBy.Location = new Point(340, 213);
+				this.lblVoidAddedBy.Name = "lbl-VOID-ADDED-BY";
+				this.lblVoidAddedBy.Size = new Size(161, 27);
+				this.lblVoidAddedBy.TabIndex = 425;
 				// 
 				// label10
 				// 
@@ -441,16 +441,16 @@ namespace GALDERIO {
 				this.label10.TabIndex = 424;
 				this.label10.Text = "Entered By :";
 				// 
-				// lmn
+				// lblVoidAddedOn
 				// 
-				this.lmn.BackColor = Color.Black;
-				this.lmn.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
+				this.lblVoidAddedOn.BackColor = Color.Black;
+				this.lblVoidAddedOn.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
 					GraphicsUnit.Point, ((byte) (0)));
-				this.lmn.ForeColor = Color.White;
-				this.lmn.Location = new Point(340, 240);
-				this.lmn.Name = "lbl-VOID-ADDED-ON";
-				this.lmn.Size = new Size(152, 27);
-				this.lmn.TabIndex = 427;
+				this.lblVoidAddedOn.ForeColor = Color.White;
+				this.lblVoidAddedOn.Location = new Point(340, 240);
+				this.lblVoidAddedOn.Name = "lbl-VOID-ADDED-ON";
+				this.lblVoidAddedOn.Size = new Size(152, 27);
+				this.lblVoidAddedOn.TabIndex = 427;
 				// 
 				// label12
 				// 
@@ -463,18 +463,18 @@ namespace GALDERIO {
 				this.label12.TabIndex = 426;
 				this.label12.Text = "Entered On :";
 				// 
-				// lmj
+				// lblMenuLine
 				// 
-				this.lmj.BackColor = Color.Black;
-				this.lmj.BorderStyle = BorderStyle.Fixed3D;
-				this.lmj.Font = new Font("Lucida Console", 15.75F, FontStyle.Regular,
+				this.lblMenuLine.BackColor = Color.Black;
+				this.lblMenuLine.BorderStyle = BorderStyle.Fixed3D;
+				this.lblMenuLine.Font = new Font("Lucida Console", 15.75F, FontStyle.Regular,
 					GraphicsUnit.Point, ((byte) (0)));
-				this.lmj.ForeColor = Color.Yellow;
-				this.lmj.Location = new Point(9, 426);
-				this.lmj.Name = "lbl-MENU-LINE";
-				this.lmj.Size = new Size(724, 24);
-				this.lmj.TabIndex = 428;
-				this.lmj.TextAlign = ContentAlignment.MiddleCenter;
+				this.lblMenuLine.ForeColor = Color.Yellow;
+				this.lblMenuLine.Location = new Point(9, 426);
+				this.lblMenuLine.Name = "lbl-MENU-LINE";
+				this.lblMenuLine.Size = new Size(724, 24);
+				this.lblMenuLine.TabIndex = 428;
+				this.lblMenuLine.TextAlign = ContentAlignment.MiddleCenter;
 				// 
 				// label13
 				// 
@@ -487,27 +487,27 @@ namespace GALDERIO {
 				this.label13.TabIndex = 429;
 				this.label13.Text = "Shall we VOID this Transaction? Y/N";
 				// 
-				// lmo
+				// txtVoidTranQues
 				// 
-				this.lmo.CharacterCasing = CharacterCasing.Upper;
-				this.lmo.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
+				this.txtVoidTranQues.CharacterCasing = CharacterCasing.Upper;
+				this.txtVoidTranQues.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
 					GraphicsUnit.Point, ((byte) (0)));
-				this.lmo.Location = new Point(321, 335);
-				this.lmo.Name = "txt-VOID-TRAN-QUES";
-				this.lmo.Size = new Size(45, 34);
-				this.lmo.TabIndex = 430;
-				this.lmo.TextChanged += new EventHandler(this.Text_Changed);
-				this.lmo.KeyUp += new KeyEventHandler(this.Key_Up);
+				this.txtVoidTranQues.Location = new Point(321, 335);
+				this.txtVoidTranQues.Name = "txt-VOID-TRAN-QUES";
+				this.txtVoidTranQues.Size = new Size(45, 34);
+				this.txtVoidTranQues.TabIndex = 430;
+				this.txtVoidTranQues.TextChanged += new EventHandler(this.Text_Changed);
+				this.txtVoidTranQues.KeyUp += new KeyEventHandler(this.Key_Up);
 				// 
-				// lmp
+				// lblAdMessage
 				// 
-				this.lmp.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
+				this.lblAdMessage.Font = new Font("Lucida Console", 20.25F, FontStyle.Regular,
 					GraphicsUnit.Point, ((byte) (0)));
-				this.lmp.ForeColor = Color.White;
-				this.lmp.Location = new Point(24, 383);
-				this.lmp.Name = "lbl-AD-MESSAGE";
-				this.lmp.Size = new Size(691, 27);
-				this.lmp.TabIndex = 431;
+				this.lblAdMessage.ForeColor = Color.White;
+				this.lblAdMessage.Location = new Point(24, 383);
+				this.lblAdMessage.Name = "lbl-AD-MESSAGE";
+				this.lblAdMessage.Size = new Size(691, 27);
+				this.lblAdMessage.TabIndex = 431;
 				// 
 				// label16
 				// 
@@ -531,19 +531,19 @@ namespace GALDERIO {
 				this.ClientSize = new Size(744, 455);
 				this.Controls.Add(this.label17);
 				this.Controls.Add(this.label16);
-				this.Controls.Add(this.lmp);
-				this.Controls.Add(this.lmo);
+				this.Controls.Add(this.lblAdMessage);
+				this.Controls.Add(this.txtVoidTranQues);
 				this.Controls.Add(this.label13);
-				this.Controls.Add(this.lmj);
-				this.Controls.Add(this.lmn);
+				this.Controls.Add(this.lblMenuLine);
+				this.Controls.Add(this.lblVoidAddedOn);
 				this.Controls.Add(this.label12);
-				this.Controls.Add(this.lmm);
+				this.Controls.Add(this.lblVoidAddedBy);
 				this.Controls.Add(this.label10);
-				this.Controls.Add(this.lml);
+				this.Controls.Add(this.lblVoidTranType);
 				this.Controls.Add(this.label8);
-				this.Controls.Add(this.lmk);
+				this.Controls.Add(this.lblVoidTransAmount);
 				this.Controls.Add(this.label6);
-				this.Controls.Add(this.lmi);
+				this.Controls.Add(this.lblVoidTranDate);
 				this.Controls.Add(this.label3);
 				this.Controls.Add(this.label2);
 				this.Controls.Add(this.label1);
@@ -602,8 +602,8 @@ namespace GALDERIO {
 		private void Text_Changed(object sender, EventArgs e) {
 			RunUnitThread _MFthreadData = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
 			try {
-				if (0 == llu) {
-					lmj.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 176, 90, this);
+				if (0 == loadingFlag) {
+					lblMenuLine.Text = Helper.MoveAlphaToString(_MF_OSBLOCK, 176, 90, this);
 				}
 			} finally {
 				MicroFocus.COBOL.Program.Control.ProgramExit(_MFthreadData);
