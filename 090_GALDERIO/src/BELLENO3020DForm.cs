@@ -15,9 +15,9 @@ namespace GALDERIO
 		
 		#region Data Items
 
-		private byte mab = 0;
-		private byte mac = 0;
-		private byte mad = 0;
+		private byte dataMovedFlag = 0;
+		private byte invalidDataFlag = 0;
+		private byte loadingFlag = 0;
 		private byte mae = 0;
 		private byte maf = 0;
 		private byte mag = 0;
@@ -28,20 +28,20 @@ namespace GALDERIO
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private byte mak = 0;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string mal = null;
+		private string keyPressed = null;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string mam;
+		private string programId;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int man = 0;
+		private int formLeft = 0;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int mao = 0;
+		private int formTop = 0;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private ObjectControl _MF_control;
 		#endregion
-		private System.Windows.Forms.TextBox map;
+		private System.Windows.Forms.TextBox txtCheckQuestion;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.Label label4;
-		private System.Windows.Forms.Label maq;
+		private System.Windows.Forms.Label lblMenuLine;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label20;
 		private System.Windows.Forms.Label label15;
@@ -89,9 +89,9 @@ namespace GALDERIO
 			
 			
 			// The location comes from vhf/vhg, so a caller sets those before the form loads.
-			mam = "BELLENO3020D";
+			programId = "BELLENO3020D";
 			this.StartPosition = FormStartPosition.Manual;
-			this.Location = new System.Drawing.Point(man, mao);
+			this.Location = new System.Drawing.Point(formLeft, formTop);
 			// The window is shown at 1x1 and then resized to 662x398, so it appears at the
 			// caller's position before it takes its full size.
 			this.Width = 1;
@@ -99,18 +99,18 @@ namespace GALDERIO
 			this.Show();
 			this.Width = 662;
 			this.Height = 398;
-			// mad is 1 only while the fields are being reset here and goes back to 0 at the end of
+			// loadingFlag is 1 only while the fields are being reset here and goes back to 0 at the end of
 			// this method.
-			mad = 1;
+			loadingFlag = 1;
 			// Clearing vhd here means a stale Enter or End result from an earlier showing cannot
 			// reach the caller.
-			mal = null;
-			map.Text = (string) null;
+			keyPressed = null;
+			txtCheckQuestion.Text = (string) null;
 			// The message line starts with the 90-character text the caller placed in vhh.
-			maq.Text = vhh;
-			map.SelectionStart = 0;
-			map.Focus();
-			mad = 0;
+			lblMenuLine.Text = vhh;
+			txtCheckQuestion.SelectionStart = 0;
+			txtCheckQuestion.Focus();
+			loadingFlag = 0;
 			}
 			finally
 			{
@@ -129,10 +129,10 @@ namespace GALDERIO
 
 
 			// Closing by any path other than End still copies the answer, unless Move_Text_Data
-			// has already run (mab is 1).
+			// has already run (dataMovedFlag is 1).
 			if (
 			  vhd != "End Key"
-			  && mab == 0
+			  && dataMovedFlag == 0
 			) 
 			Move_Text_Data();
 			// A user close from the title bar or Alt+F4 is reported as "End Key", so the caller
@@ -193,26 +193,26 @@ namespace GALDERIO
 
 		public virtual System.String vhd
 		{
-			get { return mal; }
-			set { mal = value; }
+			get { return keyPressed; }
+			set { keyPressed = value; }
 		}
 
 		public virtual System.String vhe
 		{
-			get { return mam; }
-			set { mam = value; }
+			get { return programId; }
+			set { programId = value; }
 		}
 
 		public virtual System.Int32 vhf
 		{
-			get { return man; }
-			set { man = value; }
+			get { return formLeft; }
+			set { formLeft = value; }
 		}
 
 		public virtual System.Int32 vhg
 		{
-			get { return mao; }
-			set { mao = value; }
+			get { return formTop; }
+			set { formTop = value; }
 		}
 
 		public virtual System.String vhh
@@ -240,23 +240,23 @@ namespace GALDERIO
 			_MF_rununit = Control.ProgramEnter(this);
 
 
-			// mab is 1 once a copy has been attempted; mac is 1 when that copy found a blank
+			// dataMovedFlag is 1 once a copy has been attempted; invalidDataFlag is 1 when that copy found a blank
 			// answer.
-			mab = 0;
-			mac = 0;
+			dataMovedFlag = 0;
+			invalidDataFlag = 0;
 			// A blank or all-space answer leaves the previous value at offset 0 unchanged and sets
-			// mac to 1.
+			// invalidDataFlag to 1.
 			if (
-			  Helper.CompareStringFig(map.Text, " ") != 0
+			  Helper.CompareStringFig(txtCheckQuestion.Text, " ") != 0
 			)
 			{
-			Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 1, map.Text, this);
+			Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 1, txtCheckQuestion.Text, this);
 			}
 			else
 			{
-			mac = 1;
+			invalidDataFlag = 1;
 			}
-			mab = 1;
+			dataMovedFlag = 1;
 			}
 			finally
 			{
@@ -282,11 +282,11 @@ namespace GALDERIO
 			Move_Text_Data();
 			// A blank answer keeps the dialog open with "Invalid Data" and the cursor back in the
 			// text box.
-			if (1 == mac)
+			if (1 == invalidDataFlag)
 			{
-			maq.Text = "Invalid Data";
-			map.SelectionStart = 0;
-			map.Focus();
+			lblMenuLine.Text = "Invalid Data";
+			txtCheckQuestion.SelectionStart = 0;
+			txtCheckQuestion.Focus();
 			}
 			else
 			this.Hide();
@@ -338,9 +338,9 @@ namespace GALDERIO
 			try
 			{
 				_MF_rununit = Control.ProgramEnter(this);
-				if (0 == mad)
+				if (0 == loadingFlag)
 				{
-					maq.Text = vhh;
+					lblMenuLine.Text = vhh;
 				}
 			}
 			finally
@@ -369,26 +369,26 @@ namespace GALDERIO
 			try
 			{
 			_MF_rununit = Control.ProgramEnter(this);
-			this.map = new System.Windows.Forms.TextBox();
+			this.txtCheckQuestion = new System.Windows.Forms.TextBox();
 			this.label5 = new System.Windows.Forms.Label();
 			this.label4 = new System.Windows.Forms.Label();
-			this.maq = new System.Windows.Forms.Label();
+			this.lblMenuLine = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
 			this.label20 = new System.Windows.Forms.Label();
 			this.label15 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
-			// map
+			// txtCheckQuestion
 			// 
-			this.map.CharacterCasing = CharacterCasing.Upper;
-			this.map.Font = new System.Drawing.Font("Lucida Console", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.map.Location = new System.Drawing.Point(269, 192);
-			this.map.Name = "txt-CHECK-QUESTION";
-			this.map.Size = new System.Drawing.Size(49, 39);
-			this.map.TabIndex = 403;
-			this.map.TextChanged += new System.EventHandler(this.Text_Changed);
-			this.map.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+			this.txtCheckQuestion.CharacterCasing = CharacterCasing.Upper;
+			this.txtCheckQuestion.Font = new System.Drawing.Font("Lucida Console", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtCheckQuestion.Location = new System.Drawing.Point(269, 192);
+			this.txtCheckQuestion.Name = "txt-CHECK-QUESTION";
+			this.txtCheckQuestion.Size = new System.Drawing.Size(49, 39);
+			this.txtCheckQuestion.TabIndex = 403;
+			this.txtCheckQuestion.TextChanged += new System.EventHandler(this.Text_Changed);
+			this.txtCheckQuestion.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
 			// 
 			// label5
 			// 
@@ -406,17 +406,17 @@ namespace GALDERIO
 			this.label4.Size = new System.Drawing.Size(5, 326);
 			this.label4.TabIndex = 401;
 			// 
-			// maq
+			// lblMenuLine
 			// 
-			this.maq.BackColor = System.Drawing.Color.Black;
-			this.maq.BorderStyle = BorderStyle.Fixed3D;
-			this.maq.Font = new System.Drawing.Font("Lucida Console", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.maq.ForeColor = System.Drawing.Color.Yellow;
-			this.maq.Location = new System.Drawing.Point(14, 333);
-			this.maq.Name = "lbl-MENU-LINE";
-			this.maq.Size = new System.Drawing.Size(622, 24);
-			this.maq.TabIndex = 400;
-			this.maq.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.lblMenuLine.BackColor = System.Drawing.Color.Black;
+			this.lblMenuLine.BorderStyle = BorderStyle.Fixed3D;
+			this.lblMenuLine.Font = new System.Drawing.Font("Lucida Console", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblMenuLine.ForeColor = System.Drawing.Color.Yellow;
+			this.lblMenuLine.Location = new System.Drawing.Point(14, 333);
+			this.lblMenuLine.Name = "lbl-MENU-LINE";
+			this.lblMenuLine.Size = new System.Drawing.Size(622, 24);
+			this.lblMenuLine.TabIndex = 400;
+			this.lblMenuLine.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// label3
 			// 
@@ -459,10 +459,10 @@ namespace GALDERIO
 			this.BackColor = System.Drawing.Color.Maroon;
 			this.ClientSize = new System.Drawing.Size(648, 361);
 			this.Controls.Add(this.label1);
-			this.Controls.Add(this.map);
+			this.Controls.Add(this.txtCheckQuestion);
 			this.Controls.Add(this.label5);
 			this.Controls.Add(this.label4);
-			this.Controls.Add(this.maq);
+			this.Controls.Add(this.lblMenuLine);
 			this.Controls.Add(this.label3);
 			this.Controls.Add(this.label20);
 			this.Controls.Add(this.label15);

@@ -86,9 +86,9 @@ public class Belleno3020FormsTests
             form.vhh = "POST THE ADJUSTMENT?";
             form.Show();
             A20Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A20Forms.Text(form, "maq"));
-            A20Forms.Type(form, "map", "Y");
-            Assert.Equal("POST THE ADJUSTMENT?", A20Forms.Text(form, "maq").TrimEnd());
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
+            A20Forms.Type(form, "txtCheckQuestion", "Y");
+            Assert.Equal("POST THE ADJUSTMENT?", A20Forms.Text(form, "lblMenuLine").TrimEnd());
             A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.vhd);
             Assert.Equal("Y", form.vgz);
