@@ -26,11 +26,11 @@ namespace GALDERIO
         {
             get
             {
-                return gle;
+                return accountNumber;
             }
             set
             {
-                gle = value;
+                accountNumber = value;
             }
         }
         /// <summary>
@@ -123,11 +123,11 @@ namespace GALDERIO
         {
             get
             {
-                return glf;
+                return receiveDate;
             }
             set
             {
-                glf = value;
+                receiveDate = value;
             }
         }
         public virtual string suw
@@ -146,11 +146,11 @@ namespace GALDERIO
         {
             get
             {
-                return glg;
+                return receiveNumber;
             }
             set
             {
-                glg = value;
+                receiveNumber = value;
             }
         }
         public virtual string suy
@@ -169,11 +169,11 @@ namespace GALDERIO
         {
             get
             {
-                return glh;
+                return imageNumber;
             }
             set
             {
-                glh = value;
+                imageNumber = value;
             }
         }
         /// <summary>
@@ -393,7 +393,7 @@ namespace GALDERIO
             }
         }
         /// <summary>
-        /// The amount is kept as a whole count of hundredths in glk. Setting 12345678.91 gives
+        /// The amount is kept as a whole count of hundredths in amountToPay. Setting 12345678.91 gives
         /// 1234567891, and the % 1000000000 keeps only the low nine digits, 234567891. Reading it
         /// back then returns 2345678.91. Larger amounts therefore lose their leading digits, and
         /// they do so silently.
@@ -402,33 +402,33 @@ namespace GALDERIO
         {
             get
             {
-                return BigDecimal.ConvertToDecimal(glk, -2);
+                return BigDecimal.ConvertToDecimal(amountToPay, -2);
             }
             set
             {
-                glk = BigDecimal.ConvertDecimalToInt(value, -2) % 1000000000;
+                amountToPay = BigDecimal.ConvertDecimalToInt(value, -2) % 1000000000;
             }
         }
         public virtual uint svp
         {
             get
             {
-                return gll;
+                return dateDue;
             }
             set
             {
-                gll = value;
+                dateDue = value;
             }
         }
         public virtual uint svq
         {
             get
             {
-                return glm;
+                return dateToPay;
             }
             set
             {
-                glm = value;
+                dateToPay = value;
             }
         }
         /// <summary>
@@ -487,44 +487,44 @@ namespace GALDERIO
         {
             get
             {
-                return glt;
+                return keyPressed;
             }
             set
             {
-                glt = value;
+                keyPressed = value;
             }
         }
         public virtual string svw
         {
             get
             {
-                return glu;
+                return programName;
             }
             set
             {
-                glu = value;
+                programName = value;
             }
         }
         public virtual int svx
         {
             get
             {
-                return glv;
+                return formLeft;
             }
             set
             {
-                glv = value;
+                formLeft = value;
             }
         }
         public virtual int svy
         {
             get
             {
-                return glw;
+                return formTop;
             }
             set
             {
-                glw = value;
+                formTop = value;
             }
         }
         /// <summary>
@@ -561,73 +561,73 @@ namespace GALDERIO
             try
             {
                 this_MF_thread = Control.ProgramEnter(this);
-                this.glx = new System.Windows.Forms.Label();
+                this.lblMenuLine = new System.Windows.Forms.Label();
                 this.label44 = new System.Windows.Forms.Label();
                 this.label43 = new System.Windows.Forms.Label();
                 this.label42 = new System.Windows.Forms.Label();
                 this.label41 = new System.Windows.Forms.Label();
-                this.gly = new System.Windows.Forms.TextBox();
-                this.glz = new System.Windows.Forms.Label();
-                this.gma = new System.Windows.Forms.Label();
+                this.txtHideCursor = new System.Windows.Forms.TextBox();
+                this.lblPayeeLit1 = new System.Windows.Forms.Label();
+                this.lblDocumentDisp = new System.Windows.Forms.Label();
                 this.label29 = new System.Windows.Forms.Label();
-                this.gmb = new System.Windows.Forms.Label();
+                this.lblImageNumber = new System.Windows.Forms.Label();
                 this.label27 = new System.Windows.Forms.Label();
-                this.gmc = new System.Windows.Forms.Label();
+                this.lblReceiveNumber = new System.Windows.Forms.Label();
                 this.label24 = new System.Windows.Forms.Label();
-                this.gmd = new System.Windows.Forms.MaskedTextBox();
+                this.mskReceiveDate = new System.Windows.Forms.MaskedTextBox();
                 this.label23 = new System.Windows.Forms.Label();
-                this.gme = new System.Windows.Forms.Label();
+                this.lblReceivedBy = new System.Windows.Forms.Label();
                 this.label21 = new System.Windows.Forms.Label();
-                this.gmf = new System.Windows.Forms.Label();
-                this.gmg = new System.Windows.Forms.Label();
-                this.gmh = new System.Windows.Forms.Label();
-                this.gmi = new System.Windows.Forms.Label();
-                this.gmj = new System.Windows.Forms.Label();
-                this.gmk = new System.Windows.Forms.Label();
-                this.gml = new System.Windows.Forms.Label();
-                this.gmm = new System.Windows.Forms.Label();
-                this.gmn = new System.Windows.Forms.Label();
+                this.lblMemoInfo = new System.Windows.Forms.Label();
+                this.lblChartAcct08 = new System.Windows.Forms.Label();
+                this.lblChartAcct07 = new System.Windows.Forms.Label();
+                this.lblChartAcct06 = new System.Windows.Forms.Label();
+                this.lblChartAcct05 = new System.Windows.Forms.Label();
+                this.lblChartAcct04 = new System.Windows.Forms.Label();
+                this.lblChartAcct03 = new System.Windows.Forms.Label();
+                this.lblChartAcct02 = new System.Windows.Forms.Label();
+                this.lblChartAcct01 = new System.Windows.Forms.Label();
                 this.label11 = new System.Windows.Forms.Label();
-                this.gmo = new System.Windows.Forms.Label();
+                this.lblMemoField = new System.Windows.Forms.Label();
                 this.label9 = new System.Windows.Forms.Label();
-                this.gmp = new System.Windows.Forms.MaskedTextBox();
-                this.gmq = new System.Windows.Forms.Label();
-                this.gmr = new System.Windows.Forms.Label();
-                this.gms = new System.Windows.Forms.Label();
-                this.gmt = new System.Windows.Forms.Label();
-                this.gmu = new System.Windows.Forms.Label();
+                this.mskZipcode = new System.Windows.Forms.MaskedTextBox();
+                this.lblState = new System.Windows.Forms.Label();
+                this.lblCity = new System.Windows.Forms.Label();
+                this.lblAddr02 = new System.Windows.Forms.Label();
+                this.lblAddr01 = new System.Windows.Forms.Label();
+                this.lblName = new System.Windows.Forms.Label();
                 this.label3 = new System.Windows.Forms.Label();
-                this.gmv = new System.Windows.Forms.Label();
+                this.lblXrefInfo = new System.Windows.Forms.Label();
                 this.label1 = new System.Windows.Forms.Label();
                 this.label2 = new System.Windows.Forms.Label();
-                this.gmw = new System.Windows.Forms.Label();
-                this.gmx = new System.Windows.Forms.Label();
-                this.gmy = new System.Windows.Forms.Label();
-                this.gmz = new System.Windows.Forms.Label();
+                this.lblLastName = new System.Windows.Forms.Label();
+                this.lblFirstName = new System.Windows.Forms.Label();
+                this.lblAcctNumber = new System.Windows.Forms.Label();
+                this.lblMiddleInit = new System.Windows.Forms.Label();
                 this.label4 = new System.Windows.Forms.Label();
                 this.label5 = new System.Windows.Forms.Label();
                 this.label6 = new System.Windows.Forms.Label();
                 this.label7 = new System.Windows.Forms.Label();
-                this.gna = new System.Windows.Forms.MaskedTextBox();
+                this.mskAmountToPay = new System.Windows.Forms.MaskedTextBox();
                 this.label8 = new System.Windows.Forms.Label();
-                this.gnb = new System.Windows.Forms.MaskedTextBox();
-                this.gnc = new System.Windows.Forms.MaskedTextBox();
+                this.mskDateDue = new System.Windows.Forms.MaskedTextBox();
+                this.mskDateToPay = new System.Windows.Forms.MaskedTextBox();
                 this.label10 = new System.Windows.Forms.Label();
                 this.label12 = new System.Windows.Forms.Label();
-                this.gnd = new System.Windows.Forms.Label();
+                this.lblPayeeAcctNo = new System.Windows.Forms.Label();
                 this.SuspendLayout();
                 // 
                 // lbl-MENU-LINE
                 // 
-                this.glx.BackColor = System.Drawing.Color.Black;
-                this.glx.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-                this.glx.Font = new System.Drawing.Font("Lucida Console", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.glx.ForeColor = System.Drawing.Color.Yellow;
-                this.glx.Location = new System.Drawing.Point(12, 735);
-                this.glx.Name = "lbl-MENU-LINE";
-                this.glx.Size = new System.Drawing.Size(1383, 24);
-                this.glx.TabIndex = 140;
-                this.glx.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                this.lblMenuLine.BackColor = System.Drawing.Color.Black;
+                this.lblMenuLine.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+                this.lblMenuLine.Font = new System.Drawing.Font("Lucida Console", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblMenuLine.ForeColor = System.Drawing.Color.Yellow;
+                this.lblMenuLine.Location = new System.Drawing.Point(12, 735);
+                this.lblMenuLine.Name = "lbl-MENU-LINE";
+                this.lblMenuLine.Size = new System.Drawing.Size(1383, 24);
+                this.lblMenuLine.TabIndex = 140;
+                this.lblMenuLine.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 // 
                 // label44
                 // 
@@ -663,33 +663,33 @@ namespace GALDERIO
                 // 
                 // txt-HIDE-CURSOR
                 // 
-                this.gly.BackColor = System.Drawing.Color.Navy;
-                this.gly.BorderStyle = System.Windows.Forms.BorderStyle.None;
-                this.gly.Location = new System.Drawing.Point(1350, 706);
-                this.gly.Name = "txt-HIDE-CURSOR";
-                this.gly.Size = new System.Drawing.Size(19, 13);
-                this.gly.TabIndex = 135;
-                this.gly.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+                this.txtHideCursor.BackColor = System.Drawing.Color.Navy;
+                this.txtHideCursor.BorderStyle = System.Windows.Forms.BorderStyle.None;
+                this.txtHideCursor.Location = new System.Drawing.Point(1350, 706);
+                this.txtHideCursor.Name = "txt-HIDE-CURSOR";
+                this.txtHideCursor.Size = new System.Drawing.Size(19, 13);
+                this.txtHideCursor.TabIndex = 135;
+                this.txtHideCursor.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
                 // 
                 // lbl-PAYEE-LIT1
                 // 
-                this.glz.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.glz.ForeColor = System.Drawing.Color.White;
-                this.glz.Location = new System.Drawing.Point(697, 653);
-                this.glz.Name = "lbl-PAYEE-LIT1";
-                this.glz.Size = new System.Drawing.Size(672, 27);
-                this.glz.TabIndex = 134;
-                this.glz.Text = "* - Payee Data if Bill Received";
+                this.lblPayeeLit1.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblPayeeLit1.ForeColor = System.Drawing.Color.White;
+                this.lblPayeeLit1.Location = new System.Drawing.Point(697, 653);
+                this.lblPayeeLit1.Name = "lbl-PAYEE-LIT1";
+                this.lblPayeeLit1.Size = new System.Drawing.Size(672, 27);
+                this.lblPayeeLit1.TabIndex = 134;
+                this.lblPayeeLit1.Text = "* - Payee Data if Bill Received";
                 // 
                 // lbl-DOCUMENT-DISP
                 // 
-                this.gma.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gma.ForeColor = System.Drawing.Color.White;
-                this.gma.Location = new System.Drawing.Point(1002, 287);
-                this.gma.Name = "lbl-DOCUMENT-DISP";
-                this.gma.Size = new System.Drawing.Size(317, 33);
-                this.gma.TabIndex = 120;
-                this.gma.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+                this.lblDocumentDisp.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblDocumentDisp.ForeColor = System.Drawing.Color.White;
+                this.lblDocumentDisp.Location = new System.Drawing.Point(1002, 287);
+                this.lblDocumentDisp.Name = "lbl-DOCUMENT-DISP";
+                this.lblDocumentDisp.Size = new System.Drawing.Size(317, 33);
+                this.lblDocumentDisp.TabIndex = 120;
+                this.lblDocumentDisp.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
                 // 
                 // label29
                 // 
@@ -703,13 +703,13 @@ namespace GALDERIO
                 // 
                 // lbl-IMAGE-NUMBER
                 // 
-                this.gmb.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmb.ForeColor = System.Drawing.Color.White;
-                this.gmb.Location = new System.Drawing.Point(1149, 251);
-                this.gmb.Name = "lbl-IMAGE-NUMBER";
-                this.gmb.Size = new System.Drawing.Size(170, 33);
-                this.gmb.TabIndex = 118;
-                this.gmb.TextAlign = System.Drawing.ContentAlignment.BottomRight;
+                this.lblImageNumber.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblImageNumber.ForeColor = System.Drawing.Color.White;
+                this.lblImageNumber.Location = new System.Drawing.Point(1149, 251);
+                this.lblImageNumber.Name = "lbl-IMAGE-NUMBER";
+                this.lblImageNumber.Size = new System.Drawing.Size(170, 33);
+                this.lblImageNumber.TabIndex = 118;
+                this.lblImageNumber.TextAlign = System.Drawing.ContentAlignment.BottomRight;
                 // 
                 // label27
                 // 
@@ -723,13 +723,13 @@ namespace GALDERIO
                 // 
                 // lbl-RECEIVE-NUMBER
                 // 
-                this.gmc.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmc.ForeColor = System.Drawing.Color.White;
-                this.gmc.Location = new System.Drawing.Point(1171, 216);
-                this.gmc.Name = "lbl-RECEIVE-NUMBER";
-                this.gmc.Size = new System.Drawing.Size(148, 33);
-                this.gmc.TabIndex = 116;
-                this.gmc.TextAlign = System.Drawing.ContentAlignment.BottomRight;
+                this.lblReceiveNumber.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblReceiveNumber.ForeColor = System.Drawing.Color.White;
+                this.lblReceiveNumber.Location = new System.Drawing.Point(1171, 216);
+                this.lblReceiveNumber.Name = "lbl-RECEIVE-NUMBER";
+                this.lblReceiveNumber.Size = new System.Drawing.Size(148, 33);
+                this.lblReceiveNumber.TabIndex = 116;
+                this.lblReceiveNumber.TextAlign = System.Drawing.ContentAlignment.BottomRight;
                 // 
                 // label24
                 // 
@@ -743,16 +743,16 @@ namespace GALDERIO
                 // 
                 // msk-RECEIVE-DATE
                 // 
-                this.gmd.BackColor = System.Drawing.Color.Navy;
-                this.gmd.BorderStyle = System.Windows.Forms.BorderStyle.None;
-                this.gmd.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmd.ForeColor = System.Drawing.Color.White;
-                this.gmd.Location = new System.Drawing.Point(1171, 181);
-                this.gmd.Mask = "99/99/99";
-                this.gmd.Name = "msk-RECEIVE-DATE";
-                this.gmd.Size = new System.Drawing.Size(148, 27);
-                this.gmd.TabIndex = 114;
-                this.gmd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                this.mskReceiveDate.BackColor = System.Drawing.Color.Navy;
+                this.mskReceiveDate.BorderStyle = System.Windows.Forms.BorderStyle.None;
+                this.mskReceiveDate.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.mskReceiveDate.ForeColor = System.Drawing.Color.White;
+                this.mskReceiveDate.Location = new System.Drawing.Point(1171, 181);
+                this.mskReceiveDate.Mask = "99/99/99";
+                this.mskReceiveDate.Name = "msk-RECEIVE-DATE";
+                this.mskReceiveDate.Size = new System.Drawing.Size(148, 27);
+                this.mskReceiveDate.TabIndex = 114;
+                this.mskReceiveDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                 // 
                 // label23
                 // 
@@ -766,13 +766,13 @@ namespace GALDERIO
                 // 
                 // lbl-RECEIVED-BY
                 // 
-                this.gme.BackColor = System.Drawing.Color.Black;
-                this.gme.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gme.ForeColor = System.Drawing.Color.White;
-                this.gme.Location = new System.Drawing.Point(1178, 143);
-                this.gme.Name = "lbl-RECEIVED-BY";
-                this.gme.Size = new System.Drawing.Size(144, 27);
-                this.gme.TabIndex = 112;
+                this.lblReceivedBy.BackColor = System.Drawing.Color.Black;
+                this.lblReceivedBy.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblReceivedBy.ForeColor = System.Drawing.Color.White;
+                this.lblReceivedBy.Location = new System.Drawing.Point(1178, 143);
+                this.lblReceivedBy.Name = "lbl-RECEIVED-BY";
+                this.lblReceivedBy.Size = new System.Drawing.Size(144, 27);
+                this.lblReceivedBy.TabIndex = 112;
                 // 
                 // label21
                 // 
@@ -786,86 +786,86 @@ namespace GALDERIO
                 // 
                 // lbl-MEMO-INFO
                 // 
-                this.gmf.BackColor = System.Drawing.Color.Maroon;
-                this.gmf.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-                this.gmf.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmf.ForeColor = System.Drawing.Color.White;
-                this.gmf.Location = new System.Drawing.Point(42, 692);
-                this.gmf.Name = "lbl-MEMO-INFO";
-                this.gmf.Size = new System.Drawing.Size(441, 27);
-                this.gmf.TabIndex = 110;
+                this.lblMemoInfo.BackColor = System.Drawing.Color.Maroon;
+                this.lblMemoInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+                this.lblMemoInfo.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblMemoInfo.ForeColor = System.Drawing.Color.White;
+                this.lblMemoInfo.Location = new System.Drawing.Point(42, 692);
+                this.lblMemoInfo.Name = "lbl-MEMO-INFO";
+                this.lblMemoInfo.Size = new System.Drawing.Size(441, 27);
+                this.lblMemoInfo.TabIndex = 110;
                 // 
                 // lbl-CHART-ACCT-08
                 // 
-                this.gmg.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmg.ForeColor = System.Drawing.Color.White;
-                this.gmg.Location = new System.Drawing.Point(42, 659);
-                this.gmg.Name = "lbl-CHART-ACCT-08";
-                this.gmg.Size = new System.Drawing.Size(599, 27);
-                this.gmg.TabIndex = 109;
+                this.lblChartAcct08.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblChartAcct08.ForeColor = System.Drawing.Color.White;
+                this.lblChartAcct08.Location = new System.Drawing.Point(42, 659);
+                this.lblChartAcct08.Name = "lbl-CHART-ACCT-08";
+                this.lblChartAcct08.Size = new System.Drawing.Size(599, 27);
+                this.lblChartAcct08.TabIndex = 109;
                 // 
                 // lbl-CHART-ACCT-07
                 // 
-                this.gmh.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmh.ForeColor = System.Drawing.Color.White;
-                this.gmh.Location = new System.Drawing.Point(42, 630);
-                this.gmh.Name = "lbl-CHART-ACCT-07";
-                this.gmh.Size = new System.Drawing.Size(599, 27);
-                this.gmh.TabIndex = 108;
+                this.lblChartAcct07.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblChartAcct07.ForeColor = System.Drawing.Color.White;
+                this.lblChartAcct07.Location = new System.Drawing.Point(42, 630);
+                this.lblChartAcct07.Name = "lbl-CHART-ACCT-07";
+                this.lblChartAcct07.Size = new System.Drawing.Size(599, 27);
+                this.lblChartAcct07.TabIndex = 108;
                 // 
                 // lbl-CHART-ACCT-06
                 // 
-                this.gmi.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmi.ForeColor = System.Drawing.Color.White;
-                this.gmi.Location = new System.Drawing.Point(42, 601);
-                this.gmi.Name = "lbl-CHART-ACCT-06";
-                this.gmi.Size = new System.Drawing.Size(599, 27);
-                this.gmi.TabIndex = 107;
+                this.lblChartAcct06.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblChartAcct06.ForeColor = System.Drawing.Color.White;
+                this.lblChartAcct06.Location = new System.Drawing.Point(42, 601);
+                this.lblChartAcct06.Name = "lbl-CHART-ACCT-06";
+                this.lblChartAcct06.Size = new System.Drawing.Size(599, 27);
+                this.lblChartAcct06.TabIndex = 107;
                 // 
                 // lbl-CHART-ACCT-05
                 // 
-                this.gmj.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmj.ForeColor = System.Drawing.Color.White;
-                this.gmj.Location = new System.Drawing.Point(42, 572);
-                this.gmj.Name = "lbl-CHART-ACCT-05";
-                this.gmj.Size = new System.Drawing.Size(599, 27);
-                this.gmj.TabIndex = 106;
+                this.lblChartAcct05.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblChartAcct05.ForeColor = System.Drawing.Color.White;
+                this.lblChartAcct05.Location = new System.Drawing.Point(42, 572);
+                this.lblChartAcct05.Name = "lbl-CHART-ACCT-05";
+                this.lblChartAcct05.Size = new System.Drawing.Size(599, 27);
+                this.lblChartAcct05.TabIndex = 106;
                 // 
                 // lbl-CHART-ACCT-04
                 // 
-                this.gmk.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmk.ForeColor = System.Drawing.Color.White;
-                this.gmk.Location = new System.Drawing.Point(42, 543);
-                this.gmk.Name = "lbl-CHART-ACCT-04";
-                this.gmk.Size = new System.Drawing.Size(599, 27);
-                this.gmk.TabIndex = 105;
+                this.lblChartAcct04.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblChartAcct04.ForeColor = System.Drawing.Color.White;
+                this.lblChartAcct04.Location = new System.Drawing.Point(42, 543);
+                this.lblChartAcct04.Name = "lbl-CHART-ACCT-04";
+                this.lblChartAcct04.Size = new System.Drawing.Size(599, 27);
+                this.lblChartAcct04.TabIndex = 105;
                 // 
                 // lbl-CHART-ACCT-03
                 // 
-                this.gml.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gml.ForeColor = System.Drawing.Color.White;
-                this.gml.Location = new System.Drawing.Point(42, 514);
-                this.gml.Name = "lbl-CHART-ACCT-03";
-                this.gml.Size = new System.Drawing.Size(599, 27);
-                this.gml.TabIndex = 104;
+                this.lblChartAcct03.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblChartAcct03.ForeColor = System.Drawing.Color.White;
+                this.lblChartAcct03.Location = new System.Drawing.Point(42, 514);
+                this.lblChartAcct03.Name = "lbl-CHART-ACCT-03";
+                this.lblChartAcct03.Size = new System.Drawing.Size(599, 27);
+                this.lblChartAcct03.TabIndex = 104;
                 // 
                 // lbl-CHART-ACCT-02
                 // 
-                this.gmm.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmm.ForeColor = System.Drawing.Color.White;
-                this.gmm.Location = new System.Drawing.Point(42, 485);
-                this.gmm.Name = "lbl-CHART-ACCT-02";
-                this.gmm.Size = new System.Drawing.Size(599, 27);
-                this.gmm.TabIndex = 103;
+                this.lblChartAcct02.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblChartAcct02.ForeColor = System.Drawing.Color.White;
+                this.lblChartAcct02.Location = new System.Drawing.Point(42, 485);
+                this.lblChartAcct02.Name = "lbl-CHART-ACCT-02";
+                this.lblChartAcct02.Size = new System.Drawing.Size(599, 27);
+                this.lblChartAcct02.TabIndex = 103;
                 // 
                 // lbl-CHART-ACCT-01
                 // 
-                this.gmn.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmn.ForeColor = System.Drawing.Color.White;
-                this.gmn.Location = new System.Drawing.Point(42, 457);
-                this.gmn.Name = "lbl-CHART-ACCT-01";
-                this.gmn.Size = new System.Drawing.Size(599, 27);
-                this.gmn.TabIndex = 102;
+                this.lblChartAcct01.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblChartAcct01.ForeColor = System.Drawing.Color.White;
+                this.lblChartAcct01.Location = new System.Drawing.Point(42, 457);
+                this.lblChartAcct01.Name = "lbl-CHART-ACCT-01";
+                this.lblChartAcct01.Size = new System.Drawing.Size(599, 27);
+                this.lblChartAcct01.TabIndex = 102;
                 // 
                 // label11
                 // 
@@ -879,12 +879,12 @@ namespace GALDERIO
                 // 
                 // lbl-MEMO-FIELD
                 // 
-                this.gmo.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmo.ForeColor = System.Drawing.Color.White;
-                this.gmo.Location = new System.Drawing.Point(42, 369);
-                this.gmo.Name = "lbl-MEMO-FIELD";
-                this.gmo.Size = new System.Drawing.Size(599, 27);
-                this.gmo.TabIndex = 100;
+                this.lblMemoField.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblMemoField.ForeColor = System.Drawing.Color.White;
+                this.lblMemoField.Location = new System.Drawing.Point(42, 369);
+                this.lblMemoField.Name = "lbl-MEMO-FIELD";
+                this.lblMemoField.Size = new System.Drawing.Size(599, 27);
+                this.lblMemoField.TabIndex = 100;
                 // 
                 // label9
                 // 
@@ -898,60 +898,60 @@ namespace GALDERIO
                 // 
                 // msk-ZIPCODE
                 // 
-                this.gmp.BackColor = System.Drawing.Color.Navy;
-                this.gmp.BorderStyle = System.Windows.Forms.BorderStyle.None;
-                this.gmp.Font = new System.Drawing.Font("Lucida Console", 18.75F);
-                this.gmp.ForeColor = System.Drawing.Color.White;
-                this.gmp.Location = new System.Drawing.Point(471, 272);
-                this.gmp.Mask = "00000-9999";
-                this.gmp.Name = "msk-ZIPCODE";
-                this.gmp.Size = new System.Drawing.Size(170, 25);
-                this.gmp.TabIndex = 98;
+                this.mskZipcode.BackColor = System.Drawing.Color.Navy;
+                this.mskZipcode.BorderStyle = System.Windows.Forms.BorderStyle.None;
+                this.mskZipcode.Font = new System.Drawing.Font("Lucida Console", 18.75F);
+                this.mskZipcode.ForeColor = System.Drawing.Color.White;
+                this.mskZipcode.Location = new System.Drawing.Point(471, 272);
+                this.mskZipcode.Mask = "00000-9999";
+                this.mskZipcode.Name = "msk-ZIPCODE";
+                this.mskZipcode.Size = new System.Drawing.Size(170, 25);
+                this.mskZipcode.TabIndex = 98;
                 // 
                 // lbl-STATE
                 // 
-                this.gmq.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmq.ForeColor = System.Drawing.Color.White;
-                this.gmq.Location = new System.Drawing.Point(408, 272);
-                this.gmq.Name = "lbl-STATE";
-                this.gmq.Size = new System.Drawing.Size(50, 27);
-                this.gmq.TabIndex = 97;
+                this.lblState.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblState.ForeColor = System.Drawing.Color.White;
+                this.lblState.Location = new System.Drawing.Point(408, 272);
+                this.lblState.Name = "lbl-STATE";
+                this.lblState.Size = new System.Drawing.Size(50, 27);
+                this.lblState.TabIndex = 97;
                 // 
                 // lbl-CITY
                 // 
-                this.gmr.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmr.ForeColor = System.Drawing.Color.White;
-                this.gmr.Location = new System.Drawing.Point(42, 272);
-                this.gmr.Name = "lbl-CITY";
-                this.gmr.Size = new System.Drawing.Size(341, 27);
-                this.gmr.TabIndex = 96;
+                this.lblCity.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblCity.ForeColor = System.Drawing.Color.White;
+                this.lblCity.Location = new System.Drawing.Point(42, 272);
+                this.lblCity.Name = "lbl-CITY";
+                this.lblCity.Size = new System.Drawing.Size(341, 27);
+                this.lblCity.TabIndex = 96;
                 // 
                 // lbl-ADDR-02
                 // 
-                this.gms.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gms.ForeColor = System.Drawing.Color.White;
-                this.gms.Location = new System.Drawing.Point(42, 242);
-                this.gms.Name = "lbl-ADDR-02";
-                this.gms.Size = new System.Drawing.Size(599, 27);
-                this.gms.TabIndex = 95;
+                this.lblAddr02.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblAddr02.ForeColor = System.Drawing.Color.White;
+                this.lblAddr02.Location = new System.Drawing.Point(42, 242);
+                this.lblAddr02.Name = "lbl-ADDR-02";
+                this.lblAddr02.Size = new System.Drawing.Size(599, 27);
+                this.lblAddr02.TabIndex = 95;
                 // 
                 // lbl-ADDR-01
                 // 
-                this.gmt.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmt.ForeColor = System.Drawing.Color.White;
-                this.gmt.Location = new System.Drawing.Point(42, 213);
-                this.gmt.Name = "lbl-ADDR-01";
-                this.gmt.Size = new System.Drawing.Size(599, 27);
-                this.gmt.TabIndex = 94;
+                this.lblAddr01.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblAddr01.ForeColor = System.Drawing.Color.White;
+                this.lblAddr01.Location = new System.Drawing.Point(42, 213);
+                this.lblAddr01.Name = "lbl-ADDR-01";
+                this.lblAddr01.Size = new System.Drawing.Size(599, 27);
+                this.lblAddr01.TabIndex = 94;
                 // 
                 // lbl-NAME
                 // 
-                this.gmu.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmu.ForeColor = System.Drawing.Color.White;
-                this.gmu.Location = new System.Drawing.Point(42, 184);
-                this.gmu.Name = "lbl-NAME";
-                this.gmu.Size = new System.Drawing.Size(599, 27);
-                this.gmu.TabIndex = 93;
+                this.lblName.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblName.ForeColor = System.Drawing.Color.White;
+                this.lblName.Location = new System.Drawing.Point(42, 184);
+                this.lblName.Name = "lbl-NAME";
+                this.lblName.Size = new System.Drawing.Size(599, 27);
+                this.lblName.TabIndex = 93;
                 // 
                 // label3
                 // 
@@ -965,12 +965,12 @@ namespace GALDERIO
                 // 
                 // lbl-XREF-INFO
                 // 
-                this.gmv.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmv.ForeColor = System.Drawing.Color.White;
-                this.gmv.Location = new System.Drawing.Point(42, 79);
-                this.gmv.Name = "lbl-XREF-INFO";
-                this.gmv.Size = new System.Drawing.Size(1316, 27);
-                this.gmv.TabIndex = 91;
+                this.lblXrefInfo.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblXrefInfo.ForeColor = System.Drawing.Color.White;
+                this.lblXrefInfo.Location = new System.Drawing.Point(42, 79);
+                this.lblXrefInfo.Name = "lbl-XREF-INFO";
+                this.lblXrefInfo.Size = new System.Drawing.Size(1316, 27);
+                this.lblXrefInfo.TabIndex = 91;
                 // 
                 // label1
                 // 
@@ -994,43 +994,43 @@ namespace GALDERIO
                 // 
                 // lbl-LAST-NAME
                 // 
-                this.gmw.BackColor = System.Drawing.Color.Black;
-                this.gmw.Font = new System.Drawing.Font("Lucida Console", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmw.ForeColor = System.Drawing.Color.White;
-                this.gmw.Location = new System.Drawing.Point(641, 24);
-                this.gmw.Name = "lbl-LAST-NAME";
-                this.gmw.Size = new System.Drawing.Size(363, 27);
-                this.gmw.TabIndex = 88;
+                this.lblLastName.BackColor = System.Drawing.Color.Black;
+                this.lblLastName.Font = new System.Drawing.Font("Lucida Console", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblLastName.ForeColor = System.Drawing.Color.White;
+                this.lblLastName.Location = new System.Drawing.Point(641, 24);
+                this.lblLastName.Name = "lbl-LAST-NAME";
+                this.lblLastName.Size = new System.Drawing.Size(363, 27);
+                this.lblLastName.TabIndex = 88;
                 // 
                 // lbl-FIRST-NAME
                 // 
-                this.gmx.BackColor = System.Drawing.Color.Black;
-                this.gmx.Font = new System.Drawing.Font("Lucida Console", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmx.ForeColor = System.Drawing.Color.White;
-                this.gmx.Location = new System.Drawing.Point(1024, 24);
-                this.gmx.Name = "lbl-FIRST-NAME";
-                this.gmx.Size = new System.Drawing.Size(229, 27);
-                this.gmx.TabIndex = 89;
+                this.lblFirstName.BackColor = System.Drawing.Color.Black;
+                this.lblFirstName.Font = new System.Drawing.Font("Lucida Console", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblFirstName.ForeColor = System.Drawing.Color.White;
+                this.lblFirstName.Location = new System.Drawing.Point(1024, 24);
+                this.lblFirstName.Name = "lbl-FIRST-NAME";
+                this.lblFirstName.Size = new System.Drawing.Size(229, 27);
+                this.lblFirstName.TabIndex = 89;
                 // 
                 // lbl-ACCT-NUMBER
                 // 
-                this.gmy.BackColor = System.Drawing.Color.Black;
-                this.gmy.Font = new System.Drawing.Font("Lucida Console", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmy.ForeColor = System.Drawing.Color.White;
-                this.gmy.Location = new System.Drawing.Point(383, 24);
-                this.gmy.Name = "lbl-ACCT-NUMBER";
-                this.gmy.Size = new System.Drawing.Size(162, 27);
-                this.gmy.TabIndex = 86;
+                this.lblAcctNumber.BackColor = System.Drawing.Color.Black;
+                this.lblAcctNumber.Font = new System.Drawing.Font("Lucida Console", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblAcctNumber.ForeColor = System.Drawing.Color.White;
+                this.lblAcctNumber.Location = new System.Drawing.Point(383, 24);
+                this.lblAcctNumber.Name = "lbl-ACCT-NUMBER";
+                this.lblAcctNumber.Size = new System.Drawing.Size(162, 27);
+                this.lblAcctNumber.TabIndex = 86;
                 // 
                 // lbl-MIDDLE-INIT
                 // 
-                this.gmz.BackColor = System.Drawing.Color.Black;
-                this.gmz.Font = new System.Drawing.Font("Lucida Console", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gmz.ForeColor = System.Drawing.Color.White;
-                this.gmz.Location = new System.Drawing.Point(1269, 24);
-                this.gmz.Name = "lbl-MIDDLE-INIT";
-                this.gmz.Size = new System.Drawing.Size(33, 27);
-                this.gmz.TabIndex = 90;
+                this.lblMiddleInit.BackColor = System.Drawing.Color.Black;
+                this.lblMiddleInit.Font = new System.Drawing.Font("Lucida Console", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblMiddleInit.ForeColor = System.Drawing.Color.White;
+                this.lblMiddleInit.Location = new System.Drawing.Point(1269, 24);
+                this.lblMiddleInit.Name = "lbl-MIDDLE-INIT";
+                this.lblMiddleInit.Size = new System.Drawing.Size(33, 27);
+                this.lblMiddleInit.TabIndex = 90;
                 // 
                 // label4
                 // 
@@ -1081,16 +1081,16 @@ namespace GALDERIO
                 // 
                 // msk-AMOUNT-TO-PAY
                 // 
-                this.gna.BackColor = System.Drawing.Color.Black;
-                this.gna.BorderStyle = System.Windows.Forms.BorderStyle.None;
-                this.gna.Font = new System.Drawing.Font("Lucida Console", 20.25F);
-                this.gna.ForeColor = System.Drawing.Color.Yellow;
-                this.gna.Location = new System.Drawing.Point(1013, 484);
-                this.gna.Mask = "999999999";
-                this.gna.Name = "msk-AMOUNT-TO-PAY";
-                this.gna.Size = new System.Drawing.Size(332, 27);
-                this.gna.TabIndex = 145;
-                this.gna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                this.mskAmountToPay.BackColor = System.Drawing.Color.Black;
+                this.mskAmountToPay.BorderStyle = System.Windows.Forms.BorderStyle.None;
+                this.mskAmountToPay.Font = new System.Drawing.Font("Lucida Console", 20.25F);
+                this.mskAmountToPay.ForeColor = System.Drawing.Color.Yellow;
+                this.mskAmountToPay.Location = new System.Drawing.Point(1013, 484);
+                this.mskAmountToPay.Mask = "999999999";
+                this.mskAmountToPay.Name = "msk-AMOUNT-TO-PAY";
+                this.mskAmountToPay.Size = new System.Drawing.Size(332, 27);
+                this.mskAmountToPay.TabIndex = 145;
+                this.mskAmountToPay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                 // 
                 // label8
                 // 
@@ -1106,29 +1106,29 @@ namespace GALDERIO
                 // 
                 // msk-DATE-DUE
                 // 
-                this.gnb.BackColor = System.Drawing.Color.Black;
-                this.gnb.BorderStyle = System.Windows.Forms.BorderStyle.None;
-                this.gnb.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gnb.ForeColor = System.Drawing.Color.Yellow;
-                this.gnb.Location = new System.Drawing.Point(1013, 511);
-                this.gnb.Mask = "99/99/99";
-                this.gnb.Name = "msk-DATE-DUE";
-                this.gnb.Size = new System.Drawing.Size(332, 27);
-                this.gnb.TabIndex = 147;
-                this.gnb.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                this.mskDateDue.BackColor = System.Drawing.Color.Black;
+                this.mskDateDue.BorderStyle = System.Windows.Forms.BorderStyle.None;
+                this.mskDateDue.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.mskDateDue.ForeColor = System.Drawing.Color.Yellow;
+                this.mskDateDue.Location = new System.Drawing.Point(1013, 511);
+                this.mskDateDue.Mask = "99/99/99";
+                this.mskDateDue.Name = "msk-DATE-DUE";
+                this.mskDateDue.Size = new System.Drawing.Size(332, 27);
+                this.mskDateDue.TabIndex = 147;
+                this.mskDateDue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                 // 
                 // msk-DATE-TO-PAY
                 // 
-                this.gnc.BackColor = System.Drawing.Color.Black;
-                this.gnc.BorderStyle = System.Windows.Forms.BorderStyle.None;
-                this.gnc.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gnc.ForeColor = System.Drawing.Color.Yellow;
-                this.gnc.Location = new System.Drawing.Point(1013, 538);
-                this.gnc.Mask = "99/99/99";
-                this.gnc.Name = "msk-DATE-TO-PAY";
-                this.gnc.Size = new System.Drawing.Size(332, 27);
-                this.gnc.TabIndex = 149;
-                this.gnc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                this.mskDateToPay.BackColor = System.Drawing.Color.Black;
+                this.mskDateToPay.BorderStyle = System.Windows.Forms.BorderStyle.None;
+                this.mskDateToPay.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.mskDateToPay.ForeColor = System.Drawing.Color.Yellow;
+                this.mskDateToPay.Location = new System.Drawing.Point(1013, 538);
+                this.mskDateToPay.Mask = "99/99/99";
+                this.mskDateToPay.Name = "msk-DATE-TO-PAY";
+                this.mskDateToPay.Size = new System.Drawing.Size(332, 27);
+                this.mskDateToPay.TabIndex = 149;
+                this.mskDateToPay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                 // 
                 // label10
                 // 
@@ -1156,73 +1156,73 @@ namespace GALDERIO
                 // 
                 // lbl-PAYEE-ACCT-NO
                 // 
-                this.gnd.BackColor = System.Drawing.Color.Black;
-                this.gnd.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.gnd.ForeColor = System.Drawing.Color.Yellow;
-                this.gnd.Location = new System.Drawing.Point(1013, 565);
-                this.gnd.Name = "lbl-PAYEE-ACCT-NO";
-                this.gnd.Size = new System.Drawing.Size(332, 27);
-                this.gnd.TabIndex = 151;
-                this.gnd.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                this.lblPayeeAcctNo.BackColor = System.Drawing.Color.Black;
+                this.lblPayeeAcctNo.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblPayeeAcctNo.ForeColor = System.Drawing.Color.Yellow;
+                this.lblPayeeAcctNo.Location = new System.Drawing.Point(1013, 565);
+                this.lblPayeeAcctNo.Name = "lbl-PAYEE-ACCT-NO";
+                this.lblPayeeAcctNo.Size = new System.Drawing.Size(332, 27);
+                this.lblPayeeAcctNo.TabIndex = 151;
+                this.lblPayeeAcctNo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 // 
                 // BELLENO0141AForm
                 // 
                 this.BackColor = System.Drawing.Color.Navy;
                 this.ClientSize = new System.Drawing.Size(1407, 766);
-                this.Controls.Add(this.gnd);
+                this.Controls.Add(this.lblPayeeAcctNo);
                 this.Controls.Add(this.label12);
-                this.Controls.Add(this.gnc);
+                this.Controls.Add(this.mskDateToPay);
                 this.Controls.Add(this.label10);
-                this.Controls.Add(this.gnb);
+                this.Controls.Add(this.mskDateDue);
                 this.Controls.Add(this.label8);
-                this.Controls.Add(this.gna);
+                this.Controls.Add(this.mskAmountToPay);
                 this.Controls.Add(this.label7);
                 this.Controls.Add(this.label6);
                 this.Controls.Add(this.label5);
                 this.Controls.Add(this.label4);
-                this.Controls.Add(this.glx);
+                this.Controls.Add(this.lblMenuLine);
                 this.Controls.Add(this.label44);
                 this.Controls.Add(this.label43);
                 this.Controls.Add(this.label42);
                 this.Controls.Add(this.label41);
-                this.Controls.Add(this.gly);
-                this.Controls.Add(this.glz);
-                this.Controls.Add(this.gma);
+                this.Controls.Add(this.txtHideCursor);
+                this.Controls.Add(this.lblPayeeLit1);
+                this.Controls.Add(this.lblDocumentDisp);
                 this.Controls.Add(this.label29);
-                this.Controls.Add(this.gmb);
+                this.Controls.Add(this.lblImageNumber);
                 this.Controls.Add(this.label27);
-                this.Controls.Add(this.gmc);
+                this.Controls.Add(this.lblReceiveNumber);
                 this.Controls.Add(this.label24);
-                this.Controls.Add(this.gmd);
+                this.Controls.Add(this.mskReceiveDate);
                 this.Controls.Add(this.label23);
-                this.Controls.Add(this.gme);
+                this.Controls.Add(this.lblReceivedBy);
                 this.Controls.Add(this.label21);
-                this.Controls.Add(this.gmf);
-                this.Controls.Add(this.gmg);
-                this.Controls.Add(this.gmh);
-                this.Controls.Add(this.gmi);
-                this.Controls.Add(this.gmj);
-                this.Controls.Add(this.gmk);
-                this.Controls.Add(this.gml);
-                this.Controls.Add(this.gmm);
-                this.Controls.Add(this.gmn);
+                this.Controls.Add(this.lblMemoInfo);
+                this.Controls.Add(this.lblChartAcct08);
+                this.Controls.Add(this.lblChartAcct07);
+                this.Controls.Add(this.lblChartAcct06);
+                this.Controls.Add(this.lblChartAcct05);
+                this.Controls.Add(this.lblChartAcct04);
+                this.Controls.Add(this.lblChartAcct03);
+                this.Controls.Add(this.lblChartAcct02);
+                this.Controls.Add(this.lblChartAcct01);
                 this.Controls.Add(this.label11);
-                this.Controls.Add(this.gmo);
+                this.Controls.Add(this.lblMemoField);
                 this.Controls.Add(this.label9);
-                this.Controls.Add(this.gmp);
-                this.Controls.Add(this.gmq);
-                this.Controls.Add(this.gmr);
-                this.Controls.Add(this.gms);
-                this.Controls.Add(this.gmt);
-                this.Controls.Add(this.gmu);
+                this.Controls.Add(this.mskZipcode);
+                this.Controls.Add(this.lblState);
+                this.Controls.Add(this.lblCity);
+                this.Controls.Add(this.lblAddr02);
+                this.Controls.Add(this.lblAddr01);
+                this.Controls.Add(this.lblName);
                 this.Controls.Add(this.label3);
-                this.Controls.Add(this.gmv);
+                this.Controls.Add(this.lblXrefInfo);
                 this.Controls.Add(this.label1);
                 this.Controls.Add(this.label2);
-                this.Controls.Add(this.gmw);
-                this.Controls.Add(this.gmx);
-                this.Controls.Add(this.gmy);
-                this.Controls.Add(this.gmz);
+                this.Controls.Add(this.lblLastName);
+                this.Controls.Add(this.lblFirstName);
+                this.Controls.Add(this.lblAcctNumber);
+                this.Controls.Add(this.lblMiddleInit);
                 this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
                 this.MaximizeBox = false;
                 this.Name = "BELLENO0141AForm";
@@ -1298,61 +1298,61 @@ namespace GALDERIO
             try
             {
                 this_MF_thread = Control.ProgramEnter(this);
-                // Enter, End, F1 to F4, F11 and F12 each record their key name in glt and hide the
+                // Enter, End, F1 to F4, F11 and F12 each record their key name in keyPressed and hide the
                 // form. Hiding leaves the form undisposed, so the caller can still read svv and
                 // the other properties. Any other key is ignored and the form stays open.
                 if ((e.KeyCode == System.Windows.Forms.Keys.Return))
                 {
-                    glt = "Enter Key";
+                    keyPressed = "Enter Key";
                     Hide();
                 }
                 else
                 {
                     if ((e.KeyCode == System.Windows.Forms.Keys.End))
                     {
-                        glt = "End Key";
+                        keyPressed = "End Key";
                         Hide();
                     }
                     else
                     {
                         if ((e.KeyCode == System.Windows.Forms.Keys.F1))
                         {
-                            glt = "F1 Key";
+                            keyPressed = "F1 Key";
                             Hide();
                         }
                         else
                         {
                             if ((e.KeyCode == System.Windows.Forms.Keys.F2))
                             {
-                                glt = "F2 Key";
+                                keyPressed = "F2 Key";
                                 Hide();
                             }
                             else
                             {
                                 if ((e.KeyCode == System.Windows.Forms.Keys.F3))
                                 {
-                                    glt = "F3 Key";
+                                    keyPressed = "F3 Key";
                                     Hide();
                                 }
                                 else
                                 {
                                     if ((e.KeyCode == System.Windows.Forms.Keys.F4))
                                     {
-                                        glt = "F4 Key";
+                                        keyPressed = "F4 Key";
                                         Hide();
                                     }
                                     else
                                     {
                                         if ((e.KeyCode == System.Windows.Forms.Keys.F11))
                                         {
-                                            glt = "F11 Key";
+                                            keyPressed = "F11 Key";
                                             Hide();
                                         }
                                         else
                                         {
                                             if ((e.KeyCode == System.Windows.Forms.Keys.F12))
                                             {
-                                                glt = "F12 Key";
+                                                keyPressed = "F12 Key";
                                                 Hide();
                                             }
                                             else
@@ -1375,7 +1375,7 @@ namespace GALDERIO
 
         /// <summary>
         /// Any close started by the user, such as the title-bar button, is recorded as "End Key".
-        /// The close itself is never cancelled. Other close reasons leave glt unchanged.
+        /// The close itself is never cancelled. Other close reasons leave keyPressed unchanged.
         /// </summary>
         [DebugNameID("00004E09")]
         private void Form_Closing(object sender, System.Windows.Forms.FormClosingEventArgs e)
@@ -1386,7 +1386,7 @@ namespace GALDERIO
                 this_MF_thread = Control.ProgramEnter(this);
                 if ((e.CloseReason == System.Windows.Forms.CloseReason.UserClosing))
                 {
-                    glt = "End Key";
+                    keyPressed = "End Key";
                 }
             }
             finally

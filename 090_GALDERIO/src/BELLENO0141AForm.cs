@@ -20,23 +20,23 @@ namespace GALDERIO
         /// carry.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private ulong gle;
+        private ulong accountNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private uint glf;
+        private uint receiveDate;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private uint glg;
+        private uint receiveNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private uint glh;
+        private uint imageNumber;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private byte gli;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private byte glj;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private int glk;
+        private int amountToPay;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private uint gll;
+        private uint dateDue;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private uint glm;
+        private uint dateToPay;
         /// <summary>
         /// Unlike their neighbours, these four bytes are visible in the debugger, and no property
         /// shown reads or writes them.
@@ -54,17 +54,17 @@ namespace GALDERIO
         /// set by Key_Up and Form_Closing and read back through svv.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string glt;
+        private string keyPressed;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string glu;
+        private string programName;
         /// <summary>
         /// Plain int storage returned unchanged through svx, so no scaling or digit limit is
         /// applied.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private int glv;
+        private int formLeft;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private int glw;
+        private int formTop;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private ObjectControl _MF_control;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -73,7 +73,7 @@ namespace GALDERIO
         /// Bottom status line, drawn in yellow on black across the full inner width between the
         /// white border bars.
         /// </summary>
-        private System.Windows.Forms.Label glx;
+        private System.Windows.Forms.Label lblMenuLine;
         private System.Windows.Forms.Label label44;
         private System.Windows.Forms.Label label43;
         private System.Windows.Forms.Label label42;
@@ -82,48 +82,48 @@ namespace GALDERIO
         /// Borderless box painted the form's navy background. It is wired to Key_Up, so key presses
         /// still reach the handler while focus rests here.
         /// </summary>
-        private System.Windows.Forms.TextBox gly;
-        private System.Windows.Forms.Label glz;
-        private System.Windows.Forms.Label gma;
+        private System.Windows.Forms.TextBox txtHideCursor;
+        private System.Windows.Forms.Label lblPayeeLit1;
+        private System.Windows.Forms.Label lblDocumentDisp;
         private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.Label gmb;
+        private System.Windows.Forms.Label lblImageNumber;
         private System.Windows.Forms.Label label27;
-        private System.Windows.Forms.Label gmc;
+        private System.Windows.Forms.Label lblReceiveNumber;
         private System.Windows.Forms.Label label24;
         /// <summary>
         /// Masked date boxes. The mask "99/99/99" takes six digits, each of which may be left
         /// blank.
         /// </summary>
-        private System.Windows.Forms.MaskedTextBox gmd;
+        private System.Windows.Forms.MaskedTextBox mskReceiveDate;
         private System.Windows.Forms.Label label23;
-        private System.Windows.Forms.Label gme;
+        private System.Windows.Forms.Label lblReceivedBy;
         private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.Label gmf;
-        private System.Windows.Forms.Label gmg;
-        private System.Windows.Forms.Label gmh;
-        private System.Windows.Forms.Label gmi;
-        private System.Windows.Forms.Label gmj;
-        private System.Windows.Forms.Label gmk;
-        private System.Windows.Forms.Label gml;
-        private System.Windows.Forms.Label gmm;
-        private System.Windows.Forms.Label gmn;
+        private System.Windows.Forms.Label lblMemoInfo;
+        private System.Windows.Forms.Label lblChartAcct08;
+        private System.Windows.Forms.Label lblChartAcct07;
+        private System.Windows.Forms.Label lblChartAcct06;
+        private System.Windows.Forms.Label lblChartAcct05;
+        private System.Windows.Forms.Label lblChartAcct04;
+        private System.Windows.Forms.Label lblChartAcct03;
+        private System.Windows.Forms.Label lblChartAcct02;
+        private System.Windows.Forms.Label lblChartAcct01;
         private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label gmo;
+        private System.Windows.Forms.Label lblMemoField;
         private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.MaskedTextBox gmp;
-        private System.Windows.Forms.Label gmq;
-        private System.Windows.Forms.Label gmr;
-        private System.Windows.Forms.Label gms;
-        private System.Windows.Forms.Label gmt;
-        private System.Windows.Forms.Label gmu;
+        private System.Windows.Forms.MaskedTextBox mskZipcode;
+        private System.Windows.Forms.Label lblState;
+        private System.Windows.Forms.Label lblCity;
+        private System.Windows.Forms.Label lblAddr02;
+        private System.Windows.Forms.Label lblAddr01;
+        private System.Windows.Forms.Label lblName;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label gmv;
+        private System.Windows.Forms.Label lblXrefInfo;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label gmw;
-        private System.Windows.Forms.Label gmx;
-        private System.Windows.Forms.Label gmy;
-        private System.Windows.Forms.Label gmz;
+        private System.Windows.Forms.Label lblLastName;
+        private System.Windows.Forms.Label lblFirstName;
+        private System.Windows.Forms.Label lblAcctNumber;
+        private System.Windows.Forms.Label lblMiddleInit;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
@@ -131,13 +131,13 @@ namespace GALDERIO
         /// <summary>
         /// The nine-digit mask matches the nine digits that svo keeps when it stores an amount.
         /// </summary>
-        private System.Windows.Forms.MaskedTextBox gna;
+        private System.Windows.Forms.MaskedTextBox mskAmountToPay;
         private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.MaskedTextBox gnb;
-        private System.Windows.Forms.MaskedTextBox gnc;
+        private System.Windows.Forms.MaskedTextBox mskDateDue;
+        private System.Windows.Forms.MaskedTextBox mskDateToPay;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label gnd;
+        private System.Windows.Forms.Label lblPayeeAcctNo;
 
         /// <summary>
         /// Stays null unless components are added to it, which is why Dispose checks it first.
@@ -169,46 +169,46 @@ namespace GALDERIO
             try
             {
                 this_MF_thread = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
-                glu = "BELLENO0141A";
+                programName = "BELLENO0141A";
                 StartPosition = FormStartPosition.Manual;
-                Location = new System.Drawing.Point(glv, glw);
+                Location = new System.Drawing.Point(formLeft, formTop);
                 Width = 1;
                 Height = 1;
                 Show();
                 Width = 1415;
                 Height = 798;
-                gmy.Text = gle.ToString();
-                gmw.Text = sup;
-                gmx.Text = suq;
-                gmz.Text = sur;
-                gmv.Text = sus;
-                gme.Text = sut;
-                gmu.Text = suu;
-                gmd.Text = Masked(glf);
-                gmt.Text = suw;
-                gmc.Text = glg.ToString();
-                gms.Text = suy;
-                gmb.Text = glh.ToString();
-                gmr.Text = CITY;
-                gmq.Text = STATE;
-                gmp.Text = ZIPCODE == 0 ? "" : ZIPCODE.ToString("000000000");
-                gma.Text = sva;
-                gmo.Text = svb;
-                gmn.Text = svc;
-                gmm.Text = svd;
-                gml.Text = sve;
-                gmk.Text = svf;
-                gmj.Text = svg;
-                gmi.Text = svh;
-                gmh.Text = svi;
-                gmg.Text = svj;
-                gmf.Text = svk;
-                gna.Text = glk == 0 ? "" : glk.ToString("000000000");
-                gnb.Text = Masked(gll);
-                gnc.Text = Masked(glm);
-                gnd.Text = svr;
-                glx.Text = svz;
-                gly.Focus();
+                lblAcctNumber.Text = accountNumber.ToString();
+                lblLastName.Text = sup;
+                lblFirstName.Text = suq;
+                lblMiddleInit.Text = sur;
+                lblXrefInfo.Text = sus;
+                lblReceivedBy.Text = sut;
+                lblName.Text = suu;
+                mskReceiveDate.Text = Masked(receiveDate);
+                lblAddr01.Text = suw;
+                lblReceiveNumber.Text = receiveNumber.ToString();
+                lblAddr02.Text = suy;
+                lblImageNumber.Text = imageNumber.ToString();
+                lblCity.Text = CITY;
+                lblState.Text = STATE;
+                mskZipcode.Text = ZIPCODE == 0 ? "" : ZIPCODE.ToString("000000000");
+                lblDocumentDisp.Text = sva;
+                lblMemoField.Text = svb;
+                lblChartAcct01.Text = svc;
+                lblChartAcct02.Text = svd;
+                lblChartAcct03.Text = sve;
+                lblChartAcct04.Text = svf;
+                lblChartAcct05.Text = svg;
+                lblChartAcct06.Text = svh;
+                lblChartAcct07.Text = svi;
+                lblChartAcct08.Text = svj;
+                lblMemoInfo.Text = svk;
+                mskAmountToPay.Text = amountToPay == 0 ? "" : amountToPay.ToString("000000000");
+                mskDateDue.Text = Masked(dateDue);
+                mskDateToPay.Text = Masked(dateToPay);
+                lblPayeeAcctNo.Text = svr;
+                lblMenuLine.Text = svz;
+                txtHideCursor.Focus();
             }
             finally
             {

@@ -16,13 +16,13 @@ public class Belleno0141AFormTests
             form.svc = "5100 OFFICE SUPPLIES";
             form.svo = 125.50m;
             form.Show();
-            Assert.Equal("77", A20Forms.Text(form, "gmy"));
-            Assert.Equal("ACME SUPPLY", A20Forms.Text(form, "gmu").TrimEnd());
-            Assert.Equal("SPRINGFIELD", A20Forms.Text(form, "gmr").TrimEnd());
-            Assert.Equal("01/05/24", A20Forms.Text(form, "gmd"));
-            Assert.Equal("5100 OFFICE SUPPLIES", A20Forms.Text(form, "gmn").TrimEnd());
+            Assert.Equal("77", A20Forms.Text(form, "lblAcctNumber"));
+            Assert.Equal("ACME SUPPLY", A20Forms.Text(form, "lblName").TrimEnd());
+            Assert.Equal("SPRINGFIELD", A20Forms.Text(form, "lblCity").TrimEnd());
+            Assert.Equal("01/05/24", A20Forms.Text(form, "mskReceiveDate"));
+            Assert.Equal("5100 OFFICE SUPPLIES", A20Forms.Text(form, "lblChartAcct01").TrimEnd());
             // A date or amount of zero leaves its box empty.
-            Assert.Equal("", A20Forms.Field<MaskedTextBox>(form, "gnb").Text.Trim('/', ' '));
+            Assert.Equal("", A20Forms.Field<MaskedTextBox>(form, "mskDateDue").Text.Trim('/', ' '));
             A20Forms.Key(form, Keys.F3);
             Assert.Equal("F3 Key", form.svv);
             Assert.Equal("BELLENO0141A", form.svw);
