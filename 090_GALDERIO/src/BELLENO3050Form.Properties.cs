@@ -18,10 +18,10 @@ namespace GALDERIO {
         /// </summary>
         public virtual ulong vrp {
             get {
-                return nba;
+                return clientAccount;
             }
             set {
-                nba = value;
+                clientAccount = value;
             }
         }
 
@@ -71,46 +71,46 @@ namespace GALDERIO {
 
         public virtual uint vrt {
             get {
-                return nbb;
+                return fromDate;
             }
             set {
-                nbb = value;
+                fromDate = value;
             }
         }
 
         public virtual uint vru {
             get {
-                return nbc;
+                return toDate;
             }
             set {
-                nbc = value;
+                toDate = value;
             }
         }
 
         public virtual byte vrv {
             get {
-                return nbd;
+                return reportSequence;
             }
             set {
-                nbd = value;
+                reportSequence = value;
             }
         }
 
         public virtual byte vrw {
             get {
-                return nbe;
+                return whichOnes;
             }
             set {
-                nbe = value;
+                whichOnes = value;
             }
         }
 
         public virtual ushort vrx {
             get {
-                return nbf;
+                return ctrlArgFlag;
             }
             set {
-                nbf = value;
+                ctrlArgFlag = value;
             }
         }
 
@@ -143,10 +143,10 @@ namespace GALDERIO {
         /// </summary>
         public virtual byte vsa {
             get {
-                return nbs;
+                return activeField;
             }
             set {
-                nbs = value;
+                activeField = value;
             }
         }
 
@@ -156,37 +156,37 @@ namespace GALDERIO {
         /// </summary>
         public virtual string vsb {
             get {
-                return nbt;
+                return keyPressed;
             }
             set {
-                nbt = value;
+                keyPressed = value;
             }
         }
 
         public virtual string vsc {
             get {
-                return nbu;
+                return programName;
             }
             set {
-                nbu = value;
+                programName = value;
             }
         }
 
         public virtual int vsd {
             get {
-                return nbv;
+                return formLeft;
             }
             set {
-                nbv = value;
+                formLeft = value;
             }
         }
 
         public virtual int vse {
             get {
-                return nbw;
+                return formTop;
             }
             set {
-                nbw = value;
+                formTop = value;
             }
         }
 
@@ -256,17 +256,17 @@ namespace GALDERIO {
                 _MF_RUTH = MicroFocus.COBOL.Program.Control.ProgramEnter(this);
                 label1 = new System.Windows.Forms.Label();
                 label2 = new System.Windows.Forms.Label();
-                nbx = new System.Windows.Forms.Label();
-                nca = new System.Windows.Forms.Label();
-                nbz = new System.Windows.Forms.Label();
-                ncb = new System.Windows.Forms.Label();
+                lblClntLastName = new System.Windows.Forms.Label();
+                lblClntFirstName = new System.Windows.Forms.Label();
+                lblClntAccount = new System.Windows.Forms.Label();
+                lblClntMiddleInit = new System.Windows.Forms.Label();
                 label15 = new System.Windows.Forms.Label();
                 label20 = new System.Windows.Forms.Label();
-                nby = new System.Windows.Forms.Label();
+                lblMenuLine = new System.Windows.Forms.Label();
                 label3 = new System.Windows.Forms.Label();
                 label4 = new System.Windows.Forms.Label();
-                ncc = new System.Windows.Forms.MaskedTextBox();
-                ncd = new System.Windows.Forms.MaskedTextBox();
+                mskFromDate = new System.Windows.Forms.MaskedTextBox();
+                mskToDate = new System.Windows.Forms.MaskedTextBox();
                 label5 = new System.Windows.Forms.Label();
                 label6 = new System.Windows.Forms.Label();
                 label7 = new System.Windows.Forms.Label();
@@ -279,8 +279,8 @@ namespace GALDERIO {
                 label14 = new System.Windows.Forms.Label();
                 label16 = new System.Windows.Forms.Label();
                 label17 = new System.Windows.Forms.Label();
-                nce = new System.Windows.Forms.RichTextBox();
-                ncf = new System.Windows.Forms.RichTextBox();
+                rchWhichOnes = new System.Windows.Forms.RichTextBox();
+                rchReportSequence = new System.Windows.Forms.RichTextBox();
                 this.SuspendLayout();
                 // 
                 // label1
@@ -303,45 +303,45 @@ namespace GALDERIO {
                 this.label2.TabIndex = 336;
                 this.label2.Text = "Name:";
                 // 
-                // nbx
+                // lblClntLastName
                 // 
-                this.nbx.BackColor = System.Drawing.Color.Black;
-                this.nbx.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.nbx.ForeColor = System.Drawing.Color.White;
-                this.nbx.Location = new System.Drawing.Point(483, 33);
-                this.nbx.Name = "lbl-CLNT-LAST-NAME";
-                this.nbx.Size = new System.Drawing.Size(363, 27);
-                this.nbx.TabIndex = 337;
+                this.lblClntLastName.BackColor = System.Drawing.Color.Black;
+                this.lblClntLastName.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblClntLastName.ForeColor = System.Drawing.Color.White;
+                this.lblClntLastName.Location = new System.Drawing.Point(483, 33);
+                this.lblClntLastName.Name = "lbl-CLNT-LAST-NAME";
+                this.lblClntLastName.Size = new System.Drawing.Size(363, 27);
+                this.lblClntLastName.TabIndex = 337;
                 // 
-                // nca
+                // lblClntFirstName
                 // 
-                this.nca.BackColor = System.Drawing.Color.Black;
-                this.nca.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.nca.ForeColor = System.Drawing.Color.White;
-                this.nca.Location = new System.Drawing.Point(866, 33);
-                this.nca.Name = "lbl-CLNT-FIRST-NAME";
-                this.nca.Size = new System.Drawing.Size(229, 27);
-                this.nca.TabIndex = 338;
+                this.lblClntFirstName.BackColor = System.Drawing.Color.Black;
+                this.lblClntFirstName.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblClntFirstName.ForeColor = System.Drawing.Color.White;
+                this.lblClntFirstName.Location = new System.Drawing.Point(866, 33);
+                this.lblClntFirstName.Name = "lbl-CLNT-FIRST-NAME";
+                this.lblClntFirstName.Size = new System.Drawing.Size(229, 27);
+                this.lblClntFirstName.TabIndex = 338;
                 // 
-                // nbz
+                // lblClntAccount
                 // 
-                this.nbz.BackColor = System.Drawing.Color.Black;
-                this.nbz.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.nbz.ForeColor = System.Drawing.Color.White;
-                this.nbz.Location = new System.Drawing.Point(186, 33);
-                this.nbz.Name = "lbl-CLNT-ACCOUNT";
-                this.nbz.Size = new System.Drawing.Size(201, 27);
-                this.nbz.TabIndex = 335;
+                this.lblClntAccount.BackColor = System.Drawing.Color.Black;
+                this.lblClntAccount.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblClntAccount.ForeColor = System.Drawing.Color.White;
+                this.lblClntAccount.Location = new System.Drawing.Point(186, 33);
+                this.lblClntAccount.Name = "lbl-CLNT-ACCOUNT";
+                this.lblClntAccount.Size = new System.Drawing.Size(201, 27);
+                this.lblClntAccount.TabIndex = 335;
                 // 
-                // ncb
+                // lblClntMiddleInit
                 // 
-                this.ncb.BackColor = System.Drawing.Color.Black;
-                this.ncb.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.ncb.ForeColor = System.Drawing.Color.White;
-                this.ncb.Location = new System.Drawing.Point(1111, 33);
-                this.ncb.Name = "lbl-CLNT-MIDDLE-INIT";
-                this.ncb.Size = new System.Drawing.Size(33, 27);
-                this.ncb.TabIndex = 339;
+                this.lblClntMiddleInit.BackColor = System.Drawing.Color.Black;
+                this.lblClntMiddleInit.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblClntMiddleInit.ForeColor = System.Drawing.Color.White;
+                this.lblClntMiddleInit.Location = new System.Drawing.Point(1111, 33);
+                this.lblClntMiddleInit.Name = "lbl-CLNT-MIDDLE-INIT";
+                this.lblClntMiddleInit.Size = new System.Drawing.Size(33, 27);
+                this.lblClntMiddleInit.TabIndex = 339;
                 // 
                 // label15
                 // 
@@ -359,17 +359,17 @@ namespace GALDERIO {
                 this.label20.Size = new System.Drawing.Size(5, 720);
                 this.label20.TabIndex = 340;
                 // 
-                // nby
+                // lblMenuLine
                 // 
-                this.nby.BackColor = System.Drawing.Color.Black;
-                this.nby.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-                this.nby.Font = new System.Drawing.Font("Lucida Console", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.nby.ForeColor = System.Drawing.Color.Yellow;
-                this.nby.Location = new System.Drawing.Point(12, 736);
-                this.nby.Name = "lbl-MENU-LINE";
-                this.nby.Size = new System.Drawing.Size(1173, 24);
-                this.nby.TabIndex = 341;
-                this.nby.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                this.lblMenuLine.BackColor = System.Drawing.Color.Black;
+                this.lblMenuLine.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+                this.lblMenuLine.Font = new System.Drawing.Font("Lucida Console", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.lblMenuLine.ForeColor = System.Drawing.Color.Yellow;
+                this.lblMenuLine.Location = new System.Drawing.Point(12, 736);
+                this.lblMenuLine.Name = "lbl-MENU-LINE";
+                this.lblMenuLine.Size = new System.Drawing.Size(1173, 24);
+                this.lblMenuLine.TabIndex = 341;
+                this.lblMenuLine.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 // 
                 // label3
                 // 
@@ -391,35 +391,35 @@ namespace GALDERIO {
                 this.label4.TabIndex = 343;
                 this.label4.Text = "Enter FROM date :";
                 // 
-                // ncc
+                // mskFromDate
                 // 
-                this.ncc.BackColor = System.Drawing.Color.Black;
-                this.ncc.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-                this.ncc.Font = new System.Drawing.Font("Lucida Console", 21.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.ncc.ForeColor = System.Drawing.Color.White;
-                this.ncc.Location = new System.Drawing.Point(364, 248);
-                this.ncc.Mask = "00/00/00";
-                this.ncc.Name = "msk-FROM-DATE";
-                this.ncc.Size = new System.Drawing.Size(149, 36);
-                this.ncc.TabIndex = 1;
-                this.ncc.ValidatingType = typeof(System.DateTime);
-                this.ncc.MouseClick += new System.Windows.Forms.MouseEventHandler(Mouse_Click);
-                this.ncc.KeyUp += new System.Windows.Forms.KeyEventHandler(Key_Up);
+                this.mskFromDate.BackColor = System.Drawing.Color.Black;
+                this.mskFromDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+                this.mskFromDate.Font = new System.Drawing.Font("Lucida Console", 21.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.mskFromDate.ForeColor = System.Drawing.Color.White;
+                this.mskFromDate.Location = new System.Drawing.Point(364, 248);
+                this.mskFromDate.Mask = "00/00/00";
+                this.mskFromDate.Name = "msk-FROM-DATE";
+                this.mskFromDate.Size = new System.Drawing.Size(149, 36);
+                this.mskFromDate.TabIndex = 1;
+                this.mskFromDate.ValidatingType = typeof(System.DateTime);
+                this.mskFromDate.MouseClick += new System.Windows.Forms.MouseEventHandler(Mouse_Click);
+                this.mskFromDate.KeyUp += new System.Windows.Forms.KeyEventHandler(Key_Up);
                 // 
-                // ncd
+                // mskToDate
                 // 
-                this.ncd.BackColor = System.Drawing.Color.Black;
-                this.ncd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-                this.ncd.Font = new System.Drawing.Font("Lucida Console", 21.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.ncd.ForeColor = System.Drawing.Color.White;
-                this.ncd.Location = new System.Drawing.Point(991, 253);
-                this.ncd.Mask = "00/00/00";
-                this.ncd.Name = "msk-TO-DATE";
-                this.ncd.Size = new System.Drawing.Size(153, 36);
-                this.ncd.TabIndex = 2;
-                this.ncd.ValidatingType = typeof(System.DateTime);
-                this.ncd.MouseClick += new System.Windows.Forms.MouseEventHandler(Mouse_Click);
-                this.ncd.KeyUp += new System.Windows.Forms.KeyEventHandler(Key_Up);
+                this.mskToDate.BackColor = System.Drawing.Color.Black;
+                this.mskToDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+                this.mskToDate.Font = new System.Drawing.Font("Lucida Console", 21.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.mskToDate.ForeColor = System.Drawing.Color.White;
+                this.mskToDate.Location = new System.Drawing.Point(991, 253);
+                this.mskToDate.Mask = "00/00/00";
+                this.mskToDate.Name = "msk-TO-DATE";
+                this.mskToDate.Size = new System.Drawing.Size(153, 36);
+                this.mskToDate.TabIndex = 2;
+                this.mskToDate.ValidatingType = typeof(System.DateTime);
+                this.mskToDate.MouseClick += new System.Windows.Forms.MouseEventHandler(Mouse_Click);
+                this.mskToDate.KeyUp += new System.Windows.Forms.KeyEventHandler(Key_Up);
                 // 
                 // label5
                 // 
@@ -537,40 +537,40 @@ namespace GALDERIO {
                 this.label17.TabIndex = 359;
                 this.label17.Text = "4 = Residence";
                 // 
-                // nce
+                // rchWhichOnes
                 // 
-                this.nce.BackColor = System.Drawing.Color.Black;
-                this.nce.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.nce.ForeColor = System.Drawing.Color.White;
-                this.nce.Location = new System.Drawing.Point(177, 670);
-                this.nce.Name = "rch-WHICH-ONES";
-                this.nce.Size = new System.Drawing.Size(39, 36);
-                this.nce.TabIndex = 3;
-                this.nce.Text = "";
-                this.nce.MouseClick += new System.Windows.Forms.MouseEventHandler(Mouse_Click);
-                this.nce.TextChanged += new System.EventHandler(Text_Changed);
-                this.nce.KeyUp += new System.Windows.Forms.KeyEventHandler(Key_Up);
+                this.rchWhichOnes.BackColor = System.Drawing.Color.Black;
+                this.rchWhichOnes.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.rchWhichOnes.ForeColor = System.Drawing.Color.White;
+                this.rchWhichOnes.Location = new System.Drawing.Point(177, 670);
+                this.rchWhichOnes.Name = "rch-WHICH-ONES";
+                this.rchWhichOnes.Size = new System.Drawing.Size(39, 36);
+                this.rchWhichOnes.TabIndex = 3;
+                this.rchWhichOnes.Text = "";
+                this.rchWhichOnes.MouseClick += new System.Windows.Forms.MouseEventHandler(Mouse_Click);
+                this.rchWhichOnes.TextChanged += new System.EventHandler(Text_Changed);
+                this.rchWhichOnes.KeyUp += new System.Windows.Forms.KeyEventHandler(Key_Up);
                 // 
-                // ncf
+                // rchReportSequence
                 // 
-                this.ncf.BackColor = System.Drawing.Color.Black;
-                this.ncf.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.ncf.ForeColor = System.Drawing.Color.White;
-                this.ncf.Location = new System.Drawing.Point(887, 670);
-                this.ncf.Name = "rch-REPORT-SEQUENCE";
-                this.ncf.Size = new System.Drawing.Size(39, 36);
-                this.ncf.TabIndex = 4;
-                this.ncf.Text = "";
-                this.ncf.MouseClick += new System.Windows.Forms.MouseEventHandler(Mouse_Click);
-                this.ncf.TextChanged += new System.EventHandler(Text_Changed);
-                this.ncf.KeyUp += new System.Windows.Forms.KeyEventHandler(Key_Up);
+                this.rchReportSequence.BackColor = System.Drawing.Color.Black;
+                this.rchReportSequence.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.rchReportSequence.ForeColor = System.Drawing.Color.White;
+                this.rchReportSequence.Location = new System.Drawing.Point(887, 670);
+                this.rchReportSequence.Name = "rch-REPORT-SEQUENCE";
+                this.rchReportSequence.Size = new System.Drawing.Size(39, 36);
+                this.rchReportSequence.TabIndex = 4;
+                this.rchReportSequence.Text = "";
+                this.rchReportSequence.MouseClick += new System.Windows.Forms.MouseEventHandler(Mouse_Click);
+                this.rchReportSequence.TextChanged += new System.EventHandler(Text_Changed);
+                this.rchReportSequence.KeyUp += new System.Windows.Forms.KeyEventHandler(Key_Up);
                 // 
                 // BELLENO3050Form
                 // 
                 this.BackColor = System.Drawing.Color.Navy;
                 this.ClientSize = new System.Drawing.Size(1196, 761);
-                this.Controls.Add(this.ncf);
-                this.Controls.Add(this.nce);
+                this.Controls.Add(this.rchReportSequence);
+                this.Controls.Add(this.rchWhichOnes);
                 this.Controls.Add(this.label17);
                 this.Controls.Add(this.label16);
                 this.Controls.Add(this.label14);
@@ -582,19 +582,19 @@ namespace GALDERIO {
                 this.Controls.Add(this.label8);
                 this.Controls.Add(this.label7);
                 this.Controls.Add(this.label6);
-                this.Controls.Add(this.ncd);
+                this.Controls.Add(this.mskToDate);
                 this.Controls.Add(this.label5);
-                this.Controls.Add(this.ncc);
+                this.Controls.Add(this.mskFromDate);
                 this.Controls.Add(this.label4);
                 this.Controls.Add(this.label3);
-                this.Controls.Add(this.nby);
+                this.Controls.Add(this.lblMenuLine);
                 this.Controls.Add(this.label20);
                 this.Controls.Add(this.label1);
                 this.Controls.Add(this.label2);
-                this.Controls.Add(this.nbx);
-                this.Controls.Add(this.nca);
-                this.Controls.Add(this.nbz);
-                this.Controls.Add(this.ncb);
+                this.Controls.Add(this.lblClntLastName);
+                this.Controls.Add(this.lblClntFirstName);
+                this.Controls.Add(this.lblClntAccount);
+                this.Controls.Add(this.lblClntMiddleInit);
                 this.Controls.Add(this.label15);
                 this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
                 this.MaximizeBox = false;

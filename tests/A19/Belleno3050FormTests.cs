@@ -11,16 +11,16 @@ public class Belleno3050FormTests
         {
             form.vrq = "GREEN";
             form.Show();
-            Assert.Equal("GREEN", A20Forms.Text(form, "nbx").TrimEnd());
+            Assert.Equal("GREEN", A20Forms.Text(form, "lblClntLastName").TrimEnd());
             Assert.Equal(5, form.vsa);
-            A20Forms.Type(form, "ncc", "133125");
+            A20Forms.Type(form, "mskFromDate", "133125");
             A20Forms.Key(form, Keys.Tab);
-            Assert.Equal("Invalid Data", A20Forms.Text(form, "nby"));
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
             Assert.Equal(5, form.vsa);
-            A20Forms.Type(form, "ncc", "010126");
-            A20Forms.Type(form, "ncd", "123126");
-            A20Forms.Type(form, "ncf", "4");
-            A20Forms.Type(form, "nce", "2");
+            A20Forms.Type(form, "mskFromDate", "010126");
+            A20Forms.Type(form, "mskToDate", "123126");
+            A20Forms.Type(form, "rchReportSequence", "4");
+            A20Forms.Type(form, "rchWhichOnes", "2");
             A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.vsb);
             Assert.Equal(10126u, form.vrt);
@@ -36,7 +36,7 @@ public class Belleno3050FormTests
         using (BELLENO3050Form form = new BELLENO3050Form())
         {
             form.Show();
-            A20Forms.Type(form, "ncc", "010126");
+            A20Forms.Type(form, "mskFromDate", "010126");
             A20Forms.Key(form, Keys.Up);
             Assert.Equal(8, form.vsa);
         }
