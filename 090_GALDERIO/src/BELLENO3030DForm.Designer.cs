@@ -12,7 +12,7 @@ namespace GALDERIO {
 
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label mlj;
+        private System.Windows.Forms.Label lblMenuLine;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
@@ -22,7 +22,7 @@ namespace GALDERIO {
         /// Input box for the letter. CharacterCasing.Upper turns a typed c or e into C or E before
         /// it is copied.
         /// </summary>
-        private System.Windows.Forms.TextBox mlk;
+        private System.Windows.Forms.TextBox txtCheckOrEd;
 
         private System.ComponentModel.IContainer components;
 
@@ -35,13 +35,13 @@ namespace GALDERIO {
                 _MF_ret_value = MicroFocus.COBOL.Program.Control.ProgramEnter (this);
                 this.label5 = new System.Windows.Forms.Label();
                 this.label2 = new System.Windows.Forms.Label();
-                this.mlj = new System.Windows.Forms.Label();
+                this.lblMenuLine = new System.Windows.Forms.Label();
                 this.label1 = new System.Windows.Forms.Label();
                 this.label4 = new System.Windows.Forms.Label();
                 this.label3 = new System.Windows.Forms.Label();
                 this.label20 = new System.Windows.Forms.Label();
                 this.label15 = new System.Windows.Forms.Label();
-                this.mlk = new System.Windows.Forms.TextBox();
+                this.txtCheckOrEd = new System.Windows.Forms.TextBox();
                 {
                     this.SuspendLayout();
                     {
@@ -59,18 +59,18 @@ namespace GALDERIO {
                     this.label2.Size = new System.Drawing.Size(5, 327);
                     this.label2.TabIndex = 385;
                     {
-                        this.mlj.BackColor = System.Drawing.Color.Black;
+                        this.lblMenuLine.BackColor = System.Drawing.Color.Black;
                     }
-                    this.mlj.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-                    this.mlj.Font = new System.Drawing.Font("Lucida Console", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+                    this.lblMenuLine.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+                    this.lblMenuLine.Font = new System.Drawing.Font("Lucida Console", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
                     {
-                        this.mlj.ForeColor = System.Drawing.Color.Yellow;
+                        this.lblMenuLine.ForeColor = System.Drawing.Color.Yellow;
                     }
-                    this.mlj.Location = new System.Drawing.Point(10, 335);
-                    this.mlj.Name = "lbl-MENU-LINE";
-                    this.mlj.Size = new System.Drawing.Size(630, 24);
-                    this.mlj.TabIndex = 383;
-                    this.mlj.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                    this.lblMenuLine.Location = new System.Drawing.Point(10, 335);
+                    this.lblMenuLine.Name = "lbl-MENU-LINE";
+                    this.lblMenuLine.Size = new System.Drawing.Size(630, 24);
+                    this.lblMenuLine.TabIndex = 383;
+                    this.lblMenuLine.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                     this.label1.Font = new System.Drawing.Font("Lucida Console", 21.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
                     {
                         this.label1.ForeColor = System.Drawing.Color.White;
@@ -113,21 +113,21 @@ namespace GALDERIO {
                     this.label15.Size = new System.Drawing.Size(627, 5);
                     this.label15.TabIndex = 378;
                     {
-                        this.mlk.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+                        this.txtCheckOrEd.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
                     }
-                    this.mlk.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-                    this.mlk.Location = new System.Drawing.Point(290, 258);
-                    this.mlk.Name = "txt-CHECK-OR-ED";
-                    this.mlk.Size = new System.Drawing.Size(48, 34);
-                    this.mlk.TabIndex = 387;
-                    this.mlk.TextChanged += new System.EventHandler(this.Text_Changed);
-                    this.mlk.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+                    this.txtCheckOrEd.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+                    this.txtCheckOrEd.Location = new System.Drawing.Point(290, 258);
+                    this.txtCheckOrEd.Name = "txt-CHECK-OR-ED";
+                    this.txtCheckOrEd.Size = new System.Drawing.Size(48, 34);
+                    this.txtCheckOrEd.TabIndex = 387;
+                    this.txtCheckOrEd.TextChanged += new System.EventHandler(this.Text_Changed);
+                    this.txtCheckOrEd.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
                     this.BackColor = System.Drawing.Color.Maroon;
                     this.ClientSize = new System.Drawing.Size(648, 361);
-                    this.Controls.Add(this.mlk);
+                    this.Controls.Add(this.txtCheckOrEd);
                     this.Controls.Add(this.label5);
                     this.Controls.Add(this.label2);
-                    this.Controls.Add(this.mlj);
+                    this.Controls.Add(this.lblMenuLine);
                     this.Controls.Add(this.label1);
                     this.Controls.Add(this.label4);
                     this.Controls.Add(this.label3);

@@ -8,11 +8,11 @@ namespace GALDERIO {
         , MicroFocus.COBOL.Program.IObjectControl {
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private byte mkw;
+        private byte dataMovedFlag;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private byte mkx;
+        private byte invalidDataFlag;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private byte mky;
+        private byte loadingFlag;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private byte mkz;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -26,13 +26,13 @@ namespace GALDERIO {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private byte mle;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string mlf;
+        private string keyPressed;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string mlg;
+        private string programName;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private int mlh;
+        private int formLeft;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private int mli;
+        private int formTop;
 
         [System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
         private MicroFocus.COBOL.Program.ObjectControl _MF_control;
@@ -62,12 +62,12 @@ namespace GALDERIO {
                 _MF_ret_value = MicroFocus.COBOL.Program.Control.ProgramEnter (this);
                 {
                     // MOVE
-                    mlg = "BELLENO3030D";
+                    programName = "BELLENO3030D";
                 }
                 // The caller sets the position through vli and vlj before the form loads;
                 // StartPosition must be Manual or Windows ignores Location.
                 StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-                Location = new System.Drawing.Point(mlh,mli);
+                Location = new System.Drawing.Point(formLeft,formTop);
                 {
                     // MOVE
                     this.Width = 1;
@@ -89,24 +89,24 @@ namespace GALDERIO {
                 }
                 {
                     // MOVE
-                    mky = 1;
+                    loadingFlag = 1;
                 }
                 {
                     // MOVE
-                    mlf = null;
+                    keyPressed = null;
                 }
-                // Clearing the text box fires Text_Changed; mky is 1 across these steps and set
+                // Clearing the text box fires Text_Changed; loadingFlag is 1 across these steps and set
                 // back to 0 at the end.
-                mlk.Text = (string)null;
+                txtCheckOrEd.Text = (string)null;
                 // The status line comes from 90 characters at offset 56 of _MF_OSBLOCK, the same
                 // area vlk reads and writes, so a caller sets the message through vlk before
                 // loading.
-                mlj.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 56, 90, this);
-                mlk.SelectionStart = 0;
-                mlk.Focus();
+                lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 56, 90, this);
+                txtCheckOrEd.SelectionStart = 0;
+                txtCheckOrEd.Focus();
                 {
                     // MOVE
-                    mky = 0;
+                    loadingFlag = 0;
                 }
             } finally {
                 MicroFocus.COBOL.Program.Control.ProgramExit (_MF_ret_value);
@@ -114,8 +114,8 @@ namespace GALDERIO {
         }
 
         /// <summary>
-        /// Copies the typed letter into the first byte of _MF_OSBLOCK, where vld reads it. mkx ends
-        /// at 1 when the box holds only spaces or nothing, and mkw ends at 1 once the copy has run,
+        /// Copies the typed letter into the first byte of _MF_OSBLOCK, where vld reads it. invalidDataFlag ends
+        /// at 1 when the box holds only spaces or nothing, and dataMovedFlag ends at 1 once the copy has run,
         /// so Form_Closing can tell it was done.
         /// </summary>
         [MicroFocus.COBOL.Info.DebugNameID ("000028E1")]
@@ -125,27 +125,27 @@ namespace GALDERIO {
                 _MF_ret_value = MicroFocus.COBOL.Program.Control.ProgramEnter (this);
                 {
                     // MOVE
-                    mkw = 0;
+                    dataMovedFlag = 0;
                 }
                 {
                     // MOVE
-                    mkx = 0;
+                    invalidDataFlag = 0;
                 }
                 // A figurative-space compare, so an empty box and a box of spaces both count as
                 // nothing typed. Any non-blank text is accepted, not just C or E, and only its
                 // first character is kept.
-                if ((MicroFocus.COBOL.Program.Helper.CompareStringFig(mlk.Text, @" ") != 0)) {
+                if ((MicroFocus.COBOL.Program.Helper.CompareStringFig(txtCheckOrEd.Text, @" ") != 0)) {
                     // MOVE
-                    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 1, mlk.Text, this);
+                    MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(this._MF_OSBLOCK, 0, 1, txtCheckOrEd.Text, this);
                 } else {
                     {
                         // MOVE
-                        mkx = 1;
+                        invalidDataFlag = 1;
                     }
                 }
                 {
                     // MOVE
-                    mkw = 1;
+                    dataMovedFlag = 1;
                 }
             } finally {
                 MicroFocus.COBOL.Program.Control.ProgramExit (_MF_ret_value);
@@ -170,17 +170,17 @@ namespace GALDERIO {
                     }
                     // Nothing typed: the status line shows an error, focus returns to the box, and
                     // the form stays open.
-                    if (mkx == 1) {
+                    if (invalidDataFlag == 1) {
                         {
                             // MOVE
-                            mlj.Text = "Invalid Data";
+                            lblMenuLine.Text = "Invalid Data";
                         }
-                        mlk.SelectionStart = 0;
-                        mlk.Focus();
+                        txtCheckOrEd.SelectionStart = 0;
+                        txtCheckOrEd.Focus();
                     } else {
                         {
                             // MOVE
-                            mlf = "Enter Key";
+                            keyPressed = "Enter Key";
                         }
                         // The form is hidden, not closed, so the caller can still read vld and vlg
                         // afterward. vlg is "Enter Key" after an accept and "End Key" after a
@@ -191,7 +191,7 @@ namespace GALDERIO {
                     if (e.KeyCode == System.Windows.Forms.Keys.End) {
                         {
                             // MOVE
-                            mlf = "End Key";
+                            keyPressed = "End Key";
                         }
                         this.Hide();
                     }
@@ -212,8 +212,8 @@ namespace GALDERIO {
             MicroFocus.COBOL.Program.RunUnitThread _MF_ret_value = default;
             try {
                 _MF_ret_value = MicroFocus.COBOL.Program.Control.ProgramEnter (this);
-                if ((mlf != "End Key")
-                && (mkw == 0)) {
+                if ((keyPressed != "End Key")
+                && (dataMovedFlag == 0)) {
                     {
                         // PERFORM
                         this.Move_Text_Data();
@@ -224,7 +224,7 @@ namespace GALDERIO {
                 if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing) {
                     {
                         // MOVE
-                        mlf = "End Key";
+                        keyPressed = "End Key";
                     }
                 }
             } finally {
@@ -238,8 +238,8 @@ namespace GALDERIO {
             MicroFocus.COBOL.Program.RunUnitThread _MF_ret_value = default;
             try {
                 _MF_ret_value = MicroFocus.COBOL.Program.Control.ProgramEnter (this);
-                if (mky == 0) {
-                    mlj.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 56, 90, this);
+                if (loadingFlag == 0) {
+                    lblMenuLine.Text = MicroFocus.COBOL.Program.Helper.MoveAlphaToString(this._MF_OSBLOCK, 56, 90, this);
                 }
             } finally {
                 MicroFocus.COBOL.Program.Control.ProgramExit (_MF_ret_value);
@@ -285,18 +285,18 @@ namespace GALDERIO {
         /// </summary>
         public virtual string vlg { 
             get {
-                return mlf;
+                return keyPressed;
             }
             set {
-                mlf = value;
+                keyPressed = value;
             }
         }
         public virtual string vlh { 
             get {
-                return mlg;
+                return programName;
             }
             set {
-                mlg = value;
+                programName = value;
             }
         }
         /// <summary>
@@ -305,22 +305,22 @@ namespace GALDERIO {
         /// </summary>
         public virtual int vli { 
             get {
-                return mlh;
+                return formLeft;
             }
             set {
-                mlh = value;
+                formLeft = value;
             }
         }
         public virtual int vlj { 
             get {
-                return mli;
+                return formTop;
             }
             set {
-                mli = value;
+                formTop = value;
             }
         }
         /// <summary>
-        /// The status-line message, 90 characters at offset 56, shown in mlj when the form loads.
+        /// The status-line message, 90 characters at offset 56, shown in lblMenuLine when the form loads.
         /// </summary>
         public virtual string vlk { 
             get {

@@ -11,13 +11,13 @@ public class Belleno3030DFormTests
         {
             form.vlk = "C = CHANGE  E = END";
             form.Show();
-            Assert.Equal("C = CHANGE  E = END", A20Forms.Text(form, "mlj").TrimEnd());
+            Assert.Equal("C = CHANGE  E = END", A20Forms.Text(form, "lblMenuLine").TrimEnd());
             A20Forms.Key(form, Keys.Return);
-            Assert.Equal("Invalid Data", A20Forms.Text(form, "mlj"));
+            Assert.Equal("Invalid Data", A20Forms.Text(form, "lblMenuLine"));
             Assert.Null(form.vlg);
             // Typing puts the menu line back.
-            A20Forms.Type(form, "mlk", "C");
-            Assert.Equal("C = CHANGE  E = END", A20Forms.Text(form, "mlj").TrimEnd());
+            A20Forms.Type(form, "txtCheckOrEd", "C");
+            Assert.Equal("C = CHANGE  E = END", A20Forms.Text(form, "lblMenuLine").TrimEnd());
             A20Forms.Key(form, Keys.Return);
             Assert.Equal("Enter Key", form.vlg);
             Assert.Equal("C", form.vld);
