@@ -15,24 +15,24 @@ namespace GALDERIO {
     [DebugPartialSegmentsAttribute(1)]
     public partial class BELLENO1011SForm : System.Windows.Forms.Form, IObjectControl {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private uint iqz = 0;
+        private uint startDate = 0;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private uint ira = 0;
+        private uint endDate = 0;
         private byte irb;
         private byte irc;
-        private byte ird;
-        private byte ire;
-        private byte irf;
+        private byte sourceIndex;
+        private byte targetIndex;
+        private byte cancelValue;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private byte irg;
+        private byte activeField;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private string irh;
+        private string keyPressed;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private string iri;
+        private string programName;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private int irj = 0;
+        private int formLeft = 0;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private int irk = 0;
+        private int formTop = 0;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private ObjectControl _MF_control;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -75,24 +75,24 @@ namespace GALDERIO {
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label irl;
-        private System.Windows.Forms.MaskedTextBox irm;
-        private System.Windows.Forms.MaskedTextBox irn;
+        private System.Windows.Forms.Label lblMenuLine;
+        private System.Windows.Forms.MaskedTextBox mskStartDate;
+        private System.Windows.Forms.MaskedTextBox mskEndDate;
         private System.ComponentModel.IContainer components;
         [DebugNameIDAttribute(@"00001AF4")]
         private void BELLENO1011SForm_Load(System.Object sender, System.EventArgs e) {
             RunUnitThread _MF_caller_state = default(RunUnitThread);
             try {
                 _MF_caller_state = Control.ProgramEnter(this);
-                iri = "BELLENO1010B";
+                programName = "BELLENO1010B";
                 // ADD 40 TO TTR-X-POSITION(TTR-X-POSITION-SW)
-                irj = ((int)(irj + 40));
+                formLeft = ((int)(formLeft + 40));
                 // ADD 280 TO TTS-Y-POSITION(TTS-Y-POSITION-SW)
-                irk = ((int)(irk + 280));
+                formTop = ((int)(formTop + 280));
                 // Manual start position is needed, or Windows Forms ignores Location and places
                 // the window itself.
                 StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-                Location = new System.Drawing.Point(irj, irk);
+                Location = new System.Drawing.Point(formLeft, formTop);
                 // Shrinking the window to 1x1 before showing it and only then setting the real
                 // size keeps the window from being drawn at full size before it is placed and
                 // filled.
@@ -106,13 +106,13 @@ namespace GALDERIO {
                 this.Height = 266;
                 // Both date fields start empty each time the window loads, so old dates are not
                 // shown again.
-                irm.Text = "";
-                irn.Text = "";
+                mskStartDate.Text = "";
+                mskEndDate.Text = "";
                 // Sets the flag to zero so that closing the window still saves the typed text in
                 // Form_Closing.
-                irf = ((byte)(0));
-                irm.SelectionStart = 0;
-                irn.SelectionStart = 0;
+                cancelValue = ((byte)(0));
+                mskStartDate.SelectionStart = 0;
+                mskEndDate.SelectionStart = 0;
                 Set_Field_Colors();
                 Set_Active_Field();
             }
@@ -128,10 +128,10 @@ namespace GALDERIO {
                 _MF_caller_state = Control.ProgramEnter(this);
                 // Puts both fields back in the plain colors. Callers run this before
                 // Set_Active_Field so only the active field ends up white.
-                irm.BackColor = System.Drawing.Color.Maroon;
-                irm.ForeColor = System.Drawing.Color.White;
-                irn.BackColor = System.Drawing.Color.Maroon;
-                irn.ForeColor = System.Drawing.Color.White;
+                mskStartDate.BackColor = System.Drawing.Color.Maroon;
+                mskStartDate.ForeColor = System.Drawing.Color.White;
+                mskEndDate.BackColor = System.Drawing.Color.Maroon;
+                mskEndDate.ForeColor = System.Drawing.Color.White;
             }
             finally {
                 Control.ProgramExit(_MF_caller_state);
@@ -146,27 +146,27 @@ namespace GALDERIO {
                 // A field number of 0 means no field chosen yet, so the start date becomes active.
                 // Key_Up sets it back to 0 on Enter or End, so the next showing starts on the
                 // start date again.
-                if ((byte)(irg) == 0) {
+                if ((byte)(activeField) == 0) {
                     // MOVE 1 TO INP-FIELD-NUMBER
-                    irg = ((byte)(1));
-                    irm.Focus();
-                    ((System.Windows.Forms.TextBoxBase)irm).BackColor = System.Drawing.Color.White;
-                    ((System.Windows.Forms.TextBoxBase)irm).ForeColor = System.Drawing.Color.Black;
-                    irm.SelectionStart = 0;
+                    activeField = ((byte)(1));
+                    mskStartDate.Focus();
+                    ((System.Windows.Forms.TextBoxBase)mskStartDate).BackColor = System.Drawing.Color.White;
+                    ((System.Windows.Forms.TextBoxBase)mskStartDate).ForeColor = System.Drawing.Color.Black;
+                    mskStartDate.SelectionStart = 0;
                 } else 
                 // ELSE IF INP-FIELD-NUMBER = 1
-                if ((byte)(irg) == 1) {
-                    irm.Focus();
-                    ((System.Windows.Forms.TextBoxBase)irm).BackColor = System.Drawing.Color.White;
-                    ((System.Windows.Forms.TextBoxBase)irm).ForeColor = System.Drawing.Color.Black;
-                    irm.SelectionStart = 0;
+                if ((byte)(activeField) == 1) {
+                    mskStartDate.Focus();
+                    ((System.Windows.Forms.TextBoxBase)mskStartDate).BackColor = System.Drawing.Color.White;
+                    ((System.Windows.Forms.TextBoxBase)mskStartDate).ForeColor = System.Drawing.Color.Black;
+                    mskStartDate.SelectionStart = 0;
                 } else 
                 // ELSE IF INP-FIELD-NUMBER = 2
-                if ((byte)(irg) == 2) {
-                    irn.Focus();
-                    ((System.Windows.Forms.TextBoxBase)irn).BackColor = System.Drawing.Color.White;
-                    ((System.Windows.Forms.TextBoxBase)irn).ForeColor = System.Drawing.Color.Black;
-                    irn.SelectionStart = 0;
+                if ((byte)(activeField) == 2) {
+                    mskEndDate.Focus();
+                    ((System.Windows.Forms.TextBoxBase)mskEndDate).BackColor = System.Drawing.Color.White;
+                    ((System.Windows.Forms.TextBoxBase)mskEndDate).ForeColor = System.Drawing.Color.Black;
+                    mskEndDate.SelectionStart = 0;
                 }
             }
             finally {
@@ -180,14 +180,14 @@ namespace GALDERIO {
             try {
                 _MF_caller_state = Control.ProgramEnter(this);
                 // IF INP-FIELD-NUMBER = 1
-                if ((byte)(irg) == 1) {
+                if ((byte)(activeField) == 1) {
                     // MOVE 2 TO INP-FIELD-NUMBER
-                    irg = ((byte)(2));
+                    activeField = ((byte)(2));
                 } else 
                 // ELSE IF INP-FIELD-NUMBER = 2
-                if ((byte)(irg) == 2) {
+                if ((byte)(activeField) == 2) {
                     // MOVE 1 TO INP-FIELD-NUMBER
-                    irg = ((byte)(1));
+                    activeField = ((byte)(1));
                 }
             }
             finally {
@@ -201,14 +201,14 @@ namespace GALDERIO {
             try {
                 _MF_caller_state = Control.ProgramEnter(this);
                 // IF msk-INP-DATA-1-SW::ContainsFocus = TRUE 
-                if (irm.ContainsFocus == true) {
+                if (mskStartDate.ContainsFocus == true) {
                     // MOVE 1 TO INP-FIELD-NUMBER
-                    irg = ((byte)(1));
+                    activeField = ((byte)(1));
                 } else 
                 // ELSE IF msk-INP-DATA-2-SW::ContainsFocus = TRUE 
-                if (irn.ContainsFocus == true) {
+                if (mskEndDate.ContainsFocus == true) {
                     // MOVE 2 TO INP-FIELD-NUMBER
-                    irg = ((byte)(2));
+                    activeField = ((byte)(2));
                 }
             }
             finally {
@@ -222,11 +222,11 @@ namespace GALDERIO {
             try {
                 _MF_caller_state = Control.ProgramEnter(this);
                 // MOVE 1 TO X Y
-                ire = ((byte)(1));
-                ird = ((byte)(1));
+                targetIndex = ((byte)(1));
+                sourceIndex = ((byte)(1));
                 while (true) {
                     // PERFORM 14 TIMES
-                    if ((int)(ird) > 14) {
+                    if ((int)(sourceIndex) > 14) {
                         break;
                         // END-PERFORM
                     }
@@ -235,20 +235,20 @@ namespace GALDERIO {
                     // AND TT-NUMERIC-STRING(X:1) NOT = ","
                     // AND TT-NUMERIC-STRING(X:1) NOT = "/"
                     // AND TT-NUMERIC-STRING(X:1) NOT = "$"
-                    if ((byte)(_MF_OSBLOCK[0 + (ird - 1)]) != 32 && (byte)(_MF_OSBLOCK[0 + (ird - 1)]) != 46 && (byte)(_MF_OSBLOCK[0 + (ird - 1)]) != 44 && (byte)(_MF_OSBLOCK[0 + (ird - 1)]) != 47 && (byte)(_MF_OSBLOCK[0 + (ird - 1)]) != 36) {
+                    if ((byte)(_MF_OSBLOCK[0 + (sourceIndex - 1)]) != 32 && (byte)(_MF_OSBLOCK[0 + (sourceIndex - 1)]) != 46 && (byte)(_MF_OSBLOCK[0 + (sourceIndex - 1)]) != 44 && (byte)(_MF_OSBLOCK[0 + (sourceIndex - 1)]) != 47 && (byte)(_MF_OSBLOCK[0 + (sourceIndex - 1)]) != 36) {
                         // Copies every byte of the first 14 that is not a space, '.', ',', '/' or
                         // '$' into the area starting at offset 24, packed to the left. Example:
                         // "1,234.50" gives "123450". Bytes after the last copied one are left as
                         // they were, so a shorter result does not clear an older, longer one.
-                        _MF_OSBLOCK[24 + (ire - 1)] = _MF_OSBLOCK[0 + (ird - 1)];
+                        _MF_OSBLOCK[24 + (targetIndex - 1)] = _MF_OSBLOCK[0 + (sourceIndex - 1)];
                         // The output index only moves when a byte was kept, so the skipped
                         // characters leave no gaps. The modulo 100 wraps the counter as a
                         // two-digit field would; with at most 14 kept bytes it never wraps here.
-                        ire = ((byte)(((int)(ire + 1)) % 100));
+                        targetIndex = ((byte)(((int)(targetIndex + 1)) % 100));
                     }
                     // The input index moves on every pass, so the loop always runs exactly 14
                     // times, whatever the content.
-                    ird = ((byte)(((int)(ird + 1)) % 100));
+                    sourceIndex = ((byte)(((int)(sourceIndex + 1)) % 100));
                 }
             }
             finally {
@@ -265,20 +265,20 @@ namespace GALDERIO {
                 // the key.
                 if (e.KeyCode == Keys.Return) {
                     // The caller reads the key that ended input through ttp.
-                    irh = "Enter Key";
+                    keyPressed = "Enter Key";
                     // The text is saved before the window is hidden, and the field number is then
                     // reset to 0 so the next showing starts on the start date.
                     Move_Text_Data();
                     this.Hide();
-                    irg = ((byte)(0));
+                    activeField = ((byte)(0));
                 } else 
                 // ELSE IF KEY-END
                 // MOVE "End Key" TO INP-RETURN-KEY
                 if (e.KeyCode == Keys.End) {
-                    irh = "End Key";
+                    keyPressed = "End Key";
                     Move_Text_Data();
                     this.Hide();
-                    irg = ((byte)(0));
+                    activeField = ((byte)(0));
                 } else 
                 // ELSE IF KEY-DOWN-ARROW
                 if (e.KeyCode == Keys.Down) {
@@ -334,13 +334,13 @@ namespace GALDERIO {
                 _MF_caller_state = Control.ProgramEnter(this);
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                 // IF CANCEL-VALUE = 0
-                if (0 == (byte)(irf))
+                if (0 == (byte)(cancelValue))
                     // PERFORM Move-Text-Data
                     Move_Text_Data();
                 // A close with the window's close button is reported to the caller as the End key.
                 if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing)
                     // MOVE "End Key" TO INP-RETURN-KEY
-                    irh = "End Key";
+                    keyPressed = "End Key";
             }
             finally {
                 Control.ProgramExit(_MF_caller_state);
@@ -349,19 +349,19 @@ namespace GALDERIO {
 
         public virtual uint ttl {
             get {
-                return iqz;
+                return startDate;
             }
             set {
-                iqz = ((uint)(value));
+                startDate = ((uint)(value));
             }
         }
 
         public virtual uint ttm {
             get {
-                return ira;
+                return endDate;
             }
             set {
-                ira = ((uint)(value));
+                endDate = ((uint)(value));
             }
         }
 
@@ -378,46 +378,46 @@ namespace GALDERIO {
 
         public virtual byte tto {
             get {
-                return irg;
+                return activeField;
             }
             set {
-                irg = ((byte)(value));
+                activeField = ((byte)(value));
             }
         }
 
         public virtual string ttp {
             get {
-                return irh;
+                return keyPressed;
             }
             set {
-                irh = ((string)(value));
+                keyPressed = ((string)(value));
             }
         }
 
         public virtual string ttq {
             get {
-                return iri;
+                return programName;
             }
             set {
-                iri = ((string)(value));
+                programName = ((string)(value));
             }
         }
 
         public virtual int ttr {
             get {
-                return irj;
+                return formLeft;
             }
             set {
-                irj = ((int)(value));
+                formLeft = ((int)(value));
             }
         }
 
         public virtual int tts {
             get {
-                return irk;
+                return formTop;
             }
             set {
-                irk = ((int)(value));
+                formTop = ((int)(value));
             }
         }
 
@@ -442,13 +442,13 @@ namespace GALDERIO {
                 _MF_caller_state = Control.ProgramEnter(this);
                 // Each date loses its slashes in Remove_Decimal and goes back as a number.
                 Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 14);
-                Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 14, irm.Text, this);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 14, mskStartDate.Text, this);
                 Remove_Decimal();
-                uint.TryParse(Helper.MoveAlphaToString(_MF_OSBLOCK, 24, ire - 1, this), out iqz);
+                uint.TryParse(Helper.MoveAlphaToString(_MF_OSBLOCK, 24, targetIndex - 1, this), out startDate);
                 Alphanumeric.InitBlock(_MF_OSBLOCK, 0, (byte)32, 14);
-                Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 14, irn.Text, this);
+                Helper.MoveStringToAlpha(_MF_OSBLOCK, 0, 14, mskEndDate.Text, this);
                 Remove_Decimal();
-                uint.TryParse(Helper.MoveAlphaToString(_MF_OSBLOCK, 24, ire - 1, this), out ira);
+                uint.TryParse(Helper.MoveAlphaToString(_MF_OSBLOCK, 24, targetIndex - 1, this), out endDate);
             }
             finally {
                 Control.ProgramExit(_MF_caller_state);
@@ -479,14 +479,14 @@ namespace GALDERIO {
                 _MF_caller_state = Control.ProgramEnter(this);
                 this.label1 = new System.Windows.Forms.Label();
                 this.label2 = new System.Windows.Forms.Label();
-                this.irm = new System.Windows.Forms.MaskedTextBox();
-                this.irn = new System.Windows.Forms.MaskedTextBox();
+                this.mskStartDate = new System.Windows.Forms.MaskedTextBox();
+                this.mskEndDate = new System.Windows.Forms.MaskedTextBox();
                 this.label3 = new System.Windows.Forms.Label();
                 this.label10 = new System.Windows.Forms.Label();
                 this.label4 = new System.Windows.Forms.Label();
                 this.label5 = new System.Windows.Forms.Label();
                 this.label6 = new System.Windows.Forms.Label();
-                this.irl = new System.Windows.Forms.Label();
+                this.lblMenuLine = new System.Windows.Forms.Label();
                 this.SuspendLayout();
                 label1.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                 label1.ForeColor = System.Drawing.Color.White;
@@ -502,30 +502,30 @@ namespace GALDERIO {
                 label2.Size = new System.Drawing.Size(237, 23);
                 label2.TabIndex = 1;
                 label2.Text = "START DATE  :";
-                irm.BackColor = System.Drawing.Color.Maroon;
-                irm.BorderStyle = System.Windows.Forms.BorderStyle.None;
-                irm.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                irm.ForeColor = System.Drawing.Color.White;
-                irm.Location = new System.Drawing.Point(326, 99);
-                irm.Mask = "99/99/99";
-                irm.Name = "msk-START-DATE";
-                irm.Size = new System.Drawing.Size(150, 27);
-                irm.TabIndex = 5;
-                irm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-                irm.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-                irm.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
-                irn.BackColor = System.Drawing.Color.Maroon;
-                irn.BorderStyle = System.Windows.Forms.BorderStyle.None;
-                irn.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                irn.ForeColor = System.Drawing.Color.White;
-                irn.Location = new System.Drawing.Point(326, 145);
-                irn.Mask = "99/99/99";
-                irn.Name = "msk-END-DATE";
-                irn.Size = new System.Drawing.Size(150, 27);
-                irn.TabIndex = 7;
-                irn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-                irn.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
-                irn.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+                mskStartDate.BackColor = System.Drawing.Color.Maroon;
+                mskStartDate.BorderStyle = System.Windows.Forms.BorderStyle.None;
+                mskStartDate.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                mskStartDate.ForeColor = System.Drawing.Color.White;
+                mskStartDate.Location = new System.Drawing.Point(326, 99);
+                mskStartDate.Mask = "99/99/99";
+                mskStartDate.Name = "msk-START-DATE";
+                mskStartDate.Size = new System.Drawing.Size(150, 27);
+                mskStartDate.TabIndex = 5;
+                mskStartDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                mskStartDate.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+                mskStartDate.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
+                mskEndDate.BackColor = System.Drawing.Color.Maroon;
+                mskEndDate.BorderStyle = System.Windows.Forms.BorderStyle.None;
+                mskEndDate.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                mskEndDate.ForeColor = System.Drawing.Color.White;
+                mskEndDate.Location = new System.Drawing.Point(326, 145);
+                mskEndDate.Mask = "99/99/99";
+                mskEndDate.Name = "msk-END-DATE";
+                mskEndDate.Size = new System.Drawing.Size(150, 27);
+                mskEndDate.TabIndex = 7;
+                mskEndDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                mskEndDate.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Mouse_Click);
+                mskEndDate.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Key_Up);
                 label3.Font = new System.Drawing.Font("Lucida Console", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                 label3.ForeColor = System.Drawing.Color.White;
                 label3.Location = new System.Drawing.Point(74, 151);
@@ -553,25 +553,25 @@ namespace GALDERIO {
                 label6.Name = "label6";
                 label6.Size = new System.Drawing.Size(570, 5);
                 label6.TabIndex = 27;
-                irl.BackColor = System.Drawing.Color.Black;
-                irl.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-                irl.Font = new System.Drawing.Font("Lucida Console", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                irl.ForeColor = System.Drawing.Color.White;
-                irl.Location = new System.Drawing.Point(11, 208);
-                irl.Name = "lbl-MENU-LINE";
-                irl.Size = new System.Drawing.Size(571, 23);
-                irl.TabIndex = 28;
-                irl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                lblMenuLine.BackColor = System.Drawing.Color.Black;
+                lblMenuLine.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+                lblMenuLine.Font = new System.Drawing.Font("Lucida Console", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                lblMenuLine.ForeColor = System.Drawing.Color.White;
+                lblMenuLine.Location = new System.Drawing.Point(11, 208);
+                lblMenuLine.Name = "lbl-MENU-LINE";
+                lblMenuLine.Size = new System.Drawing.Size(571, 23);
+                lblMenuLine.TabIndex = 28;
+                lblMenuLine.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 this.BackColor = System.Drawing.Color.Maroon;
                 this.ClientSize = new System.Drawing.Size(594, 234);
-                this.Controls.Add(this.irl);
+                this.Controls.Add(this.lblMenuLine);
                 this.Controls.Add(this.label6);
                 this.Controls.Add(this.label5);
                 this.Controls.Add(this.label4);
                 this.Controls.Add(this.label10);
-                this.Controls.Add(this.irn);
+                this.Controls.Add(this.mskEndDate);
                 this.Controls.Add(this.label3);
-                this.Controls.Add(this.irm);
+                this.Controls.Add(this.mskStartDate);
                 this.Controls.Add(this.label2);
                 this.Controls.Add(this.label1);
                 this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
