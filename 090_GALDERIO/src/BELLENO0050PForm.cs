@@ -49,10 +49,10 @@ namespace GALDERIO
         private string menu_pgm_id;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int sex;
+        private int form_top;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int why;
+        private int form_left;
 
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -107,15 +107,15 @@ namespace GALDERIO
 
                 // Both offsets are added to, not assigned, so any value the caller put in
                 // why_Property and sex_Property shifts the window from 695,435.
-                why += 695;
+                form_left += 695;
 
-                sex += 435;
+                form_top += 435;
 
                 // Manual placement must be set before Show, or Windows picks its own position and
                 // ignores Location.
                 StartPosition = FormStartPosition.Manual;
 
-                Location = new Point(why,sex);
+                Location = new Point(form_left,form_top);
 
                 // The form is first shown at 1 by 1 pixel at its final position and only then
                 // given its real size, so it never appears at full size anywhere else.
@@ -593,11 +593,11 @@ namespace GALDERIO
         {
             get
             {
-                return why;
+                return form_left;
             }
             set
             {
-                why = value;
+                form_left = value;
             }
         }
 
@@ -606,11 +606,11 @@ namespace GALDERIO
         {
             get
             {
-                return sex;
+                return form_top;
             }
             set
             {
-                sex = value;
+                form_top = value;
             }
         }
 
