@@ -59,7 +59,7 @@ namespace GALDERIO
 
         private global::System.Windows.Forms.Label label12;
 
-        private global::System.Windows.Forms.Label OO;
+        private global::System.Windows.Forms.Label lblComment;
 
         private global::System.Windows.Forms.Label lblmenu;
 
@@ -67,9 +67,9 @@ namespace GALDERIO
 
         private global::System.Windows.Forms.Label lblac;
 
-        private global::System.Windows.Forms.MaskedTextBox txt;
+        private global::System.Windows.Forms.MaskedTextBox mskPayeeSplitAmt;
 
-        private global::System.Windows.Forms.TextBox deci;
+        private global::System.Windows.Forms.TextBox txtRecurQuestion;
 
         private global::System.ComponentModel.IContainer components;
 
@@ -138,11 +138,11 @@ namespace GALDERIO
                 Show();
                 Width = 1153;
                 Height = 383;
-                OO.Text = null;
+                lblComment.Text = null;
                 lblmemo.Text = null;
                 lblac.Text = null;
-                txt.Text = "";
-                deci.Text = null;
+                mskPayeeSplitAmt.Text = "";
+                txtRecurQuestion.Text = null;
                 // This stays 1 only while the fields are being filled from the data block below,
                 // and is reset to 0 before focus moves to the answer box.
                 loadingForm = 1;
@@ -150,7 +150,7 @@ namespace GALDERIO
                 // Each label shows a fixed-width slice of the data block that matches the property
                 // with the same offsets. Comment is 0-63, payee is 64-99, chart of accounts is
                 // 104-153, and the menu line is 256-345.
-                OO.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 0, 64, this);
+                lblComment.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 0, 64, this);
                 lblmemo.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 64, 36, this);
                 lblac.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 104, 50, this);
                 lblmenu.Text = global::MicroFocus.COBOL.Program.Helper.MoveAlphaToString(_MF_OSBLOCK, 256, 90, this);
@@ -158,20 +158,20 @@ namespace GALDERIO
                 // stored hundredths before the mask is applied.
                 if (payeeSplitAmt != (0 * 100))
                 {
-                    txt.Text = payeeSplitAmt.ToString();
+                    mskPayeeSplitAmt.Text = payeeSplitAmt.ToString();
                     Mask_Payee_Split_AMT();
                 }
                 else
                 {
-                    txt.Mask = null;
-                    txt.Text = "";
+                    mskPayeeSplitAmt.Mask = null;
+                    mskPayeeSplitAmt.Text = "";
                 }
 
                 loadingForm = 0;
-                deci.SelectionStart = 0;
+                txtRecurQuestion.SelectionStart = 0;
                 // Focus goes to the answer box, because the amount box is read-only and takes no
                 // tab stop.
-                deci.Focus();
+                txtRecurQuestion.Focus();
             }
             finally
             {
@@ -188,8 +188,8 @@ namespace GALDERIO
                 _MF_RUNUNIT_THR = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
                 // A blank answer leaves the stored byte as it was. Only a non-blank entry
                 // overwrites it.
-                if (global::MicroFocus.COBOL.Program.Helper.CompareStringFig(deci.Text, " ") != 0)
-                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 160, 1, deci.Text, this);
+                if (global::MicroFocus.COBOL.Program.Helper.CompareStringFig(txtRecurQuestion.Text, " ") != 0)
+                    global::MicroFocus.COBOL.Program.Helper.MoveStringToAlpha(_MF_OSBLOCK, 160, 1, txtRecurQuestion.Text, this);
                 // This flag lets Form_Closing skip a second copy once Enter or End has already
                 // stored the answer.
                 textMoved = 1;
@@ -446,8 +446,8 @@ namespace GALDERIO
         [global::MicroFocus.COBOL.Info.DebugNameID(@"00003A5E")]
         public virtual void Mask_Payee_Split_AMT()
         {
-            txt.Mask = null;
-            txt.Text = (payeeSplitAmt / 100m).ToString("$#,##0.00", global::System.Globalization.CultureInfo.InvariantCulture);
+            mskPayeeSplitAmt.Mask = null;
+            mskPayeeSplitAmt.Text = (payeeSplitAmt / 100m).ToString("$#,##0.00", global::System.Globalization.CultureInfo.InvariantCulture);
         }
 
         [global::MicroFocus.COBOL.Info.DebugNameID(@"00005B10")]
@@ -491,28 +491,28 @@ namespace GALDERIO
             try
             {
                 _MF_RUNUNIT_THR = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
-                OO = new global::System.Windows.Forms.Label();
+                lblComment = new global::System.Windows.Forms.Label();
                 label2 = new global::System.Windows.Forms.Label();
                 lblmemo = new global::System.Windows.Forms.Label();
                 lblac = new global::System.Windows.Forms.Label();
                 label5 = new global::System.Windows.Forms.Label();
                 label7 = new global::System.Windows.Forms.Label();
                 label8 = new global::System.Windows.Forms.Label();
-                deci = new global::System.Windows.Forms.TextBox();
+                txtRecurQuestion = new global::System.Windows.Forms.TextBox();
                 label10 = new global::System.Windows.Forms.Label();
                 label11 = new global::System.Windows.Forms.Label();
                 label9 = new global::System.Windows.Forms.Label();
                 label12 = new global::System.Windows.Forms.Label();
                 lblmenu = new global::System.Windows.Forms.Label();
-                txt = new global::System.Windows.Forms.MaskedTextBox();
+                mskPayeeSplitAmt = new global::System.Windows.Forms.MaskedTextBox();
                 SuspendLayout();
-                OO.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                OO.ForeColor = global::System.Drawing.Color.Yellow;
-                OO.Location = new global::System.Drawing.Point(27, 44);
+                lblComment.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                lblComment.ForeColor = global::System.Drawing.Color.Yellow;
+                lblComment.Location = new global::System.Drawing.Point(27, 44);
 
-                OO.Name = "lbl-COMMENT";
-                OO.Size = new global::System.Drawing.Size(1073, 28);
-                OO.TabIndex = 0;
+                lblComment.Name = "lbl-COMMENT";
+                lblComment.Size = new global::System.Drawing.Size(1073, 28);
+                lblComment.TabIndex = 0;
                 label2.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                 label2.ForeColor = global::System.Drawing.Color.White;
                 label2.Location = new global::System.Drawing.Point(22, 113);
@@ -556,14 +556,14 @@ namespace GALDERIO
                 label8.Size = new global::System.Drawing.Size(273, 29);
                 label8.TabIndex = 7;
                 label8.Text = "Yes or No? Y/N :";
-                deci.CharacterCasing = global::System.Windows.Forms.CharacterCasing.Upper;
-                deci.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                deci.Location = new global::System.Drawing.Point(751, 269);
-                deci.Name = "txt-RECUR-QUESTION";
-                deci.Size = new global::System.Drawing.Size(31, 34);
-                deci.TabIndex = 1;
-                deci.TextChanged += new global::System.EventHandler(Recur_Question_Text_Changed);
-                deci.KeyUp += new global::System.Windows.Forms.KeyEventHandler(Key_Up);
+                txtRecurQuestion.CharacterCasing = global::System.Windows.Forms.CharacterCasing.Upper;
+                txtRecurQuestion.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                txtRecurQuestion.Location = new global::System.Drawing.Point(751, 269);
+                txtRecurQuestion.Name = "txt-RECUR-QUESTION";
+                txtRecurQuestion.Size = new global::System.Drawing.Size(31, 34);
+                txtRecurQuestion.TabIndex = 1;
+                txtRecurQuestion.TextChanged += new global::System.EventHandler(Recur_Question_Text_Changed);
+                txtRecurQuestion.KeyUp += new global::System.Windows.Forms.KeyEventHandler(Key_Up);
                 label10.BackColor = global::System.Drawing.Color.White;
                 label10.Location = new global::System.Drawing.Point(11, 11);
                 label10.Name = "label10";
@@ -593,32 +593,32 @@ namespace GALDERIO
                 lblmenu.Size = new global::System.Drawing.Size(1122, 23);
                 lblmenu.TabIndex = 25;
                 lblmenu.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
-                txt.BackColor = global::System.Drawing.Color.Black;
-                txt.BorderStyle = global::System.Windows.Forms.BorderStyle.None;
-                txt.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                txt.ForeColor = global::System.Drawing.Color.White;
-                txt.Location = new global::System.Drawing.Point(339, 171);
-                txt.Name = "msk-PAYEE-SPLIT-AMT";
-                txt.ReadOnly = true;
-                txt.Size = new global::System.Drawing.Size(286, 27);
-                txt.TabIndex = 26;
-                txt.TabStop = false;
+                mskPayeeSplitAmt.BackColor = global::System.Drawing.Color.Black;
+                mskPayeeSplitAmt.BorderStyle = global::System.Windows.Forms.BorderStyle.None;
+                mskPayeeSplitAmt.Font = new global::System.Drawing.Font("Lucida Console", 20.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                mskPayeeSplitAmt.ForeColor = global::System.Drawing.Color.White;
+                mskPayeeSplitAmt.Location = new global::System.Drawing.Point(339, 171);
+                mskPayeeSplitAmt.Name = "msk-PAYEE-SPLIT-AMT";
+                mskPayeeSplitAmt.ReadOnly = true;
+                mskPayeeSplitAmt.Size = new global::System.Drawing.Size(286, 27);
+                mskPayeeSplitAmt.TabIndex = 26;
+                mskPayeeSplitAmt.TabStop = false;
                 BackColor = global::System.Drawing.Color.Green;
                 ClientSize = new global::System.Drawing.Size(1144, 351);
-                Controls.Add(txt);
+                Controls.Add(mskPayeeSplitAmt);
                 Controls.Add(lblmenu);
                 Controls.Add(label12);
                 Controls.Add(label9);
                 Controls.Add(label11);
                 Controls.Add(label10);
-                Controls.Add(deci);
+                Controls.Add(txtRecurQuestion);
                 Controls.Add(label8);
                 Controls.Add(label7);
                 Controls.Add(lblac);
                 Controls.Add(label5);
                 Controls.Add(lblmemo);
                 Controls.Add(label2);
-                Controls.Add(OO);
+                Controls.Add(lblComment);
                 Name = "BELLENO1012EForm";
                 Text = "BELLENO1012EForm";
                 FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(Form_Closing);
