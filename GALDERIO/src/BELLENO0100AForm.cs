@@ -242,14 +242,17 @@ public partial class BELLENO0100AForm : System.Windows.Forms.Form, MicroFocus.CO
             _MF_rt = global::MicroFocus.COBOL.Program.Control.ProgramEnter(this);
             BELLENO0100AForm _MF_this = this;
             // Tab has already moved Windows focus before KeyUp fires. The active field is
-            // therefore read back from whichever box now holds focus. If neither box has focus,
+            // therefore read back from whichever box now holds focus. Tab out of the greeting
+            // field moves past it and sets exitCode to 1002. If neither box has focus,
             // activeField and exitCode stay as they are.
             if (_MF_this.rchInsideAddress.ContainsFocus) {
+                if (_MF_this.activeField == 2) {
+                    _MF_this.exitCode = 1002;
+                }
                 _MF_this.activeField = 1;
             } else {
                 if (_MF_this.rchGreetingName.ContainsFocus) {
                     _MF_this.activeField = 2;
-                    _MF_this.exitCode = 1002;
                 }
             }
         } finally {

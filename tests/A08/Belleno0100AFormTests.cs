@@ -21,4 +21,21 @@ public class Belleno0100AFormTests
             Assert.Equal("", form.GreetingName.TrimEnd());
         }
     }
+
+    [Fact]
+    public void TabIntoTheGreetingKeepsTheDialogOpenUntilTabLeavesIt()
+    {
+        using (BELLENO0100AForm form = new BELLENO0100AForm())
+        {
+            form.Show();
+            A20Forms.Field<Control>(form, "rchGreetingName").Focus();
+            A20Forms.Key(form, Keys.Tab);
+            Assert.True(form.Visible);
+            A20Forms.Type(form, "rchGreetingName", "JANE,");
+            A20Forms.Field<Control>(form, "rchInsideAddress").Focus();
+            A20Forms.Key(form, Keys.Tab);
+            Assert.Equal(1002, form.ExitCode);
+            Assert.Equal("JANE,", form.GreetingName.TrimEnd());
+        }
+    }
 }
