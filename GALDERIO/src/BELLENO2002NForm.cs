@@ -506,19 +506,19 @@ namespace GALDERIO
                         else
                         {
                             activeField = 12;
-                            // Mask_Field runs when moving forward into the opening balance field,
-                            // and Reset_Mask (case 12) runs when leaving it. This keeps the mask
-                            // state paired with focus on field 12.
-                            Mask_Field();
+                            // Reset_Mask runs when moving forward into the opening balance field,
+                            // and Mask_Field (case 12) runs when leaving it, as Tab pairs them.
+                            // This keeps the mask state paired with focus on field 12.
+                            Reset_Mask();
                         }
                         break;
                     }
 
                     case 12:
                     {
-                        // Reset_Mask runs before the direction check, so leaving field 12 restores
-                        // the mask whichever way the move goes.
-                        Reset_Mask();
+                        // Mask_Field runs before the direction check, so leaving field 12 shows
+                        // the edited amount whichever way the move goes.
+                        Mask_Field();
                         if (1 == reverseDirection)
                         {
                             activeField = 11;
@@ -535,9 +535,9 @@ namespace GALDERIO
                         if (1 == reverseDirection)
                         {
                             activeField = 12;
-                            // Moving backward from 13 lands on 12, so the mask is applied here as
+                            // Moving backward from 13 lands on 12, so the mask is reset here as
                             // well, matching the forward path out of 11.
-                            Mask_Field();
+                            Reset_Mask();
                         }
                         else
                         {

@@ -63,4 +63,23 @@ public class Belleno2002NFormTests
             Assert.Equal(9, form.ueu);
         }
     }
+
+    [Fact]
+    public void TheOpeningBalanceTakesPlainDigitsWhileDownHoldsItAndIsEditedWhenLeft()
+    {
+        using (BELLENO2002NForm form = new BELLENO2002NForm())
+        {
+            form.ueu = 11;
+            form.uem = 250.75m;
+            form.Show();
+            A20Forms.Key(form, Keys.Down);
+            Assert.Equal(12, form.ueu);
+            Assert.Equal("25075", A20Forms.Text(form, "msk_OPENING_BALANCE").Trim());
+            A20Forms.Type(form, "msk_OPENING_BALANCE", "30000");
+            A20Forms.Key(form, Keys.Down);
+            Assert.Equal("$300.00", A20Forms.Text(form, "msk_OPENING_BALANCE").Trim());
+            A20Forms.Key(form, Keys.Return);
+            Assert.Equal(300m, form.uem);
+        }
+    }
 }
